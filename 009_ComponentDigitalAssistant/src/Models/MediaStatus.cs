@@ -1,0 +1,12 @@
+namespace Component.DigitalAssistant.Models;
+
+/// <summary>
+/// Playback state of a video or image shown in the chat.
+/// </summary>
+public enum MediaStatus
+{
+    Loading,
+    Playing,
+    Paused,
+    Failed
+}

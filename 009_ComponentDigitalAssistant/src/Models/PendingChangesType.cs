@@ -1,0 +1,11 @@
+namespace Component.DigitalAssistant.Models;
+
+/// <summary>
+/// Kinds of change that can be queued until they are carried out.
+/// </summary>
+public enum PendingChangesType
+{
+    RevertToHcpSettings,
+    DeletePatientData,
+    SyncDigitalAssistantGuidWithPatientService
+}

@@ -1,0 +1,6 @@
+namespace Component.DigitalAssistant.MAUI;
+
+/// <inheritdoc />
+public class Resource : _Microsoft.Android.Resource.Designer.Resource
+{
+}

@@ -1,0 +1,16 @@
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
+
+namespace Component.DigitalAssistant.MAUI.Resources;
+
+[XamlFilePath("Resources/DigitalAssistantResourceDictionary.xaml")]
+public partial class DigitalAssistantResourceDictionary : ResourceDictionary
+{
+	/// <summary>
+	/// Loads the templates declared in the matching XAML file.
+	/// </summary>
+	public DigitalAssistantResourceDictionary ()
+	{
+        InitializeComponent();
+	}
+}

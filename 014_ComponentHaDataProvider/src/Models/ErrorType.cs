@@ -1,0 +1,10 @@
+namespace Component.HaDataProvider.Models;
+
+/// <summary>
+/// UserError is the default value of this enum.
+/// </summary>
+public enum ErrorType
+{
+    UserError,
+    SystemError
+}

@@ -1,0 +1,11 @@
+namespace Component.HaDataProvider.Services;
+
+/// <summary>
+/// Opens the system settings needed to fix connectivity errors.
+/// </summary>
+public interface ISettingPageService
+{
+    void OpenBluetoothSettingPage();
+
+    void OpenInternetSettingPage();
+}

@@ -1,0 +1,20 @@
+namespace Component.HaDataProvider.Utils;
+
+using Component.Contracts.Models;
+
+/// <summary>
+/// Partner API base addresses per environment and the secure-configuration keys for its
+/// credentials.
+/// </summary>
+public static class ConfigurationConstant
+{
+    public static readonly string RtAppApiBaseUrlDev = "https://rtapp-api.cloudapi-dev.example";
+    public static readonly string RtAppApiBaseUrlStaging = "https://rtapp-api.cloudapi-staging.example";
+    public static readonly string RtAppApiBaseUrlProd = "https://rtapp-api.cloudapi.example";
+
+    /// <summary>
+    /// Both keys carry a null default, so missing credentials read back as null.
+    /// </summary>
+    public static readonly ConfigurationKey<string> RtAppBasicAuthUsername = new("HaDataProvider", nameof(RtAppBasicAuthUsername), null);
+    public static readonly ConfigurationKey<string> RtAppBasicAuthPassword = new("HaDataProvider", nameof(RtAppBasicAuthPassword), null);
+}

@@ -1,0 +1,11 @@
+namespace Component.RemoteControl.Enums;
+
+/// <summary>
+/// Kind of hearing instrument setup.
+/// </summary>
+internal enum HiType
+{
+    Normal,
+    Cros,
+    BiCros
+}

@@ -1,0 +1,5 @@
+namespace Component.RemoteControl.MAUI;
+
+public class Resource : _Microsoft.Android.Resource.Designer.Resource
+{
+}

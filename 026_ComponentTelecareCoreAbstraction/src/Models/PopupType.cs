@@ -1,0 +1,28 @@
+namespace Component.Telecare.Core.Abstractions.Models
+{
+    /// <summary>
+    /// The Dialog's popup type
+    /// </summary>
+    public enum PopupType
+    {
+        /// <summary>
+        /// Successful popup type.
+        /// </summary>
+        Successful,
+
+        /// <summary>
+        /// Warning popup type.
+        /// </summary>
+        Warning,
+
+        /// <summary>
+        /// Information popup type.
+        /// </summary>
+        Information,
+
+        /// <summary>
+        /// Custom popup type.
+        /// </summary>
+        Custom
+    }
+}

@@ -1,0 +1,22 @@
+using Component.Contracts;
+using Component.Telecare.Core.MAUI.Views;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
+using Component.Telecare.Lessons.ViewModels;
+
+namespace Component.Telecare.Lessons.MAUI.Views
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class HearingLessonsPage : ContentPage
+	{
+		/// <summary>
+		/// Code-behind holds no logic; the lesson tabs, description, progress chart and lesson list
+		/// are defined in XAML.
+		/// </summary>
+		public HearingLessonsPage ()
+		{
+			// Must run first; named XAML elements stay null until InitializeComponent builds them.
+			InitializeComponent ();
+		}
+	}
+}

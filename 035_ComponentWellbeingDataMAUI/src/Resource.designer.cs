@@ -1,0 +1,8 @@
+namespace Component.Wellbeing.Data.MAUI {
+	public class Resource : global::_Microsoft.Android.Resource.Designer.Resource {
+		
+		public Resource()
+		{
+		}
+	}
+}

@@ -1,0 +1,41 @@
+using Component.Branding.Abstractions.ColorPalette;
+
+namespace Component.Branding.Brands.ColorPalettes.PrivateLabel
+{
+    /// <summary>
+    /// Colour scheme for the Dorridor brand. Only BrandPalette is assigned; SupportPalette is left
+    /// unset.
+    /// </summary>
+    public static class DorridorPalette
+    {
+        static DorridorPalette()
+        {
+            ColorPalette = new ColorPalette()
+            {
+                BrandPalette = CreateBrandPalette(),
+            };
+        }
+
+        public static IColorPalette ColorPalette { get; }
+
+        /// <summary>
+        /// Only PrimaryBase and Gradient are set. The gradient starts at PrimaryBase, so edit them
+        /// together.
+        /// </summary>
+        private static BrandPalette CreateBrandPalette()
+        {
+            var palette = new BrandPalette()
+            {
+                PrimaryBase = new ThemeColor("#FF009552"),
+                Gradient = new Gradient
+                (
+                    new ThemeColor("#FF009552"),
+                    new ThemeColor("#FF6BC19A")
+                )
+            };
+
+            return palette;
+        }
+
+    }
+}

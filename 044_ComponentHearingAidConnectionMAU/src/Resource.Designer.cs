@@ -1,0 +1,5 @@
+namespace Component.HearingAidConnection.MAUI;
+
+public class Resource : _Microsoft.Android.Resource.Designer.Resource
+{
+}

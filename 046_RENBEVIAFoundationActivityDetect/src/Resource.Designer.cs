@@ -1,0 +1,7 @@
+namespace RENBEVIA.Foundation.ActivityDetection
+{
+    public class Resource : _Microsoft.Android.Resource.Designer.Resource
+    {
+
+    }
+}

@@ -1,0 +1,13 @@
+namespace RENBEVIA.Foundation.LifeCycle.Foundation.Core.Models
+{
+    /// <summary>
+    /// None is the default value and is never raised by the manager.
+    /// </summary>
+    public enum LifeCycleState
+    {
+        None,
+        Start,
+        Sleep,
+        Resume
+    }
+}

@@ -1,0 +1,41 @@
+namespace RENBEVIA.Foundation.Acoustic.Extensions;
+/// <summary>
+/// Each band uses eight bytes starting at 0x90 + 8 × (band − 1). Within a band the order is 0, 3,
+/// 6, 9, −12, −9, −6, −3 dB, so band 3 at −6 dB is 0xa6.
+/// </summary>
+internal enum TeleAudiologyEqualizer : byte
+{
+    BaseBandPosition = Band1Position0db,
+    Band1Position0db = 0x90,
+    Band1Position3db = 0x91,
+    Band1Position6db = 0x92,
+    Band1Position9db = 0x93,
+    Band1PositionMinus12db = 0x94,
+    Band1PositionMinus9db = 0x95,
+    Band1PositionMinus6db = 0x96,
+    Band1PositionMinus3db = 0x97,
+    Band2Position0db = 0x98,
+    Band2Position3db = 0x99,
+    Band2Position6db = 0x9a,
+    Band2Position9db = 0x9b,
+    Band2PositionMinus12db = 0x9c,
+    Band2PositionMinus9db = 0x9d,
+    Band2PositionMinus6db = 0x9e,
+    Band2PositionMinus3db = 0x9f,
+    Band3Position0db = 0xa0,
+    Band3Position3db = 0xa1,
+    Band3Position6db = 0xa2,
+    Band3Position9db = 0xa3,
+    Band3PositionMinus12db = 0xa4,
+    Band3PositionMinus9db = 0xa5,
+    Band3PositionMinus6db = 0xa6,
+    Band3PositionMinus3db = 0xa7,
+    Band4Position0db = 0xa8,
+    Band4Position3db = 0xa9,
+    Band4Position6db = 0xaa,
+    Band4Position9db = 0xab,
+    Band4PositionMinus12db = 0xac,
+    Band4PositionMinus9db = 0xad,
+    Band4PositionMinus6db = 0xae,
+    Band4PositionMinus3db = 0xaf,
+}

@@ -1,0 +1,16 @@
+namespace RENBEVIA.Foundation.Audio.Abstractions.Models
+{
+    /// <summary>
+    /// Values differ from AcousticToneStatus (CallInProgress is 4 here, 5 there), so convert by
+    /// name, never by cast.
+    /// </summary>
+    public enum SoundPlayStatus
+    {
+        Success,
+        VolumeTooLow,
+        VolumeTooHigh,
+        WiredHeadsetConnected,
+        CallInProgress,
+        DoNotDisturb
+    }
+}

@@ -1,0 +1,16 @@
+using RENBEVIA.Foundation.Bluetooth.GattAccess;
+
+namespace RENBEVIA.Foundation.Bluetooth.GattServices.DeviceInformation;
+
+internal static class HardwareRevision
+{
+    private const string Id = "00002a27-0000-1000-8000-00805f9b34fb";
+
+    /// <summary>
+    /// Standard characteristic with one UUID under Device Information.
+    /// </summary>
+    public static readonly IBleCharacteristic Characteristic =
+        new BleCharacteristic("Hardware Revision",
+                              [Guid.Parse(Id)],
+                              DeviceInformation.Service);
+}

@@ -1,0 +1,16 @@
+using RENBEVIA.Foundation.Bluetooth.GattAccess;
+
+namespace RENBEVIA.Foundation.Bluetooth.GattServices.DeviceInformation;
+
+internal static class ManufacturerName
+{
+    private const string Id = "00002a29-0000-1000-8000-00805f9b34fb";
+
+    /// <summary>
+    /// Standard characteristic with one UUID under Device Information.
+    /// </summary>
+    public static readonly IBleCharacteristic Characteristic =
+        new BleCharacteristic("Manufacturer Name",
+                              [Guid.Parse(Id)],
+                              DeviceInformation.Service);
+}

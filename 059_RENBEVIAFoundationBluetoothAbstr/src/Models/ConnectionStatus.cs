@@ -1,0 +1,14 @@
+namespace RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
+
+/// <summary>
+/// Represents the simply connection status between the hearing instrument to mobile device.
+/// </summary>
+public enum ConnectionStatus
+{
+    /// <summary>
+    /// Connected is zero, so an unset value reads as connected.
+    /// </summary>
+    Connected,
+    Connecting,
+    Disconnected
+}

@@ -1,0 +1,67 @@
+namespace RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
+
+/// <summary>
+/// Indicator sounds.
+/// </summary>
+public enum IndicatorSound
+{
+    /// <summary>
+    /// When BT is switched on (Also played as confirmation for Bluetooth Firmware update)
+    /// </summary>
+    BluetoothOn,
+
+    /// <summary>
+    /// Battery warning
+    /// </summary>
+    LowBatteryWarning,
+
+    /// <summary>
+    /// StartUp Melody
+    /// </summary>
+    StartUpMelody,
+
+    /// <summary>
+    /// Change 1st Program
+    /// </summary>
+    ProgramChange1,
+
+    /// <summary>
+    /// Change 2nd Program
+    /// </summary>
+    ProgramChange2,
+
+    /// <summary>
+    /// Change 3rd Program
+    /// </summary>
+    ProgramChange3,
+
+    /// <summary>
+    /// Change 4th Program
+    /// </summary>
+    ProgramChange4,
+
+    /// <summary>
+    /// Change 5th Program
+    /// </summary>
+    ProgramChange5,
+
+    /// <summary>
+    /// Change 6th Program
+    /// </summary>
+    ProgramChange6,
+
+    /// <summary>
+    /// Volume Increase
+    /// </summary>
+    VolumeUp,
+
+    /// <summary>
+    /// Volume changes to default
+    /// </summary>
+    VolumeDefault,
+
+    /// <summary>
+    /// Volume Increase upper limit
+    /// </summary>
+    VolumeUpLimit
+}

@@ -1,0 +1,22 @@
+namespace RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
+
+/// <summary>
+/// Streaming device.
+/// </summary>
+public enum StreamingDevice
+{
+    /// <summary>
+    /// TV Box.
+    /// </summary>
+    TvBox,
+
+    /// <summary>
+    /// Phone Clip.
+    /// </summary>
+    PhoneClip,
+
+    /// <summary>
+    /// TV streamer as a streaming device, separate from TvBox.
+    /// </summary>
+    TvStreamer
+}

@@ -1,0 +1,69 @@
+namespace RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
+
+/// <summary>
+/// Source Streaming.
+/// </summary>
+public enum StreamingSource
+{
+    /// <summary>
+    /// Unknown.
+    /// </summary>
+    Unknown,
+
+    /// <summary>
+    /// None.
+    /// </summary>
+    None,
+
+    /// <summary>
+    /// TV Stream connected
+    /// </summary>
+    TvBox,
+
+    /// <summary>
+    /// Phone Clip with music connected
+    /// </summary>
+    PhoneClipMusic,
+
+    /// <summary>
+    /// Phone Clip with Microphone connected
+    /// </summary>
+    PhoneClipMicrophone,
+
+    /// <summary>
+    /// Phone Clip with call connected
+    /// </summary>
+    PhoneClipCall,
+
+    /// <summary>
+    /// MFi device stream
+    /// </summary>
+    MfiDevice,
+
+    /// <summary>
+    /// Android device stream
+    /// </summary>
+    AndroidDevice,
+
+    /// <summary>
+    /// Head Set Mode is active.
+    /// </summary>
+    HeadSetMode,
+
+    /// <summary>
+    /// LeAudio Connected.
+    /// </summary>
+    LeAudio,
+
+    /// <summary>
+    /// A2DP Connected - This is support for Assistive Device Standard also known as GN Hearing ADM.
+    /// </summary>
+    A2DP,
+
+    /// <summary>
+    /// Numbering is implicit, so add new members only at the end. Inserting one earlier shifts the
+    /// values of every later member, such as TvStreamer. Unknown is zero, so an unset value reads
+    /// as Unknown rather than None.
+    /// </summary>
+    TvStreamer
+}

@@ -1,0 +1,16 @@
+using FapiAccessLayer.ProductFapiConfiguration;
+using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer;
+
+namespace FapiAccessLayer.ProductFapiConfiguration
+{
+    /// <summary>
+    /// This class has no members; base() only reaches object's constructor.
+    /// </summary>
+    public class SmartDemo
+    {
+        public SmartDemo() : base()
+        {
+            // This Constructor is intentional!
+        }
+    }
+}

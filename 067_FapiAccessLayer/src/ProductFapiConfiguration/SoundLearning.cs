@@ -1,0 +1,16 @@
+using FapiAccessLayer.ProductFapiConfiguration;
+using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer;
+
+namespace FapiAccessLayer.ProductFapiConfiguration
+{
+    /// <summary>
+    /// Like SmartDemo, it is empty, and base() calls only object's constructor.
+    /// </summary>
+    public class SoundLearning
+    {
+        public SoundLearning() : base()
+        {
+            // This Constructor is intentional!
+        }
+    }
+}

@@ -1,0 +1,314 @@
+using System;
+using FapiAccessLayer.ProductFapiLib;
+using FapiCommon;
+using TAP.Interface.FAPI;
+using NumericParameterValue = TAP.Interface.FAPI.FapiParameterValue<System.Decimal>;
+
+namespace FapiAccessLayer.ProductFapiService
+{
+  public partial class Datalogging : FapiAccessLayer.ProductFapiConfiguration.Datalogging
+  {
+    public partial class SettingViewer_13_2 : FapiSettingViewer
+    {
+      
+// readonlys with valid enum descriptor type (first indication for a readonly step)
+      public virtual ReadOnlyStepParameterAccessor<OnOffLowercaseStep> DataLoggingEnable { get { return this.FapiInvoke(() => this.DataLoggingEnable); } }
+      /// <summary>
+      /// The step type fixes which values callers can see. The two enum properties use different
+      /// step types, so changing one changes the public type that consumers compile against.
+      /// </summary>
+      public virtual ReadOnlyStepParameterAccessor<YesNoStep> IsLoggedDataModifiedByProgramHandling { get { return this.FapiInvoke(() => this.IsLoggedDataModifiedByProgramHandling); } }
+
+// readonlys with valid Unit (second indication for a readonly param step)
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingBatteryOk { get { return this.FapiInvoke(() => this.DataLoggingBatteryOk); } }
+      /// <summary>
+      /// Every accessor in this group has a getter and no setter, so callers cannot write through
+      /// this viewer. Each read goes through FapiInvoke rather than returning a stored field.
+      /// </summary>
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingE2eFreqErr { get { return this.FapiInvoke(() => this.DataLoggingE2eFreqErr); } }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingFbcActive { get { return this.FapiInvoke(() => this.DataLoggingFbcActive); } }
+      /// <summary>
+      /// This is a vector accessor, not a scalar one, so the value comes back as a sequence of
+      /// numbers. Swapping between the vector and scalar accessor types changes the property's type
+      /// and breaks existing callers.
+      /// </summary>
+      public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingFbcFrequencyLocation { get { return this.FapiInvoke(() => this.DataLoggingFbcFrequencyLocation); } }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingHeadsetModeRequests { get { return this.FapiInvoke(() => this.DataLoggingHeadsetModeRequests); } }
+      /// <summary>
+      /// The histogram entries are vectors so the whole distribution is read in one access rather
+      /// than bin by bin.
+      /// </summary>
+      public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingHistBer { get { return this.FapiInvoke(() => this.DataLoggingHistBer); } }
+      public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingHistogramNfc { get { return this.FapiInvoke(() => this.DataLoggingHistogramNfc); } }
+      public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingHistSnrLevel { get { return this.FapiInvoke(() => this.DataLoggingHistSnrLevel); } }
+      public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingHistVcChangesExtended { get { return this.FapiInvoke(() => this.DataLoggingHistVcChangesExtended); } }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingHpChanges { get { return this.FapiInvoke(() => this.DataLoggingHpChanges); } }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingIntelliZoomBack { get { return this.FapiInvoke(() => this.DataLoggingIntelliZoomBack); } }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingIntelliZoomLeft { get { return this.FapiInvoke(() => this.DataLoggingIntelliZoomLeft); } }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingIntelliZoomRight { get { return this.FapiInvoke(() => this.DataLoggingIntelliZoomRight); } }
+      public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingIntelliZoomStep { get { return this.FapiInvoke(() => this.DataLoggingIntelliZoomStep); } }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingIPhoneRequests { get { return this.FapiInvoke(() => this.DataLoggingIPhoneRequests); } }
+      /// <summary>
+      /// This value is read-only here. This viewer has no way to change it.
+      /// </summary>
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingLatestFitMinute { get { return this.FapiInvoke(() => this.DataLoggingLatestFitMinute); } }
+      public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingLevel { get { return this.FapiInvoke(() => this.DataLoggingLevel); } }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingMaxStreamTime { get { return this.FapiInvoke(() => this.DataLoggingMaxStreamTime); } }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingMiAudioHiLinkActive { get { return this.FapiInvoke(() => this.DataLoggingMiAudioHiLinkActive); } }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingMiAudioLoLinkActive { get { return this.FapiInvoke(() => this.DataLoggingMiAudioLoLinkActive); } }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingMicMatching { get { return this.FapiInvoke(() => this.DataLoggingMicMatching); } }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingMiDataLinkActive { get { return this.FapiInvoke(() => this.DataLoggingMiDataLinkActive); } }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingMiLinkDown { get { return this.FapiInvoke(() => this.DataLoggingMiLinkDown); } }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingMiLinkRequestFail { get { return this.FapiInvoke(() => this.DataLoggingMiLinkRequestFail); } }
+      public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingMobilityClass { get { return this.FapiInvoke(() => this.DataLoggingMobilityClass); } }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingNfcRequests { get { return this.FapiInvoke(() => this.DataLoggingNfcRequests); } }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingOverallTime { get { return this.FapiInvoke(() => this.DataLoggingOverallTime); } }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingPhoneClipHandsFreeRequests { get { return this.FapiInvoke(() => this.DataLoggingPhoneClipHandsFreeRequests); } }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingPhoneClipMicRequests { get { return this.FapiInvoke(() => this.DataLoggingPhoneClipMicRequests); } }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingPhoneClipStreamRequests { get { return this.FapiInvoke(() => this.DataLoggingPhoneClipStreamRequests); } }
+      /// <summary>
+      /// The read-out and reset timestamps are exposed read-only. Only the device side can change
+      /// them, for example through the reset command below.
+      /// </summary>
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingReadOutTimestamp { get { return this.FapiInvoke(() => this.DataLoggingReadOutTimestamp); } }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingResetTimestamp { get { return this.FapiInvoke(() => this.DataLoggingResetTimestamp); } }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingRfLinkIdle { get { return this.FapiInvoke(() => this.DataLoggingRfLinkIdle); } }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingRfOff { get { return this.FapiInvoke(() => this.DataLoggingRfOff); } }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingRfReboot { get { return this.FapiInvoke(() => this.DataLoggingRfReboot); } }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingSbcErrorFlagCount { get { return this.FapiInvoke(() => this.DataLoggingSbcErrorFlagCount); } }
+      /// <summary>
+      /// The Rear variants sit beside their unsuffixed counterparts and are read separately. A
+      /// caller wanting both values must read both properties.
+      /// </summary>
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingSbcErrorFlagCountRear { get { return this.FapiInvoke(() => this.DataLoggingSbcErrorFlagCountRear); } }
+      /// <summary>
+      /// These are vectors of times, kept next to their scalar counts. Both are read separately,
+      /// because this viewer does not link the count to the vector length.
+      /// </summary>
+      public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingSbcErrorFlagTimes { get { return this.FapiInvoke(() => this.DataLoggingSbcErrorFlagTimes); } }
+      public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingSbcErrorFlagTimesRear { get { return this.FapiInvoke(() => this.DataLoggingSbcErrorFlagTimesRear); } }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingSbcFaultCount { get { return this.FapiInvoke(() => this.DataLoggingSbcFaultCount); } }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingSbcFaultCountRear { get { return this.FapiInvoke(() => this.DataLoggingSbcFaultCountRear); } }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingScChanges { get { return this.FapiInvoke(() => this.DataLoggingScChanges); } }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingSlkRequests { get { return this.FapiInvoke(() => this.DataLoggingSlkRequests); } }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingStreaming { get { return this.FapiInvoke(() => this.DataLoggingStreaming); } }
+      public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingTime { get { return this.FapiInvoke(() => this.DataLoggingTime); } }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingTinVcChanges { get { return this.FapiInvoke(() => this.DataLoggingTinVcChanges); } }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingTvboxRequests { get { return this.FapiInvoke(() => this.DataLoggingTvboxRequests); } }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingVcChanges { get { return this.FapiInvoke(() => this.DataLoggingVcChanges); } }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingWatchdogResets { get { return this.FapiInvoke(() => this.DataLoggingWatchdogResets); } }
+      /// <summary>
+      /// The identifier is split across a High and a Low property. Both must be read to get the
+      /// whole identifier.
+      /// </summary>
+      public virtual ReadOnlyNumberParameterAccessor EdcUniqueHiIdentifierHigh { get { return this.FapiInvoke(() => this.EdcUniqueHiIdentifierHigh); } }
+      public virtual ReadOnlyNumberParameterAccessor EdcUniqueHiIdentifierLow { get { return this.FapiInvoke(() => this.EdcUniqueHiIdentifierLow); } }
+      /// <summary>
+      /// The FitPacket members are grouped under one prefix. FitPacketID, FitPacketNumber and
+      /// LatestFitPacket are scalars; the others are vectors.
+      /// </summary>
+      public virtual ReadOnlyNumberVectorParameterAccessor FitPacketClasses { get { return this.FapiInvoke(() => this.FitPacketClasses); } }
+      public virtual ReadOnlyNumberVectorParameterAccessor FitPacketHp { get { return this.FapiInvoke(() => this.FitPacketHp); } }
+      public virtual ReadOnlyNumberParameterAccessor FitPacketID { get { return this.FapiInvoke(() => this.FitPacketID); } }
+      public virtual ReadOnlyNumberVectorParameterAccessor FitPacketLevels { get { return this.FapiInvoke(() => this.FitPacketLevels); } }
+      public virtual ReadOnlyNumberVectorParameterAccessor FitPacketMobilityClass { get { return this.FapiInvoke(() => this.FitPacketMobilityClass); } }
+      public virtual ReadOnlyNumberParameterAccessor FitPacketNumber { get { return this.FapiInvoke(() => this.FitPacketNumber); } }
+      public virtual ReadOnlyNumberVectorParameterAccessor FitPacketOwnVoice { get { return this.FapiInvoke(() => this.FitPacketOwnVoice); } }
+      public virtual ReadOnlyNumberVectorParameterAccessor FitPacketStepCounter { get { return this.FapiInvoke(() => this.FitPacketStepCounter); } }
+      public virtual ReadOnlyNumberVectorParameterAccessor FitPacketWindActivity { get { return this.FapiInvoke(() => this.FitPacketWindActivity); } }
+      /// <summary>
+      /// This is read through the same scalar accessor as the other counters. Refreshing it is a
+      /// separate step, done through the update commands below.
+      /// </summary>
+      public virtual ReadOnlyNumberParameterAccessor LatestFitPacket { get { return this.FapiInvoke(() => this.LatestFitPacket); } }
+      public virtual ReadOnlyNumberParameterAccessor LTDPmicStuckCount { get { return this.FapiInvoke(() => this.LTDPmicStuckCount); } }
+      /// <summary>
+      /// The Snapshot members are all scalars, unlike the vector histograms above.
+      /// </summary>
+      public virtual ReadOnlyNumberParameterAccessor SnapshotBinauralAdaption { get { return this.FapiInvoke(() => this.SnapshotBinauralAdaption); } }
+      public virtual ReadOnlyNumberParameterAccessor SnapshotClasses { get { return this.FapiInvoke(() => this.SnapshotClasses); } }
+      public virtual ReadOnlyNumberParameterAccessor SnapshotClassifierNoiseLevel { get { return this.FapiInvoke(() => this.SnapshotClassifierNoiseLevel); } }
+      public virtual ReadOnlyNumberParameterAccessor SnapshotEstimatedSnr { get { return this.FapiInvoke(() => this.SnapshotEstimatedSnr); } }
+      public virtual ReadOnlyNumberParameterAccessor SnapshotHp { get { return this.FapiInvoke(() => this.SnapshotHp); } }
+      public virtual ReadOnlyNumberParameterAccessor SnapshotLevel { get { return this.FapiInvoke(() => this.SnapshotLevel); } }
+      public virtual ReadOnlyNumberParameterAccessor SnapshotMiLinkStatus { get { return this.FapiInvoke(() => this.SnapshotMiLinkStatus); } }
+      public virtual ReadOnlyNumberParameterAccessor SnapshotMobilityClass { get { return this.FapiInvoke(() => this.SnapshotMobilityClass); } }
+      public virtual ReadOnlyNumberParameterAccessor SnapshotNarrowFocusEffect { get { return this.FapiInvoke(() => this.SnapshotNarrowFocusEffect); } }
+      public virtual ReadOnlyNumberParameterAccessor SnapshotOwnVoice { get { return this.FapiInvoke(() => this.SnapshotOwnVoice); } }
+      public virtual ReadOnlyNumberParameterAccessor SnapshotRegionBeamConv { get { return this.FapiInvoke(() => this.SnapshotRegionBeamConv); } }
+      public virtual ReadOnlyNumberParameterAccessor SnapshotRegionBeamFrontal { get { return this.FapiInvoke(() => this.SnapshotRegionBeamFrontal); } }
+      public virtual ReadOnlyNumberParameterAccessor SnapshotRegionBeamLateral { get { return this.FapiInvoke(() => this.SnapshotRegionBeamLateral); } }
+      public virtual ReadOnlyNumberParameterAccessor SnapshotStepCounter { get { return this.FapiInvoke(() => this.SnapshotStepCounter); } }
+      public virtual ReadOnlyNumberParameterAccessor SnapshotWalkingDecision { get { return this.FapiInvoke(() => this.SnapshotWalkingDecision); } }
+      public virtual ReadOnlyNumberParameterAccessor SnapshotWindActivity { get { return this.FapiInvoke(() => this.SnapshotWindActivity); } }
+      /// <summary>
+      /// Unlike the other members of this viewer, these two keep the SND prefix, and it matches the
+      /// parameter names below exactly.
+      /// </summary>
+      public virtual ReadOnlyNumberParameterAccessor SNDRegionBeamLinkStatusLis { get { return this.FapiInvoke(() => this.SNDRegionBeamLinkStatusLis); } }
+      public virtual ReadOnlyNumberParameterAccessor SNDRegionBeamLinkStatusSca { get { return this.FapiInvoke(() => this.SNDRegionBeamLinkStatusSca); } }
+      /// <summary>
+      /// This is a vector accessor, so the identifier is returned as a sequence of numbers rather
+      /// than a single value.
+      /// </summary>
+      public virtual ReadOnlyNumberVectorParameterAccessor UniquePatientId { get { return this.FapiInvoke(() => this.UniquePatientId); } }
+
+// readonlys with valid command type
+
+      public virtual ReadOnlyNumberCommandParameterAccessor DataLoggingReset { get { return this.FapiInvoke(() => this.DataLoggingReset); } }
+      /// <summary>
+      /// This is a separate reset from DataLoggingReset, so clearing one does not imply clearing
+      /// the other from this class's point of view.
+      /// </summary>
+      public virtual ReadOnlyNumberCommandParameterAccessor FitDataReset { get { return this.FapiInvoke(() => this.FitDataReset); } }
+      /// <summary>
+      /// PmicBsohReset and SetInitialBsohChargeCycleCount are the only battery-health members in
+      /// this viewer. The Bsoh values themselves appear only as parameter definitions below.
+      /// </summary>
+      public virtual ReadOnlyNumberCommandParameterAccessor PmicBsohReset { get { return this.FapiInvoke(() => this.PmicBsohReset); } }
+      public virtual ReadOnlyNumberCommandParameterAccessor SetInitialBsohChargeCycleCount { get { return this.FapiInvoke(() => this.SetInitialBsohChargeCycleCount); } }
+      /// <summary>
+      /// The two update commands are kept separate, so a caller chooses between UpdateFitPacket and
+      /// UpdateFitPacketCurrent explicitly.
+      /// </summary>
+      public virtual ReadOnlyNumberCommandParameterAccessor UpdateFitPacket { get { return this.FapiInvoke(() => this.UpdateFitPacket); } }
+      public virtual ReadOnlyNumberCommandParameterAccessor UpdateFitPacketCurrent { get { return this.FapiInvoke(() => this.UpdateFitPacketCurrent); } }
+    }
+
+
+    public static partial class Parameters_16_2
+    {
+      /// <summary>
+      /// These fields are static readonly, so they can only be assigned in a static initializer or
+      /// static constructor. Until that runs they hold null. The suffix here is 16_2 while the
+      /// viewer above is 13_2, so the two sets are versioned independently.
+      /// </summary>
+      public readonly static FapiParameter BsohCellCapacity;
+      public readonly static FapiParameter BsohChargeCurrent;
+      public readonly static FapiParameter BsohChargingCycle;
+      public readonly static FapiParameter BsohFwCycleCount;
+      public readonly static FapiParameter BsohInitialBatteryCycleCount;
+      public readonly static FapiParameter BsohLastCycleCount;
+      public readonly static FapiParameter BsohPmicErrorCount;
+      public readonly static FapiParameter BsohStatusFlags;
+      public readonly static FapiParameter BsohTemperature;
+      public readonly static FapiParameter BsohVoltageAfterCharge;
+      public readonly static FapiParameter BsohVoltageBeforeCharge;
+      /// <summary>
+      /// DataAnalysisUsageLevel is declared here but has no matching accessor in the viewer above.
+      /// </summary>
+      public readonly static FapiParameter DataAnalysisUsageLevel;
+      /// <summary>
+      /// DataLoggingEnable keeps the same name in both the viewer and this parameter set.
+      /// </summary>
+      public readonly static FapiParameter DataLoggingEnable;
+      public readonly static FapiParameter DataLoggingReadOutTimestamp;
+      public readonly static FapiParameter DataLoggingResetTimestamp;
+      public readonly static FapiParameter EdcUniqueHiIdentifierHigh;
+      public readonly static FapiParameter EdcUniqueHiIdentifierLow;
+      public readonly static FapiParameter IsLoggedDataModifiedByProgramHandling;
+      /// <summary>
+      /// From here on the logged values use the LTD prefix, while the viewer names the matching
+      /// data DataLogging. Mapping between them is by meaning, not by identical text.
+      /// </summary>
+      public readonly static FapiParameter LTDAdvT60Fit;
+      public readonly static FapiParameter LTDAdvValidRteSlope;
+      public readonly static FapiParameter LTDBatteryOk;
+      public readonly static FapiParameter LTDBlePairingSuccessful;
+      /// <summary>
+      /// The Btc members have no counterpart property in the viewer above.
+      /// </summary>
+      public readonly static FapiParameter LTDBtcAnchorConnectedTime;
+      public readonly static FapiParameter LTDBtcAnchorIdleTime;
+      /// <summary>
+      /// Field names are public identifiers. Renaming one, including its spelling, breaks every
+      /// reference to it.
+      /// </summary>
+      public readonly static FapiParameter LTDBtcCallStramingTime;
+      public readonly static FapiParameter LTDBtcCallStreamingRequests;
+      public readonly static FapiParameter LTDBtcHaUcCallStreamVolChanges;
+      public readonly static FapiParameter LTDBtcHaUcMediaStreamVolChanges;
+      public readonly static FapiParameter LTDBtcMediaStreamingRequests;
+      public readonly static FapiParameter LTDBtcMediaStreamingTime;
+      public readonly static FapiParameter LTDBtcPairingSuccessful;
+      public readonly static FapiParameter LTDE2eFreqErr;
+      public readonly static FapiParameter LTDFbcActive;
+      public readonly static FapiParameter LTDFbcFrequencyLocation;
+      public readonly static FapiParameter LTDHistBer;
+      public readonly static FapiParameter LTDHistogramNfc;
+      public readonly static FapiParameter LTDHistSnrLevel;
+      public readonly static FapiParameter LTDHistVcChangesExtended;
+      public readonly static FapiParameter LTDHpChanges;
+      public readonly static FapiParameter LTDLevel;
+      public readonly static FapiParameter LTDMiAudioHiLinkActive;
+      public readonly static FapiParameter LTDMiAudioLoLinkActive;
+      public readonly static FapiParameter LTDMicMatching;
+      public readonly static FapiParameter LTDMiDataLinkActive;
+      public readonly static FapiParameter LTDMiLinkDown;
+      public readonly static FapiParameter LTDMiLinkRequestFail;
+      public readonly static FapiParameter LTDMobilityClass;
+      public readonly static FapiParameter LTDNfcRequests;
+      public readonly static FapiParameter LTDOverallTime;
+      /// <summary>
+      /// LTDPmicStuckCount is the one LTD-prefixed name the viewer keeps unchanged.
+      /// </summary>
+      public readonly static FapiParameter LTDPmicStuckCount;
+      public readonly static FapiParameter LTDRfLinkIdle;
+      public readonly static FapiParameter LTDRfOff;
+      public readonly static FapiParameter LTDRfReboot;
+      public readonly static FapiParameter LTDScChanges;
+      public readonly static FapiParameter LTDSlkRequests;
+      public readonly static FapiParameter LTDTime;
+      /// <summary>
+      /// The TV streamer entries are defined only here. The viewer exposes DataLoggingTvboxRequests
+      /// instead, under a different name.
+      /// </summary>
+      public readonly static FapiParameter LTDTVStreamerCount;
+      public readonly static FapiParameter LTDTVStreamerPairingSuccessful;
+      public readonly static FapiParameter LTDTVStreamerRequestsFailed;
+      public readonly static FapiParameter LTDTVStreamerRequestsSuccessful;
+      public readonly static FapiParameter LTDTVStreamingTime;
+      public readonly static FapiParameter LTDVcChanges;
+      public readonly static FapiParameter LTDWatchdogResets;
+      /// <summary>
+      /// The SND prefix groups the sound-environment values that the viewer exposes with a Snapshot
+      /// prefix. The exception is the two RegionBeamLinkStatus fields, which keep SND in both
+      /// places.
+      /// </summary>
+      public readonly static FapiParameter SNDClasses;
+      public readonly static FapiParameter SNDEstimatedSnr;
+      public readonly static FapiParameter SNDLevel;
+      public readonly static FapiParameter SNDMobilityClass;
+      public readonly static FapiParameter SNDRegionBeamConv;
+      public readonly static FapiParameter SNDRegionBeamFrontal;
+      public readonly static FapiParameter SNDRegionBeamLateral;
+      public readonly static FapiParameter SNDRegionBeamLinkStatusLis;
+      public readonly static FapiParameter SNDRegionBeamLinkStatusSca;
+      public readonly static FapiParameter SNDStepCounter;
+      public readonly static FapiParameter SNDWindActivity;
+      /// <summary>
+      /// The STD prefix groups the values that the viewer exposes under FitPacket and
+      /// LatestFitPacket names.
+      /// </summary>
+      public readonly static FapiParameter STDClasses;
+      public readonly static FapiParameter STDHp;
+      public readonly static FapiParameter STDID;
+      public readonly static FapiParameter STDLatest;
+      /// <summary>
+      /// STDLatestCalculatedMinute pairs by meaning with the viewer's DataLoggingLatestFitMinute,
+      /// not by name.
+      /// </summary>
+      public readonly static FapiParameter STDLatestCalculatedMinute;
+      public readonly static FapiParameter STDLevels;
+      public readonly static FapiParameter STDMobilityClass;
+      public readonly static FapiParameter STDNumber;
+      public readonly static FapiParameter STDOwnVoice;
+      public readonly static FapiParameter STDStepCounter;
+      public readonly static FapiParameter STDWindActivity;
+      /// <summary>
+      /// UniquePatientId keeps the same name in both the viewer and this parameter set.
+      /// </summary>
+      public readonly static FapiParameter UniquePatientId;
+    }
+  }
+}

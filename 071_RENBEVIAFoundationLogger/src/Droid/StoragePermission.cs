@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+using Microsoft.Maui.ApplicationModel;
+
+namespace RENBEVIA.Foundation.Logger.Droid
+{
+    internal class StoragePermission : Permissions.BasePlatformPermission, IStoragePermission
+    {
+        public override (string androidPermission, bool isRuntime)[] RequiredPermissions => new List<(string androidPermission, bool isRuntime)>
+        {
+            (global::Android.Manifest.Permission.ReadExternalStorage, true),
+            (global::Android.Manifest.Permission.WriteExternalStorage, true)
+        }.ToArray();
+    }
+}

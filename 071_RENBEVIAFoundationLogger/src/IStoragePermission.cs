@@ -1,0 +1,15 @@
+using System.Threading.Tasks;
+using Xamarin.Essentials;
+
+namespace RENBEVIA.Foundation.Logger
+{
+    /// <summary>
+    /// Export checks the status before asking the user.
+    /// </summary>
+    internal interface IStoragePermission
+    {
+        Task<PermissionStatus> CheckStatusAsync();
+
+        Task<PermissionStatus> RequestAsync();
+    }
+}

@@ -1,0 +1,29 @@
+using RENBEVIA.Foundation.Shared.Abstractions.Contracts;
+using RENBEVIA.Foundation.Shared.Abstractions.Exceptions;
+
+namespace RENBEVIA.Foundation.Shared.Models
+{
+    /// <summary>
+    /// At least one of slider or percentage must be given; both null throws
+    /// ValueIsInvalidException. Both may be set without being checked against each other.
+    /// </summary>
+    internal class SoundBalance : ISoundBalance
+    {
+        public int? Percentage { get; set; }
+
+        public int? SliderValue { get; set; }
+
+        public SoundBalance(int? sliderValue = null, int? percentage = null)
+        {
+            if (sliderValue == null && percentage == null)
+            {
+                throw new ValueIsInvalidException("One value must be set.");
+            }
+
+            SliderValue = sliderValue;
+            Percentage  = percentage;
+        }
+
+        public override string ToString() => $"{SliderValue} / {Percentage} %";
+    }
+}

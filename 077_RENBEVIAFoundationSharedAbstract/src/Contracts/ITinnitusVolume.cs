@@ -1,0 +1,10 @@
+namespace RENBEVIA.Foundation.Shared.Abstractions.Contracts;
+
+/// <summary>
+/// Both values are nullable, so a caller can set just one of them.
+/// </summary>
+public interface ITinnitusVolume
+{
+    int? Percentage { get; set; }
+    int? SliderValue { get; set; }
+}

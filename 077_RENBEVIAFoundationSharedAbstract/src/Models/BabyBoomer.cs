@@ -1,0 +1,12 @@
+namespace RENBEVIA.Foundation.Shared.Abstractions.Models;
+
+/// <summary>
+/// Off is zero and Unknown is 255, matching the other device-setting enums.
+/// </summary>
+public enum BabyBoomer
+{
+    Off = 0,
+    Boost = 1,
+    Relax = 2,
+    Unknown = 255
+}

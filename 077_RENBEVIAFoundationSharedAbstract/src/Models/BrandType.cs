@@ -1,0 +1,10 @@
+namespace RENBEVIA.Foundation.Shared.Abstractions.Models;
+/// <summary>
+/// Members have implicit values 0 to 2; appending a member keeps the existing numbers.
+/// </summary>
+public enum BrandType
+{
+    BrandA,
+    BrandX,
+    Unknown
+}

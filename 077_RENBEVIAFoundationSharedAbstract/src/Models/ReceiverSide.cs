@@ -1,0 +1,29 @@
+using System.ComponentModel;
+
+namespace RENBEVIA.Foundation.Shared.Abstractions.Models;
+
+/// <summary>
+/// Left and Right share numeric values with Side; All has no Side counterpart.
+/// </summary>
+public enum ReceiverSide
+{
+    Left = 0,
+    Right = 1,
+    All = 2
+}
+
+public static class ReceiverSideExtension
+{
+    /// <summary>
+    /// Only Left and Right convert; Side.Unknown throws InvalidEnumArgumentException.
+    /// </summary>
+    public static ReceiverSide ToReceiverSide(this Side side)
+    {
+        return side switch
+        {
+            Side.Left => ReceiverSide.Left,
+            Side.Right => ReceiverSide.Right,
+            _ => throw new InvalidEnumArgumentException("Side " + side + " is not a valid ReceiverSide.")
+        };
+    }
+}

@@ -1,0 +1,10 @@
+namespace RENBEVIA.Foundation.Shared.Abstractions.Models;
+/// <summary>
+/// NotMuted is zero, so the numbers differ from MicrophoneState.
+/// </summary>
+public enum ReceiverState
+{
+    NotMuted = 0,
+    Muted = 1,
+    Unknown = 255
+}

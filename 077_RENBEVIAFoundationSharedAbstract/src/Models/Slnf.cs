@@ -1,0 +1,13 @@
+namespace RENBEVIA.Foundation.Shared.Abstractions.Models;
+/// <summary>
+/// Unknown uses 255, the top byte value, so it stays clear of real directions.
+/// </summary>
+public enum Slnf
+{
+    Off = 0,
+    Front = 1,
+    Left = 2,
+    Back = 3,
+    Right = 4,
+    Unknown = 255
+}

@@ -1,0 +1,16 @@
+namespace RENBEVIA.Foundation.Shared.Abstractions.Models;
+
+/// <summary>
+/// Off is zero and Unknown is 255; the modes lie between them.
+/// </summary>
+public enum TemporaryHearingInstrumentSetting
+{
+    Off = 0,
+    SpeechFocus = 1,
+    ActiveMode = 2,
+    MusicMode = 3,
+    RelaxMode = 4,
+    ComfortMode = 5,
+    PanoramaEffect = 6,
+    Unknown = 255
+}
