@@ -12,7 +12,7 @@ public interface IVolumeConverter
     IVolume FromExtendedVolume(IExtendedVolume extendedVolume);
     IExtendedVolume FromPosition(int value, int maxValue, ReceiverMute receiverMute = ReceiverMute.Unknown);
     int GetMaxSteps(Platform platform, Version firmwareVersion);
-    bool RequiresExplicitMuteChange(Platform platform, Version firmwareVersion);
+    bool RequiresExplicitMuteChange(Platform platform, Version firmwareVersion = null);
 
     /// <summary>
     /// Overloads take the limit either from platform and firmware or from an explicit maxValue.

@@ -11,5 +11,8 @@ public enum ValueType
     /// </summary>
     Slider,
     Percentage,
-    Position
+    Position,
+
+    // Another name the callers use for Percentage.
+    Percent = Percentage
 }
