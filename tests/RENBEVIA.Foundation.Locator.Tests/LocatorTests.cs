@@ -1,0 +1,138 @@
+using DryIoc;
+using DryIoc.Microsoft.DependencyInjection;
+using Microsoft.Extensions.DependencyInjection;
+using RENBEVIA.Foundation.Locator.Basic;
+using RENBEVIA.Foundation.Locator.DryIoc;
+
+namespace RENBEVIA.Foundation.Locator.Tests
+{
+    public interface IClock { }
+    public class Clock : IClock { }
+    public class OtherClock : IClock { }
+    public interface IAlarm { }
+    public class Alarm : IAlarm
+    {
+        public Alarm(IClock clock) => Clock = clock;
+        public IClock Clock { get; }
+    }
+
+    /// <summary>One class: BasicLocator is process-wide, so these tests must not run in parallel.</summary>
+    public class LocatorTests
+    {
+        // The container as BootstrapperBase.Init builds it.
+        private static Container NewContainer() =>
+            new Container(rules => rules.WithoutThrowOnRegisteringDisposableTransient()
+                    .WithDefaultIfAlreadyRegistered(IfAlreadyRegistered.Replace)
+                    .With(FactoryMethod.ConstructorWithResolvableArguments))
+                .WithDependencyInjectionAdapter() as Container;
+
+        private static DryIocLocatorAdapter Initialize()
+        {
+            var adapter = new DryIocLocatorAdapter(NewContainer());
+            // Null first drops the listeners that other tests left, instead of carrying them over.
+            BasicLocator.Initialize(null);
+            BasicLocator.Initialize(adapter);
+            return adapter;
+        }
+
+        [Fact]
+        public void SingletonsAreSharedTransientsAreNewAndDependenciesAreInjected()
+        {
+            var adapter = Initialize();
+            adapter.RegisterSingleton<IClock, Clock>();
+            adapter.Register<IAlarm, Alarm>();
+            var locator = BasicLocator.CurrentBasic;
+
+            var first = locator.Resolve<IAlarm>();
+            var second = locator.Resolve<IAlarm>();
+
+            Assert.NotSame(first, second);
+            Assert.Same(((Alarm)first).Clock, ((Alarm)second).Clock);
+            Assert.Same(locator.Resolve<IClock>(), locator.CreateInstance<IClock>());
+            Assert.NotSame(first, locator.CreateInstance<IAlarm>());
+            Assert.True(locator.IsRegistered<IAlarm>());
+            Assert.False(locator.IsRegistered<Clock>());
+        }
+
+        [Fact]
+        public void LaterRegistrationReplacesEarlierOne()
+        {
+            var adapter = Initialize();
+            adapter.RegisterSingleton<IClock, Clock>();
+            adapter.Register<IClock, OtherClock>();
+            var instance = new Clock();
+
+            Assert.IsType<OtherClock>(adapter.Resolve<IClock>());
+            adapter.RegisterInstance<IClock>(instance);
+            Assert.Same(instance, adapter.Resolve<IClock>());
+        }
+
+        [Fact]
+        public void ManySingletonSharesOneInstanceAcrossItsTypes()
+        {
+            var adapter = Initialize();
+            adapter.RegisterManySingleton<Clock>(new[] { typeof(IClock), typeof(Clock) });
+
+            Assert.Same(adapter.Resolve<IClock>(), adapter.Resolve<Clock>());
+        }
+
+        [Fact]
+        public void PopulatedServicesResolveThroughLocatorAndLastAddWins()
+        {
+            var container = NewContainer();
+            var services = new ServiceCollection();
+            services.AddSingleton<IClock, Clock>();
+            services.AddSingleton<IClock, OtherClock>();
+            services.AddTransient<IAlarm, Alarm>();
+            container.Populate(services);
+            BasicLocator.Initialize(new DryIocLocatorAdapter(container));
+
+            var alarm = (Alarm)BasicLocator.CurrentBasic.Resolve<IAlarm>();
+
+            Assert.IsType<OtherClock>(alarm.Clock);
+        }
+
+        [Fact]
+        public void ListenersRejectNullAndDuplicatesAndMayDeregisterWhileRunning()
+        {
+            var adapter = Initialize();
+            var calls = 0;
+            Action<IBasicLocator> listener = null;
+            listener = l =>
+            {
+                calls++;
+                l.DeregisterFromLocatorIsInitialized(listener);
+            };
+            adapter.RegisterOnLocatorIsInitialized(listener);
+            adapter.RegisterOnLocatorIsInitialized(listener);
+            adapter.RegisterOnLocatorIsInitialized(null);
+            adapter.DeregisterFromLocatorIsInitialized(_ => { });
+
+            // As BootstrapperBase.Run runs them.
+            foreach (var l in adapter.GetAllOnInitializedListener())
+                l(adapter);
+
+            Assert.Equal(1, calls);
+            Assert.Empty(adapter.GetAllOnInitializedListener());
+        }
+
+        [Fact]
+        public void InitializeCarriesListenersToTheNewLocatorUnlessCleared()
+        {
+            var first = Initialize();
+            Action<IBasicLocator> listener = _ => { };
+            first.RegisterOnLocatorIsInitialized(listener);
+
+            var second = new DryIocLocatorAdapter(NewContainer());
+            BasicLocator.Initialize(second);
+            Assert.Same(second, BasicLocator.CurrentBasic);
+            Assert.Equal(new[] { listener }, second.GetAllOnInitializedListener());
+
+            // Null drops the listeners with the old locator.
+            var third = new DryIocLocatorAdapter(NewContainer());
+            BasicLocator.Initialize(null);
+            BasicLocator.Initialize(third);
+            Assert.Empty(third.GetAllOnInitializedListener());
+        }
+    }
+}
