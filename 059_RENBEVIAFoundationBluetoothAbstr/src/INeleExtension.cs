@@ -1,0 +1,8 @@
+namespace RENBEVIA.Foundation.Bluetooth.Abstractions;
+
+/// <summary>
+/// Feature extension of a hearing system; the app reaches it through HearingSystemExtensions.Nele().
+/// </summary>
+public interface INeleExtension : IExtension
+{
+}
