@@ -32,7 +32,7 @@ public class HttpManagerTests
     }
 
     /// <summary>Serves one request on loopback, answering with the Authorization header it got.</summary>
-    private static (string url, Task server) ServeOnce(HttpStatusCode status)
+    internal static (string url, Task server) ServeOnce(HttpStatusCode status)
     {
         var probe = new TcpListener(IPAddress.Loopback, 0);
         probe.Start();
