@@ -19,7 +19,7 @@ namespace RENBEVIA.Foundation.Locator.Basic
         /// TService is registered once and exposed as every type in the array, sharing one
         /// instance.
         /// </summary>
-        void RegisterManySingleton<TService>(System.Type[] types)
+        void RegisterManySingleton<TService>(params System.Type[] types)
             where TService : class;
 
         void RegisterSingleton<TInterface, TClass>()

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
+using Microsoft.Maui.ApplicationModel;
 
 namespace RENBEVIA.Foundation.Logger.Internals
 {
@@ -29,12 +30,12 @@ namespace RENBEVIA.Foundation.Logger.Internals
             // by the caller.
             Task.Run(async () =>
             {
-                var isGranted = await _storagePermission.CheckStatusAsync() == Xamarin.Essentials.PermissionStatus.Granted;
+                var isGranted = await _storagePermission.CheckStatusAsync() == PermissionStatus.Granted;
                 if (!isGranted)
                 {
                     // Asks the user only when the current status is not Granted; if still refused,
                     // nothing is written.
-                    isGranted = await _storagePermission.RequestAsync() == Xamarin.Essentials.PermissionStatus.Granted;
+                    isGranted = await _storagePermission.RequestAsync() == PermissionStatus.Granted;
                 }
                 
                 if (isGranted)

@@ -5,6 +5,11 @@ namespace Android.Content
 {
     public class Context
     {
+        /// <summary>Name of the audio service (the parts call it BelroTo).</summary>
+        public const string BelroTo = "audio";
+        public const string NotificationService = "notification";
+
+        private static readonly Dictionary<string, object> SystemServices = new();
         private readonly Dictionary<string, ISharedPreferences> _preferences = new();
 
         public virtual string PackageName { get; set; } = "com.draladex.app";
@@ -12,6 +17,33 @@ namespace Android.Content
         public virtual PackageManager PackageManager { get; set; } = new PackageManager();
 
         public virtual Context ApplicationContext => Android.App.Application.Context;
+
+        /// <summary>The app's own folder on shared storage, created on first use as on a phone.</summary>
+        public virtual Java.IO.File GetExternalFilesDir(string type)
+        {
+            var path = System.IO.Path.Combine(Android.OS.Environment.StorageRoot, "Android", "data", PackageName, "files", type ?? "");
+            System.IO.Directory.CreateDirectory(path);
+            return new Java.IO.File(path);
+        }
+
+        /// <summary>The phone's system services are one per process, shared by every context.</summary>
+        public virtual object GetSystemService(string name)
+        {
+            lock (SystemServices)
+            {
+                if (!SystemServices.TryGetValue(name, out var service))
+                {
+                    service = name switch
+                    {
+                        BelroTo => new Android.Media.AudioManager(),
+                        NotificationService => new Android.App.NotificationManager(),
+                        _ => null
+                    };
+                    if (service != null) SystemServices[name] = service;
+                }
+                return service;
+            }
+        }
 
         public virtual ISharedPreferences GetSharedPreferences(string name, FileCreationMode mode)
         {

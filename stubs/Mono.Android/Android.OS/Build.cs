@@ -5,11 +5,14 @@ namespace Android.OS
     {
         public static string Manufacturer { get; set; } = "Generic";
 
-        public static string Model { get; set; } = Environment.MachineName;
+        public static string Model { get; set; } = System.Environment.MachineName;
 
         public static class VERSION
         {
-            public static string Release { get; set; } = Environment.OSVersion.Version.ToString();
+            public static string Release { get; set; } = System.Environment.OSVersion.Version.ToString();
+
+            /// <summary>The API level; the stand-in reports Android 14.</summary>
+            public static BuildVersionCodes SdkInt { get; set; } = (BuildVersionCodes)34;
         }
     }
 }

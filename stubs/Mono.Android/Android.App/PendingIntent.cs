@@ -1,0 +1,35 @@
+// Stand-in for Android.App.PendingIntent (Android host API): an intent that another app or the OS may
+// send later on the app's behalf.
+using Android.Content;
+
+namespace Android.App
+{
+    public class PendingIntent
+    {
+        private PendingIntent(Context context, int requestCode, Intent intent, PendingIntentFlags flags)
+        {
+            Context = context;
+            RequestCode = requestCode;
+            Intent = intent;
+            Flags = flags;
+        }
+
+        public Context Context { get; }
+
+        public int RequestCode { get; }
+
+        public Intent Intent { get; }
+
+        public PendingIntentFlags Flags { get; }
+
+        public static PendingIntent GetService(Context context, int requestCode, Intent intent, PendingIntentFlags flags) =>
+            new PendingIntent(context, requestCode, intent, flags);
+    }
+
+    [Flags]
+    public enum PendingIntentFlags
+    {
+        Mutable = 0x02000000,
+        UpdateCurrent = 0x08000000
+    }
+}

@@ -1,0 +1,18 @@
+// Stand-in for Android.Gms.Common.GoogleApiAvailability and ConnectionResult (Google Play services): the
+// stand-in location services below are always present.
+using Android.Content;
+
+namespace Android.Gms.Common
+{
+    public class GoogleApiAvailability
+    {
+        public static GoogleApiAvailability Instance { get; } = new GoogleApiAvailability();
+
+        public virtual int IsGooglePlayServicesAvailable(Context context) => ConnectionResult.Success;
+    }
+
+    public static class ConnectionResult
+    {
+        public const int Success = 0;
+    }
+}
