@@ -54,17 +54,17 @@ namespace RENBEVIA.Foundation.ActivityDetection.Droid
 
         /// <summary>
         /// Maps Play Services activity types to the coarse device values. Tilting counts as
-        /// resting; any other type becomes Unknown.
+        /// not moving; any other type becomes NoData.
         /// </summary>
         private static MotionInformation ToMotionInformation(DetectedActivity detectedActivity)
         {
             return detectedActivity.Type switch
             {
-                DetectedActivity.InVehicle => MotionInformation.Fast,
-                DetectedActivity.OnBicycle => MotionInformation.Cycling,
-                DetectedActivity.OnFoot or DetectedActivity.Walking or DetectedActivity.Running => MotionInformation.Slow,
-                DetectedActivity.Still or DetectedActivity.Tilting => MotionInformation.Resting,
-                _ => MotionInformation.Unknown
+                DetectedActivity.InVehicle => MotionInformation.Car,
+                DetectedActivity.OnBicycle => MotionInformation.Bike,
+                DetectedActivity.OnFoot or DetectedActivity.Walking or DetectedActivity.Running => MotionInformation.Moving,
+                DetectedActivity.Still or DetectedActivity.Tilting => MotionInformation.NotMoving,
+                _ => MotionInformation.NoData
             };
         }
     }

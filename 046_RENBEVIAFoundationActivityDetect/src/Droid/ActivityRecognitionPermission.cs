@@ -7,7 +7,8 @@ namespace RENBEVIA.Foundation.ActivityDetection.Droid
     /// </summary>
     internal class ActivityRecognitionPermission : Permissions.BasePlatformPermission
     {
-        public override (string androidPermission, bool isRuntime)[] RequiredPermissions => new List<(string androidPermission, bool isRuntime)>
+        // MAUI's plain net10.0 build has no Android RequiredPermissions to override.
+        public virtual (string androidPermission, bool isRuntime)[] RequiredPermissions => new List<(string androidPermission, bool isRuntime)>
         {
             (Android.Manifest.Permission.ActivityRecognition, true)
         }.ToArray();

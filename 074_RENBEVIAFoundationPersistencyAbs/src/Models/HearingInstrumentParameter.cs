@@ -9,7 +9,7 @@ namespace RENBEVIA.Foundation.Persistency.Abstractions.Models
     /// </summary>
     public sealed class HearingInstrumentParameter<T> : IEquatable<HearingInstrumentParameter<T>>
     {
-        public HearingInstrumentParameter(T value, int? checksum)
+        public HearingInstrumentParameter(T value, int? checksum = null)
         {
             Value = value;
             Checksum = checksum;

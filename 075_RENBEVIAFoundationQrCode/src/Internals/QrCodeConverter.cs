@@ -13,6 +13,7 @@ using RENBEVIA.Foundation.QrCode.Contracts;
 using RENBEVIA.Foundation.Shared.Abstractions;
 using RENBEVIA.Foundation.Shared.Abstractions.Contracts;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using Side = RENBEVIA.Foundation.Shared.Abstractions.Models.Side;
 
 namespace RENBEVIA.Foundation.QrCode.Internals
 {

@@ -6,5 +6,10 @@ public enum BrandType
 {
     BrandA,
     BrandX,
-    Unknown
+    Unknown,
+
+    // The names the brand parser uses for the same categories.
+    ConnectedNonHealth = BrandA,
+    ConnectedHealth = BrandX,
+    Unkown = Unknown
 }

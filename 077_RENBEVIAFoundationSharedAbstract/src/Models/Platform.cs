@@ -11,5 +11,17 @@ public enum Platform
     D11 = 4,
     D12 = 5,
     D13 = 6,
-    D12Plus = 7
+    D12Plus = 7,
+    D9Plus = 8,
+    D11p = 9,
+    D11IeU30 = 10,
+    D11Plus = 11,
+
+    // The names the QR code's platform codes 0 to 5 go by.
+    NettuneBase = D9,
+    IntegraxInmediateDecider = D9Plus,
+    CrossAssist = D10,
+    Candela = D11,
+    Mercury = D11p,
+    Polaris = D11Plus
 }
