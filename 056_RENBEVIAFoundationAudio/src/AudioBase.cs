@@ -12,8 +12,8 @@ internal static class AudioBase
 {
     public static void Init(IBasicServiceCollection collection, IBasicLocator basicLocator)
     {
-        collection.RegisterManySingleton<ToneGenerationParameters>(typeof(IToneGenerationParameters), typeof(ToneGenerationParameters));
-        collection.RegisterManySingleton<AcousticTone>(typeof(IAcousticTone), typeof(AcousticTone));
+        collection.RegisterManySingleton<ToneGenerationParameters>(new[] { typeof(IToneGenerationParameters), typeof(ToneGenerationParameters) });
+        collection.RegisterManySingleton<AcousticTone>(new[] { typeof(IAcousticTone), typeof(AcousticTone) });
 
         collection.RegisterSingleton<Utilities>();
         collection.RegisterSingleton<LowPassFilterGenerator>();

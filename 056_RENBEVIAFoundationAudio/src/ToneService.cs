@@ -146,17 +146,17 @@ internal class ToneService : IToneService
 
         switch (status)
         {
-            case SoundPlayStatus.Normal:
+            case SoundPlayStatus.Success:
                 return;
             case SoundPlayStatus.VolumeTooLow:
                 throw new VolumeTooLowException();
             case SoundPlayStatus.VolumeTooHigh:
                 throw new VolumeTooHighException();
-            case SoundPlayStatus.ExternalHeadsetConnected:
+            case SoundPlayStatus.WiredHeadsetConnected:
                 throw new ExternalAudioHeadsetConnectedException();
             case SoundPlayStatus.CallInProgress:
                 throw new AudioCallInProgressException();
-            case SoundPlayStatus.DoNotDisturbActivated:
+            case SoundPlayStatus.DoNotDisturb:
                 throw new DoNotDisturbModeActivatedException();
             default:
                 Log.Warning($"Unknown error code for Sanity check! Status [{status}]");

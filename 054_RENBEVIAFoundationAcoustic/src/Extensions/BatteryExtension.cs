@@ -34,7 +34,7 @@ namespace RENBEVIA.Foundation.Acoustic.Extensions
                 .Parameter.Value;
         }
 
-        public async Task<bool> WriteStatusToneAsync(CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.Master)
+        public async Task<bool> WriteStatusToneAsync(CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.All)
         {
             switch (receiverSide)
             {
@@ -42,7 +42,7 @@ namespace RENBEVIA.Foundation.Acoustic.Extensions
                     return await WriteToneAsync(Side.Left, cancellationToken);
                 case ReceiverSide.Right:
                     return await WriteToneAsync(Side.Right, cancellationToken);
-                case ReceiverSide.Both:
+                case ReceiverSide.All:
                     // Unlike the other writers, Both always writes every side with no
                     // shared-address check, so each ear plays its own tone.
                     var tasks = _hearingSystem.Sides.Select(side => WriteToneAsync(side, cancellationToken)).ToArray();
@@ -60,11 +60,11 @@ namespace RENBEVIA.Foundation.Acoustic.Extensions
             side.ThrowIfUnknown();
 
             var parameterKey = HearingInstrumentParameterKeys.LowBatteryIndicatorEnabled(side, _hearingSystem.DeviceInformation().GetGuid(side));
-            // A true parameter maps to On, anything else to Off.
+            // A true parameter maps to Enabled, anything else to Disabled.
             return (await HearingInstrumentParameterChecker.GetValueAvailabilityAsync(parameterKey, cancellationToken))
                 .Parameter.Value
-                ? SystemSoundIndicator.On
-                : SystemSoundIndicator.Off;
+                ? SystemSoundIndicator.Enabled
+                : SystemSoundIndicator.Disabled;
         }
 
         /// <summary>

@@ -23,7 +23,7 @@ namespace RENBEVIA.Foundation.Acoustic.Extensions
             _hearingInstrumentParameterChecker = hearingInstrumentParameterChecker;
         }
 
-        public async ValueTask<Brand> GetBrandAsync(Side side, CancellationToken cancellationToken)
+        public async ValueTask<Shared.Abstractions.Models.Brand> GetBrandAsync(Side side, CancellationToken cancellationToken)
         {
             side.ThrowIfUnknown();
 

@@ -5,6 +5,9 @@ using RENBEVIA.Foundation.Acoustic.HearingSystem;
 using RENBEVIA.Foundation.Acoustic.shared.Extensions;
 using RENBEVIA.Foundation.Logger;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using EasyFitCluster = RENBEVIA.Foundation.Acoustic.Abstractions.Models.EasyFitCluster;
+using EasyFitCoupling = RENBEVIA.Foundation.Acoustic.Abstractions.Models.EasyFitCoupling;
+using EasyFitGain = RENBEVIA.Foundation.Acoustic.Abstractions.Models.EasyFitGain;
 
 namespace RENBEVIA.Foundation.Acoustic.Extensions;
 
@@ -22,23 +25,23 @@ internal class EasyFitExtension : IEasyFitExtension
     }
 
     [Obsolete("Use overload with RENBEVIA.Foundation.Shared.Abstractions.Models.EasyFitCluster")]
-    public async Task<bool> WriteClusterAsync(EasyFitCluster value, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.AllReceivers)
+    public async Task<bool> WriteClusterAsync(EasyFitCluster value, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.All)
     {
         return await WriteClusterAsync(value.ToShared(), cancellationToken, receiverSide);
     }
 
-    public async Task<bool> WriteClusterAsync(Shared.Abstractions.Models.EasyFitCluster value, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.AllReceivers)
+    public async Task<bool> WriteClusterAsync(Shared.Abstractions.Models.EasyFitCluster value, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.All)
     {
-        // Master and Slave each write only to that side; any other value, AllReceivers included,
+        // Left and Right each write only to that side; any other value, All included,
         // falls through to the shared-address check below.
-        if (receiverSide == ReceiverSide.Master)
+        if (receiverSide == ReceiverSide.Left)
         {
-            return await WriteClusterAsync(value, Side.Master, cancellationToken);
+            return await WriteClusterAsync(value, Side.Left, cancellationToken);
         }
 
-        if (receiverSide == ReceiverSide.Slave)
+        if (receiverSide == ReceiverSide.Right)
         {
-            return await WriteClusterAsync(value, Side.Slave, cancellationToken);
+            return await WriteClusterAsync(value, Side.Right, cancellationToken);
         }
 
         // When both sides share one address, a single write through the master side reaches both,
@@ -61,27 +64,27 @@ internal class EasyFitExtension : IEasyFitExtension
     {
         Log.Message($"Writing cluster to {value}", _hearingSystem.ToString(side));
 
-        // Values outside the six listed cases keep this starting value and are sent as the Comfort
+        // Values outside the six listed cases keep this starting value and are sent as the Cluster1
         // tone.
         byte tone = 0xD0;
         switch (value)
         {
-            case Shared.Abstractions.Models.EasyFitCluster.Comfort:
+            case Shared.Abstractions.Models.EasyFitCluster.Cluster1:
                 tone = 0xD0;
                 break;
-            case Shared.Abstractions.Models.EasyFitCluster.NoiseReduction:
+            case Shared.Abstractions.Models.EasyFitCluster.Cluster2:
                 tone = 0xD1;
                 break;
-            case Shared.Abstractions.Models.EasyFitCluster.Adaptation:
+            case Shared.Abstractions.Models.EasyFitCluster.Cluster3:
                 tone = 0xD2;
                 break;
-            case Shared.Abstractions.Models.EasyFitCluster.Spatiality:
+            case Shared.Abstractions.Models.EasyFitCluster.Cluster4:
                 tone = 0xD3;
                 break;
-            case Shared.Abstractions.Models.EasyFitCluster.NoiseSuppression:
+            case Shared.Abstractions.Models.EasyFitCluster.Cluster5:
                 tone = 0xD4;
                 break;
-            case Shared.Abstractions.Models.EasyFitCluster.SpeechBalance:
+            case Shared.Abstractions.Models.EasyFitCluster.Cluster6:
                 tone = 0xD5;
                 break;
         }
@@ -89,21 +92,21 @@ internal class EasyFitExtension : IEasyFitExtension
     }
 
     [Obsolete("Use overload with RENBEVIA.Foundation.Shared.Abstractions.Models.EasyFitGain")]
-    public Task<bool> WriteGainAsync(EasyFitGain value, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.AllReceivers)
+    public Task<bool> WriteGainAsync(EasyFitGain value, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.All)
     {
         return WriteGainAsync(value.ToShared(), cancellationToken, receiverSide);
     }
 
-    public async Task<bool> WriteGainAsync(Shared.Abstractions.Models.EasyFitGain value, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.AllReceivers)
+    public async Task<bool> WriteGainAsync(Shared.Abstractions.Models.EasyFitGain value, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.All)
     {
-        if(receiverSide == ReceiverSide.Master)
+        if(receiverSide == ReceiverSide.Left)
         {
-            return await WriteGainAsync(value, Side.Master, cancellationToken);
+            return await WriteGainAsync(value, Side.Left, cancellationToken);
         }
 
-        if(receiverSide == ReceiverSide.Slave)
+        if(receiverSide == ReceiverSide.Right)
         {
-            return await WriteGainAsync(value, Side.Slave, cancellationToken);
+            return await WriteGainAsync(value, Side.Right, cancellationToken);
         }
         if (await _hearingSystem.HasSameAddresses(cancellationToken))
         {
@@ -124,21 +127,21 @@ internal class EasyFitExtension : IEasyFitExtension
         return await _hearingSystem.WriteToneAsync(side, tone, cancellationToken);
     }
     [Obsolete("Use overload with RENBEVIA.Foundation.Shared.Abstractions.Models.EasyFitCoupling")]
-    public Task<bool> WriteCouplingAsync(EasyFitCoupling value, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.AllReceivers)
+    public Task<bool> WriteCouplingAsync(EasyFitCoupling value, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.All)
     {
         return WriteCouplingAsync(value.ToShared(), cancellationToken, receiverSide);
     }
 
-    public async Task<bool> WriteCouplingAsync(Shared.Abstractions.Models.EasyFitCoupling value, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.AllReceivers)
+    public async Task<bool> WriteCouplingAsync(Shared.Abstractions.Models.EasyFitCoupling value, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.All)
     {
-        if (receiverSide == ReceiverSide.Master)
+        if (receiverSide == ReceiverSide.Left)
         {
-            return await WriteCouplingAsync(value, Side.Master, cancellationToken);
+            return await WriteCouplingAsync(value, Side.Left, cancellationToken);
         }
 
-        if (receiverSide == ReceiverSide.Slave)
+        if (receiverSide == ReceiverSide.Right)
         {
-            return await WriteCouplingAsync(value, Side.Slave, cancellationToken);
+            return await WriteCouplingAsync(value, Side.Right, cancellationToken);
         }
         if (await _hearingSystem.HasSameAddresses(cancellationToken))
         {
@@ -151,18 +154,18 @@ internal class EasyFitExtension : IEasyFitExtension
         return tasks.All(x => x.Result);
     }
 
-    public async Task<bool> SetDefaultAsync(CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.AllReceivers)
+    public async Task<bool> SetDefaultAsync(CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.All)
     {
         // Unlike the flight mode and equaliser switches, an unrecognised side value is not
-        // rejected here; it is treated like AllReceivers.
-        if(receiverSide == ReceiverSide.Master)
+        // rejected here; it is treated like All.
+        if(receiverSide == ReceiverSide.Left)
         {
-            return await SetDefaultAsync(Side.Master, cancellationToken);
+            return await SetDefaultAsync(Side.Left, cancellationToken);
         }
 
-        if(receiverSide == ReceiverSide.Slave)
+        if(receiverSide == ReceiverSide.Right)
         {
-            return await SetDefaultAsync(Side.Slave, cancellationToken);
+            return await SetDefaultAsync(Side.Right, cancellationToken);
         }
 
         if(await _hearingSystem.HasSameAddresses(cancellationToken))
@@ -180,16 +183,16 @@ internal class EasyFitExtension : IEasyFitExtension
     /// Sends the factory-reset tone 0x6A, which is a different tone from the default tone 0x46 that
     /// SetDefaultAsync sends.
     /// </summary>
-    public async Task<bool> DoFactoryResetAsync(CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.AllReceivers)
+    public async Task<bool> DoFactoryResetAsync(CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.All)
     {
-        if(receiverSide == ReceiverSide.Master)
+        if(receiverSide == ReceiverSide.Left)
         {
-            return await DoFactorySettingAsync(Side.Master, cancellationToken);
+            return await DoFactorySettingAsync(Side.Left, cancellationToken);
         }
 
-        if(receiverSide == ReceiverSide.Slave)
+        if(receiverSide == ReceiverSide.Right)
         {
-            return await DoFactorySettingAsync(Side.Slave, cancellationToken);
+            return await DoFactorySettingAsync(Side.Right, cancellationToken);
         }
 
         if(await _hearingSystem.HasSameAddresses(cancellationToken))
@@ -208,20 +211,20 @@ internal class EasyFitExtension : IEasyFitExtension
         Log.Message($"Writing coupling to {value}", _hearingSystem.ToString(side));
 
         // Values outside the four listed couplings keep this starting value and are sent as
-        // ClosedSpherical.
+        // Type1.
         byte tone = 0x7B;
         switch (value)
         {
-            case Shared.Abstractions.Models.EasyFitCoupling.ClosedSpherical:
+            case Shared.Abstractions.Models.EasyFitCoupling.Type1:
                 tone = 0x7B;
                 break;
-            case Shared.Abstractions.Models.EasyFitCoupling.ClosedConical:
+            case Shared.Abstractions.Models.EasyFitCoupling.Type2:
                 tone = 0x7C;
                 break;
-            case Shared.Abstractions.Models.EasyFitCoupling.LooseClosed:
+            case Shared.Abstractions.Models.EasyFitCoupling.Type3:
                 tone = 0x7D;
                 break;
-            case Shared.Abstractions.Models.EasyFitCoupling.OpenFitting:
+            case Shared.Abstractions.Models.EasyFitCoupling.Type4:
                 tone = 0x7E;
                 break;
         }

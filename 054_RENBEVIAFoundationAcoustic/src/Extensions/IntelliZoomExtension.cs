@@ -24,7 +24,7 @@ internal class IntelliZoomExtension : IIntelliZoomExtension
 
     /// <inheritdoc cref="IIntelliZoomExtension.WriteAsync" />
     public async Task<bool> WriteAsync(IntelliZoom intelliZoom, CancellationToken cancellationToken,
-                                       ReceiverSide receiverSide = ReceiverSide.Both)
+                                       ReceiverSide receiverSide = ReceiverSide.All)
     {
         switch (receiverSide)
         {
@@ -32,7 +32,7 @@ internal class IntelliZoomExtension : IIntelliZoomExtension
                 return await WriteIntelliZoomAsync(intelliZoom, Side.Left, cancellationToken);
             case ReceiverSide.Right:
                 return await WriteIntelliZoomAsync(intelliZoom, Side.Right, cancellationToken);
-            case ReceiverSide.Both:
+            case ReceiverSide.All:
                 // With shared addresses the zoom is written once, on the master side only.
                 if (await _hearingSystem.HasSameAddresses(cancellationToken))
                 {
@@ -77,9 +77,9 @@ internal class IntelliZoomExtension : IIntelliZoomExtension
             throw new ValueIsInvalidException($"No information about program {programId} are available");
         }
 
-        // Program01 is the only program that can report support; every other program returns false
+        // Program1 is the only program that can report support; every other program returns false
         // before the device parameter is read.
-        const ProgramId intelliZoomAvailableOnlyForProgramId = ProgramId.Program01;
+        const ProgramId intelliZoomAvailableOnlyForProgramId = ProgramId.Program1;
 
         if (programId != intelliZoomAvailableOnlyForProgramId)
         {
@@ -156,6 +156,6 @@ internal class IntelliZoomExtension : IIntelliZoomExtension
 
         // The direction is sent as the byte value of its zoom command through the tone channel.
         return await _hearingSystem.WriteToneAsync(side: side, (byte)GetIntelliZoomStep(intelliZoom),
-                                                   cancellationToken: cancellationToken, masterSkipsIfBilateral: false);
+                                                   cancellationToken: cancellationToken);
     }
 }

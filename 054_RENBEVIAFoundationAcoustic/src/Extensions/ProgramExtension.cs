@@ -32,7 +32,7 @@ internal class ProgramExtension : IProgramExtension
         _hearingSystem = hearingSystem;
     }
 
-    public async ValueTask<ProgramNameLabel> GetNameLabelAsync(Side side, ProgramId programId, CancellationToken cancellationToken)
+    public async ValueTask<ProgramNameLabel?> GetNameLabelAsync(Side side, ProgramId programId, CancellationToken cancellationToken)
     {
         side.ThrowIfUnknown();
         programId.ThrowIfUnknown();
@@ -127,7 +127,7 @@ internal class ProgramExtension : IProgramExtension
         return programId < (ProgramId) numberOfPrograms;
     }
 
-    public async Task<bool> WriteAsync(ProgramId programId, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.Both)
+    public async Task<bool> WriteAsync(ProgramId programId, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.All)
     {
         programId.ThrowIfUnknown();
 
@@ -138,7 +138,7 @@ internal class ProgramExtension : IProgramExtension
                 return await WriteAsync(programId, Side.Left, cancellationToken);
             case ReceiverSide.Right:
                 return await WriteAsync(programId, Side.Right, cancellationToken);
-            case ReceiverSide.Both:
+            case ReceiverSide.All:
                 if (await _hearingSystem.HasSameAddresses(cancellationToken)) {
                     return await WriteAsync(programId, _hearingSystem.MasterSide, cancellationToken);
                 }

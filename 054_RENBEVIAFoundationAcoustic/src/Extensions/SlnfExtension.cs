@@ -53,14 +53,14 @@ internal class SlnfExtension : ISlnfExtension
         return (await _hearingInstrumentParameterChecker.GetValueAvailabilityAsync(parameterKey, cancellationToken)).Parameter.Value;
     }
 
-    public async Task<bool> WriteAsync(Slnf slnf, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.Both)
+    public async Task<bool> WriteAsync(Slnf slnf, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.All)
     {
         switch (receiverSide) {
             case ReceiverSide.Left:
                 return await WriteAsync(slnf, Side.Left, cancellationToken);
             case ReceiverSide.Right:
                 return await WriteAsync(slnf, Side.Right, cancellationToken);
-            case ReceiverSide.Both:
+            case ReceiverSide.All:
                 // The same single-write-to-master rule as for programs applies, so a shared
                 // address does not receive the command twice.
                 if (await _hearingSystem.HasSameAddresses(cancellationToken)) {
@@ -77,12 +77,12 @@ internal class SlnfExtension : ISlnfExtension
     }
 
     /// <summary>
-    /// Omni maps to the Front step. The byte value of each step is sent directly as the tone.
+    /// Front maps to the Front step. The byte value of each step is sent directly as the tone.
     /// </summary>
     private SideLookNarrowFocus GetIntelliZoomStep(Slnf slnf) =>
         slnf switch {
             Slnf.Off => SideLookNarrowFocus.Off,
-            Slnf.Omni => SideLookNarrowFocus.Front,
+            Slnf.Front => SideLookNarrowFocus.Front,
             Slnf.Left => SideLookNarrowFocus.Left,
             Slnf.Back => SideLookNarrowFocus.Back,
             Slnf.Right => SideLookNarrowFocus.Right,
@@ -91,10 +91,10 @@ internal class SlnfExtension : ISlnfExtension
 
     private async Task<bool> WriteAsync(Slnf slnf, Side side, CancellationToken cancellationToken)
     {
-        // NotAvailable is a state that can be reported, not a value that can be written, so it is
+        // Unknown is a state that can be reported, not a value that can be written, so it is
         // rejected before any tone is sent.
-        if (slnf == Slnf.NotAvailable) {
-            throw new ValueIsInvalidException($"Cannot set Slnf to {Slnf.NotAvailable}");
+        if (slnf == Slnf.Unknown) {
+            throw new ValueIsInvalidException($"Cannot set Slnf to {Slnf.Unknown}");
         }
 
         // WORKAROUND:

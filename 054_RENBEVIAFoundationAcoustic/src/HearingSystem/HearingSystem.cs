@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using RENBEVIA.Foundation.Acoustic.Abstractions;
 using RENBEVIA.Foundation.Acoustic.Abstractions.Exceptions;
 using RENBEVIA.Foundation.Acoustic.Extensions;
+using RENBEVIA.Foundation.Acoustic.shared;
 using RENBEVIA.Foundation.Acoustic.shared.Extensions;
 using RENBEVIA.Foundation.Locator.Basic;
 using RENBEVIA.Foundation.Logger;
@@ -182,7 +183,7 @@ namespace RENBEVIA.Foundation.Acoustic.HearingSystem
             await _hearingInstrumentParameterChecker.DeleteValueAsync<bool>(
                 HearingInstrumentParameterKeys.AutomaticActivityDetectionEnabled(side, guid),
                 cancellationToken);
-            await _hearingInstrumentParameterChecker.DeleteValueAsync<Brand>(
+            await _hearingInstrumentParameterChecker.DeleteValueAsync<Shared.Abstractions.Models.Brand>(
                 HearingInstrumentParameterKeys.BrandInformation(side, guid),
                 cancellationToken);
             await _hearingInstrumentParameterChecker.DeleteValueAsync<byte>(

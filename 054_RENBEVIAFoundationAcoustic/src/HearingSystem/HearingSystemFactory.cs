@@ -7,6 +7,7 @@ using RENBEVIA.Foundation.Acoustic.Abstractions;
 using RENBEVIA.Foundation.Acoustic.Abstractions.Exceptions;
 using RENBEVIA.Foundation.Acoustic.Abstractions.Models;
 using RENBEVIA.Foundation.Acoustic.Brand;
+using RENBEVIA.Foundation.Acoustic.Extensions;
 using RENBEVIA.Foundation.Audio.Abstractions.Contracts;
 using RENBEVIA.Foundation.Logger;
 using RENBEVIA.Foundation.Persistency.Abstractions;
@@ -173,7 +174,7 @@ namespace RENBEVIA.Foundation.Acoustic.HearingSystem
             // Parameters are keyed by side and Guid, so the same Guid on another side is stored
             // separately.
             var brandInformationKey = HearingInstrumentParameterKeys.BrandInformation(side, device.Guid);
-            var brandInformation = new HearingInstrumentParameter<Shared.Abstractions.Models.Brand>(brand);
+            var brandInformation = new HearingInstrumentParameter<Shared.Abstractions.Models.Brand>(brand, null);
             await _hearingInstrumentParameterChecker.SetValueAsync(brandInformationKey, brandInformation, cancellationToken);
 
             var arcAddressKey = HearingInstrumentParameterKeys.ConfiguredAcousticAddress(side, device.Guid);
@@ -212,11 +213,10 @@ namespace RENBEVIA.Foundation.Acoustic.HearingSystem
             var secondByte = (byte)(_brandParser.GetBrandIdentifier(brand) << 4 | arcAddress);
             var bytes = new byte[]
             {
-                (byte)ToneIdentifier.SwitchOffTone,
+                (byte)Pairing.EnablePairing,
                 secondByte
             };
-            // The tone starts with the switch-off identifier, which is also what the caller names
-            // as switching off.
+            // The tone starts with the pairing identifier; the caller names this path switching off.
             await _toneService.SendBroadcastTonesAsync(bytes, cancellationToken, false);
         }
 
@@ -226,7 +226,7 @@ namespace RENBEVIA.Foundation.Acoustic.HearingSystem
             var secondByte = (byte)(_brandParser.GetBrandIdentifier(brand) << 4 | arcAddress);
             var bytes = new byte[]
             {
-                (byte)ToneIdentifier.MfaPairing,
+                (byte)Pairing.EnablePairingMfa,
                 secondByte
             };
             await _toneService.SendBroadcastTonesAsync(bytes, cancellationToken, false);

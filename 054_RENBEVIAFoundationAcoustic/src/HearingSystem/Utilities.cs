@@ -5,14 +5,14 @@ using RENBEVIA.Foundation.Shared.Abstractions.Models;
 
 namespace RENBEVIA.Foundation.Acoustic.HearingSystem
 {
-    internal class Utilities
+    internal static class Utilities
     {
         /// <summary>
         /// Returns false unless both sides exist. Only then are the two addresses read and
         /// compared, which is the case where the devices share one address from brand-based or
         /// Guid-based creation.
         /// </summary>
-        public static async Task<bool> HasSameAddresses(IHearingSystem hearingSystem, CancellationToken cancellationToken)
+        public static async Task<bool> HasSameAddresses(this IHearingSystem hearingSystem, CancellationToken cancellationToken)
         {
             if (!hearingSystem.HasSide(Side.Left))
             {

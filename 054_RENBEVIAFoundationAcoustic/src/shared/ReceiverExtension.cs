@@ -25,7 +25,7 @@ internal class ReceiverExtension : IReceiverExtension
                 return await Mute(Side.Left, cancellationToken);
             case ReceiverSide.Right:
                 return await Mute(Side.Right, cancellationToken);
-            case ReceiverSide.Master:
+            case ReceiverSide.All:
                 // When both sides share an address, one tone to the master side reaches both, so a
                 // second send is skipped.
                 if (await Utilities.HasSameAddresses(_hearingSystem, cancellationToken))
@@ -38,7 +38,7 @@ internal class ReceiverExtension : IReceiverExtension
 
                 await Task.WhenAll(tasks);
 
-                // Master reports success only if every side succeeded. Results are read after
+                // All reports success only if every side succeeded. Results are read after
                 // WhenAll, so none block.
                 return tasks.All(x => x.Result);
             default:
@@ -55,7 +55,7 @@ internal class ReceiverExtension : IReceiverExtension
                 return await Unmute(Side.Left, cancellationToken);
             case ReceiverSide.Right:
                 return await Unmute(Side.Right, cancellationToken);
-            case ReceiverSide.Master:
+            case ReceiverSide.All:
                 if (await Utilities.HasSameAddresses(_hearingSystem, cancellationToken))
                 {
                     return await Unmute(_hearingSystem.MasterSide, cancellationToken);

@@ -27,9 +27,9 @@ public static class Audio
         RENBEVIA.Foundation.General.Droid.General.Init(serviceCollection, locator);
         AudioBase.Init(serviceCollection, locator);
 
-        serviceCollection.RegisterManySingleton<CommandPlayer>(typeof(IAcousticAdapter), typeof(CommandPlayer));
+        serviceCollection.RegisterManySingleton<CommandPlayer>(new[] { typeof(IAcousticAdapter), typeof(CommandPlayer) });
         serviceCollection.RegisterSingleton<ISoundPlayManager, SoundPlayManager>();
-        serviceCollection.RegisterManySingleton<SoundPlayManager>(typeof(ISoundPlayManager), typeof(IDeviceVolumeManager));
+        serviceCollection.RegisterManySingleton<SoundPlayManager>(new[] { typeof(ISoundPlayManager), typeof(IDeviceVolumeManager) });
         serviceCollection.RegisterSingleton<IAudioTrackGenerator, AudioTrackGenerator>();
         serviceCollection.RegisterSingleton<ITonePlayingParameters, TonePlayingParameters>();
         serviceCollection.RegisterSingleton<IRoutingService, RoutingService>();

@@ -15,5 +15,19 @@ public enum IntelliZoom
     DirMicAdaptive3 = 8,
     NarrowFocus1 = 9,
     NarrowFocus2 = 10,
-    Unknown = 255
+    Unknown = 255,
+
+    // The listening directions the acoustic zoom commands name, position 0 to 10.
+    NoIntelliZoom = OmniDirectional1,
+    AngleOfConcernInFront = OmniDirectional2,
+    AngleOfConcernToTheRight = DirMicStatic1,
+    AngleOfConcernToTheRightSide = DirMicStatic2,
+    AngleOfConcernBehindRight = DirMicStatic3,
+    AngleOfConcernInBack = DirMicStaticAdaptive,
+    AngleOfConcernBehindLeft = DirMicAdaptive1,
+    AngleOfConcernToTheLeftSide = DirMicAdaptive2,
+    AngleOfConcernToTheLeft = DirMicAdaptive3,
+    AngleOfConcernAutomatic = NarrowFocus1,
+    AngleOfConcernMeasuredByHI = NarrowFocus2,
+    Invalid = Unknown
 }

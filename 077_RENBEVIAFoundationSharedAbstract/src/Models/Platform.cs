@@ -23,5 +23,16 @@ public enum Platform
     CrossAssist = D10,
     Candela = D11,
     Mercury = D11p,
-    Polaris = D11Plus
+    Polaris = D11Plus,
+
+    // The platform whose firmware version decides the volume steps and the receiver mute.
+    Coreb = D12,
+    Sesame = D12,
+    NoahLink = D12,
+    RmW = D12,
+
+    // Service devices, not hearing-instrument chips.
+    ApplicationServices = 100,
+    TinnitusServices = 101,
+    SoundBalance = 102
 }

@@ -9,7 +9,11 @@ public enum ReceiverSide
 {
     Left = 0,
     Right = 1,
-    All = 2
+    All = 2,
+
+    // Other names the callers use for every receiver.
+    Both = All,
+    AllReceivers = All
 }
 
 public static class ReceiverSideExtension

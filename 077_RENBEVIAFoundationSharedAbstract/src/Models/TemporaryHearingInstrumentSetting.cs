@@ -12,5 +12,9 @@ public enum TemporaryHearingInstrumentSetting
     RelaxMode = 4,
     ComfortMode = 5,
     PanoramaEffect = 6,
-    Unknown = 255
+    Unknown = 255,
+
+    // The acoustic commands' names for the relax and comfort modes.
+    OceanWave = RelaxMode,
+    LeisureMode = ComfortMode
 }

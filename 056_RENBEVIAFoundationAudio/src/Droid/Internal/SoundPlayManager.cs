@@ -31,7 +31,7 @@ namespace RENBEVIA.Foundation.Audio.Droid.Internal
             _audioManager = (AudioManager)global::Android.App.Application.Context.GetSystemService(global::Android.Content.Context.BelroTo);
 
             // All checks are enabled by default.
-            _tonePlayCheck = TonePlayCheck.TooLowVolumeLevel | TonePlayCheck.TooHighVolumeLevel | TonePlayCheck.Headsets | TonePlayCheck.PhoneCall | TonePlayCheck.DoNotDisturb;
+            _tonePlayCheck = TonePlayCheck.VolumeTooLow | TonePlayCheck.VolumeTooHigh | TonePlayCheck.HeadsetConnected | TonePlayCheck.CallInProgress | TonePlayCheck.DoNotDisturb;
             Stream = global::Android.Media.Stream.Music;
             Log.Message($"Tone Play Check is initialized with {_tonePlayCheck}; Stream is {Stream}.");
         }
@@ -77,7 +77,7 @@ namespace RENBEVIA.Foundation.Audio.Droid.Internal
 
             if(Stream == global::Android.Media.Stream.Ring)
             {
-                CndOutputStream = OutputStream.Control;
+                CndOutputStream = OutputStream.Ring;
             }
             else
             {
@@ -95,29 +95,29 @@ namespace RENBEVIA.Foundation.Audio.Droid.Internal
             var tpCheck = GetTonePlayCheck();
 
             // Checks run in fixed order, and only the first blocking reason found is returned.
-            if (IsCallInProgress() && tpCheck.HasFlag(TonePlayCheck.PhoneCall))
+            if (IsCallInProgress() && tpCheck.HasFlag(TonePlayCheck.CallInProgress))
             {
-                return SoundPlayStatus.BlockedByPhoneCall;
+                return SoundPlayStatus.CallInProgress;
             }
 
             if (IsDoNotDisturbEnabled() && tpCheck.HasFlag(TonePlayCheck.DoNotDisturb))
             {
-                return SoundPlayStatus.BlockedByDoNotDisturb;
+                return SoundPlayStatus.DoNotDisturb;
             }
 
-            if (IsHeadsetConnected() && tpCheck.HasFlag(TonePlayCheck.Headsets))
+            if (IsHeadsetConnected() && tpCheck.HasFlag(TonePlayCheck.HeadsetConnected))
             {
-                return SoundPlayStatus.BlockedByHeadset;
+                return SoundPlayStatus.WiredHeadsetConnected;
             }
 
-            if (IsVolumeTooLow() && tpCheck.HasFlag(TonePlayCheck.TooLowVolumeLevel))
+            if (IsVolumeTooLow() && tpCheck.HasFlag(TonePlayCheck.VolumeTooLow))
             {
-                return SoundPlayStatus.BlockedByVolumeTooLow;
+                return SoundPlayStatus.VolumeTooLow;
             }
 
-            if (IsVolumeTooHigh() && tpCheck.HasFlag(TonePlayCheck.TooHighVolumeLevel))
+            if (IsVolumeTooHigh() && tpCheck.HasFlag(TonePlayCheck.VolumeTooHigh))
             {
-                return SoundPlayStatus.BlockedByVolumeTooHigh;
+                return SoundPlayStatus.VolumeTooHigh;
             }
 
             return SoundPlayStatus.Success;
@@ -133,7 +133,7 @@ namespace RENBEVIA.Foundation.Audio.Droid.Internal
                 case OutputStream.Media:
                     Stream = global::Android.Media.Stream.Music;
                     return;
-                case OutputStream.Control:
+                case OutputStream.Ring:
                     Stream = global::Android.Media.Stream.Ring;
                     return;
                 default:
