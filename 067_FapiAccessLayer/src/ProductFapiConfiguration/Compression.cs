@@ -1,6 +1,5 @@
 using System;
 
-using DORVINIX.CsTools.FapiFramework; 
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {
@@ -8,7 +7,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
     /// Each nested class is a closed value set for one compression setting: a sentinel with id -1
     /// plus fixed table entries, reachable by field, by id cast or by name cast.
     /// </summary>
-    public class Compression
+    public partial class Compression
     {
         #region Table 15.b: Compression 3.1
 

@@ -1,6 +1,5 @@
 using System;
 using System.Numerics;
-using FapiAccessLayer.ProductFapiConfiguration.Domain;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

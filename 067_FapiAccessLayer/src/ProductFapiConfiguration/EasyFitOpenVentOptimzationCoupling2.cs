@@ -1,7 +1,4 @@
 using System;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Abstractions;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts.Attributes;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts.Enums;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

@@ -1,9 +1,7 @@
 namespace FapiAccessLayer.ProductFapiConfiguration
 {
-    using Action = FapiAccessLayer.Action;
     using System;
 using System.Runtime.CompilerServices;
-    using Flag = FapiAccessLayer.Flag;
     using Steps = FapiAccessLayer.Steps;
     
     

@@ -1,16 +1,7 @@
 namespace FapiAccessLayer.ProductFapiConfiguration
 {
     using FapiAccessLayer.Abstractions;
-    using FapiAccessLayer.Common;
     using FapiAccessLayer.Exceptions;
-    using FapiSerializerTypes;
-    using FapiSerializerTypes.Attributes;
-    using FapiSerializerTypes.Enum;
-    using FapiSerializerTypes.Primitives;
-    using FapiSerializerTypes.StructureTypes;
-    using FapiDeserializerLib;
-    using FapiSerializerLib;
-    using FapiFramework.Contracts;
     /// <summary>
     /// Groups the fixed choice sets for every fitting-parameter version. Each version has its own
     /// nested classes, such as _4_0, _5_0 and _5_1, even where the members match. A value of one

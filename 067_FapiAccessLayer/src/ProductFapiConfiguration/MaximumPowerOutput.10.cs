@@ -1,9 +1,3 @@
-using FapiAccessLayer.Core;
-using FapiAccessLayer.Foundation;
-using FapiAccessLayer.InterfaceFramework;
-using FapiAccessLayer.AbstractionLayer;
-using FapiAccessLayer.Serialization;
-using FapiAccessLayer.Transport;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

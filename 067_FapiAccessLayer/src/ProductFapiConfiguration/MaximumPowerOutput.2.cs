@@ -1,5 +1,3 @@
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer.Runtime;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer.Services;
 namespace FapiAccessLayer.ProductFapiConfiguration
 {
     public partial class MaximumPowerOutput
@@ -10,7 +8,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
     /// no conversion between them, so a step of one set cannot be passed where another set's step
     /// is expected.
     /// </summary>
-    public sealed class ChannelMpoLowfreqAttenuationOpenSet1Step_4_0 : FapiAccessLayer.Abstractions.Framework.FapiSerializationREST_BYOD.Runtime.Step
+    public sealed class ChannelMpoLowfreqAttenuationOpenSet1Step_4_0 : Step
     {
         #region StepValues
 
@@ -94,7 +92,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
     /// Steps for open set 2, with the same ids and names as set 1. It is a separate type, so set 1
     /// and set 2 values do not convert into each other.
     /// </summary>
-    public sealed class ChannelMpoLowfreqAttenuationOpenSet2Step_4_0 : FapiAccessLayer.Abstractions.Framework.FapiSerializationREST_BYOD.Runtime.Step
+    public sealed class ChannelMpoLowfreqAttenuationOpenSet2Step_4_0 : Step
     {
         #region StepValues
 
@@ -162,7 +160,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
     /// Steps for open set 3, with the same ids and names as set 1, kept as a separate type so it
     /// does not mix with the other sets.
     /// </summary>
-    public sealed class ChannelMpoLowfreqAttenuationOpenSet3Step_4_0 : FapiAccessLayer.Abstractions.Framework.FapiSerializationREST_BYOD.Runtime.Step
+    public sealed class ChannelMpoLowfreqAttenuationOpenSet3Step_4_0 : Step
     {
         #region StepValues
 
@@ -230,7 +228,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
     /// Steps for open set 4, with the same ids and names as set 1, kept as a separate type so it
     /// does not mix with the other sets.
     /// </summary>
-    public sealed class ChannelMpoLowfreqAttenuationOpenSet4Step_4_0 : FapiAccessLayer.Abstractions.Framework.FapiSerializationREST_BYOD.Runtime.Step
+    public sealed class ChannelMpoLowfreqAttenuationOpenSet4Step_4_0 : Step
     {
         #region StepValues
 

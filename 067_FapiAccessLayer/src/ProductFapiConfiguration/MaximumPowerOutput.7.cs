@@ -1,6 +1,4 @@
 using System.Numerics;
-using Fapi = DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer;
 using FapiAccessLayer;
 using FapiAccessLayer.Abstractions;
 namespace FapiAccessLayer.ProductFapiConfiguration

@@ -1,4 +1,3 @@
-using FapiAccessLayer.Contract;
 
 namespace FapiAccessLayer.ProductFapiConfiguration {
     public partial class MaximumPowerOutput {

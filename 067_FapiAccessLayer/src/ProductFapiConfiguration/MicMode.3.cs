@@ -1,4 +1,3 @@
-using FapiAccessLayer.Config;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

@@ -1,7 +1,6 @@
 #region Users
 
 // Include Fitting Assistant Framework Namespaces
-using Fapi.Foundation;
 using System;
 using System.Collections.Generic;
 

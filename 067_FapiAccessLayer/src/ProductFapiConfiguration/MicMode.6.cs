@@ -1,4 +1,3 @@
-using FapiAccessLayer.Configuration;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {
@@ -9,7 +8,6 @@ namespace FapiAccessLayer.ProductFapiConfiguration
         /// <summary>
         /// This is no longer the most recent FAPI revision. Please update your feature dependencies to generate an object that holds the latest revision!
         /// </summary>
-        [System.Obsolete("This is not the most recent FAPI service version, please update your feature implementation!")]
         public sealed partial class OmniModeForMeasurementStep_10_0 : Step
         {
             /// <summary>

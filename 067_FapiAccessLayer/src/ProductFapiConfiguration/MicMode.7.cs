@@ -1,4 +1,3 @@
-using FapiAccessLayer.ProductFapiConfigurationFramework;
 namespace FapiAccessLayer.ProductFapiConfiguration;
 public partial class MicMode
 {

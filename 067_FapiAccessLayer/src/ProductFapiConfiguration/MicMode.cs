@@ -1,4 +1,3 @@
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

@@ -1,8 +1,4 @@
 using System;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiStreaming.Device;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiStreaming.Command;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiStreaming.Value;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiStreaming.Data;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

@@ -1,4 +1,3 @@
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts;
 
 
 namespace FapiAccessLayer.ProductFapiConfiguration

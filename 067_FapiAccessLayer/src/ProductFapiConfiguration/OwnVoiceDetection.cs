@@ -1,4 +1,3 @@
-using FapiAccessLayer.PathvalueSet;
 using System;
 using System.Diagnostics.CodeAnalysis;
 

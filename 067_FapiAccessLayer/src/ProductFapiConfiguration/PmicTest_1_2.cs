@@ -1,8 +1,5 @@
 /// @cond doNotGenerateDoc
 
-using Base.Library.Extensions;
-using Base.Library;
-using FapiServices.Source;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

@@ -1,6 +1,3 @@
-using Base.Library.Extensions;
-using Base.Library;
-using FapiServices.Source;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

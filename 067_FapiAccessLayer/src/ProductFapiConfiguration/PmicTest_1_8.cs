@@ -1,8 +1,5 @@
 using System;
 
-using Base.Library.Extensions;
-using Base.Library;
-using FapiServices.Source;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

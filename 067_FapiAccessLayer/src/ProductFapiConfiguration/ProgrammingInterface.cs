@@ -1,5 +1,3 @@
-using FapiAccessLayer.Entities;
-using FapiAccessLayer.Pics;
 using System;
 
 namespace FapiAccessLayer.ProductFapiConfiguration

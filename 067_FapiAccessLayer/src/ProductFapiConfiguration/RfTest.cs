@@ -3,9 +3,7 @@ using System;
 
 
 
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts.Connector;
 
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer;
 
 namespace FapiAccessLayer.ProductFapiConfiguration {
     /// <summary>

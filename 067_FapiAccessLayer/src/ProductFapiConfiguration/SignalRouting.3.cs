@@ -1,7 +1,5 @@
-using NumericRange = FapiClient.Range;
 
 using System.Numerics;
-using FapiClient;
 #pragma warning disable CS8981
 namespace FapiAccessLayer.ProductFapiConfiguration
   {

@@ -1,3 +1,4 @@
+using CustomSteps = FapiAccessLayer;
 namespace FapiAccessLayer.ProductFapiConfiguration;
 
 	public partial class SignalRouting

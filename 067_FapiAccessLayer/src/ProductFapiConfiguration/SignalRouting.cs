@@ -1,5 +1,3 @@
-using FapiAccessLayer.Vendor.IHA.Model.Fs._4_1;
-using FapiAccessLayer.Vendor.IHA.Model.Fs._5_0;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

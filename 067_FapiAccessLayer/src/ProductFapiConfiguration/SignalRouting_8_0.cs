@@ -1,6 +1,3 @@
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts.Image;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts.Tools;
-using StepGenerator.Extensions;
 using System.Collections.Frozen;
 
 namespace FapiAccessLayer.ProductFapiConfiguration

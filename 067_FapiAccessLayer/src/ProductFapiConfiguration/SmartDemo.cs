@@ -1,5 +1,4 @@
 using FapiAccessLayer.ProductFapiConfiguration;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

@@ -423,26 +423,6 @@ namespace FapiAccessLayer.ProductFapiConfiguration
         public sealed partial class PushButtonShortPressConfigurationStep_8_1 : Step
         {
             /// <summary>
-            /// This type's choices mirror the long-press list without Flight_Mode. Flight mode
-            /// therefore cannot be reached through a short press.
-            /// </summary>
-            public static readonly PushButtonShortPressConfigurationStep_8_1 UnknownStepValue;
-            public static readonly PushButtonShortPressConfigurationStep_8_1 Program_Up;
-            public static readonly PushButtonShortPressConfigurationStep_8_1 Program_Down;
-            public static readonly PushButtonShortPressConfigurationStep_8_1 Volume_Up;
-            public static readonly PushButtonShortPressConfigurationStep_8_1 Volume_Down;
-            public static readonly PushButtonShortPressConfigurationStep_8_1 SoundBalance_Up;
-            public static readonly PushButtonShortPressConfigurationStep_8_1 SoundBalance_Down;
-            public static readonly PushButtonShortPressConfigurationStep_8_1 Tinnitus_Volume_Up;
-            public static readonly PushButtonShortPressConfigurationStep_8_1 Tinnitus_Volume_Down;
-            public static readonly PushButtonShortPressConfigurationStep_8_1 TV_Stream;
-            /// <summary>
-            /// The casts below depend on this field being set. A null Steps would make both of them
-            /// fail.
-            /// </summary>
-            public static readonly Steps<PushButtonShortPressConfigurationStep_8_1> Steps;
-            
-            /// <summary>
             /// As with the long-press type, id n here should name the same action as id n there,
             /// for n from 0 to 8.
             /// </summary>

@@ -1,4 +1,3 @@
-using FapiAccessLayer.Abstractions.ProductFapiConfigurationTypes;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {
@@ -6,7 +5,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
     /// Groups the option lists for the hearing aid's user controls. Each nested type is a closed
     /// set of steps with fixed numeric ids, and the suffix 8.1 appears in every unknown-step label.
     /// </summary>
-    public class UserControl
+    public partial class UserControl
     {
         /// <summary>
         /// Options for what input pin 1 is wired to. Pins 1 to 4 share the same ids and names, but
@@ -438,7 +437,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
         /// Action for a short press of a push button. Unlike the pin lists, id 0 is a real action,
         /// Program Up, so zero is not a neutral value here.
         /// </summary>
-        public sealed class PushButtonShortPressConfigurationStep_8_1 : Step
+        public sealed partial class PushButtonShortPressConfigurationStep_8_1 : Step
         {
             PushButtonShortPressConfigurationStep_8_1(int id, string name) : base(id, name)
             { }

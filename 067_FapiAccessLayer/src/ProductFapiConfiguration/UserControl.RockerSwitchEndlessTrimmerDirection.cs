@@ -1,5 +1,4 @@
 using System.Linq;
-using FapiAccessLayer.Shared;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using FapiAccessLayer.Shared;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

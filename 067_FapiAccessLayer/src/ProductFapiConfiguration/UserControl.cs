@@ -1,5 +1,3 @@
-using Fapi.Constants;
-using FapiAccessLayer.Common;
 
 namespace FapiAccessLayer.ProductFapiConfiguration;
 

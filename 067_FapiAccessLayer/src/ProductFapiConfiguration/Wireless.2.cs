@@ -1,5 +1,4 @@
 using FapiAccessLayer;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts.Variables;
 using static FapiAccessLayer.ProductFapiConfiguration.Wireless.WlsTestModeStep_5_6;
 using static FapiAccessLayer.ProductFapiConfiguration.Wireless.RfOperatingModeStep_5_6;
 using static FapiAccessLayer.ProductFapiConfiguration.Wireless.RfAvailableStep_5_6;

@@ -1,4 +1,3 @@
-using FapiAccessLayer.Standard;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

@@ -1,7 +1,5 @@
 using FapiAccessLayer.ProductFapiConfiguration;
-using FapiAccessLayer.ProductFapiConfiguration.Common;
 
-using DORVINIX.Fitting.Da.FapiSerializer.Attributes.BaseTypes;
 
 using System;
 using System.Linq;

@@ -17,7 +17,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
         /// Each value pairs a number with a name. The private constructor means the static fields
         /// below are the only instances.
         /// </summary>
-        public sealed class RfAvailableStep_7_2 : FapiAccessLayer.ProductFapiConfiguration.Step
+        public sealed class RfAvailableStep_7_2 : Step
         {
             /// <summary>
             /// Id -1 sits outside the range of real values, and its name carries the interface
@@ -62,7 +62,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
         /// Boot states use ids 0 to 7 in one unbroken run, including Reserved1 at 5. Keeping the
         /// reserved entry preserves the numbering of BootFailed and ErrorInConfig.
         /// </summary>
-        public sealed class RfBootStateStep_7_2 : FapiAccessLayer.ProductFapiConfiguration.Step
+        public sealed class RfBootStateStep_7_2 : Step
         {
             public static readonly RfBootStateStep_7_2 UnknownStepValue = new RfBootStateStep_7_2(-1, "UnknownStepValue - WirelessBT 7.2 - RfBootState");
             public static readonly RfBootStateStep_7_2 Init = new RfBootStateStep_7_2(0, "Init");
@@ -104,7 +104,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
         /// The name strings contain a space, so converting from "btc anchor" works while
         /// "Btc_anchor" does not match.
         /// </summary>
-        public sealed class RfBtcCurrentRoleStep_7_2 : FapiAccessLayer.ProductFapiConfiguration.Step
+        public sealed class RfBtcCurrentRoleStep_7_2 : Step
         {
             public static readonly RfBtcCurrentRoleStep_7_2 UnknownStepValue = new RfBtcCurrentRoleStep_7_2(-1, "UnknownStepValue - WirelessBT 7.2 - RfBtcCurrentRole");
             public static readonly RfBtcCurrentRoleStep_7_2 Btc_anchor = new RfBtcCurrentRoleStep_7_2(0, "btc anchor");
@@ -131,7 +131,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
         /// There are 24 pin uses with ids 0 to 23. DISABLED is 0, so a zero number maps to a
         /// defined entry rather than the unknown value.
         /// </summary>
-        public sealed class RfIcPinConfigurationStep_7_2 : FapiAccessLayer.ProductFapiConfiguration.Step
+        public sealed class RfIcPinConfigurationStep_7_2 : Step
         {
             public static readonly RfIcPinConfigurationStep_7_2 UnknownStepValue = new RfIcPinConfigurationStep_7_2(-1, "UnknownStepValue - WirelessBT 7.2 - RfIcPinConfiguration");
             public static readonly RfIcPinConfigurationStep_7_2 DISABLED = new RfIcPinConfigurationStep_7_2(0, "DISABLED");
@@ -206,7 +206,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
         /// Same ids and names as CommandInput_RfOpModeStep_7_2, but a distinct type. One is read as
         /// a state and the other is passed as a command input.
         /// </summary>
-        public sealed class RfOperatingModeStep_7_2 : FapiAccessLayer.ProductFapiConfiguration.Step
+        public sealed class RfOperatingModeStep_7_2 : Step
         {
             public static readonly RfOperatingModeStep_7_2 UnknownStepValue = new RfOperatingModeStep_7_2(-1, "UnknownStepValue - WirelessBT 7.2 - RfOperatingMode");
             /// <summary>
@@ -246,7 +246,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
         /// <summary>
         /// The standby clock has two choices, 0 and 1. Any other number is not listed in Steps.
         /// </summary>
-        public sealed class RfStandByClockSelectionStep_7_2 : FapiAccessLayer.ProductFapiConfiguration.Step
+        public sealed class RfStandByClockSelectionStep_7_2 : Step
         {
             public static readonly RfStandByClockSelectionStep_7_2 UnknownStepValue = new RfStandByClockSelectionStep_7_2(-1, "UnknownStepValue - WirelessBT 7.2 - RfStandByClockSelection");
             public static readonly RfStandByClockSelectionStep_7_2 Use_XTAL = new RfStandByClockSelectionStep_7_2(0, "Use XTAL");
@@ -273,7 +273,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
         /// The id counts 30-second steps. For example, id 5 gives 5 × 30 = 150 seconds, and the top
         /// id, 15, gives 450 seconds. Id 0 turns keep-alive off rather than meaning 0 seconds.
         /// </summary>
-        public sealed class CommandInput_KeepAliveSendIntervalStep_7_2 : FapiAccessLayer.ProductFapiConfiguration.Step
+        public sealed class CommandInput_KeepAliveSendIntervalStep_7_2 : Step
         {
             public static readonly CommandInput_KeepAliveSendIntervalStep_7_2 UnknownStepValue = new CommandInput_KeepAliveSendIntervalStep_7_2(-1, "UnknownStepValue - WirelessBT 7.2 - KeepAliveSendInterval");
             public static readonly CommandInput_KeepAliveSendIntervalStep_7_2 KeepAliveOff = new CommandInput_KeepAliveSendIntervalStep_7_2(0, "KeepAliveOff");
@@ -335,7 +335,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
         /// Mirrors RfOperatingModeStep_7_2 id for id. If the two sets are changed, they must be
         /// kept in step by hand.
         /// </summary>
-        public sealed class CommandInput_RfOpModeStep_7_2 : FapiAccessLayer.ProductFapiConfiguration.Step
+        public sealed class CommandInput_RfOpModeStep_7_2 : Step
         {
             public static readonly CommandInput_RfOpModeStep_7_2 UnknownStepValue = new CommandInput_RfOpModeStep_7_2(-1, "UnknownStepValue - WirelessBT 7.2 - RfOpMode");
             public static readonly CommandInput_RfOpModeStep_7_2 RF_off = new CommandInput_RfOpModeStep_7_2(0, "RF off");
@@ -371,7 +371,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
         /// <summary>
         /// Two clear commands. ClearAll is 0 and ClearAllButMe is 1.
         /// </summary>
-        public sealed class CommandInput_ClearAllOrAllButMeStep_7_2 : FapiAccessLayer.ProductFapiConfiguration.Step
+        public sealed class CommandInput_ClearAllOrAllButMeStep_7_2 : Step
         {
             public static readonly CommandInput_ClearAllOrAllButMeStep_7_2 UnknownStepValue = new CommandInput_ClearAllOrAllButMeStep_7_2(-1, "UnknownStepValue - WirelessBT 7.2 - ClearAllOrAllButMe");
             public static readonly CommandInput_ClearAllOrAllButMeStep_7_2 ClearAll = new CommandInput_ClearAllOrAllButMeStep_7_2(0, "ClearAll");
@@ -399,7 +399,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
         /// sets carry no such mark.
         /// </summary>
         [System.Obsolete("This is not the most recent FAPI service version, please update your feature implementation!")]
-        public sealed class RfAvailableStep_9_0 : FapiAccessLayer.ProductFapiConfiguration.Step
+        public sealed class RfAvailableStep_9_0 : Step
         {
             public static readonly RfAvailableStep_9_0 UnknownStepValue = new RfAvailableStep_9_0(-1, "UnknownStepValue - WirelessBT 9.0 - RfAvailable");
             public static readonly RfAvailableStep_9_0 NoAdditionalHW = new RfAvailableStep_9_0(0, "NoAdditionalHW");
@@ -429,7 +429,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
         /// Obsolete like the other 9.0 sets. The ids and names match 7.2 and 9.1.
         /// </summary>
         [System.Obsolete("This is not the most recent FAPI service version, please update your feature implementation!")]
-        public sealed class RfBootStateStep_9_0 : FapiAccessLayer.ProductFapiConfiguration.Step
+        public sealed class RfBootStateStep_9_0 : Step
         {
             public static readonly RfBootStateStep_9_0 UnknownStepValue = new RfBootStateStep_9_0(-1, "UnknownStepValue - WirelessBT 9.0 - RfBootState");
             public static readonly RfBootStateStep_9_0 Init = new RfBootStateStep_9_0(0, "Init");
@@ -465,7 +465,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
         }
         [System.Obsolete("This is not the most recent FAPI service version, please update your feature implementation!")]
-        public sealed class RfBtcCurrentRoleStep_9_0 : FapiAccessLayer.ProductFapiConfiguration.Step
+        public sealed class RfBtcCurrentRoleStep_9_0 : Step
         {
             public static readonly RfBtcCurrentRoleStep_9_0 UnknownStepValue = new RfBtcCurrentRoleStep_9_0(-1, "UnknownStepValue - WirelessBT 9.0 - RfBtcCurrentRole");
             public static readonly RfBtcCurrentRoleStep_9_0 Btc_anchor = new RfBtcCurrentRoleStep_9_0(0, "btc anchor");
@@ -489,7 +489,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
         }
         [System.Obsolete("This is not the most recent FAPI service version, please update your feature implementation!")]
-        public sealed class RfIcPinConfigurationStep_9_0 : FapiAccessLayer.ProductFapiConfiguration.Step
+        public sealed class RfIcPinConfigurationStep_9_0 : Step
         {
             public static readonly RfIcPinConfigurationStep_9_0 UnknownStepValue = new RfIcPinConfigurationStep_9_0(-1, "UnknownStepValue - WirelessBT 9.0 - RfIcPinConfiguration");
             public static readonly RfIcPinConfigurationStep_9_0 DISABLED = new RfIcPinConfigurationStep_9_0(0, "DISABLED");
@@ -557,7 +557,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
         }
         [System.Obsolete("This is not the most recent FAPI service version, please update your feature implementation!")]
-        public sealed class RfOperatingModeStep_9_0 : FapiAccessLayer.ProductFapiConfiguration.Step
+        public sealed class RfOperatingModeStep_9_0 : Step
         {
             public static readonly RfOperatingModeStep_9_0 UnknownStepValue = new RfOperatingModeStep_9_0(-1, "UnknownStepValue - WirelessBT 9.0 - RfOperatingMode");
             public static readonly RfOperatingModeStep_9_0 RF_off = new RfOperatingModeStep_9_0(0, "RF off");
@@ -591,7 +591,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
         }
         [System.Obsolete("This is not the most recent FAPI service version, please update your feature implementation!")]
-        public sealed class RfStandByClockSelectionStep_9_0 : FapiAccessLayer.ProductFapiConfiguration.Step
+        public sealed class RfStandByClockSelectionStep_9_0 : Step
         {
             public static readonly RfStandByClockSelectionStep_9_0 UnknownStepValue = new RfStandByClockSelectionStep_9_0(-1, "UnknownStepValue - WirelessBT 9.0 - RfStandByClockSelection");
             public static readonly RfStandByClockSelectionStep_9_0 Use_XTAL = new RfStandByClockSelectionStep_9_0(0, "Use XTAL");
@@ -619,7 +619,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
         /// 300 seconds.
         /// </summary>
         [System.Obsolete("This is not the most recent FAPI service version, please update your feature implementation!")]
-        public sealed class CommandInput_KeepAliveSendIntervalStep_9_0 : FapiAccessLayer.ProductFapiConfiguration.Step
+        public sealed class CommandInput_KeepAliveSendIntervalStep_9_0 : Step
         {
             public static readonly CommandInput_KeepAliveSendIntervalStep_9_0 UnknownStepValue = new CommandInput_KeepAliveSendIntervalStep_9_0(-1, "UnknownStepValue - WirelessBT 9.0 - KeepAliveSendInterval");
             public static readonly CommandInput_KeepAliveSendIntervalStep_9_0 KeepAliveOff = new CommandInput_KeepAliveSendIntervalStep_9_0(0, "KeepAliveOff");
@@ -671,7 +671,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
         }
         [System.Obsolete("This is not the most recent FAPI service version, please update your feature implementation!")]
-        public sealed class CommandInput_RfOpModeStep_9_0 : FapiAccessLayer.ProductFapiConfiguration.Step
+        public sealed class CommandInput_RfOpModeStep_9_0 : Step
         {
             public static readonly CommandInput_RfOpModeStep_9_0 UnknownStepValue = new CommandInput_RfOpModeStep_9_0(-1, "UnknownStepValue - WirelessBT 9.0 - RfOpMode");
             public static readonly CommandInput_RfOpModeStep_9_0 RF_off = new CommandInput_RfOpModeStep_9_0(0, "RF off");
@@ -705,7 +705,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
         }
         [System.Obsolete("This is not the most recent FAPI service version, please update your feature implementation!")]
-        public sealed class CommandInput_ClearAllOrAllButMeStep_9_0 : FapiAccessLayer.ProductFapiConfiguration.Step
+        public sealed class CommandInput_ClearAllOrAllButMeStep_9_0 : Step
         {
             public static readonly CommandInput_ClearAllOrAllButMeStep_9_0 UnknownStepValue = new CommandInput_ClearAllOrAllButMeStep_9_0(-1, "UnknownStepValue - WirelessBT 9.0 - ClearAllOrAllButMe");
             public static readonly CommandInput_ClearAllOrAllButMeStep_9_0 ClearAll = new CommandInput_ClearAllOrAllButMeStep_9_0(0, "ClearAll");
@@ -731,7 +731,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
         /// <summary>
         /// The 9.1 sets carry no Obsolete mark and otherwise repeat the 9.0 ids and names exactly.
         /// </summary>
-        public sealed class RfAvailableStep_9_1 : FapiAccessLayer.ProductFapiConfiguration.Step
+        public sealed class RfAvailableStep_9_1 : Step
         {
             public static readonly RfAvailableStep_9_1 UnknownStepValue = new RfAvailableStep_9_1(-1, "UnknownStepValue - WirelessBT 9.1 - RfAvailable");
             public static readonly RfAvailableStep_9_1 NoAdditionalHW = new RfAvailableStep_9_1(0, "NoAdditionalHW");
@@ -754,7 +754,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
                 return Steps.GetStepByName(name);
             }
         }
-        public sealed class RfBootStateStep_9_1 : FapiAccessLayer.ProductFapiConfiguration.Step
+        public sealed class RfBootStateStep_9_1 : Step
         {
             public static readonly RfBootStateStep_9_1 UnknownStepValue = new RfBootStateStep_9_1(-1, "UnknownStepValue - WirelessBT 9.1 - RfBootState");
             public static readonly RfBootStateStep_9_1 Init = new RfBootStateStep_9_1(0, "Init");
@@ -789,7 +789,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
                 return Steps.GetStepByName(name);
             }
         }
-        public sealed class RfBtcCurrentRoleStep_9_1 : FapiAccessLayer.ProductFapiConfiguration.Step
+        public sealed class RfBtcCurrentRoleStep_9_1 : Step
         {
             public static readonly RfBtcCurrentRoleStep_9_1 UnknownStepValue = new RfBtcCurrentRoleStep_9_1(-1, "UnknownStepValue - WirelessBT 9.1 - RfBtcCurrentRole");
             public static readonly RfBtcCurrentRoleStep_9_1 Btc_anchor = new RfBtcCurrentRoleStep_9_1(0, "btc anchor");
@@ -812,7 +812,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
                 return Steps.GetStepByName(name);
             }
         }
-        public sealed class RfIcPinConfigurationStep_9_1 : FapiAccessLayer.ProductFapiConfiguration.Step
+        public sealed class RfIcPinConfigurationStep_9_1 : Step
         {
             public static readonly RfIcPinConfigurationStep_9_1 UnknownStepValue = new RfIcPinConfigurationStep_9_1(-1, "UnknownStepValue - WirelessBT 9.1 - RfIcPinConfiguration");
             public static readonly RfIcPinConfigurationStep_9_1 DISABLED = new RfIcPinConfigurationStep_9_1(0, "DISABLED");
@@ -879,7 +879,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
                 return Steps.GetStepByName(name);
             }
         }
-        public sealed class RfOperatingModeStep_9_1 : FapiAccessLayer.ProductFapiConfiguration.Step
+        public sealed class RfOperatingModeStep_9_1 : Step
         {
             public static readonly RfOperatingModeStep_9_1 UnknownStepValue = new RfOperatingModeStep_9_1(-1, "UnknownStepValue - WirelessBT 9.1 - RfOperatingMode");
             public static readonly RfOperatingModeStep_9_1 RF_off = new RfOperatingModeStep_9_1(0, "RF off");
@@ -912,7 +912,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
                 return Steps.GetStepByName(name);
             }
         }
-        public sealed class RfStandByClockSelectionStep_9_1 : FapiAccessLayer.ProductFapiConfiguration.Step
+        public sealed class RfStandByClockSelectionStep_9_1 : Step
         {
             public static readonly RfStandByClockSelectionStep_9_1 UnknownStepValue = new RfStandByClockSelectionStep_9_1(-1, "UnknownStepValue - WirelessBT 9.1 - RfStandByClockSelection");
             public static readonly RfStandByClockSelectionStep_9_1 Use_XTAL = new RfStandByClockSelectionStep_9_1(0, "Use XTAL");
@@ -939,7 +939,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
         /// In the 9.1 keep-alive set, id n means n × 30 seconds. For example, id 15 gives 450
         /// seconds, and id 0 means off.
         /// </summary>
-        public sealed class CommandInput_KeepAliveSendIntervalStep_9_1 : FapiAccessLayer.ProductFapiConfiguration.Step
+        public sealed class CommandInput_KeepAliveSendIntervalStep_9_1 : Step
         {
             public static readonly CommandInput_KeepAliveSendIntervalStep_9_1 UnknownStepValue = new CommandInput_KeepAliveSendIntervalStep_9_1(-1, "UnknownStepValue - WirelessBT 9.1 - KeepAliveSendInterval");
             public static readonly CommandInput_KeepAliveSendIntervalStep_9_1 KeepAliveOff = new CommandInput_KeepAliveSendIntervalStep_9_1(0, "KeepAliveOff");
@@ -994,7 +994,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
                 return Steps.GetStepByName(name);
             }
         }
-        public sealed class CommandInput_RfOpModeStep_9_1 : FapiAccessLayer.ProductFapiConfiguration.Step
+        public sealed class CommandInput_RfOpModeStep_9_1 : Step
         {
             public static readonly CommandInput_RfOpModeStep_9_1 UnknownStepValue = new CommandInput_RfOpModeStep_9_1(-1, "UnknownStepValue - WirelessBT 9.1 - RfOpMode");
             public static readonly CommandInput_RfOpModeStep_9_1 RF_off = new CommandInput_RfOpModeStep_9_1(0, "RF off");
@@ -1027,7 +1027,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
                 return Steps.GetStepByName(name);
             }
         }
-        public sealed class CommandInput_ClearAllOrAllButMeStep_9_1 : FapiAccessLayer.ProductFapiConfiguration.Step
+        public sealed class CommandInput_ClearAllOrAllButMeStep_9_1 : Step
         {
             public static readonly CommandInput_ClearAllOrAllButMeStep_9_1 UnknownStepValue = new CommandInput_ClearAllOrAllButMeStep_9_1(-1, "UnknownStepValue - WirelessBT 9.1 - ClearAllOrAllButMe");
             public static readonly CommandInput_ClearAllOrAllButMeStep_9_1 ClearAll = new CommandInput_ClearAllOrAllButMeStep_9_1(0, "ClearAll");

@@ -27,8 +27,8 @@ namespace FapiAccessLayer.ProductFapiService
                 // ClassifierEnable is ClientInput and ClassMapping is ProductInput. The type is
                 // part of the numeric identifier, so the same number with the other type names a
                 // different parameter.
-                ClassifierEnable = new FapiAccessLayer.FapiParameter(new FapiAccessLayer.NumericFapiParameterID(5, 0, DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts.FapiParameterType.ClientInput), new FapiAccessLayer.NamedFapiParameterID("Classifier", "ClassifierEnable"));
-                ClassMapping = new FapiAccessLayer.FapiParameter(new FapiAccessLayer.NumericFapiParameterID(5, 1, DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts.FapiParameterType.ProductInput), new FapiAccessLayer.NamedFapiParameterID("Classifier", "ClassMapping"));
+                ClassifierEnable = new FapiAccessLayer.FapiParameter(new FapiAccessLayer.NumericFapiParameterID(5, 0, FapiParameterType.ClientInput), new FapiAccessLayer.NamedFapiParameterID("Classifier", "ClassifierEnable"));
+                ClassMapping = new FapiAccessLayer.FapiParameter(new FapiAccessLayer.NumericFapiParameterID(5, 1, FapiParameterType.ProductInput), new FapiAccessLayer.NamedFapiParameterID("Classifier", "ClassMapping"));
             }
         }
 
@@ -56,7 +56,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // matching Parameters_5_0.ClassifierEnable and the viewer's
                 // NumericFapiParameterID. If either changes, all three places must change
                 // together, or reads and viewers point at different parameters.
-                RequestBuilder.ReadScalar(5, 0, 1, DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts.FapiParameterType.ClientInput, program);
+                RequestBuilder.ReadScalar(5, 0, 1, FapiParameterType.ClientInput, program);
                 // Returning this lets several reads and writes be chained into one request on the
                 // shared RequestBuilder.
                 return this;
@@ -70,7 +70,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // The value is written as an OnOffLowercaseStep for the given program. Each
                 // program's switch is set separately, so one call per program is needed to change
                 // several.
-                RequestBuilder.WriteScalar(5, 0, 1, DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts.FapiParameterType.ClientInput, program, classifierEnable);
+                RequestBuilder.WriteScalar(5, 0, 1, FapiParameterType.ClientInput, program, classifierEnable);
                 return this;
             }
 
@@ -82,7 +82,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // Service 5, parameter 1, ProductInput: this must match
                 // Parameters_5_0.ClassMapping and SettingViewer_5_0. Unlike ClassifierEnable it
                 // has no program argument, so one value covers the whole device.
-                RequestBuilder.ReadScalar(5, 1, 2, DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts.FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(5, 1, 2, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -94,7 +94,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // The step type fixes the allowed values to ClassMappingStep_5_0. A 6.0 step
                 // cannot be passed here, and SetClassMapping in Communication_6_0 takes
                 // ClassMappingStep_6_0 instead.
-                RequestBuilder.WriteScalar(5, 1, 2, DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts.FapiParameterType.ProductInput, classMapping);
+                RequestBuilder.WriteScalar(5, 1, 2, FapiParameterType.ProductInput, classMapping);
                 return this;
             }
         }
@@ -113,8 +113,8 @@ namespace FapiAccessLayer.ProductFapiService
                 // ClassifierEnable takes a program index on both read and write, so its viewer
                 // uses the program-dependent accessor. ClassMapping has no program argument and
                 // uses the plain accessor. Keep the two kinds paired this way.
-                ClassifierEnable = new ReadOnlyProgramDependentStepParameterAccessor<OnOffLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new FapiAccessLayer.NumericFapiParameterID(5, 0, DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts.FapiParameterType.ClientInput), OnOffLowercaseStep.Steps), unknownStepCallback);
-                ClassMapping = new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.Classifier.ClassMappingStep_5_0>(new FapiRequestParameterAccessor(fapiRequest, new FapiAccessLayer.NumericFapiParameterID(5, 1, DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts.FapiParameterType.ProductInput), FapiAccessLayer.ProductFapiConfiguration.Classifier.ClassMappingStep_5_0.Steps), unknownStepCallback);
+                ClassifierEnable = new ReadOnlyProgramDependentStepParameterAccessor<OnOffLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new FapiAccessLayer.NumericFapiParameterID(5, 0, FapiParameterType.ClientInput), OnOffLowercaseStep.Steps), unknownStepCallback);
+                ClassMapping = new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.Classifier.ClassMappingStep_5_0>(new FapiRequestParameterAccessor(fapiRequest, new FapiAccessLayer.NumericFapiParameterID(5, 1, FapiParameterType.ProductInput), FapiAccessLayer.ProductFapiConfiguration.Classifier.ClassMappingStep_5_0.Steps), unknownStepCallback);
             }
 
             /// <summary>
@@ -143,8 +143,8 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The numbers and types are the same as in Parameters_5_0. Version 6.0 keeps the
                 // parameter identities and changes only the ClassMapping value steps.
-                ClassifierEnable = new FapiAccessLayer.FapiParameter(new FapiAccessLayer.NumericFapiParameterID(5, 0, DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts.FapiParameterType.ClientInput), new FapiAccessLayer.NamedFapiParameterID("Classifier", "ClassifierEnable"));
-                ClassMapping = new FapiAccessLayer.FapiParameter(new FapiAccessLayer.NumericFapiParameterID(5, 1, DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts.FapiParameterType.ProductInput), new FapiAccessLayer.NamedFapiParameterID("Classifier", "ClassMapping"));
+                ClassifierEnable = new FapiAccessLayer.FapiParameter(new FapiAccessLayer.NumericFapiParameterID(5, 0, FapiParameterType.ClientInput), new FapiAccessLayer.NamedFapiParameterID("Classifier", "ClassifierEnable"));
+                ClassMapping = new FapiAccessLayer.FapiParameter(new FapiAccessLayer.NumericFapiParameterID(5, 1, FapiParameterType.ProductInput), new FapiAccessLayer.NamedFapiParameterID("Classifier", "ClassMapping"));
             }
         }
 
@@ -170,7 +170,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Identical call to the 5.0 builder. Version 6.0 reads ClassifierEnable with the
                 // same identifiers.
-                RequestBuilder.ReadScalar(5, 0, 1, DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts.FapiParameterType.ClientInput, program);
+                RequestBuilder.ReadScalar(5, 0, 1, FapiParameterType.ClientInput, program);
                 return this;
             }
 
@@ -179,7 +179,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual FapiAccessLayer.ProductFapiService.Classifier.Communication_6_0 SetClassifierEnable(OnOffLowercaseStep classifierEnable, int program)
             {
-                RequestBuilder.WriteScalar(5, 0, 1, DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts.FapiParameterType.ClientInput, program, classifierEnable);
+                RequestBuilder.WriteScalar(5, 0, 1, FapiParameterType.ClientInput, program, classifierEnable);
                 return this;
             }
 
@@ -188,7 +188,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual FapiAccessLayer.ProductFapiService.Classifier.Communication_6_0 GetClassMapping()
             {
-                RequestBuilder.ReadScalar(5, 1, 2, DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts.FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(5, 1, 2, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -198,7 +198,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual FapiAccessLayer.ProductFapiService.Classifier.Communication_6_0 SetClassMapping(FapiAccessLayer.ProductFapiConfiguration.Classifier.ClassMappingStep_6_0 classMapping)
             {
                 // Same identifiers as 5.0. The value must be a ClassMappingStep_6_0.
-                RequestBuilder.WriteScalar(5, 1, 2, DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts.FapiParameterType.ProductInput, classMapping);
+                RequestBuilder.WriteScalar(5, 1, 2, FapiParameterType.ProductInput, classMapping);
                 return this;
             }
         }
@@ -212,8 +212,8 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Same identifiers as in 5.0. Only the ClassMapping step type differs
                 // (ClassMappingStep_6_0), so values are checked against the 6.0 step list.
-                ClassifierEnable = new ReadOnlyProgramDependentStepParameterAccessor<OnOffLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new FapiAccessLayer.NumericFapiParameterID(5, 0, DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts.FapiParameterType.ClientInput), OnOffLowercaseStep.Steps), unknownStepCallback);
-                ClassMapping = new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.Classifier.ClassMappingStep_6_0>(new FapiRequestParameterAccessor(fapiRequest, new FapiAccessLayer.NumericFapiParameterID(5, 1, DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts.FapiParameterType.ProductInput), FapiAccessLayer.ProductFapiConfiguration.Classifier.ClassMappingStep_6_0.Steps), unknownStepCallback);
+                ClassifierEnable = new ReadOnlyProgramDependentStepParameterAccessor<OnOffLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new FapiAccessLayer.NumericFapiParameterID(5, 0, FapiParameterType.ClientInput), OnOffLowercaseStep.Steps), unknownStepCallback);
+                ClassMapping = new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.Classifier.ClassMappingStep_6_0>(new FapiRequestParameterAccessor(fapiRequest, new FapiAccessLayer.NumericFapiParameterID(5, 1, FapiParameterType.ProductInput), FapiAccessLayer.ProductFapiConfiguration.Classifier.ClassMappingStep_6_0.Steps), unknownStepCallback);
             }
 
             /// <summary>

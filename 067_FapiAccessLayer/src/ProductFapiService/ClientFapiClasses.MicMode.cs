@@ -9,7 +9,7 @@ public partial class MicMode : ProductFapiConfiguration.MicMode
      * ==================*/
     [ImplementsService(Name = "MicMode", ID = 20, Version = "10.0", IsReleased = false)]
     [Obsolete("This is not the most recent FAPI service version, please update your feature implementation!")]
-    public class Communication_10_0 : FapiRequestGenerator
+    public partial class Communication_10_0 : FapiRequestGenerator
     {
         #region Read
 

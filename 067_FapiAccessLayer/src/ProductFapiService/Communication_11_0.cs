@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using FapiAccessLayer.ProductFapiConfiguration;
-using FapiAccessLayer.Utilities;
 
 namespace FapiAccessLayer.ProductFapiService
 {

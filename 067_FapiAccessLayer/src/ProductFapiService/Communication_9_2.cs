@@ -11,7 +11,7 @@ namespace FapiAccessLayer.ProductFapiService {
     /// No value is returned to the caller here.
     /// </summary>
     [ImplementsService(Name="SignalRouting", ID=29, Version="9.2", IsReleased=true)]
-    public class Communication_9_2 : FapiRequestGenerator {
+    public partial class Communication_9_2 : FapiRequestGenerator {
 
       /// <summary>
       /// Insert tcoil notches globally ON/OFF
@@ -20,18 +20,18 @@ namespace FapiAccessLayer.ProductFapiService {
       /// YES - insert the biquad tcoil
       /// NO - do not insert the biquad tcoil
       /// </param>
-      public virtual SignalRouting.Communication_9_2 SetBiquadTcoilGlobalEnable(ProductFapiConfiguration.YesNoLowercaseStep biquadTcoilGlobalEnable) {
+      public virtual SignalRouting.Communication_9_2 SetBiquadTcoilGlobalEnable(YesNoLowercaseStep biquadTcoilGlobalEnable) {
 
         // This class has no Get for function 17 as ProductInput. Function 17 as ClientOutput is
         // REAR_SIGNAL_ENABLED, a different value. The parameter is YesNoLowercaseStep, not the
         // YesNoStep used by DAI_CONNECTED and TCOIL_CONNECTED, so the two step types cannot be
         // swapped.
         RequestBuilder.WriteScalar
-                (   serviceID: 29,
-                    serviceFunction: 17,
-                    messageTypeID: 1,
-                    parameterType: FapiParameterType.ProductInput,
-                    theInputValue: biquadTcoilGlobalEnable);
+                (   29,
+                    17,
+                    1,
+                    FapiParameterType.ProductInput,
+                    biquadTcoilGlobalEnable);
 
         // Returning this lets calls chain. Each call has appended exactly one request by this
         // point.
@@ -47,10 +47,10 @@ namespace FapiAccessLayer.ProductFapiService {
         // A Get and its Set must use the same function, message type and parameter type. Reads
         // pass no format, so only the Set overloads state the encoding.
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 30,
-                    messageTypeID: 4,
-                    parameterType: FapiParameterType.ProductInput);
+                (   29,
+                    30,
+                    4,
+                    FapiParameterType.ProductInput);
 
         return this;
       }
@@ -68,12 +68,12 @@ namespace FapiAccessLayer.ProductFapiService {
         // The double is encoded through ufix<4,0>. GetBiquadTcoilScalingIn reads the same function
         // 30 with the same message type 4, so both must change together if the format changes.
         RequestBuilder.WriteScalar
-                (   serviceID: 29,
-                    serviceFunction: 30,
-                    messageTypeID: 4,
-                    parameterType: FapiParameterType.ProductInput,
-                    formatParameter: new FormatParameter("ufix<4,0>"),
-                    theInputValue: biquadTcoilScalingIn);
+                (   29,
+                    30,
+                    4,
+                    FapiParameterType.ProductInput,
+                    new FormatParameter("ufix<4,0>"),
+                    biquadTcoilScalingIn);
 
         return this;
       }
@@ -90,11 +90,11 @@ namespace FapiAccessLayer.ProductFapiService {
         // The uint bypasses the ufix<4,0> conversion and is sent as given, so it must already be
         // in that encoding.
         RequestBuilder.WriteRawScalar
-                (   serviceID: 29,
-                    serviceFunction: 30,
-                    messageTypeID: 4,
-                    parameterType: FapiParameterType.ProductInput,
-                    theInt: biquadTcoilScalingIn);
+                (   29,
+                    30,
+                    4,
+                    FapiParameterType.ProductInput,
+                    biquadTcoilScalingIn);
 
         return this;
       }
@@ -106,10 +106,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetBiquadTcoilScalingOut() {
 
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 31,
-                    messageTypeID: 4,
-                    parameterType: FapiParameterType.ProductInput);
+                (   29,
+                    31,
+                    4,
+                    FapiParameterType.ProductInput);
 
         return this;
       }
@@ -127,12 +127,12 @@ namespace FapiAccessLayer.ProductFapiService {
         // Same encoding rule as the input scaling, on function 31. Input and output scaling are
         // separate functions, so writing one leaves the other as it was.
         RequestBuilder.WriteScalar
-                (   serviceID: 29,
-                    serviceFunction: 31,
-                    messageTypeID: 4,
-                    parameterType: FapiParameterType.ProductInput,
-                    formatParameter: new FormatParameter("ufix<4,0>"),
-                    theInputValue: biquadTcoilScalingOut);
+                (   29,
+                    31,
+                    4,
+                    FapiParameterType.ProductInput,
+                    new FormatParameter("ufix<4,0>"),
+                    biquadTcoilScalingOut);
 
         return this;
       }
@@ -149,11 +149,11 @@ namespace FapiAccessLayer.ProductFapiService {
         // Raw counterpart of the output scaling. The uint must already be ufix<4,0>-encoded,
         // because no format is passed here.
         RequestBuilder.WriteRawScalar
-                (   serviceID: 29,
-                    serviceFunction: 31,
-                    messageTypeID: 4,
-                    parameterType: FapiParameterType.ProductInput,
-                    theInt: biquadTcoilScalingOut);
+                (   29,
+                    31,
+                    4,
+                    FapiParameterType.ProductInput,
+                    biquadTcoilScalingOut);
 
         return this;
       }
@@ -168,10 +168,10 @@ namespace FapiAccessLayer.ProductFapiService {
         // b1 is 8 and b2 is 7. Copy the number from the matching method rather than counting along
         // the list.
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 6,
-                    messageTypeID: 12,
-                    parameterType: FapiParameterType.ClientOutput);
+                (   29,
+                    6,
+                    12,
+                    FapiParameterType.ClientOutput);
 
         return this;
       }
@@ -183,10 +183,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetConfiguredBiquadMicA2() {
 
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 5,
-                    messageTypeID: 12,
-                    parameterType: FapiParameterType.ClientOutput);
+                (   29,
+                    5,
+                    12,
+                    FapiParameterType.ClientOutput);
 
         return this;
       }
@@ -198,10 +198,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetConfiguredBiquadMicB0() {
 
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 9,
-                    messageTypeID: 12,
-                    parameterType: FapiParameterType.ClientOutput);
+                (   29,
+                    9,
+                    12,
+                    FapiParameterType.ClientOutput);
 
         return this;
       }
@@ -213,10 +213,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetConfiguredBiquadMicB1() {
 
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 8,
-                    messageTypeID: 12,
-                    parameterType: FapiParameterType.ClientOutput);
+                (   29,
+                    8,
+                    12,
+                    FapiParameterType.ClientOutput);
 
         return this;
       }
@@ -228,10 +228,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetConfiguredBiquadMicB2() {
 
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 7,
-                    messageTypeID: 12,
-                    parameterType: FapiParameterType.ClientOutput);
+                (   29,
+                    7,
+                    12,
+                    FapiParameterType.ClientOutput);
 
         return this;
       }
@@ -245,10 +245,10 @@ namespace FapiAccessLayer.ProductFapiService {
         // The configured mic scalings are ClientOutput reads on functions 10 and 11. Their T-coil
         // counterparts are ProductInput on functions 30 and 31 and can be written.
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 10,
-                    messageTypeID: 4,
-                    parameterType: FapiParameterType.ClientOutput);
+                (   29,
+                    10,
+                    4,
+                    FapiParameterType.ClientOutput);
 
         return this;
       }
@@ -260,10 +260,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetConfiguredBiquadMicScalingOut() {
 
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 11,
-                    messageTypeID: 4,
-                    parameterType: FapiParameterType.ClientOutput);
+                (   29,
+                    11,
+                    4,
+                    FapiParameterType.ClientOutput);
 
         return this;
       }
@@ -277,10 +277,10 @@ namespace FapiAccessLayer.ProductFapiService {
         // Function 3 as ProductInput is DAI_CONNECTED. As ClientOutput with message type 8 it is
         // the DAI routing gain.
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 3,
-                    messageTypeID: 1,
-                    parameterType: FapiParameterType.ProductInput);
+                (   29,
+                    3,
+                    1,
+                    FapiParameterType.ProductInput);
 
         return this;
       }
@@ -293,14 +293,14 @@ namespace FapiAccessLayer.ProductFapiService {
       /// YES - Device is connected to DAI iron
       /// NO - Device is not connected to DAI iron
       /// </param>
-      public virtual SignalRouting.Communication_9_2 SetDaiConnected(ProductFapiConfiguration.YesNoStep daiConnected) {
+      public virtual SignalRouting.Communication_9_2 SetDaiConnected(YesNoStep daiConnected) {
 
         RequestBuilder.WriteScalar
-                (   serviceID: 29,
-                    serviceFunction: 3,
-                    messageTypeID: 1,
-                    parameterType: FapiParameterType.ProductInput,
-                    theInputValue: daiConnected);
+                (   29,
+                    3,
+                    1,
+                    FapiParameterType.ProductInput,
+                    daiConnected);
 
         return this;
       }
@@ -316,11 +316,11 @@ namespace FapiAccessLayer.ProductFapiService {
         // parameter type (ClientInput here, ClientOutput there) and in message type (8 here, 4
         // there). This read is also per program, while that one is not.
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 10,
-                    messageTypeID: 8,
-                    parameterType: FapiParameterType.ClientInput,
-                    program: program);
+                (   29,
+                    10,
+                    8,
+                    FapiParameterType.ClientInput,
+                    program);
 
         return this;
       }
@@ -337,13 +337,13 @@ namespace FapiAccessLayer.ProductFapiService {
         // TCOIL_CAL_OFFSET, which also use message type 8. Changing the format here without
         // changing the Get's message type would make the two describe the value differently.
         RequestBuilder.WriteScalar
-                (   serviceID: 29,
-                    serviceFunction: 10,
-                    messageTypeID: 8,
-                    parameterType: FapiParameterType.ClientInput,
-                    formatParameter: new FormatParameter("fix<8,0>"),
-                    program: program,
-                    theInputValue: gainConfigurationTcoil);
+                (   29,
+                    10,
+                    8,
+                    FapiParameterType.ClientInput,
+                    new FormatParameter("fix<8,0>"),
+                    program,
+                    gainConfigurationTcoil);
 
         return this;
       }
@@ -361,12 +361,12 @@ namespace FapiAccessLayer.ProductFapiService {
         // because a uint cannot hold a sign. The program index is passed the same way as in the
         // double overload.
         RequestBuilder.WriteRawScalar
-                (   serviceID: 29,
-                    serviceFunction: 10,
-                    messageTypeID: 8,
-                    parameterType: FapiParameterType.ClientInput,
-                    program: program,
-                    theInt: gainConfigurationTcoil);
+                (   29,
+                    10,
+                    8,
+                    FapiParameterType.ClientInput,
+                    program,
+                    gainConfigurationTcoil);
 
         return this;
       }
@@ -378,10 +378,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetInvertAdcMicRouting() {
 
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 35,
-                    messageTypeID: 1,
-                    parameterType: FapiParameterType.ClientInput);
+                (   29,
+                    35,
+                    1,
+                    FapiParameterType.ClientInput);
 
         return this;
       }
@@ -394,14 +394,14 @@ namespace FapiAccessLayer.ProductFapiService {
       /// yes
       /// no
       /// </param>
-      public virtual SignalRouting.Communication_9_2 SetInvertAdcMicRouting(ProductFapiConfiguration.YesNoLowercaseStep invertAdcMicRouting) {
+      public virtual SignalRouting.Communication_9_2 SetInvertAdcMicRouting(YesNoLowercaseStep invertAdcMicRouting) {
 
         RequestBuilder.WriteScalar
-                (   serviceID: 29,
-                    serviceFunction: 35,
-                    messageTypeID: 1,
-                    parameterType: FapiParameterType.ClientInput,
-                    theInputValue: invertAdcMicRouting);
+                (   29,
+                    35,
+                    1,
+                    FapiParameterType.ClientInput,
+                    invertAdcMicRouting);
 
         return this;
       }
@@ -415,10 +415,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetIsMicrophoneMuted() {
 
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 23,
-                    messageTypeID: 1,
-                    parameterType: FapiParameterType.ClientOutputStatus);
+                (   29,
+                    23,
+                    1,
+                    FapiParameterType.ClientOutputStatus);
 
         return this;
       }
@@ -434,10 +434,10 @@ namespace FapiAccessLayer.ProductFapiService {
         // Function 1 is also MIC_CONNECTION (ProductInput, message type 2) and the unmute-receiver
         // command. The ClientOutputStatus type here is what selects the receiver mute status.
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 1,
-                    messageTypeID: 1,
-                    parameterType: FapiParameterType.ClientOutputStatus);
+                (   29,
+                    1,
+                    1,
+                    FapiParameterType.ClientOutputStatus);
 
         return this;
       }
@@ -450,10 +450,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetMicCalOffset() {
 
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 15,
-                    messageTypeID: 8,
-                    parameterType: FapiParameterType.ProductInput);
+                (   29,
+                    15,
+                    8,
+                    FapiParameterType.ProductInput);
 
         return this;
       }
@@ -471,12 +471,12 @@ namespace FapiAccessLayer.ProductFapiService {
         // The calibration offset uses fix<8,0>, shared with TCOIL_CAL_OFFSET and the per-program
         // T-coil gain. The Get for function 15 uses the same message type 8.
         RequestBuilder.WriteScalar
-                (   serviceID: 29,
-                    serviceFunction: 15,
-                    messageTypeID: 8,
-                    parameterType: FapiParameterType.ProductInput,
-                    formatParameter: new FormatParameter("fix<8,0>"),
-                    theInputValue: micCalOffset);
+                (   29,
+                    15,
+                    8,
+                    FapiParameterType.ProductInput,
+                    new FormatParameter("fix<8,0>"),
+                    micCalOffset);
 
         return this;
       }
@@ -494,11 +494,11 @@ namespace FapiAccessLayer.ProductFapiService {
         // The uint is sent as is and must already be the fix<8,0> word. A negative offset must
         // therefore be supplied in its encoded form.
         RequestBuilder.WriteRawScalar
-                (   serviceID: 29,
-                    serviceFunction: 15,
-                    messageTypeID: 8,
-                    parameterType: FapiParameterType.ProductInput,
-                    theInt: micCalOffset);
+                (   29,
+                    15,
+                    8,
+                    FapiParameterType.ProductInput,
+                    micCalOffset);
 
         return this;
       }
@@ -511,10 +511,10 @@ namespace FapiAccessLayer.ProductFapiService {
 
         // MIC_CONNECTION is function 1 with message type 2. The Set below must use the same pair.
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 1,
-                    messageTypeID: 2,
-                    parameterType: FapiParameterType.ProductInput);
+                (   29,
+                    1,
+                    2,
+                    FapiParameterType.ProductInput);
 
         return this;
       }
@@ -531,11 +531,11 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 SetMicConnection(ProductFapiConfiguration.SignalRouting.MicConnectionStep_9_2 micConnection) {
 
         RequestBuilder.WriteScalar
-                (   serviceID: 29,
-                    serviceFunction: 1,
-                    messageTypeID: 2,
-                    parameterType: FapiParameterType.ProductInput,
-                    theInputValue: micConnection);
+                (   29,
+                    1,
+                    2,
+                    FapiParameterType.ProductInput,
+                    micConnection);
 
         return this;
       }
@@ -550,12 +550,12 @@ namespace FapiAccessLayer.ProductFapiService {
         // The mic gain bands are a 16-element vector per program and ClientOutput, so they are
         // read-only here. The element overload below must use the same count and program.
         RequestBuilder.ReadVector
-                (   serviceID: 29,
-                    serviceFunction: 12,
-                    messageTypeID: 8,
-                    numberOfElements: 16,
-                    parameterType: FapiParameterType.ClientOutput,
-                    program: program);
+                (   29,
+                    12,
+                    8,
+                    16,
+                    FapiParameterType.ClientOutput,
+                    program);
 
         return this;
       }
@@ -571,13 +571,13 @@ namespace FapiAccessLayer.ProductFapiService {
         // vectorID picks one of the 16 bands. The program argument selects the program exactly as
         // in the whole-vector read.
         RequestBuilder.ReadVectorElement
-                (   serviceID: 29,
-                    serviceFunction: 12,
-                    messageTypeID: 8,
-                    vectorID: vectorID,
-                    numberOfElements: 16,
-                    parameterType: FapiParameterType.ClientOutput,
-                    program: program);
+                (   29,
+                    12,
+                    8,
+                    vectorID,
+                    16,
+                    FapiParameterType.ClientOutput,
+                    program);
 
         return this;
       }
@@ -592,11 +592,11 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetMicPathSingleMic(int program) {
 
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 0,
-                    messageTypeID: 1,
-                    parameterType: FapiParameterType.ClientOutput,
-                    program: program);
+                (   29,
+                    0,
+                    1,
+                    FapiParameterType.ClientOutput,
+                    program);
 
         return this;
       }
@@ -612,10 +612,10 @@ namespace FapiAccessLayer.ProductFapiService {
         // request is only identified by function, parameter type and message type together, so
         // changing any one of them addresses another value.
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 0,
-                    messageTypeID: 1,
-                    parameterType: FapiParameterType.ProductInput);
+                (   29,
+                    0,
+                    1,
+                    FapiParameterType.ProductInput);
 
         return this;
       }
@@ -632,11 +632,11 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 SetMicPrimary(ProductFapiConfiguration.SignalRouting.MicPrimaryStep_9_2 micPrimary) {
 
         RequestBuilder.WriteScalar
-                (   serviceID: 29,
-                    serviceFunction: 0,
-                    messageTypeID: 1,
-                    parameterType: FapiParameterType.ProductInput,
-                    theInputValue: micPrimary);
+                (   29,
+                    0,
+                    1,
+                    FapiParameterType.ProductInput,
+                    micPrimary);
 
         return this;
       }
@@ -648,10 +648,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetNumberOfTcoilNotches() {
 
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 6,
-                    messageTypeID: 4,
-                    parameterType: FapiParameterType.ProductInput);
+                (   29,
+                    6,
+                    4,
+                    FapiParameterType.ProductInput);
 
         return this;
       }
@@ -676,11 +676,11 @@ namespace FapiAccessLayer.ProductFapiService {
         // NUMBER_OF_TCOIL_NOTCHES is function 6 as ProductInput. Function 6 as ClientOutput is the
         // a1 coefficient.
         RequestBuilder.WriteScalar
-                (   serviceID: 29,
-                    serviceFunction: 6,
-                    messageTypeID: 4,
-                    parameterType: FapiParameterType.ProductInput,
-                    theInputValue: numberOfTcoilNotches);
+                (   29,
+                    6,
+                    4,
+                    FapiParameterType.ProductInput,
+                    numberOfTcoilNotches);
 
         return this;
       }
@@ -692,10 +692,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetOutputModeSelection() {
 
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 38,
-                    messageTypeID: 1,
-                    parameterType: FapiParameterType.ClientInput);
+                (   29,
+                    38,
+                    1,
+                    FapiParameterType.ClientInput);
 
         return this;
       }
@@ -717,11 +717,11 @@ namespace FapiAccessLayer.ProductFapiService {
         // OUTPUT_MODE_SELECTION is ClientInput on function 38, so it is grouped with the other
         // ClientInput switches rather than the ProductInput hardware setup.
         RequestBuilder.WriteScalar
-                (   serviceID: 29,
-                    serviceFunction: 38,
-                    messageTypeID: 1,
-                    parameterType: FapiParameterType.ClientInput,
-                    theInputValue: outputModeSelection);
+                (   29,
+                    38,
+                    1,
+                    FapiParameterType.ClientInput,
+                    outputModeSelection);
 
         return this;
       }
@@ -735,11 +735,11 @@ namespace FapiAccessLayer.ProductFapiService {
         // The rear-mic reads (functions 14, 16, 18 and 17) are ClientOutput and per program, so
         // this class reads them but never writes them.
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 14,
-                    messageTypeID: 2,
-                    parameterType: FapiParameterType.ClientOutput,
-                    program: program);
+                (   29,
+                    14,
+                    2,
+                    FapiParameterType.ClientOutput,
+                    program);
 
         return this;
       }
@@ -751,11 +751,11 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetRearMicForFilterBankEnabled(int program) {
 
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 16,
-                    messageTypeID: 1,
-                    parameterType: FapiParameterType.ClientOutput,
-                    program: program);
+                (   29,
+                    16,
+                    1,
+                    FapiParameterType.ClientOutput,
+                    program);
 
         return this;
       }
@@ -769,11 +769,11 @@ namespace FapiAccessLayer.ProductFapiService {
 
         // REAR_SIGNAL_COMPOSITION uses message type 8, unlike the other rear-mic reads.
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 18,
-                    messageTypeID: 8,
-                    parameterType: FapiParameterType.ClientOutput,
-                    program: program);
+                (   29,
+                    18,
+                    8,
+                    FapiParameterType.ClientOutput,
+                    program);
 
         return this;
       }
@@ -785,11 +785,11 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetRearSignalEnabled(int program) {
 
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 17,
-                    messageTypeID: 1,
-                    parameterType: FapiParameterType.ClientOutput,
-                    program: program);
+                (   29,
+                    17,
+                    1,
+                    FapiParameterType.ClientOutput,
+                    program);
 
         return this;
       }
@@ -802,10 +802,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetSbssEnable() {
 
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 36,
-                    messageTypeID: 1,
-                    parameterType: FapiParameterType.ClientInput);
+                (   29,
+                    36,
+                    1,
+                    FapiParameterType.ClientInput);
 
         return this;
       }
@@ -815,14 +815,14 @@ namespace FapiAccessLayer.ProductFapiService {
       /// YES - enables SBSS function
       /// NO - disables SBSS function
       /// </summary>
-      public virtual SignalRouting.Communication_9_2 SetSbssEnable(ProductFapiConfiguration.OnOffLowercaseStep sbssEnable) {
+      public virtual SignalRouting.Communication_9_2 SetSbssEnable(OnOffLowercaseStep sbssEnable) {
 
         RequestBuilder.WriteScalar
-                (   serviceID: 29,
-                    serviceFunction: 36,
-                    messageTypeID: 1,
-                    parameterType: FapiParameterType.ClientInput,
-                    theInputValue: sbssEnable);
+                (   29,
+                    36,
+                    1,
+                    FapiParameterType.ClientInput,
+                    sbssEnable);
 
         return this;
       }
@@ -837,11 +837,11 @@ namespace FapiAccessLayer.ProductFapiService {
         // ClientInput. Only the function differs (9 audio, 11 telephone, 8 TV), so copying between
         // them means changing that number alone.
         RequestBuilder.ReadVector
-                (   serviceID: 29,
-                    serviceFunction: 9,
-                    messageTypeID: 5,
-                    numberOfElements: 12,
-                    parameterType: FapiParameterType.ClientInput);
+                (   29,
+                    9,
+                    5,
+                    12,
+                    FapiParameterType.ClientInput);
 
         return this;
       }
@@ -854,12 +854,12 @@ namespace FapiAccessLayer.ProductFapiService {
                                                                  uint vectorID) {
 
         RequestBuilder.ReadVectorElement
-                (   serviceID: 29,
-                    serviceFunction: 9,
-                    messageTypeID: 5,
-                    vectorID: vectorID,
-                    numberOfElements: 12,
-                    parameterType: FapiParameterType.ClientInput);
+                (   29,
+                    9,
+                    5,
+                    vectorID,
+                    12,
+                    FapiParameterType.ClientInput);
 
         return this;
       }
@@ -875,12 +875,12 @@ namespace FapiAccessLayer.ProductFapiService {
         // sequence yields. Reads and element writes of this vector assume 12 elements, so pass
         // exactly 12 values to keep all of them addressing the same layout.
         RequestBuilder.WriteVector
-                (   serviceID: 29,
-                    serviceFunction: 9,
-                    messageTypeID: 5,
-                    parameterType: FapiParameterType.ClientInput,
-                    formatParameter: new FormatParameter("fix<5,0>"),
-                    vectorCommand: sbssGainOffsetAudio);
+                (   29,
+                    9,
+                    5,
+                    FapiParameterType.ClientInput,
+                    new FormatParameter("fix<5,0>"),
+                    sbssGainOffsetAudio);
 
         return this;
       }
@@ -900,14 +900,14 @@ namespace FapiAccessLayer.ProductFapiService {
         // used by the whole-vector read. The single double goes through the same fix<5,0> format
         // as the whole-vector write, so one element and the full vector encode alike.
         RequestBuilder.WriteVectorElement
-                (   serviceID: 29,
-                    serviceFunction: 9,
-                    messageTypeID: 5,
-                    vectorID: vectorID,
-                    numberOfElements: 12,
-                    parameterType: FapiParameterType.ClientInput,
-                    formatParameter: new FormatParameter("fix<5,0>"),
-                    vectorCommand: sbssGainOffsetAudio);
+                (   29,
+                    9,
+                    5,
+                    vectorID,
+                    12,
+                    FapiParameterType.ClientInput,
+                    new FormatParameter("fix<5,0>"),
+                    sbssGainOffsetAudio);
 
         return this;
       }
@@ -927,11 +927,11 @@ namespace FapiAccessLayer.ProductFapiService {
         // uint cannot carry a sign. As with the double overload, no count is passed, so the
         // sequence length sets the number of elements written.
         RequestBuilder.WriteRawVector
-                (   serviceID: 29,
-                    serviceFunction: 9,
-                    messageTypeID: 5,
-                    parameterType: FapiParameterType.ClientInput,
-                    vectorCommand: sbssGainOffsetAudio);
+                (   29,
+                    9,
+                    5,
+                    FapiParameterType.ClientInput,
+                    sbssGainOffsetAudio);
 
         return this;
       }
@@ -950,13 +950,13 @@ namespace FapiAccessLayer.ProductFapiService {
         // Raw element write: vectorID and the count of 12 follow the same rules as the double
         // element write, but the uint is sent unconverted and must already be fix<5,0>-encoded.
         RequestBuilder.WriteRawVectorElement
-                (   serviceID: 29,
-                    serviceFunction: 9,
-                    messageTypeID: 5,
-                    vectorID: vectorID,
-                    numberOfElements: 12,
-                    parameterType: FapiParameterType.ClientInput,
-                    theInt: sbssGainOffsetAudio);
+                (   29,
+                    9,
+                    5,
+                    vectorID,
+                    12,
+                    FapiParameterType.ClientInput,
+                    sbssGainOffsetAudio);
 
         return this;
       }
@@ -968,11 +968,11 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetSbssGainOffsetTelephone() {
 
         RequestBuilder.ReadVector
-                (   serviceID: 29,
-                    serviceFunction: 11,
-                    messageTypeID: 5,
-                    numberOfElements: 12,
-                    parameterType: FapiParameterType.ClientInput);
+                (   29,
+                    11,
+                    5,
+                    12,
+                    FapiParameterType.ClientInput);
 
         return this;
       }
@@ -985,12 +985,12 @@ namespace FapiAccessLayer.ProductFapiService {
                                                                  uint vectorID) {
 
         RequestBuilder.ReadVectorElement
-                (   serviceID: 29,
-                    serviceFunction: 11,
-                    messageTypeID: 5,
-                    vectorID: vectorID,
-                    numberOfElements: 12,
-                    parameterType: FapiParameterType.ClientInput);
+                (   29,
+                    11,
+                    5,
+                    vectorID,
+                    12,
+                    FapiParameterType.ClientInput);
 
         return this;
       }
@@ -1005,12 +1005,12 @@ namespace FapiAccessLayer.ProductFapiService {
         // Telephone offsets follow the same whole-vector rule as the audio offsets: pass 12 values
         // encoded through fix<5,0>.
         RequestBuilder.WriteVector
-                (   serviceID: 29,
-                    serviceFunction: 11,
-                    messageTypeID: 5,
-                    parameterType: FapiParameterType.ClientInput,
-                    formatParameter: new FormatParameter("fix<5,0>"),
-                    vectorCommand: sbssGainOffsetTelephone);
+                (   29,
+                    11,
+                    5,
+                    FapiParameterType.ClientInput,
+                    new FormatParameter("fix<5,0>"),
+                    sbssGainOffsetTelephone);
 
         return this;
       }
@@ -1028,14 +1028,14 @@ namespace FapiAccessLayer.ProductFapiService {
 
         // Element write of one telephone offset. vectorID must address one of the 12 elements.
         RequestBuilder.WriteVectorElement
-                (   serviceID: 29,
-                    serviceFunction: 11,
-                    messageTypeID: 5,
-                    vectorID: vectorID,
-                    numberOfElements: 12,
-                    parameterType: FapiParameterType.ClientInput,
-                    formatParameter: new FormatParameter("fix<5,0>"),
-                    vectorCommand: sbssGainOffsetTelephone);
+                (   29,
+                    11,
+                    5,
+                    vectorID,
+                    12,
+                    FapiParameterType.ClientInput,
+                    new FormatParameter("fix<5,0>"),
+                    sbssGainOffsetTelephone);
 
         return this;
       }
@@ -1053,11 +1053,11 @@ namespace FapiAccessLayer.ProductFapiService {
         // Raw telephone offsets are sent without format conversion and must already be fix<5,0>
         // words.
         RequestBuilder.WriteRawVector
-                (   serviceID: 29,
-                    serviceFunction: 11,
-                    messageTypeID: 5,
-                    parameterType: FapiParameterType.ClientInput,
-                    vectorCommand: sbssGainOffsetTelephone);
+                (   29,
+                    11,
+                    5,
+                    FapiParameterType.ClientInput,
+                    sbssGainOffsetTelephone);
 
         return this;
       }
@@ -1076,13 +1076,13 @@ namespace FapiAccessLayer.ProductFapiService {
         // Raw element write for the telephone offsets, with the same count of 12 as the double
         // element write.
         RequestBuilder.WriteRawVectorElement
-                (   serviceID: 29,
-                    serviceFunction: 11,
-                    messageTypeID: 5,
-                    vectorID: vectorID,
-                    numberOfElements: 12,
-                    parameterType: FapiParameterType.ClientInput,
-                    theInt: sbssGainOffsetTelephone);
+                (   29,
+                    11,
+                    5,
+                    vectorID,
+                    12,
+                    FapiParameterType.ClientInput,
+                    sbssGainOffsetTelephone);
 
         return this;
       }
@@ -1094,11 +1094,11 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetSbssGainOffsetTv() {
 
         RequestBuilder.ReadVector
-                (   serviceID: 29,
-                    serviceFunction: 8,
-                    messageTypeID: 5,
-                    numberOfElements: 12,
-                    parameterType: FapiParameterType.ClientInput);
+                (   29,
+                    8,
+                    5,
+                    12,
+                    FapiParameterType.ClientInput);
 
         return this;
       }
@@ -1111,12 +1111,12 @@ namespace FapiAccessLayer.ProductFapiService {
                                                                  uint vectorID) {
 
         RequestBuilder.ReadVectorElement
-                (   serviceID: 29,
-                    serviceFunction: 8,
-                    messageTypeID: 5,
-                    vectorID: vectorID,
-                    numberOfElements: 12,
-                    parameterType: FapiParameterType.ClientInput);
+                (   29,
+                    8,
+                    5,
+                    vectorID,
+                    12,
+                    FapiParameterType.ClientInput);
 
         return this;
       }
@@ -1131,12 +1131,12 @@ namespace FapiAccessLayer.ProductFapiService {
         // TV offsets follow the same whole-vector rule as the audio offsets: pass 12 values
         // encoded through fix<5,0>.
         RequestBuilder.WriteVector
-                (   serviceID: 29,
-                    serviceFunction: 8,
-                    messageTypeID: 5,
-                    parameterType: FapiParameterType.ClientInput,
-                    formatParameter: new FormatParameter("fix<5,0>"),
-                    vectorCommand: sbssGainOffsetTv);
+                (   29,
+                    8,
+                    5,
+                    FapiParameterType.ClientInput,
+                    new FormatParameter("fix<5,0>"),
+                    sbssGainOffsetTv);
 
         return this;
       }
@@ -1154,14 +1154,14 @@ namespace FapiAccessLayer.ProductFapiService {
 
         // Element write of one TV offset. vectorID must address one of the 12 elements.
         RequestBuilder.WriteVectorElement
-                (   serviceID: 29,
-                    serviceFunction: 8,
-                    messageTypeID: 5,
-                    vectorID: vectorID,
-                    numberOfElements: 12,
-                    parameterType: FapiParameterType.ClientInput,
-                    formatParameter: new FormatParameter("fix<5,0>"),
-                    vectorCommand: sbssGainOffsetTv);
+                (   29,
+                    8,
+                    5,
+                    vectorID,
+                    12,
+                    FapiParameterType.ClientInput,
+                    new FormatParameter("fix<5,0>"),
+                    sbssGainOffsetTv);
 
         return this;
       }
@@ -1178,11 +1178,11 @@ namespace FapiAccessLayer.ProductFapiService {
 
         // Raw TV offsets are sent without format conversion and must already be fix<5,0> words.
         RequestBuilder.WriteRawVector
-                (   serviceID: 29,
-                    serviceFunction: 8,
-                    messageTypeID: 5,
-                    parameterType: FapiParameterType.ClientInput,
-                    vectorCommand: sbssGainOffsetTv);
+                (   29,
+                    8,
+                    5,
+                    FapiParameterType.ClientInput,
+                    sbssGainOffsetTv);
 
         return this;
       }
@@ -1201,13 +1201,13 @@ namespace FapiAccessLayer.ProductFapiService {
         // Raw element write for the TV offsets, with the same count of 12 as the double element
         // write.
         RequestBuilder.WriteRawVectorElement
-                (   serviceID: 29,
-                    serviceFunction: 8,
-                    messageTypeID: 5,
-                    vectorID: vectorID,
-                    numberOfElements: 12,
-                    parameterType: FapiParameterType.ClientInput,
-                    theInt: sbssGainOffsetTv);
+                (   29,
+                    8,
+                    5,
+                    vectorID,
+                    12,
+                    FapiParameterType.ClientInput,
+                    sbssGainOffsetTv);
 
         return this;
       }
@@ -1221,10 +1221,10 @@ namespace FapiAccessLayer.ProductFapiService {
         // ClientOutputStatus reads such as this one, the time since streaming and the active
         // streamed source have no setters. Their values are reported, not configured.
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 24,
-                    messageTypeID: 2,
-                    parameterType: FapiParameterType.ClientOutputStatus);
+                (   29,
+                    24,
+                    2,
+                    FapiParameterType.ClientOutputStatus);
 
         return this;
       }
@@ -1236,10 +1236,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetSbssSourceSelected() {
 
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 37,
-                    messageTypeID: 2,
-                    parameterType: FapiParameterType.ClientInput);
+                (   29,
+                    37,
+                    2,
+                    FapiParameterType.ClientInput);
 
         return this;
       }
@@ -1260,11 +1260,11 @@ namespace FapiAccessLayer.ProductFapiService {
         // SBSS_SET_STREAMED_SOURCE. That command takes its own step type and goes out as a 2-bit
         // argument.
         RequestBuilder.WriteScalar
-                (   serviceID: 29,
-                    serviceFunction: 37,
-                    messageTypeID: 2,
-                    parameterType: FapiParameterType.ClientInput,
-                    theInputValue: sbssSourceSelected);
+                (   29,
+                    37,
+                    2,
+                    FapiParameterType.ClientInput,
+                    sbssSourceSelected);
 
         return this;
       }
@@ -1278,10 +1278,10 @@ namespace FapiAccessLayer.ProductFapiService {
         // This is the only read here using message type 11, so it must not be copied from a
         // neighbouring status read without changing that type.
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 25,
-                    messageTypeID: 11,
-                    parameterType: FapiParameterType.ClientOutputStatus);
+                (   29,
+                    25,
+                    11,
+                    FapiParameterType.ClientOutputStatus);
 
         return this;
       }
@@ -1296,11 +1296,11 @@ namespace FapiAccessLayer.ProductFapiService {
         // offset vectors. They are ClientOutput, so this class has no setter for them. Keep 16 in
         // both this read and the element read below.
         RequestBuilder.ReadVector
-                (   serviceID: 29,
-                    serviceFunction: 2,
-                    messageTypeID: 5,
-                    numberOfElements: 16,
-                    parameterType: FapiParameterType.ClientOutput);
+                (   29,
+                    2,
+                    5,
+                    16,
+                    FapiParameterType.ClientOutput);
 
         return this;
       }
@@ -1313,12 +1313,12 @@ namespace FapiAccessLayer.ProductFapiService {
                                                                  uint vectorID) {
 
         RequestBuilder.ReadVectorElement
-                (   serviceID: 29,
-                    serviceFunction: 2,
-                    messageTypeID: 5,
-                    vectorID: vectorID,
-                    numberOfElements: 16,
-                    parameterType: FapiParameterType.ClientOutput);
+                (   29,
+                    2,
+                    5,
+                    vectorID,
+                    16,
+                    FapiParameterType.ClientOutput);
 
         return this;
       }
@@ -1333,10 +1333,10 @@ namespace FapiAccessLayer.ProductFapiService {
         // message type 8) with no setters here. Function 3 as ProductInput is DAI_CONNECTED, a
         // separate value.
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 3,
-                    messageTypeID: 8,
-                    parameterType: FapiParameterType.ClientOutput);
+                (   29,
+                    3,
+                    8,
+                    FapiParameterType.ClientOutput);
 
         return this;
       }
@@ -1348,10 +1348,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetSignalRoutingGainConfigurationDai() {
 
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 22,
-                    messageTypeID: 8,
-                    parameterType: FapiParameterType.ClientOutput);
+                (   29,
+                    22,
+                    8,
+                    FapiParameterType.ClientOutput);
 
         return this;
       }
@@ -1365,10 +1365,10 @@ namespace FapiAccessLayer.ProductFapiService {
         // Do not confuse this with the per-program GainConfigurationTcoil on function 10. This one
         // is ClientOutput and takes no program.
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 21,
-                    messageTypeID: 8,
-                    parameterType: FapiParameterType.ClientOutput);
+                (   29,
+                    21,
+                    8,
+                    FapiParameterType.ClientOutput);
 
         return this;
       }
@@ -1383,10 +1383,10 @@ namespace FapiAccessLayer.ProductFapiService {
         // Function 13 as ClientOutputStatus is the active streamed source. Function 13 as
         // ProductInput is TCOIL_FELIX_GAIN_BOOSTER.
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 13,
-                    messageTypeID: 2,
-                    parameterType: FapiParameterType.ClientOutputStatus);
+                (   29,
+                    13,
+                    2,
+                    FapiParameterType.ClientOutputStatus);
 
         return this;
       }
@@ -1398,10 +1398,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetSoftStartEnable() {
 
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 7,
-                    messageTypeID: 1,
-                    parameterType: FapiParameterType.ClientInput);
+                (   29,
+                    7,
+                    1,
+                    FapiParameterType.ClientInput);
 
         return this;
       }
@@ -1411,14 +1411,14 @@ namespace FapiAccessLayer.ProductFapiService {
       /// Indicates if the smoothed unmute function should be applied when processing starts.
       /// </summary>
       public virtual SignalRouting.Communication_9_2 SetSoftStartEnable(
-                                                                 ProductFapiConfiguration.YesNoLowercaseStep softStartEnable) {
+                                                                 YesNoLowercaseStep softStartEnable) {
 
         RequestBuilder.WriteScalar
-                (   serviceID: 29,
-                    serviceFunction: 7,
-                    messageTypeID: 1,
-                    parameterType: FapiParameterType.ClientInput,
-                    theInputValue: softStartEnable);
+                (   29,
+                    7,
+                    1,
+                    FapiParameterType.ClientInput,
+                    softStartEnable);
 
         return this;
       }
@@ -1430,10 +1430,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetSwitchOffTcoilNotches() {
 
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 5,
-                    messageTypeID: 1,
-                    parameterType: FapiParameterType.ClientInput);
+                (   29,
+                    5,
+                    1,
+                    FapiParameterType.ClientInput);
 
         return this;
       }
@@ -1443,14 +1443,14 @@ namespace FapiAccessLayer.ProductFapiService {
       /// the value can be read back unchanged.
       /// </summary>
       public virtual SignalRouting.Communication_9_2 SetSwitchOffTcoilNotches(
-                                                                 ProductFapiConfiguration.YesNoLowercaseStep switchOffTcoilNotches) {
+                                                                 YesNoLowercaseStep switchOffTcoilNotches) {
 
         RequestBuilder.WriteScalar
-                (   serviceID: 29,
-                    serviceFunction: 5,
-                    messageTypeID: 1,
-                    parameterType: FapiParameterType.ClientInput,
-                    theInputValue: switchOffTcoilNotches);
+                (   29,
+                    5,
+                    1,
+                    FapiParameterType.ClientInput,
+                    switchOffTcoilNotches);
 
         return this;
       }
@@ -1463,10 +1463,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetTcoilCalOffset() {
 
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 33,
-                    messageTypeID: 8,
-                    parameterType: FapiParameterType.ProductInput);
+                (   29,
+                    33,
+                    8,
+                    FapiParameterType.ProductInput);
 
         return this;
       }
@@ -1485,12 +1485,12 @@ namespace FapiAccessLayer.ProductFapiService {
         // function (33 instead of 15). Both are ProductInput, so the function number alone tells
         // them apart.
         RequestBuilder.WriteScalar
-                (   serviceID: 29,
-                    serviceFunction: 33,
-                    messageTypeID: 8,
-                    parameterType: FapiParameterType.ProductInput,
-                    formatParameter: new FormatParameter("fix<8,0>"),
-                    theInputValue: tcoilCalOffset);
+                (   29,
+                    33,
+                    8,
+                    FapiParameterType.ProductInput,
+                    new FormatParameter("fix<8,0>"),
+                    tcoilCalOffset);
 
         return this;
       }
@@ -1508,11 +1508,11 @@ namespace FapiAccessLayer.ProductFapiService {
         // Raw counterpart of TCOIL_CAL_OFFSET, with the same fix<8,0> rule as the microphone
         // offset.
         RequestBuilder.WriteRawScalar
-                (   serviceID: 29,
-                    serviceFunction: 33,
-                    messageTypeID: 8,
-                    parameterType: FapiParameterType.ProductInput,
-                    theInt: tcoilCalOffset);
+                (   29,
+                    33,
+                    8,
+                    FapiParameterType.ProductInput,
+                    tcoilCalOffset);
 
         return this;
       }
@@ -1524,10 +1524,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetTCoilConnected() {
 
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 2,
-                    messageTypeID: 1,
-                    parameterType: FapiParameterType.ProductInput);
+                (   29,
+                    2,
+                    1,
+                    FapiParameterType.ProductInput);
 
         return this;
       }
@@ -1540,14 +1540,14 @@ namespace FapiAccessLayer.ProductFapiService {
       /// YES - Tcoil connected
       /// NO - Tcoil not connected
       /// </param>
-      public virtual SignalRouting.Communication_9_2 SetTCoilConnected(ProductFapiConfiguration.YesNoStep tcoilConnected) {
+      public virtual SignalRouting.Communication_9_2 SetTCoilConnected(YesNoStep tcoilConnected) {
 
         RequestBuilder.WriteScalar
-                (   serviceID: 29,
-                    serviceFunction: 2,
-                    messageTypeID: 1,
-                    parameterType: FapiParameterType.ProductInput,
-                    theInputValue: tcoilConnected);
+                (   29,
+                    2,
+                    1,
+                    FapiParameterType.ProductInput,
+                    tcoilConnected);
 
         return this;
       }
@@ -1561,10 +1561,10 @@ namespace FapiAccessLayer.ProductFapiService {
         // The three booster settings use different message types: 1 for current, 2 for gain and 3
         // for preamp. Each Get must keep the message type of its own Set.
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 34,
-                    messageTypeID: 1,
-                    parameterType: FapiParameterType.ProductInput);
+                (   29,
+                    34,
+                    1,
+                    FapiParameterType.ProductInput);
 
         return this;
       }
@@ -1585,11 +1585,11 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 SetTcoilFelixCurrBooster(ProductFapiConfiguration.SignalRouting.TcoilFelixCurrBoosterStep_9_2 tcoilFelixCurrBooster) {
 
         RequestBuilder.WriteScalar
-                (   serviceID: 29,
-                    serviceFunction: 34,
-                    messageTypeID: 1,
-                    parameterType: FapiParameterType.ProductInput,
-                    theInputValue: tcoilFelixCurrBooster);
+                (   29,
+                    34,
+                    1,
+                    FapiParameterType.ProductInput,
+                    tcoilFelixCurrBooster);
 
         return this;
       }
@@ -1602,10 +1602,10 @@ namespace FapiAccessLayer.ProductFapiService {
 
         // Function 13 with message type 2 as ProductInput. The Set below must keep the same pair.
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 13,
-                    messageTypeID: 2,
-                    parameterType: FapiParameterType.ProductInput);
+                (   29,
+                    13,
+                    2,
+                    FapiParameterType.ProductInput);
 
         return this;
       }
@@ -1626,11 +1626,11 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 SetTcoilFelixGainBooster(ProductFapiConfiguration.SignalRouting.TcoilFelixGainBoosterStep_9_2 tcoilFelixGainBooster) {
 
         RequestBuilder.WriteScalar
-                (   serviceID: 29,
-                    serviceFunction: 13,
-                    messageTypeID: 2,
-                    parameterType: FapiParameterType.ProductInput,
-                    theInputValue: tcoilFelixGainBooster);
+                (   29,
+                    13,
+                    2,
+                    FapiParameterType.ProductInput,
+                    tcoilFelixGainBooster);
 
         return this;
       }
@@ -1644,10 +1644,10 @@ namespace FapiAccessLayer.ProductFapiService {
         // Function 14 with message type 3 as ProductInput. The preamp step list has eight entries,
         // unlike the four of the boosters.
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 14,
-                    messageTypeID: 3,
-                    parameterType: FapiParameterType.ProductInput);
+                (   29,
+                    14,
+                    3,
+                    FapiParameterType.ProductInput);
 
         return this;
       }
@@ -1672,11 +1672,11 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 SetTCoilFelixGainPreAmpIn(ProductFapiConfiguration.SignalRouting.TCoilFelixGainPreAmpInStep_9_2 tcoilFelixGainPreAmpIn) {
 
         RequestBuilder.WriteScalar
-                (   serviceID: 29,
-                    serviceFunction: 14,
-                    messageTypeID: 3,
-                    parameterType: FapiParameterType.ProductInput,
-                    theInputValue: tcoilFelixGainPreAmpIn);
+                (   29,
+                    14,
+                    3,
+                    FapiParameterType.ProductInput,
+                    tcoilFelixGainPreAmpIn);
 
         return this;
       }
@@ -1688,10 +1688,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetTCoilType() {
 
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 4,
-                    messageTypeID: 1,
-                    parameterType: FapiParameterType.ProductInput);
+                (   29,
+                    4,
+                    1,
+                    FapiParameterType.ProductInput);
 
         return this;
       }
@@ -1709,11 +1709,11 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 SetTCoilType(ProductFapiConfiguration.SignalRouting.TCoilTypeStep_9_2 tcoilType) {
 
         RequestBuilder.WriteScalar
-                (   serviceID: 29,
-                    serviceFunction: 4,
-                    messageTypeID: 1,
-                    parameterType: FapiParameterType.ProductInput,
-                    theInputValue: tcoilType);
+                (   29,
+                    4,
+                    1,
+                    FapiParameterType.ProductInput,
+                    tcoilType);
 
         return this;
       }
@@ -1725,10 +1725,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetVcoilVoltage() {
 
         RequestBuilder.ReadScalar
-                (   serviceID: 29,
-                    serviceFunction: 32,
-                    messageTypeID: 1,
-                    parameterType: FapiParameterType.ProductInput);
+                (   29,
+                    32,
+                    1,
+                    FapiParameterType.ProductInput);
 
         return this;
       }
@@ -1744,11 +1744,11 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 SetVcoilVoltage(ProductFapiConfiguration.SignalRouting.VcoilVoltageStep_9_2 vcoilVoltage) {
 
         RequestBuilder.WriteScalar
-                (   serviceID: 29,
-                    serviceFunction: 32,
-                    messageTypeID: 1,
-                    parameterType: FapiParameterType.ProductInput,
-                    theInputValue: vcoilVoltage);
+                (   29,
+                    32,
+                    1,
+                    FapiParameterType.ProductInput,
+                    vcoilVoltage);
 
         return this;
       }
@@ -1762,9 +1762,9 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 SendMuteReceiverCommand() {
 
         RequestBuilder.SendCommand
-                (   serviceID: 29,
-                    serviceFunction: 0,
-                    commandParameters: new FapiCommandParameters());
+                (   29,
+                    0,
+                    new FapiCommandParameters());
 
         return this;
       }
@@ -1775,9 +1775,9 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 SendUnmuteReceiverCommand() {
 
         RequestBuilder.SendCommand
-                (   serviceID: 29,
-                    serviceFunction: 1,
-                    commandParameters: new FapiCommandParameters());
+                (   29,
+                    1,
+                    new FapiCommandParameters());
 
         return this;
       }
@@ -1789,9 +1789,9 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 SendMuteMicrophoneCommand() {
 
         RequestBuilder.SendCommand
-                (   serviceID: 29,
-                    serviceFunction: 2,
-                    commandParameters: new FapiCommandParameters());
+                (   29,
+                    2,
+                    new FapiCommandParameters());
 
         return this;
       }
@@ -1802,9 +1802,9 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 SendUnmuteMicrophoneCommand() {
 
         RequestBuilder.SendCommand
-                (   serviceID: 29,
-                    serviceFunction: 3,
-                    commandParameters: new FapiCommandParameters());
+                (   29,
+                    3,
+                    new FapiCommandParameters());
 
         return this;
       }
@@ -1826,12 +1826,12 @@ namespace FapiAccessLayer.ProductFapiService {
         // 4 or more cannot be held in two bits, so a fifth source needs a wider bitLength as well
         // as a new step.
         RequestBuilder.SendCommand
-                (   serviceID: 29,
-                    serviceFunction: 4,
-                    commandParameters: new FapiCommandParameters
+                (   29,
+                    4,
+                    new FapiCommandParameters
                           (       new BinaryArgument
-                                      (   argument:(uint)sbssSource.ID,
-                                          bitLength: 2)));
+                                      (   (uint)sbssSource.ID,
+                                          2)));
 
         return this;
       }

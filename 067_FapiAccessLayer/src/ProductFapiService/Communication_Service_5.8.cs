@@ -1,10 +1,7 @@
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer;
 using System.Collections.Generic;
 using System;
 using FapiAccessLayer.ProductFapiConfiguration;
 
-using FapiAccessLayer.ProductFapiService.BasicEnums;
 
 namespace FapiAccessLayer.ProductFapiService
 

@@ -1,8 +1,4 @@
 using System.Numerics;
-using FapiAccessLayer.ProductFapiService.Math;
-using FapiAccessLayer.ProductFapiConfiguration.Math;
-using FapiAccessLayer.ProductAccessLayer;
-using FapiAccessLayer.ProductAccessLayer.FapiAccessTransaction;
 
 #nullable enable
 

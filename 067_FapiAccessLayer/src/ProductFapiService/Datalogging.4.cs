@@ -3,12 +3,11 @@ namespace FapiAccessLayer.ProductFapiService;
 using System;
 using System.Collections.Generic;
 using FapiAccessLayer.ProductFapiConfiguration;
-using static FapiAccessLayer.ProductFapiConfiguration.Core;
 
 public partial class Datalogging : FapiAccessLayer.ProductFapiConfiguration.Datalogging
 {
     [ImplementsService(Name = "Datalogging", ID = 7, Version = "13.2", IsReleased = true)]
-    public class Communication_13_2 : FapiRequestGenerator
+    public partial class Communication_13_2 : FapiRequestGenerator
     {
         public virtual Datalogging.Communication_13_2 GetDataLoggingAdvT60Fit()
         {

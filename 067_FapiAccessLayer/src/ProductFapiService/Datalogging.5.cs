@@ -1,6 +1,5 @@
 namespace FapiAccessLayer.ProductFapiService
 {
-    using FapiAccessLayer.FapiParameter;
     using FapiAccessLayer.ProductFapiConfiguration;
     using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
     using System;

@@ -1,8 +1,4 @@
 using System;
-using FapiAccessLayer.ProductFapiLib;
-using FapiCommon;
-using TAP.Interface.FAPI;
-using NumericParameterValue = TAP.Interface.FAPI.FapiParameterValue<System.Decimal>;
 
 namespace FapiAccessLayer.ProductFapiService
 {
@@ -12,167 +8,167 @@ namespace FapiAccessLayer.ProductFapiService
     {
       
 // readonlys with valid enum descriptor type (first indication for a readonly step)
-      public virtual ReadOnlyStepParameterAccessor<OnOffLowercaseStep> DataLoggingEnable { get { return this.FapiInvoke(() => this.DataLoggingEnable); } }
+      public virtual ReadOnlyStepParameterAccessor<OnOffLowercaseStep> DataLoggingEnable { get; }
       /// <summary>
       /// The step type fixes which values callers can see. The two enum properties use different
       /// step types, so changing one changes the public type that consumers compile against.
       /// </summary>
-      public virtual ReadOnlyStepParameterAccessor<YesNoStep> IsLoggedDataModifiedByProgramHandling { get { return this.FapiInvoke(() => this.IsLoggedDataModifiedByProgramHandling); } }
+      public virtual ReadOnlyStepParameterAccessor<YesNoStep> IsLoggedDataModifiedByProgramHandling { get; }
 
 // readonlys with valid Unit (second indication for a readonly param step)
-      public virtual ReadOnlyNumberParameterAccessor DataLoggingBatteryOk { get { return this.FapiInvoke(() => this.DataLoggingBatteryOk); } }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingBatteryOk { get; }
       /// <summary>
       /// Every accessor in this group has a getter and no setter, so callers cannot write through
       /// this viewer. Each read goes through FapiInvoke rather than returning a stored field.
       /// </summary>
-      public virtual ReadOnlyNumberParameterAccessor DataLoggingE2eFreqErr { get { return this.FapiInvoke(() => this.DataLoggingE2eFreqErr); } }
-      public virtual ReadOnlyNumberParameterAccessor DataLoggingFbcActive { get { return this.FapiInvoke(() => this.DataLoggingFbcActive); } }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingE2eFreqErr { get; }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingFbcActive { get; }
       /// <summary>
       /// This is a vector accessor, not a scalar one, so the value comes back as a sequence of
       /// numbers. Swapping between the vector and scalar accessor types changes the property's type
       /// and breaks existing callers.
       /// </summary>
-      public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingFbcFrequencyLocation { get { return this.FapiInvoke(() => this.DataLoggingFbcFrequencyLocation); } }
-      public virtual ReadOnlyNumberParameterAccessor DataLoggingHeadsetModeRequests { get { return this.FapiInvoke(() => this.DataLoggingHeadsetModeRequests); } }
+      public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingFbcFrequencyLocation { get; }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingHeadsetModeRequests { get; }
       /// <summary>
       /// The histogram entries are vectors so the whole distribution is read in one access rather
       /// than bin by bin.
       /// </summary>
-      public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingHistBer { get { return this.FapiInvoke(() => this.DataLoggingHistBer); } }
-      public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingHistogramNfc { get { return this.FapiInvoke(() => this.DataLoggingHistogramNfc); } }
-      public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingHistSnrLevel { get { return this.FapiInvoke(() => this.DataLoggingHistSnrLevel); } }
-      public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingHistVcChangesExtended { get { return this.FapiInvoke(() => this.DataLoggingHistVcChangesExtended); } }
-      public virtual ReadOnlyNumberParameterAccessor DataLoggingHpChanges { get { return this.FapiInvoke(() => this.DataLoggingHpChanges); } }
-      public virtual ReadOnlyNumberParameterAccessor DataLoggingIntelliZoomBack { get { return this.FapiInvoke(() => this.DataLoggingIntelliZoomBack); } }
-      public virtual ReadOnlyNumberParameterAccessor DataLoggingIntelliZoomLeft { get { return this.FapiInvoke(() => this.DataLoggingIntelliZoomLeft); } }
-      public virtual ReadOnlyNumberParameterAccessor DataLoggingIntelliZoomRight { get { return this.FapiInvoke(() => this.DataLoggingIntelliZoomRight); } }
-      public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingIntelliZoomStep { get { return this.FapiInvoke(() => this.DataLoggingIntelliZoomStep); } }
-      public virtual ReadOnlyNumberParameterAccessor DataLoggingIPhoneRequests { get { return this.FapiInvoke(() => this.DataLoggingIPhoneRequests); } }
+      public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingHistBer { get; }
+      public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingHistogramNfc { get; }
+      public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingHistSnrLevel { get; }
+      public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingHistVcChangesExtended { get; }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingHpChanges { get; }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingIntelliZoomBack { get; }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingIntelliZoomLeft { get; }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingIntelliZoomRight { get; }
+      public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingIntelliZoomStep { get; }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingIPhoneRequests { get; }
       /// <summary>
       /// This value is read-only here. This viewer has no way to change it.
       /// </summary>
-      public virtual ReadOnlyNumberParameterAccessor DataLoggingLatestFitMinute { get { return this.FapiInvoke(() => this.DataLoggingLatestFitMinute); } }
-      public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingLevel { get { return this.FapiInvoke(() => this.DataLoggingLevel); } }
-      public virtual ReadOnlyNumberParameterAccessor DataLoggingMaxStreamTime { get { return this.FapiInvoke(() => this.DataLoggingMaxStreamTime); } }
-      public virtual ReadOnlyNumberParameterAccessor DataLoggingMiAudioHiLinkActive { get { return this.FapiInvoke(() => this.DataLoggingMiAudioHiLinkActive); } }
-      public virtual ReadOnlyNumberParameterAccessor DataLoggingMiAudioLoLinkActive { get { return this.FapiInvoke(() => this.DataLoggingMiAudioLoLinkActive); } }
-      public virtual ReadOnlyNumberParameterAccessor DataLoggingMicMatching { get { return this.FapiInvoke(() => this.DataLoggingMicMatching); } }
-      public virtual ReadOnlyNumberParameterAccessor DataLoggingMiDataLinkActive { get { return this.FapiInvoke(() => this.DataLoggingMiDataLinkActive); } }
-      public virtual ReadOnlyNumberParameterAccessor DataLoggingMiLinkDown { get { return this.FapiInvoke(() => this.DataLoggingMiLinkDown); } }
-      public virtual ReadOnlyNumberParameterAccessor DataLoggingMiLinkRequestFail { get { return this.FapiInvoke(() => this.DataLoggingMiLinkRequestFail); } }
-      public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingMobilityClass { get { return this.FapiInvoke(() => this.DataLoggingMobilityClass); } }
-      public virtual ReadOnlyNumberParameterAccessor DataLoggingNfcRequests { get { return this.FapiInvoke(() => this.DataLoggingNfcRequests); } }
-      public virtual ReadOnlyNumberParameterAccessor DataLoggingOverallTime { get { return this.FapiInvoke(() => this.DataLoggingOverallTime); } }
-      public virtual ReadOnlyNumberParameterAccessor DataLoggingPhoneClipHandsFreeRequests { get { return this.FapiInvoke(() => this.DataLoggingPhoneClipHandsFreeRequests); } }
-      public virtual ReadOnlyNumberParameterAccessor DataLoggingPhoneClipMicRequests { get { return this.FapiInvoke(() => this.DataLoggingPhoneClipMicRequests); } }
-      public virtual ReadOnlyNumberParameterAccessor DataLoggingPhoneClipStreamRequests { get { return this.FapiInvoke(() => this.DataLoggingPhoneClipStreamRequests); } }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingLatestFitMinute { get; }
+      public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingLevel { get; }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingMaxStreamTime { get; }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingMiAudioHiLinkActive { get; }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingMiAudioLoLinkActive { get; }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingMicMatching { get; }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingMiDataLinkActive { get; }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingMiLinkDown { get; }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingMiLinkRequestFail { get; }
+      public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingMobilityClass { get; }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingNfcRequests { get; }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingOverallTime { get; }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingPhoneClipHandsFreeRequests { get; }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingPhoneClipMicRequests { get; }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingPhoneClipStreamRequests { get; }
       /// <summary>
       /// The read-out and reset timestamps are exposed read-only. Only the device side can change
       /// them, for example through the reset command below.
       /// </summary>
-      public virtual ReadOnlyNumberParameterAccessor DataLoggingReadOutTimestamp { get { return this.FapiInvoke(() => this.DataLoggingReadOutTimestamp); } }
-      public virtual ReadOnlyNumberParameterAccessor DataLoggingResetTimestamp { get { return this.FapiInvoke(() => this.DataLoggingResetTimestamp); } }
-      public virtual ReadOnlyNumberParameterAccessor DataLoggingRfLinkIdle { get { return this.FapiInvoke(() => this.DataLoggingRfLinkIdle); } }
-      public virtual ReadOnlyNumberParameterAccessor DataLoggingRfOff { get { return this.FapiInvoke(() => this.DataLoggingRfOff); } }
-      public virtual ReadOnlyNumberParameterAccessor DataLoggingRfReboot { get { return this.FapiInvoke(() => this.DataLoggingRfReboot); } }
-      public virtual ReadOnlyNumberParameterAccessor DataLoggingSbcErrorFlagCount { get { return this.FapiInvoke(() => this.DataLoggingSbcErrorFlagCount); } }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingReadOutTimestamp { get; }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingResetTimestamp { get; }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingRfLinkIdle { get; }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingRfOff { get; }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingRfReboot { get; }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingSbcErrorFlagCount { get; }
       /// <summary>
       /// The Rear variants sit beside their unsuffixed counterparts and are read separately. A
       /// caller wanting both values must read both properties.
       /// </summary>
-      public virtual ReadOnlyNumberParameterAccessor DataLoggingSbcErrorFlagCountRear { get { return this.FapiInvoke(() => this.DataLoggingSbcErrorFlagCountRear); } }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingSbcErrorFlagCountRear { get; }
       /// <summary>
       /// These are vectors of times, kept next to their scalar counts. Both are read separately,
       /// because this viewer does not link the count to the vector length.
       /// </summary>
-      public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingSbcErrorFlagTimes { get { return this.FapiInvoke(() => this.DataLoggingSbcErrorFlagTimes); } }
-      public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingSbcErrorFlagTimesRear { get { return this.FapiInvoke(() => this.DataLoggingSbcErrorFlagTimesRear); } }
-      public virtual ReadOnlyNumberParameterAccessor DataLoggingSbcFaultCount { get { return this.FapiInvoke(() => this.DataLoggingSbcFaultCount); } }
-      public virtual ReadOnlyNumberParameterAccessor DataLoggingSbcFaultCountRear { get { return this.FapiInvoke(() => this.DataLoggingSbcFaultCountRear); } }
-      public virtual ReadOnlyNumberParameterAccessor DataLoggingScChanges { get { return this.FapiInvoke(() => this.DataLoggingScChanges); } }
-      public virtual ReadOnlyNumberParameterAccessor DataLoggingSlkRequests { get { return this.FapiInvoke(() => this.DataLoggingSlkRequests); } }
-      public virtual ReadOnlyNumberParameterAccessor DataLoggingStreaming { get { return this.FapiInvoke(() => this.DataLoggingStreaming); } }
-      public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingTime { get { return this.FapiInvoke(() => this.DataLoggingTime); } }
-      public virtual ReadOnlyNumberParameterAccessor DataLoggingTinVcChanges { get { return this.FapiInvoke(() => this.DataLoggingTinVcChanges); } }
-      public virtual ReadOnlyNumberParameterAccessor DataLoggingTvboxRequests { get { return this.FapiInvoke(() => this.DataLoggingTvboxRequests); } }
-      public virtual ReadOnlyNumberParameterAccessor DataLoggingVcChanges { get { return this.FapiInvoke(() => this.DataLoggingVcChanges); } }
-      public virtual ReadOnlyNumberParameterAccessor DataLoggingWatchdogResets { get { return this.FapiInvoke(() => this.DataLoggingWatchdogResets); } }
+      public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingSbcErrorFlagTimes { get; }
+      public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingSbcErrorFlagTimesRear { get; }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingSbcFaultCount { get; }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingSbcFaultCountRear { get; }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingScChanges { get; }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingSlkRequests { get; }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingStreaming { get; }
+      public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingTime { get; }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingTinVcChanges { get; }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingTvboxRequests { get; }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingVcChanges { get; }
+      public virtual ReadOnlyNumberParameterAccessor DataLoggingWatchdogResets { get; }
       /// <summary>
       /// The identifier is split across a High and a Low property. Both must be read to get the
       /// whole identifier.
       /// </summary>
-      public virtual ReadOnlyNumberParameterAccessor EdcUniqueHiIdentifierHigh { get { return this.FapiInvoke(() => this.EdcUniqueHiIdentifierHigh); } }
-      public virtual ReadOnlyNumberParameterAccessor EdcUniqueHiIdentifierLow { get { return this.FapiInvoke(() => this.EdcUniqueHiIdentifierLow); } }
+      public virtual ReadOnlyNumberParameterAccessor EdcUniqueHiIdentifierHigh { get; }
+      public virtual ReadOnlyNumberParameterAccessor EdcUniqueHiIdentifierLow { get; }
       /// <summary>
       /// The FitPacket members are grouped under one prefix. FitPacketID, FitPacketNumber and
       /// LatestFitPacket are scalars; the others are vectors.
       /// </summary>
-      public virtual ReadOnlyNumberVectorParameterAccessor FitPacketClasses { get { return this.FapiInvoke(() => this.FitPacketClasses); } }
-      public virtual ReadOnlyNumberVectorParameterAccessor FitPacketHp { get { return this.FapiInvoke(() => this.FitPacketHp); } }
-      public virtual ReadOnlyNumberParameterAccessor FitPacketID { get { return this.FapiInvoke(() => this.FitPacketID); } }
-      public virtual ReadOnlyNumberVectorParameterAccessor FitPacketLevels { get { return this.FapiInvoke(() => this.FitPacketLevels); } }
-      public virtual ReadOnlyNumberVectorParameterAccessor FitPacketMobilityClass { get { return this.FapiInvoke(() => this.FitPacketMobilityClass); } }
-      public virtual ReadOnlyNumberParameterAccessor FitPacketNumber { get { return this.FapiInvoke(() => this.FitPacketNumber); } }
-      public virtual ReadOnlyNumberVectorParameterAccessor FitPacketOwnVoice { get { return this.FapiInvoke(() => this.FitPacketOwnVoice); } }
-      public virtual ReadOnlyNumberVectorParameterAccessor FitPacketStepCounter { get { return this.FapiInvoke(() => this.FitPacketStepCounter); } }
-      public virtual ReadOnlyNumberVectorParameterAccessor FitPacketWindActivity { get { return this.FapiInvoke(() => this.FitPacketWindActivity); } }
+      public virtual ReadOnlyNumberVectorParameterAccessor FitPacketClasses { get; }
+      public virtual ReadOnlyNumberVectorParameterAccessor FitPacketHp { get; }
+      public virtual ReadOnlyNumberParameterAccessor FitPacketID { get; }
+      public virtual ReadOnlyNumberVectorParameterAccessor FitPacketLevels { get; }
+      public virtual ReadOnlyNumberVectorParameterAccessor FitPacketMobilityClass { get; }
+      public virtual ReadOnlyNumberParameterAccessor FitPacketNumber { get; }
+      public virtual ReadOnlyNumberVectorParameterAccessor FitPacketOwnVoice { get; }
+      public virtual ReadOnlyNumberVectorParameterAccessor FitPacketStepCounter { get; }
+      public virtual ReadOnlyNumberVectorParameterAccessor FitPacketWindActivity { get; }
       /// <summary>
       /// This is read through the same scalar accessor as the other counters. Refreshing it is a
       /// separate step, done through the update commands below.
       /// </summary>
-      public virtual ReadOnlyNumberParameterAccessor LatestFitPacket { get { return this.FapiInvoke(() => this.LatestFitPacket); } }
-      public virtual ReadOnlyNumberParameterAccessor LTDPmicStuckCount { get { return this.FapiInvoke(() => this.LTDPmicStuckCount); } }
+      public virtual ReadOnlyNumberParameterAccessor LatestFitPacket { get; }
+      public virtual ReadOnlyNumberParameterAccessor LTDPmicStuckCount { get; }
       /// <summary>
       /// The Snapshot members are all scalars, unlike the vector histograms above.
       /// </summary>
-      public virtual ReadOnlyNumberParameterAccessor SnapshotBinauralAdaption { get { return this.FapiInvoke(() => this.SnapshotBinauralAdaption); } }
-      public virtual ReadOnlyNumberParameterAccessor SnapshotClasses { get { return this.FapiInvoke(() => this.SnapshotClasses); } }
-      public virtual ReadOnlyNumberParameterAccessor SnapshotClassifierNoiseLevel { get { return this.FapiInvoke(() => this.SnapshotClassifierNoiseLevel); } }
-      public virtual ReadOnlyNumberParameterAccessor SnapshotEstimatedSnr { get { return this.FapiInvoke(() => this.SnapshotEstimatedSnr); } }
-      public virtual ReadOnlyNumberParameterAccessor SnapshotHp { get { return this.FapiInvoke(() => this.SnapshotHp); } }
-      public virtual ReadOnlyNumberParameterAccessor SnapshotLevel { get { return this.FapiInvoke(() => this.SnapshotLevel); } }
-      public virtual ReadOnlyNumberParameterAccessor SnapshotMiLinkStatus { get { return this.FapiInvoke(() => this.SnapshotMiLinkStatus); } }
-      public virtual ReadOnlyNumberParameterAccessor SnapshotMobilityClass { get { return this.FapiInvoke(() => this.SnapshotMobilityClass); } }
-      public virtual ReadOnlyNumberParameterAccessor SnapshotNarrowFocusEffect { get { return this.FapiInvoke(() => this.SnapshotNarrowFocusEffect); } }
-      public virtual ReadOnlyNumberParameterAccessor SnapshotOwnVoice { get { return this.FapiInvoke(() => this.SnapshotOwnVoice); } }
-      public virtual ReadOnlyNumberParameterAccessor SnapshotRegionBeamConv { get { return this.FapiInvoke(() => this.SnapshotRegionBeamConv); } }
-      public virtual ReadOnlyNumberParameterAccessor SnapshotRegionBeamFrontal { get { return this.FapiInvoke(() => this.SnapshotRegionBeamFrontal); } }
-      public virtual ReadOnlyNumberParameterAccessor SnapshotRegionBeamLateral { get { return this.FapiInvoke(() => this.SnapshotRegionBeamLateral); } }
-      public virtual ReadOnlyNumberParameterAccessor SnapshotStepCounter { get { return this.FapiInvoke(() => this.SnapshotStepCounter); } }
-      public virtual ReadOnlyNumberParameterAccessor SnapshotWalkingDecision { get { return this.FapiInvoke(() => this.SnapshotWalkingDecision); } }
-      public virtual ReadOnlyNumberParameterAccessor SnapshotWindActivity { get { return this.FapiInvoke(() => this.SnapshotWindActivity); } }
+      public virtual ReadOnlyNumberParameterAccessor SnapshotBinauralAdaption { get; }
+      public virtual ReadOnlyNumberParameterAccessor SnapshotClasses { get; }
+      public virtual ReadOnlyNumberParameterAccessor SnapshotClassifierNoiseLevel { get; }
+      public virtual ReadOnlyNumberParameterAccessor SnapshotEstimatedSnr { get; }
+      public virtual ReadOnlyNumberParameterAccessor SnapshotHp { get; }
+      public virtual ReadOnlyNumberParameterAccessor SnapshotLevel { get; }
+      public virtual ReadOnlyNumberParameterAccessor SnapshotMiLinkStatus { get; }
+      public virtual ReadOnlyNumberParameterAccessor SnapshotMobilityClass { get; }
+      public virtual ReadOnlyNumberParameterAccessor SnapshotNarrowFocusEffect { get; }
+      public virtual ReadOnlyNumberParameterAccessor SnapshotOwnVoice { get; }
+      public virtual ReadOnlyNumberParameterAccessor SnapshotRegionBeamConv { get; }
+      public virtual ReadOnlyNumberParameterAccessor SnapshotRegionBeamFrontal { get; }
+      public virtual ReadOnlyNumberParameterAccessor SnapshotRegionBeamLateral { get; }
+      public virtual ReadOnlyNumberParameterAccessor SnapshotStepCounter { get; }
+      public virtual ReadOnlyNumberParameterAccessor SnapshotWalkingDecision { get; }
+      public virtual ReadOnlyNumberParameterAccessor SnapshotWindActivity { get; }
       /// <summary>
       /// Unlike the other members of this viewer, these two keep the SND prefix, and it matches the
       /// parameter names below exactly.
       /// </summary>
-      public virtual ReadOnlyNumberParameterAccessor SNDRegionBeamLinkStatusLis { get { return this.FapiInvoke(() => this.SNDRegionBeamLinkStatusLis); } }
-      public virtual ReadOnlyNumberParameterAccessor SNDRegionBeamLinkStatusSca { get { return this.FapiInvoke(() => this.SNDRegionBeamLinkStatusSca); } }
+      public virtual ReadOnlyNumberParameterAccessor SNDRegionBeamLinkStatusLis { get; }
+      public virtual ReadOnlyNumberParameterAccessor SNDRegionBeamLinkStatusSca { get; }
       /// <summary>
       /// This is a vector accessor, so the identifier is returned as a sequence of numbers rather
       /// than a single value.
       /// </summary>
-      public virtual ReadOnlyNumberVectorParameterAccessor UniquePatientId { get { return this.FapiInvoke(() => this.UniquePatientId); } }
+      public virtual ReadOnlyNumberVectorParameterAccessor UniquePatientId { get; }
 
 // readonlys with valid command type
 
-      public virtual ReadOnlyNumberCommandParameterAccessor DataLoggingReset { get { return this.FapiInvoke(() => this.DataLoggingReset); } }
+      public virtual ReadOnlyNumberCommandParameterAccessor DataLoggingReset { get; }
       /// <summary>
       /// This is a separate reset from DataLoggingReset, so clearing one does not imply clearing
       /// the other from this class's point of view.
       /// </summary>
-      public virtual ReadOnlyNumberCommandParameterAccessor FitDataReset { get { return this.FapiInvoke(() => this.FitDataReset); } }
+      public virtual ReadOnlyNumberCommandParameterAccessor FitDataReset { get; }
       /// <summary>
       /// PmicBsohReset and SetInitialBsohChargeCycleCount are the only battery-health members in
       /// this viewer. The Bsoh values themselves appear only as parameter definitions below.
       /// </summary>
-      public virtual ReadOnlyNumberCommandParameterAccessor PmicBsohReset { get { return this.FapiInvoke(() => this.PmicBsohReset); } }
-      public virtual ReadOnlyNumberCommandParameterAccessor SetInitialBsohChargeCycleCount { get { return this.FapiInvoke(() => this.SetInitialBsohChargeCycleCount); } }
+      public virtual ReadOnlyNumberCommandParameterAccessor PmicBsohReset { get; }
+      public virtual ReadOnlyNumberCommandParameterAccessor SetInitialBsohChargeCycleCount { get; }
       /// <summary>
       /// The two update commands are kept separate, so a caller chooses between UpdateFitPacket and
       /// UpdateFitPacketCurrent explicitly.
       /// </summary>
-      public virtual ReadOnlyNumberCommandParameterAccessor UpdateFitPacket { get { return this.FapiInvoke(() => this.UpdateFitPacket); } }
-      public virtual ReadOnlyNumberCommandParameterAccessor UpdateFitPacketCurrent { get { return this.FapiInvoke(() => this.UpdateFitPacketCurrent); } }
+      public virtual ReadOnlyNumberCommandParameterAccessor UpdateFitPacket { get; }
+      public virtual ReadOnlyNumberCommandParameterAccessor UpdateFitPacketCurrent { get; }
     }
 
 

@@ -4,7 +4,6 @@
 
 using System.Runtime.Versioning;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
-using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts.ParameterValues;
 
 namespace FapiAccessLayer.ProductFapiService;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Immutable;
 using FapiAccessLayer.ProductFapiConfiguration;
-using FapiAccessLayer.ProductFapiService.FapiHelper;
 
 namespace FapiAccessLayer.ProductFapiService;
 

@@ -1,8 +1,6 @@
 namespace FapiAccessLayer.ProductFapiService;
 
 using FapiAccessLayer.ProductFapiConfiguration;
-using UNS.NumericFapiParameter;
-using UNS.Serializer.ParamValueTypes;
 
 public partial class Datalogging : FapiAccessLayer.ProductFapiConfiguration.Datalogging
 {

@@ -10,7 +10,7 @@ namespace FapiAccessLayer.ProductFapiService
         /// and returns this so that calls can be chained.
         /// </summary>
         [ImplementsService(Name = "Datalogging", ID=7, Version="13.0", IsReleased = true)]
-        public class Communication_13_0 : FapiRequestGenerator
+        public partial class Communication_13_0 : FapiRequestGenerator
         {
             /// <param name="vectorID">The index number for navigating the data array</param>
             public virtual Communication_13_0 GetDataLoggingAdvValidRteSlope(uint vectorID)

@@ -2,10 +2,6 @@ using System;
 
 using FapiAccessLayer.ProductFapiConfiguration;
 
-using Dsp.CodeAccessModel;
-using Dsp.Serialization;
-using Dsp.Serialization.HaiPersistence;
-using Dsp.CodeAccessModel.Macro;
 
 // ReSharper disable RedundantUsingDirective, RedundantNameQualifier
 // ReSharper disable InconsistentNaming, InconsistentlySynchronizedField

@@ -9,7 +9,7 @@ namespace FapiAccessLayer.ProductFapiService
   /// so every accessor here must keep that service number. Otherwise it would read another
   /// service's parameter.
   /// </summary>
-  public class ElectroAcousticTest : FapiAccessLayer.ProductFapiConfiguration.ElectroAcousticTest
+  public partial class ElectroAcousticTest : FapiAccessLayer.ProductFapiConfiguration.ElectroAcousticTest
   {
      /// <summary>
      /// The ID, name and version in this attribute must match the numbers passed to every

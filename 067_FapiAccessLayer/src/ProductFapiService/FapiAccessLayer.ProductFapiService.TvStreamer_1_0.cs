@@ -1,7 +1,5 @@
 using System;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
-using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Serializer;
-using FapiAccessLayer.Contracts;
 
 namespace FapiAccessLayer.ProductFapiService
 {

@@ -1,5 +1,4 @@
 using FapiAccessLayer;
-using FapiAccessLayer.StepCallback;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using System.Collections.Generic;
 

@@ -1,4 +1,3 @@
-using FapiCore;
 
 namespace FapiAccessLayer.ProductFapiService
 {
@@ -7,7 +6,7 @@ namespace FapiAccessLayer.ProductFapiService
         /// <summary>
         /// Version 5.0 setting viewer for the MaximumPowerOutput service.
         /// </summary>
-        public partial class SettingViewer_5_0 : FapiCore.FapiSettingViewer
+        public partial class SettingViewer_5_0 : FapiSettingViewer
         {
             #region parameters
             /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Exceptions;
 using FapiAccessLayer.ProductFapiConfiguration;
 
 namespace FapiAccessLayer.ProductFapiService

@@ -4,22 +4,17 @@ using System.Linq.Expressions;
 using System.Numerics;
 using FapiAccessLayer.ProductFapiConfiguration;
 using FapiAccessLayer.ProductFapiService;
-using FapiAccessLayer.ProductFapiService.Common;
-using FapiFramework;
-using FapiFramework.Services;
-using FapiFramework.Types;
-using FapiFramework.Factories;
 
 namespace FapiAccessLayer.ProductFapiService {
 	/// <summary>
 	/// This class contains the MicMode fapi services.
 	/// </summary>
-	public class MicMode : FapiAccessLayer.ProductFapiConfiguration.MicMode {
+	public partial class MicMode : FapiAccessLayer.ProductFapiConfiguration.MicMode {
 		/// <summary>
 		/// Fapi service version 11.0 class.
 		/// </summary>
 		[ImplementsService(Name = "MicMode", ID = 20, Version = "11.0", IsReleased = false)]
-		public class Communication_11_0 : FapiRequestGenerator {
+		public partial class Communication_11_0 : FapiRequestGenerator {
 			/// <summary>
 			/// Reads one element of a 48-element ClientOutputStatus vector in service 20. The
 			/// arguments are service 20, parameter 24 and a 24-bit element width. vectorID picks

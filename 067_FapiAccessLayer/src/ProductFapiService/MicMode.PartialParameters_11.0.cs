@@ -1,8 +1,4 @@
 using System;
-using BaseLibrary;
-using FapiCommonParameters;
-using FapiSerializer;
-using ParameterSpecifications;
 
 namespace FapiAccessLayer.ProductFapiService
 {

@@ -9,7 +9,6 @@ public partial class MicMode
 	: ProductFapiConfiguration.MicMode
 {
 	[ImplementsService(Name = nameof(MicMode), ID = 20, Version = "10.0", IsReleased = false)]
-	[Obsolete("This is not the most recent FAPI service version, please update your feature implementation!")]
 	public partial class Communication_10_0
 		: FapiRequestGenerator
 	{

@@ -1,9 +1,5 @@
 using System;
 using System.Collections.Generic;
-using BaseLibrary;
-using FapiCommonParameters;
-using FapiSerializer;
-using ParameterSpecifications;
 
 namespace FapiAccessLayer.ProductFapiService
 {

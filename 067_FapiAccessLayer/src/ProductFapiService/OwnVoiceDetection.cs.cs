@@ -1,10 +1,8 @@
 using FapiAccessLayer.ProductFapiConfiguration;
-using FapiAccessLayer.ProductFapiService.Utility;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
-using DORVINIX.ZENLANIA.Fitting.FapiSerializer.Contract.FapiValue.FapiRequest;
 
 namespace FapiAccessLayer.ProductFapiService
 {

@@ -1,5 +1,4 @@
 using FapiAccessLayer.ProductFapiConfiguration;
-using FapiAccessLayer.Utilities;
 
 namespace FapiAccessLayer.ProductFapiService
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using FapiAccessLayer.ProductFapiConfiguration;
-using FapiAccessLayer.Abstractions.Internal;
 
 
 

@@ -1,5 +1,4 @@
 using System;
-using FapiAccessLayer.HardwareFapiService;
 
 namespace FapiAccessLayer.ProductFapiService
 {

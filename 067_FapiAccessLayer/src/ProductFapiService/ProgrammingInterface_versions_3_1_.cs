@@ -67,7 +67,7 @@ namespace FapiAccessLayer.ProductFapiService {
       /// </summary>
       /// <param name="fwProgrammingMode">choose of input type 'FwProgrammingModeStep_3_1'</param>
       /// <returns>created command instances</returns>
-      public static System.Tuple<DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts.NumericFapiCommandID, FapiCommandParameters> ConfigureFwProgrammingModeCommand(FapiAccessLayer.ProductFapiConfiguration.ProgrammingInterface.CommandInput_FwProgrammingModeStep_3_1 fwProgrammingMode) {
+      public static System.Tuple<NumericFapiCommandID, FapiCommandParameters> ConfigureFwProgrammingModeCommand(FapiAccessLayer.ProductFapiConfiguration.ProgrammingInterface.CommandInput_FwProgrammingModeStep_3_1 fwProgrammingMode) {
         // Command 0 of function 25 carries the mode step ID in a 2-bit binary argument. The same
         // width of 2 is read back by GetFwProgrammingMode, and the IDs 0 (DISABLED) and 1
         // (ENABLED) both fit in 2 bits.

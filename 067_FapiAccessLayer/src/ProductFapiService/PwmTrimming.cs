@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using FapiAccessLayer.ProductFapiConfiguration;
 

@@ -1,10 +1,6 @@
 using global::System;
 using global::System.Collections.Generic;
 using global::System.Linq;
-using global::FapiAccessLayer.FapiFramework.Typing;
-using global::FapiAccessLayer.FapiFramework.Abstractions;
-using global::FapiAccessLayer.FapiFramework.AccessorSupport;
-using global::FapiAccessLayer.FapiFramework.ServiceSupport;
 namespace FapiAccessLayer.ProductFapiService;
 
 public partial class RfTest : global::FapiAccessLayer.ProductFapiConfiguration.RfTest

@@ -1,9 +1,6 @@
 using System;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
-using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer;
-using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer.Frames;
 using FapiAccessLayer.Abstractions;
-using FapiAccessLayer.Abstractions.Attributes;
 using FapiAccessLayer.ProductFapiConfiguration;
 
 namespace FapiAccessLayer.ProductFapiService

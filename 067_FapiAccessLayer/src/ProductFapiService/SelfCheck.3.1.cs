@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
-using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer;
-using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer.Frames;
 using FapiAccessLayer.Abstractions;
-using FapiAccessLayer.Abstractions.Attributes;
 using FapiAccessLayer.ProductFapiConfiguration;
 
 namespace FapiAccessLayer.ProductFapiService

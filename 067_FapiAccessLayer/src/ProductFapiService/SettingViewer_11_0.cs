@@ -1,7 +1,6 @@
 namespace FapiAccessLayer.ProductFapiService
 {
     using System;
-    using FapiAccessLayer.ProductFeDml;
     using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 
     /// <summary>

@@ -1,4 +1,3 @@
-using FapiAccessLayer.Datalogging.Steps;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiService;

@@ -1,5 +1,4 @@
 using FapiAccessLayer.Abstractions;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts.RadioProfil;
 
 namespace FapiAccessLayer.ProductFapiService
 {
@@ -260,7 +259,7 @@ namespace FapiAccessLayer.ProductFapiService
         }
 
         /// <inheritdoc />
-        public static class Parameters_13_0
+        public static partial class Parameters_13_0
         {
             /// <inheritdoc cref="FapiParameters.HorizonInterVs.BsohCellCapacity" />
             public static readonly FapiParameter BsohCellCapacity = new FapiParameter("R9019B8BSOH_CELL_CAPACITY");

@@ -1,10 +1,6 @@
 using System;
 using System.Linq;
 using FapiAccessLayer.ProductFapiConfiguration;
-using FapiAccessLayer.ProductFapiConfiguration.SignalRouting;
-using FittingAccessLayer;
-using DORVINIX.ZENLANIA.Audiology.FittingAccessLayer.FittingDataProtocol;
-using static FapiAccessLayer.ProductFapiService.Common;
 
 namespace FapiAccessLayer.ProductFapiService
 {

@@ -12,7 +12,7 @@ namespace FapiAccessLayer.ProductFapiService
         /// Generator for request bytes belonging to FAPI 12.0.
         /// </summary>
         [ImplementsService(Name = "SignalRouting", ID = 29, Version = "12.0", IsReleased = false)]
-        public class Communication_12_0 : FapiRequestGenerator
+        public partial class Communication_12_0 : FapiRequestGenerator
         {
             /// <summary>
             /// Send Fapi commands to retrieve signal routing data.

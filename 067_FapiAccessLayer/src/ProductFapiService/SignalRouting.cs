@@ -1,6 +1,4 @@
 using FapiAccessLayer.ProductFapiService;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer.FapiRequest;
 using System.Collections.Generic;
 
 namespace FapiAccessLayer.ProductFapiService

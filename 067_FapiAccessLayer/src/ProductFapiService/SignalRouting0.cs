@@ -9,8 +9,7 @@ namespace FapiAccessLayer.ProductFapiService
     {
     /// <inheritdoc cref="FapiAccessLayer.ProductFapiConfiguration.SignalRouting"/>
         [ImplementsService(Name = "SignalRouting", ID = 29, Version = "11.0", IsReleased = false)]
-        [System.Obsolete("This is not the most recent FAPI service version, please update your feature implementation!")]
-        public class Communication_11_0 : FapiRequestGenerator
+        public partial class Communication_11_0 : FapiRequestGenerator
         {
     /// <summary>
     /// BT0-BT1=fix<12,10>

@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
-using FapiAccessLayer.Abstractions.FapiFramework;
-using FapiAccessLayer.Abstractions.FapiFramework.Parameter;
 using FapiAccessLayer.ProductFapiConfiguration;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts;
-using FapiAccessLayer.Attribute;
 
 namespace FapiAccessLayer.ProductFapiService
 {

@@ -1,7 +1,6 @@
 // Generated Code
 using System;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
-using FapiSerializer;
 
 
 

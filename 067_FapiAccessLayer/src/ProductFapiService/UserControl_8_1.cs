@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
-using FapiSerializer;
 
 
 

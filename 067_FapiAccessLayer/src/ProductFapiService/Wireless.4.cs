@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using FapiAccessLayer.ProductFapiConfiguration;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer;
 using FapiAccessLayer.Abstractions;
 
 namespace FapiAccessLayer.ProductFapiService

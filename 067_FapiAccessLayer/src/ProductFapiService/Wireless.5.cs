@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using FapiAccessLayer.Abstractions;
-using DORVINIX.ZENLANIA.Fitting.Da.Fapi.Contracts.Information;
-using DORVINIX.ZENLANIA.Fitting.Da.Fapi.Serializer;
  
 namespace FapiAccessLayer.ProductFapiService
 {
@@ -384,7 +382,7 @@ namespace FapiAccessLayer.ProductFapiService
                 return this;
             }
 
-            public virtual Communication_5_12 SetDynamicAdvertisingEnable(ProductFapiConfiguration.Wireless.OnOffStep dynamicAdvertisingEnable)
+            public virtual Communication_5_12 SetDynamicAdvertisingEnable(OnOffStep dynamicAdvertisingEnable)
             {
                 this.RequestBuilder.WriteScalar(38, 32, 1, FapiParameterType.ClientInput, dynamicAdvertisingEnable);
                 return this;
@@ -396,7 +394,7 @@ namespace FapiAccessLayer.ProductFapiService
                 return this;
             }
 
-            public virtual Communication_5_12 Sete2eLightModeAvailable(ProductFapiConfiguration.Wireless.YesNoStep e2eLightModeAvailable)
+            public virtual Communication_5_12 Sete2eLightModeAvailable(YesNoStep e2eLightModeAvailable)
             {
                 this.RequestBuilder.WriteScalar(38, 33, 1, FapiParameterType.ProductInput, e2eLightModeAvailable);
                 return this;
@@ -412,7 +410,7 @@ namespace FapiAccessLayer.ProductFapiService
                 return this;
             }
 
-            public virtual Communication_5_12 Sete2eLightModeEnable(ProductFapiConfiguration.Wireless.OnOffLowercaseStep e2eLightModeEnable, int program)
+            public virtual Communication_5_12 Sete2eLightModeEnable(OnOffLowercaseStep e2eLightModeEnable, int program)
             {
                 // The builder takes the program before the value, the reverse of this method's
                 // parameter order. Keep the order when editing.
@@ -467,7 +465,7 @@ namespace FapiAccessLayer.ProductFapiService
                 return this;
             }
 
-            public virtual Communication_5_12 SetIsWlsTrimmed(ProductFapiConfiguration.Wireless.YesNoStep isWlsTrimmed)
+            public virtual Communication_5_12 SetIsWlsTrimmed(YesNoStep isWlsTrimmed)
             {
                 this.RequestBuilder.WriteScalar(38, 15, 1, FapiParameterType.ClientInput, isWlsTrimmed);
                 return this;

@@ -621,7 +621,7 @@ namespace FapiAccessLayer.ProductFapiService
         /// </summary>
         [ImplementsService(Name = "Wireless", ID = 38, Version = "13.0", IsReleased = false)]
         [Obsolete("This is not the most recent FAPI service version, please update your feature implementation!")]
-        public class Communication_13_0 : FapiRequestGenerator
+        public partial class Communication_13_0 : FapiRequestGenerator
         {
             public Communication_13_0(IFapiRequestBuilder fapiRequestBuilder) : base(fapiRequestBuilder)
             {

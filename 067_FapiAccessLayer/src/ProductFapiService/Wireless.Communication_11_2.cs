@@ -1034,7 +1034,7 @@ public partial class Wireless : FapiAccessLayer.ProductFapiConfiguration.Wireles
     /// </summary>
     [ImplementsService("Wireless", 38, "5.13", isReleased: false)]
     [Obsolete("This is not the most recent FAPI service version, please update your feature implementation!")]
-    public class SettingViewer_5_13 : FapiSettingViewer
+    public partial class SettingViewer_5_13 : FapiSettingViewer
     {
         #region Parameters
         /// <summary>

@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using FapiAccessLayer.Abstractions;
-using FapiAccessLayer.Abstractions.Attributes;
 using FapiAccessLayer.ProductFapiConfiguration;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer;
 
 namespace FapiAccessLayer.ProductFapiService
 {

@@ -1,18 +1,12 @@
 using System;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
-using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer.Common;
-using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer.FapiRequestAccess.FapiRequestParameterAccessors;
-using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer.FapiRequestAccess.FapiRequestParameterAccessors.ProgramDependent;
-using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer.FapiRequestAccess.FapiSteps;
-using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer.FapiRequestAccess.FapiSteps.StepOnly;
-using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer.FapiRequestAccess.ProductTypes.ImplementsService;
 
 namespace FapiAccessLayer.ProductFapiService
 {
 /// <summary>
 /// This class encapsulates various value accessors for fapi parameters of service Wireless.
 /// </summary>
-public class Wireless
+public partial class Wireless
  : FapiAccessLayer.ProductFapiConfiguration.Wireless
 {
 /// <summary>

@@ -1,8 +1,6 @@
 using FapiAccessLayer.Abstractions;
 using FapiAccessLayer.ProductFapiConfiguration;
 using FapiAccessLayer.ProductFapiService;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer;
 using System;
 using System.Linq;
 

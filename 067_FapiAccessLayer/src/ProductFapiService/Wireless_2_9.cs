@@ -1,5 +1,4 @@
 using FapiAccessLayer.ProductFapiConfiguration;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Utility.FapiText.CompilerHelper;
 
 namespace FapiAccessLayer.ProductFapiService;
 
@@ -11,7 +10,7 @@ public partial class Wireless : FapiAccessLayer.ProductFapiConfiguration.Wireles
     /// signatures.
     /// </summary>
     [ImplementsService(Name = "Wireless", ID = 38U, Version = "2.9", IsReleased = true)]
-    public class Communication_2_9 : FapiRequestGenerator
+    public partial class Communication_2_9 : FapiRequestGenerator
     {
         
         /// <summary>

@@ -44,7 +44,6 @@ namespace FapiAccessLayer.ProductFapiService
         }
 
         [ImplementsService(Name = "Wireless", ID = 38, Version = "5.13", IsReleased = false)]
-        [Obsolete("This is not the most recent FAPI service version, please update your feature implementation!")]
         public partial class SettingViewer_5_13 : FapiSettingViewer
         {
             /// <summary>

@@ -1,8 +1,4 @@
 using System;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiCommon;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiCommon.Apo;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer;
 
 namespace FapiAccessLayer.ProductFapiService
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts;
 using FapiAccessLayer.ProductFapiConfiguration;
 namespace FapiAccessLayer.ProductFapiService;
 
@@ -11,7 +10,7 @@ public partial class Wireless
     /// address another service.
     /// </summary>
     [ImplementsService(Name = "Wireless", ID = 38, Version = "5.9", IsReleased = true)]
-    public class Communication_5_9 : FapiRequestGenerator
+    public partial class Communication_5_9 : FapiRequestGenerator
     {
         /// <summary>
         /// Each method hands one request to RequestBuilder and returns this, so calls can be

@@ -15,7 +15,6 @@ namespace FapiAccessLayer
         ClientOutputStatus,
         ProductInput,
         Command,
-        ClientCommand,
     }
 
     /// <summary>A parameter is keyed by service, number and type together.</summary>
@@ -37,16 +36,27 @@ namespace FapiAccessLayer
         public override string ToString() => $"{ServiceID}.{ParameterID} ({ParameterType})";
     }
 
-    public sealed record NamedFapiParameterID(string ServiceName, string ParameterName);
+    public sealed record NamedFapiParameterID
+    {
+        public NamedFapiParameterID(string FapiServiceName, string parameterName)
+        {
+            ServiceName = FapiServiceName;
+            ParameterName = parameterName;
+        }
+
+        public string ServiceName { get; }
+
+        public string ParameterName { get; }
+    }
 
     public sealed record NumericFapiCommandID(uint ServiceID, uint CommandID);
 
     public sealed class FapiParameter
     {
-        public FapiParameter(NumericFapiParameterID id, NamedFapiParameterID name)
+        public FapiParameter(NumericFapiParameterID numericParameterId, NamedFapiParameterID namedParameterId)
         {
-            ID = id;
-            Name = name;
+            ID = numericParameterId;
+            Name = namedParameterId;
         }
 
         /// <summary>A parameter known only by its register name.</summary>
@@ -273,14 +283,14 @@ namespace FapiAccessLayer
     /// <summary>One command argument: a raw value sent in the given number of bits.</summary>
     public sealed class BinaryArgument
     {
-        public BinaryArgument(uint value, uint bitLength)
+        public BinaryArgument(long value, uint bitLength)
         {
-            if (bitLength < 32 && value > FormatParameter.Mask((int)bitLength))
+            if (value < 0 || value > uint.MaxValue || (bitLength < 32 && value > FormatParameter.Mask((int)bitLength)))
             {
                 throw new ArgumentOutOfRangeException(nameof(value), value, $"{value} does not fit {bitLength} bits.");
             }
 
-            Value = value;
+            Value = (uint)value;
             BitLength = bitLength;
         }
 
@@ -300,7 +310,7 @@ namespace FapiAccessLayer
     }
 
     /// <summary>Packs values of given bit widths into bytes, least significant bit first, and back.</summary>
-    public static class BitPacker
+    internal static class BitPacker
     {
         public static byte[] Pack(IEnumerable<(uint Value, int Bits)> values)
         {

@@ -19,7 +19,7 @@ namespace FapiAccessLayer
         void SendCommand(uint serviceId, uint commandId, FapiCommandParameters parameters);
     }
 
-    public sealed class FapiRequestBuilder : IFapiRequestBuilder
+    internal sealed class FapiRequestBuilder : IFapiRequestBuilder
     {
         public FapiRequest Request { get; } = new();
 

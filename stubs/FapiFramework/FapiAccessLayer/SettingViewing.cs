@@ -11,6 +11,11 @@ namespace FapiAccessLayer
     /// </summary>
     public class FapiSettingViewer : IFapiSettingViewer
     {
+        /// <summary>For viewers whose accessors a derived viewer supplies; such a viewer cannot be selected.</summary>
+        protected FapiSettingViewer()
+        {
+        }
+
         protected internal FapiSettingViewer(FapiRequest fapiRequest, IUnknownStepCallback unknownStepCallback)
         {
             FapiRequest = fapiRequest;

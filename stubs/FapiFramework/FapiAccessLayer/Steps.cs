@@ -21,23 +21,34 @@ namespace FapiAccessLayer
     }
 
     /// <summary>The closed set of steps of one parameter, looked up by raw ID or by name.</summary>
-    public abstract class Steps
+    public class Steps
     {
-        /// <summary>The value standing for an ID outside the set (ID -1), or null when the set has none.</summary>
-        public abstract Step UnknownStep { get; }
+        private readonly IReadOnlyList<Step> _steps;
 
-        public abstract Step FindStep(int id);
+        public Steps(Steps steps)
+            : this(steps.UnknownStep, steps._steps)
+        {
+        }
+
+        protected Steps(Step unknownStep, IEnumerable<Step> steps)
+        {
+            UnknownStep = unknownStep;
+            _steps = steps.ToList();
+        }
+
+        /// <summary>The value standing for an ID outside the set (ID -1), or null when the set has none.</summary>
+        public Step UnknownStep { get; }
+
+        public Step FindStep(int id) => _steps.FirstOrDefault(s => s.ID == id);
+
+        protected Step FindStep(string name) => _steps.FirstOrDefault(s => s.Name == name);
     }
 
     public class Steps<T> : Steps where T : Step
     {
-        private readonly List<T> _steps;
-        private readonly T _unknownStepValue;
-
         public Steps(T unknownStepValue, IEnumerable<T> steps)
+            : base(unknownStepValue, steps)
         {
-            _unknownStepValue = unknownStepValue;
-            _steps = steps.ToList();
         }
 
         /// <summary>A step with ID -1 among the arguments is taken as the unknown value.</summary>
@@ -46,19 +57,11 @@ namespace FapiAccessLayer
         {
         }
 
-        public override Step UnknownStep => _unknownStepValue;
-
-        public IReadOnlyList<T> Values => _steps;
-
-        public override Step FindStep(int id) => _steps.FirstOrDefault(s => s.ID == id);
-
         public T GetStepByID(int id) =>
-            _steps.FirstOrDefault(s => s.ID == id) ?? _unknownStepValue
-            ?? throw new KeyNotFoundException($"No step with ID {id} in {typeof(T).Name}.");
+            (T)(FindStep(id) ?? UnknownStep ?? throw new KeyNotFoundException($"No step with ID {id} in {typeof(T).Name}."));
 
         public T GetStepByName(string name) =>
-            _steps.FirstOrDefault(s => s.Name == name) ?? _unknownStepValue
-            ?? throw new KeyNotFoundException($"No step named '{name}' in {typeof(T).Name}.");
+            (T)(FindStep(name) ?? UnknownStep ?? throw new KeyNotFoundException($"No step named '{name}' in {typeof(T).Name}."));
     }
 
     /// <summary>Told about every raw value that a device answered and no step of the parameter knows.</summary>

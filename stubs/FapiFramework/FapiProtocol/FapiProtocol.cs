@@ -28,15 +28,11 @@ namespace FapiProtocol.Core.Contracts
     {
         event EventHandler<bool> DeviceDisconnected;
 
-        bool IsConnected { get; }
-
         int MaximumPackageLength { get; }
 
         Task<bool> SendRequestAsync(byte[] request, CancellationToken cancellationToken);
 
         Task<bool> StartUpdatesAsync(EventHandler<byte[]> responseHandler, CancellationToken cancellationToken);
-
-        Task<bool> StopUpdatesAsync(EventHandler<byte[]> responseHandler, CancellationToken cancellationToken);
     }
 
     /// <summary>One device's FAPI session: sends requests and learns the device's services.</summary>
