@@ -1,7 +1,7 @@
 using FapiAccessLayer;
 using FapiAccessLayer.Exceptions;
-using FapiAccessLayer.ProductFapiConfiguration.HearingAsAService;
-using FapiAccessLayer.ProductFapiService.HearingAsAService;
+using static FapiAccessLayer.ProductFapiConfiguration.HearingAsAService;
+using static FapiAccessLayer.ProductFapiService.HearingAsAService;
 using FapiProtocol.Core.Contracts;
 using Microsoft.Extensions.Logging;
 using System;
@@ -202,7 +202,7 @@ namespace RENBEVIA.Foundation.Bluetooth.HearingAsAService
                     _logger.LogInformation(
                         "Hearing Aid is in status no leasing device.",
                         _hearingSystem.ToString(side));
-                    return LeasingStatus.NoLeasingDevice;
+                    return LeasingStatus.NotSupported;
                 }
 
                 if (haasStatusStep == HaaSStatusStep_1_0.Leasing_ongoing)
@@ -218,7 +218,7 @@ namespace RENBEVIA.Foundation.Bluetooth.HearingAsAService
                     _logger.LogInformation(
                         "Hearing Aid is in status beeping.",
                         _hearingSystem.ToString(side));
-                    return LeasingStatus.BeepingHearingAid;
+                    return LeasingStatus.Warning;
                 }
 
                 if (haasStatusStep == HaaSStatusStep_1_0.Muting)
@@ -226,7 +226,7 @@ namespace RENBEVIA.Foundation.Bluetooth.HearingAsAService
                     _logger.LogInformation(
                         "Hearing Aid is in status muting.",
                         _hearingSystem.ToString(side));
-                    return LeasingStatus.MutingHearingAid;
+                    return LeasingStatus.ShutDown;
                 }
 
                 _logger.LogInformation(

@@ -56,6 +56,12 @@ namespace RENBEVIA.Foundation.Bluetooth.Wellbeing
         public FapiCommandBase<int> GetSetCurrentFitPacketOffsetFapiCommand(uint offset, Version dataLoggingFapiContractVersion) =>
             new SetCurrentFitPacketOffsetFapiCommand(offset, dataLoggingFapiContractVersion, _fapiRequestGeneratorFactory, _fapiSettingsViewerFactory);
 
+        public FapiCommandBase<int> GetSetCurrentPartialFitPacketFapiCommand(Version dataLoggingFapiContractVersion) =>
+            new SetCurrentPartialFitPacketCommand(dataLoggingFapiContractVersion, _fapiRequestGeneratorFactory, _fapiSettingsViewerFactory);
+
+        public FapiCommandBase<uint> GetLatestFitMinuteFapiCommand(Version dataLoggingFapiContractVersion) =>
+            new HiCommands.DataLoggingCommands.GetLatestFitMinuteFapiCommand(dataLoggingFapiContractVersion, _fapiRequestGeneratorFactory, _fapiSettingsViewerFactory);
+
         public FapiCommandBase<bool> GetOwnVoiceDetectionAvailableFapiCommand(Version contractVersion) =>
             new GetOvdAvailableFapiCommand(contractVersion, _fapiRequestGeneratorFactory, _fapiSettingsViewerFactory);
 

@@ -19,6 +19,8 @@ namespace RENBEVIA.Foundation.Bluetooth.Wellbeing
         /// The command yields the device error code. Zero means the offset was accepted.
         /// </summary>
         FapiCommandBase<int> GetSetCurrentFitPacketOffsetFapiCommand(uint offset, Version dataLoggingFapiContractVersion);
+        FapiCommandBase<int> GetSetCurrentPartialFitPacketFapiCommand(Version dataLoggingFapiContractVersion);
+        FapiCommandBase<uint> GetLatestFitMinuteFapiCommand(Version dataLoggingFapiContractVersion);
 
         FapiCommandBase<bool> GetOwnVoiceDetectionAvailableFapiCommand(Version contractVersion);
         FapiCommandBase<bool> GetOwnVoiceDetectionEnableFapiCommand(Version contractVersion);

@@ -81,5 +81,17 @@ namespace RENBEVIA.Foundation.Bluetooth.Wellbeing
 
         public ValueTask<uint> GetOperationTimeCounter(Side side, CancellationToken cancellationToken) =>
             _operationTimeCounterExtension.GetOperationTimeCounter(side, cancellationToken);
+
+        public ValueTask<FitPacketDto> GetFitPacketAsync(uint offset, Side side, CancellationToken cancellationToken) =>
+            _dataLoggingExtension.GetFitPacketAsync(offset, side, cancellationToken);
+
+        public ValueTask<FitPacketDto> GetCurrentPartialFitPacketAsync(Side side, CancellationToken cancellationToken) =>
+            _dataLoggingExtension.GetCurrentPartialFitPacketAsync(side, cancellationToken);
+
+        public ValueTask<bool> IsCurrentFitPacketSupported(Side side, CancellationToken cancellationToken) =>
+            _dataLoggingExtension.IsCurrentFitPacketSupported(side, cancellationToken);
+
+        public ValueTask<uint> GetLatestFitMinuteAsync(Side side, CancellationToken cancellationToken) =>
+            _dataLoggingExtension.GetLatestFitMinuteAsync(side, cancellationToken);
     }
 }

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Threading;
+using FapiProtocol.Core.Contracts;
 using Microsoft.Extensions.Logging;
 using RENBEVIA.Foundation.Bluetooth.Abstractions;
 using RENBEVIA.Foundation.Bluetooth.Wellbeing.Abstractions.Extensions;
@@ -82,7 +83,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Wellbeing
         private void HearingSystemSelectionStateChanged(object sender, SelectionStatus e)
         {
             // Only deselection drops the cache; any other status keeps the existing extension.
-            if (e != SelectionStatus.Unselected)
+            if (e != SelectionStatus.NotSelected)
             {
                 return;
             }

@@ -71,9 +71,9 @@ public class DataLoggerExtension : IDataLoggerExtension
     private void SanityCheck(
         Side side)
     {
-        if (side == Side.Invalid)
+        if (side == Side.Unknown)
         {
-            throw new InvalidSideException(Side.Invalid);
+            throw new InvalidSideException(Side.Unknown);
         }
 
         if (_hearingSystem == null)

@@ -1,4 +1,4 @@
-using FapiAccessLayer.ProductFapiService.Datalogging;
+using static FapiAccessLayer.ProductFapiService.Datalogging;
 using Microsoft.Extensions.Logging;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using System;
@@ -25,6 +25,10 @@ namespace RENBEVIA.Foundation.Bluetooth.Wellbeing.DataLogging
         ValueTask<DataLoggingWellbeingDto> GetSnapshotMobilityClassesAsync(Side side, CancellationToken cancellationToken);
         ValueTask<FitPacketDto> GetFitPacketAsync(Side side, CancellationToken cancellationToken);
         Task<bool> SetCurrentFitPacketOffsetAsync(uint offset, Side side, CancellationToken cancellationToken);
+        ValueTask<FitPacketDto> GetFitPacketAsync(uint offset, Side side, CancellationToken cancellationToken);
+        ValueTask<FitPacketDto> GetCurrentPartialFitPacketAsync(Side side, CancellationToken cancellationToken);
+        ValueTask<bool> IsCurrentFitPacketSupported(Side side, CancellationToken cancellationToken);
+        ValueTask<uint> GetLatestFitMinuteAsync(Side side, CancellationToken cancellationToken);
     }
 
     /// <summary>
@@ -263,6 +267,75 @@ namespace RENBEVIA.Foundation.Bluetooth.Wellbeing.DataLogging
             _logger.LogInformation($"Set Current FitPacket Offset to {offset}. Error Code = {errorCode}.",
                 _hearingSystem.ToString(side));
             return errorCode == 0x00;
+        }
+
+        /// <summary>
+        /// Moves the device to the packet at the offset, then reads it.
+        /// </summary>
+        public async ValueTask<FitPacketDto> GetFitPacketAsync(uint offset, Side side, CancellationToken cancellationToken)
+        {
+            if (!await SetCurrentFitPacketOffsetAsync(offset, side, cancellationToken))
+            {
+                throw new WellbeingRequestFailedException("Set Current Offset");
+            }
+
+            return await GetFitPacketAsync(side, cancellationToken);
+        }
+
+        /// <summary>
+        /// Has the device put the packet still being filled into the fit packet parameters, then
+        /// reads it.
+        /// </summary>
+        public async ValueTask<FitPacketDto> GetCurrentPartialFitPacketAsync(Side side, CancellationToken cancellationToken)
+        {
+            if (!await IsCurrentFitPacketSupported(side, cancellationToken))
+            {
+                throw new DataLoggingNotSupportedException();
+            }
+
+            _logger.LogInformation("Setting current partial FitPacket.", _hearingSystem.ToString(side));
+
+            var contractVersion = await GetFapiContractVersion(side, cancellationToken);
+            var fapiCommand = _fapiCommandFactory.GetSetCurrentPartialFitPacketFapiCommand(contractVersion);
+
+            if (!await _hearingSystem.Fapi().WriteDataAsync(side, fapiCommand.GetFapiRequest(), cancellationToken)
+                || fapiCommand.Deserialize() != 0x00)
+            {
+                _logger.LogWarning("Set current partial FitPacket request failed.", _hearingSystem.ToString(side));
+                throw new WellbeingRequestFailedException("Set Current Partial FitPacket");
+            }
+
+            return await GetFitPacketAsync(side, cancellationToken);
+        }
+
+        /// <summary>
+        /// The partial fit packet command came with data logging 13.0, so older contracts answer
+        /// false.
+        /// </summary>
+        public async ValueTask<bool> IsCurrentFitPacketSupported(Side side, CancellationToken cancellationToken)
+        {
+            side.ThrowIfUnknown();
+
+            return await IsWellbeingSupported(side, cancellationToken)
+                   && await GetFapiContractVersion(side, cancellationToken) >= new Version(13, 0);
+        }
+
+        public async ValueTask<uint> GetLatestFitMinuteAsync(Side side, CancellationToken cancellationToken)
+        {
+            side.ThrowIfUnknown();
+
+            await ThrowIfNotSupportedAsync(side, cancellationToken);
+
+            var contractVersion = await GetFapiContractVersion(side, cancellationToken);
+            var fapiCommand = _fapiCommandFactory.GetLatestFitMinuteFapiCommand(contractVersion);
+
+            if (!await _hearingSystem.Fapi().WriteDataAsync(side, fapiCommand.GetFapiRequest(), cancellationToken))
+            {
+                _logger.LogWarning("Get latest fit minute request failed.", _hearingSystem.ToString(side));
+                throw new WellbeingRequestFailedException("Get Latest Fit Minute");
+            }
+
+            return fapiCommand.Deserialize();
         }
 
         /// <summary>

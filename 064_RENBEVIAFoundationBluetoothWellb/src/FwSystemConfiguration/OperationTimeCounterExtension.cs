@@ -5,7 +5,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Wellbeing.FwSystemConfiguration
     using System.Threading;
     using System.Threading.Tasks;
     using Microsoft.Extensions.Logging;
-    using FapiAccessLayer.ProductFapiService.FwSystemConfiguration;
+    using static FapiAccessLayer.ProductFapiService.FwSystemConfiguration;
     using RENBEVIA.Foundation.Bluetooth.Abstractions;
     using RENBEVIA.Foundation.Bluetooth.Abstractions.Exceptions;
     using RENBEVIA.Foundation.Bluetooth.Wellbeing.Abstractions.Models;

@@ -1,7 +1,7 @@
 using System;
 using FapiAccessLayer;
 using FapiProtocol.Core.Contracts;
-using FapiAccessLayer.ProductFapiService.Datalogging;
+using static FapiAccessLayer.ProductFapiService.Datalogging;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace RENBEVIA.Foundation.Bluetooth.Wellbeing.HiCommands

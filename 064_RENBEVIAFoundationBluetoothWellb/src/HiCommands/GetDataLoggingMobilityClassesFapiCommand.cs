@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiService.Datalogging;
+using static FapiAccessLayer.ProductFapiService.Datalogging;
 using FapiProtocol.Core.Contracts;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using RENBEVIA.Foundation.Bluetooth.Wellbeing.Abstractions.Models;

@@ -1,4 +1,4 @@
-using FapiAccessLayer.ProductFapiService.Datalogging;
+using static FapiAccessLayer.ProductFapiService.Datalogging;
 using FapiProtocol.Core.Contracts;
 using System;
 

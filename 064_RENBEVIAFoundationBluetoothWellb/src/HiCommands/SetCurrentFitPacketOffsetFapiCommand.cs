@@ -1,7 +1,7 @@
 using System;
 using FapiAccessLayer;
 using FapiAccessLayer.Abstractions;
-using FapiAccessLayer.ProductFapiService.Datalogging;
+using static FapiAccessLayer.ProductFapiService.Datalogging;
 using FapiProtocol.Core.Contracts;
 using RENBEVIA.Foundation.Bluetooth.Wellbeing.HiCommands;
 

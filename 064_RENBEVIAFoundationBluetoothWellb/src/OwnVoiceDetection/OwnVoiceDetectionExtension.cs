@@ -193,7 +193,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Wellbeing.OwnVoiceDetection
         {
             var fapiContracts = await _hearingSystem.Fapi().GetContractsAsync(side, cancellationToken);
 
-            var serviceVersion = fapiContracts.FirstOrDefault(c => c.Id == (long) ProductFapiService.OwnVoiceDetection.Service.Id)?.Version;
+            var serviceVersion = fapiContracts.FirstOrDefault(c => c.Id == (long) FapiAccessLayer.ProductFapiService.OwnVoiceDetection.Service.Id)?.Version;
 
             if (serviceVersion == null)
             {
@@ -227,7 +227,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Wellbeing.OwnVoiceDetection
         private async Task<Version> GetFapiContractVersion(Side side, CancellationToken cancellationToken)
         {
             var fapiContract = await _hearingSystem.Fapi().GetContractsAsync(side, cancellationToken);
-            var service = fapiContract.FirstOrDefault(c => c.Id == (long) ProductFapiService.OwnVoiceDetection.Service.Id);
+            var service = fapiContract.FirstOrDefault(c => c.Id == (long) FapiAccessLayer.ProductFapiService.OwnVoiceDetection.Service.Id);
             return service?.Version;
         }
     }

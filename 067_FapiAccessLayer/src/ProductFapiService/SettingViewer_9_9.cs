@@ -6,7 +6,7 @@ namespace FapiAccessLayer.ProductFapiService
     {
         /// <inheritdoc />
         [ImplementsService(Name = "Datalogging", ID = 7, Version = "9.9", IsReleased = true)]
-        public class SettingViewer_9_9 : FapiSettingViewer
+        public partial class SettingViewer_9_9 : FapiSettingViewer
         {
             /// <inheritdoc cref="DataLoggingFbcFrequencyLocation" />
             public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingFbcFrequencyLocation { get; }

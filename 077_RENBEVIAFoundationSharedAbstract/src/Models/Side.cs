@@ -10,7 +10,13 @@ public enum Side
 {
     Unknown = -1,
     Left = 0,
-    Right = 1
+    Right = 1,
+
+    // Both aids of a binaural system, as a readout or event side.
+    Both = 2,
+
+    // Another name the callers use for Unknown.
+    Invalid = Unknown
 }
 
 public static class SideExtension

@@ -2,7 +2,7 @@ using System;
 using FapiAccessLayer;
 using FapiAccessLayer.Abstractions;
 using FapiAccessLayer.ProductFapiService;
-using FapiAccessLayer.ProductFapiService.FwSystemConfiguration;
+using static FapiAccessLayer.ProductFapiService.FwSystemConfiguration;
 using FapiProtocol.Core.Contracts;
 using RENBEVIA.Foundation.Bluetooth.Wellbeing.HiCommands;
 

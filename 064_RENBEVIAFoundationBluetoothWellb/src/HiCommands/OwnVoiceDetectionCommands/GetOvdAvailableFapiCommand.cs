@@ -1,8 +1,8 @@
 using System;
 using FapiAccessLayer;
 using FapiAccessLayer.Abstractions;
-using FapiAccessLayer.ProductFapiConfiguration.OwnVoiceDetection;
-using FapiAccessLayer.ProductFapiService.OwnVoiceDetection;
+using static FapiAccessLayer.ProductFapiConfiguration.OwnVoiceDetection;
+using static FapiAccessLayer.ProductFapiService.OwnVoiceDetection;
 using FapiProtocol.Core.Contracts;
 using RENBEVIA.Foundation.Bluetooth.Wellbeing.HiCommands;
 

@@ -1,7 +1,7 @@
 using System;
 using FapiAccessLayer;
 using FapiAccessLayer.Abstractions;
-using FapiAccessLayer.ProductFapiService.OwnVoiceDetection;
+using static FapiAccessLayer.ProductFapiService.OwnVoiceDetection;
 using FapiProtocol.Core.Contracts;
 using RENBEVIA.Foundation.Bluetooth.Wellbeing.HiCommands;
 
