@@ -157,7 +157,7 @@ namespace RENBEVIA.Foundation.Bluetooth
 
             // Every remaining plugin message goes to the Info channel regardless of its severity
             // in the plugin.
-            Log.Message($"[BLEPlugin] {message}; Args = {sb}", channel: LogChannels.Info);
+            Log.Message($"[BLEPlugin] {message}; Args = {sb}", forcedLogChannels: LogChannels.Info);
         }
 
         private static void RegisterMetaInformation(IBasicLocator locator)

@@ -94,7 +94,7 @@ public interface IDevice
     /// <summary>The platform's own device object (Android: BluetoothDevice).</summary>
     object NativeDevice { get; }
 
-    IReadOnlyList<AdvertisementRecord> AdvertisementRecords { get; }
+    IList<AdvertisementRecord> AdvertisementRecords { get; }
 
     Task<IReadOnlyList<IService>> GetServicesAsync(CancellationToken cancellationToken = default);
 

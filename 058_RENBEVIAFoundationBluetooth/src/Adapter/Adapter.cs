@@ -7,6 +7,7 @@ using RENBEVIA.Foundation.Logger;
 using RENBEVIA.Foundation.TaskExtension;
 using RENBEVIA.Plugin.BLE.Abstractions.Contracts;
 using RENBEVIA.Plugin.BLE.Abstractions.EventArgs;
+using IAdapter = RENBEVIA.Foundation.Bluetooth.Abstractions.IAdapter;
 
 namespace RENBEVIA.Foundation.Bluetooth.Adapter
 {

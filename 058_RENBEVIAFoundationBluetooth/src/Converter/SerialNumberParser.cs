@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using RENBEVIA.Foundation.Bluetooth.Abstractions.Public.Converter;
 using RENBEVIA.Foundation.Bluetooth.Utils;
 using RENBEVIA.Foundation.Logger;
 // ReSharper disable CommentTypo

@@ -1,5 +1,4 @@
 using RENBEVIA.Foundation.Bluetooth.Abstractions.Exceptions;
-using RENBEVIA.Foundation.Bluetooth.Abstractions.Public.Converter;
 using RENBEVIA.Foundation.Bluetooth.Models;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
 
@@ -19,8 +18,8 @@ namespace RENBEVIA.Foundation.Bluetooth.Converter
         {
             return platform switch
             {
-                Platform.Tysgard => ToD10InternalStreamingSource(value),
-                Platform.Meta => ToD11InternalStreamingSource(value),
+                Platform.D10 => ToD10InternalStreamingSource(value),
+                Platform.D11 => ToD11InternalStreamingSource(value),
                 Platform.D12 => ToD12InternalStreamingSource(value),
                 Platform.D12Plus => ToD12PlusInternalStreamingSource(value),
                 Platform.D13 => ToD13InternalStreamingSource(value),
@@ -73,7 +72,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Converter
                     return InternalStreamingSource.TeleCoilPhoneLoop;
 
                 default:
-                    throw new OperationNotSupportedException(value, Platform.Tysgard);
+                    throw new OperationNotSupportedException(value, Platform.D10);
             }
         }
 
@@ -120,7 +119,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Converter
                     return InternalStreamingSource.TeleCoilPhoneLoop;
 
                 default:
-                    throw new OperationNotSupportedException(value, Platform.Meta);
+                    throw new OperationNotSupportedException(value, Platform.D11);
             }
         }
 

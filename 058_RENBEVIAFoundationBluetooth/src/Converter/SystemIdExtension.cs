@@ -13,10 +13,10 @@ namespace RENBEVIA.Foundation.Bluetooth.Converter
             switch (hardwareSysId)
             {
                 case 18:
-                    return Platform.Tysgard;
+                    return Platform.D10;
 
                 case 19:
-                    return Platform.Meta;
+                    return Platform.D11;
 
                 case 20:
                     // Hardware 20 is shared by D12, D12Plus and D13, so the firmware id tells them

@@ -1093,7 +1093,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Device
                 // it is across the loss, and CleanUp likewise keeps a Changing programming state.
                 if (ProgrammingState != ProgrammingState.Changing)
                 {
-                    SetHighPerformanceState(HighPerformanceState.Deactivated);
+                    SetHighPerformanceState(HighPerformanceState.NotActive);
                 }
 
                 // CleanUp runs before the reconnect so the new connection starts from the default
@@ -1157,7 +1157,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Device
 
         private void ThrowIfHighPerformanceModeIsActive(IBleCharacteristic characteristic)
         {
-            if (HighPerformanceState != HighPerformanceState.Activated)
+            if (HighPerformanceState != HighPerformanceState.Active)
             {
                 return;
             }
@@ -1196,7 +1196,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Device
         public Side Side { get; set; } = Side.Unknown;
         public Dictionary<IBleCharacteristic, ICharacteristic> Characteristics { get; } = new Dictionary<IBleCharacteristic, ICharacteristic>();
 
-        public ConnectionDetails ConnectionDetails { get; private set; } = ConnectionDetails.Undefined;
+        public ConnectionDetails ConnectionDetails { get; private set; } = ConnectionDetails.Unknown;
         private EventType LastInvokedEventType { get; set; }
         public ConnectionStatus ConnectionStatus { get; internal set; } = ConnectionStatus.Disconnected;
         /// <summary>
@@ -1207,7 +1207,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Device
         public int Rssi => PluginDevice.Rssi;
         private ICharacteristicAccess CharacteristicAccess { get; }
         private DeviceState State => PluginDevice.State;
-        public HighPerformanceState HighPerformanceState { get; private set; } = HighPerformanceState.Undefined;
+        public HighPerformanceState HighPerformanceState { get; private set; } = HighPerformanceState.Unknown;
         #endregion
     }
 }

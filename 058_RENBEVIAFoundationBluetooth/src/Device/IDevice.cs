@@ -7,7 +7,7 @@ using System.Threading.Tasks;
 using RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
 using RENBEVIA.Foundation.Bluetooth.Communication.ProgrammingService;
 using RENBEVIA.Foundation.Bluetooth.GattAccess;
-using RENBEVIA.Foundation.Bluetooth.GattAccess.CharacteristicAccess;
+using static RENBEVIA.Foundation.Bluetooth.GattAccess.CharacteristicAccess;
 using RENBEVIA.Foundation.Bluetooth.Models;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
 using RENBEVIA.Plugin.BLE.Abstractions;

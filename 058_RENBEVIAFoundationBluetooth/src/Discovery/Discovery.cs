@@ -187,7 +187,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Discovery
                         {
                             // Errors for one device are logged and swallowed so discovery goes on
                             // for the others; finally still releases the semaphore that was taken.
-                            Log.Exception(ex, device: device?.ToString());
+                            Log.Exception(ex, header: device?.ToString());
                         }
                         finally
                         {
@@ -257,7 +257,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Discovery
                         }
                         catch (Exception ex)
                         {
-                            Log.Exception(ex, device: device?.ToString());
+                            Log.Exception(ex, header: device?.ToString());
                         }
                         finally
                         {

@@ -15,6 +15,7 @@ using RENBEVIA.Foundation.Persistency.Abstractions.Models;
 using RENBEVIA.Foundation.Shared.Abstractions;
 using RENBEVIA.Foundation.Shared.Abstractions.Exceptions;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using GenericAccessService = RENBEVIA.Foundation.Bluetooth.GattServices.GenericAccessService;
 
 namespace RENBEVIA.Foundation.Bluetooth.Discovery;
 
@@ -76,7 +77,7 @@ internal class DiscoveryInformation : IDiscoveryInformation
             Log.Message($"Is {(isCrosSender ? "" : "not")} a CROS Sender.");
             // A relay device is reported as Joined and any other device as None; Unknown is kept
             // for when no read succeeded.
-            var result = isCrosSender ? CrosSenderType.Joined : CrosSenderType.None;
+            var result = isCrosSender ? CrosSenderType.CrosSender : CrosSenderType.NoCrosSender;
 
             await _hearingInstrumentParameterChecker.SetValueAsync(crosSenderTypeKey, new HearingInstrumentParameter<CrosSenderType>(result), cancellationToken);
 
@@ -240,7 +241,7 @@ internal class DiscoveryInformation : IDiscoveryInformation
         {
             Log.Error($"Hi ID has wrong length: {result.Data.Length}.", device.ToString());
 
-            throw new ValueIsInvalidException("HI ID", result.Data);
+            throw new ValueIsInvalidException("HI ID", BitConverter.ToString(result.Data ?? []));
         }
 
         // Only the first 6 bytes are decoded, so a 7-byte value loses its last byte and a 6-byte
@@ -284,7 +285,7 @@ internal class DiscoveryInformation : IDiscoveryInformation
         {
             Log.Error($"Partner ID has wrong length: {result.Data.Length}.", device.ToString());
 
-            throw new ValueIsInvalidException("Partner ID", result.Data);
+            throw new ValueIsInvalidException("Partner ID", BitConverter.ToString(result.Data ?? []));
         }
 
         // As with the instrument ID, only the first 6 of 6 or 7 bytes are kept.
@@ -334,7 +335,7 @@ internal class DiscoveryInformation : IDiscoveryInformation
         // and returned.
         if (result.Data.Length == 0)
         {
-            throw new ValueIsInvalidException("Serial Number", result.Data);
+            throw new ValueIsInvalidException("Serial Number", BitConverter.ToString(result.Data ?? []));
         }
 
         // The device ID is passed along with the raw bytes to the serial-number parser.
@@ -372,7 +373,7 @@ internal class DiscoveryInformation : IDiscoveryInformation
         if (earResult.Data.Length != 1)
         {
             Log.Error($"Side has wrong length: {earResult.Data.Length}.", device.ToString());
-            throw new ValueIsInvalidException("Side", earResult.Data);
+            throw new ValueIsInvalidException("Side", BitConverter.ToString(earResult.Data ?? []));
         }
 
         // Only the Left and Right enum values are accepted, so the cast below never produces
@@ -409,7 +410,7 @@ internal class DiscoveryInformation : IDiscoveryInformation
             Log.Error($"Identifiers has wrong length: {result.Data.Length}", device.ToString());
             // The exception is labelled as the brand ID, even though every reader of the
             // identifiers block reaches this check.
-            throw new ValueIsInvalidException("Brand ID", result.Data);
+            throw new ValueIsInvalidException("Brand ID", BitConverter.ToString(result.Data ?? []));
         }
 
         // Only a block of exactly 10 bytes is cached on the device, so a short or long read is
@@ -461,7 +462,7 @@ internal class DiscoveryInformation : IDiscoveryInformation
         if (result.Data.Length == 0)
         {
             Log.Error("Manufacturer is empty.", device.ToString());
-            throw new ValueIsInvalidException("Manufacturer", result.Data);
+            throw new ValueIsInvalidException("Manufacturer", BitConverter.ToString(result.Data ?? []));
         }
 
         var manufacturer = Encoding.UTF8.GetString(result.Data, 0, result.Data.Length);

@@ -322,7 +322,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Discovery
                 else if (!string.IsNullOrEmpty(device.HiId))
                 {
                     AvailableDevices.Add(device);
-                    device.ConnectAsync(disconnectIfFailedToReadDiscoveryInformation: false).AsFireAndForget();
+                    device.ConnectAsync(FindHearingAidsToken).AsFireAndForget();
                     _onAvailableDeviceFound.InvokeAsFireAndForget(device);
                 }
                 else
@@ -338,7 +338,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Discovery
                 // This also catches the OperationFailedException thrown by ReadDeviceInformation
                 // for devices without a bonding service. Those devices are already blacklisted at
                 // that point.
-                Log.Exception(exception, detailsMessage: e.Device.ToString());
+                Log.Exception(exception, header: e.Device.ToString());
             }
             finally
             {
@@ -617,7 +617,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Discovery
 
                 try
                 {
-                    if (!await device.ConnectAsync(disconnectIfFailedToReadDiscoveryInformation: false)) return false;
+                    if (!await device.ConnectAsync(cancellationToken)) return false;
                 }
                 catch (Exception exception)
                 {
@@ -637,7 +637,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Discovery
                     // Blacklisted and disconnected before the throw, so scanning never connects to
                     // this device again.
                     BlackList.Add(device.PluginDevice);
-                    await device.DisconnectAsync();
+                    await device.DisconnectAsync(cancellationToken);
                     throw new OperationFailedException("The hearing aid does not have a bonding service.");
                 }
 
@@ -662,7 +662,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Discovery
             }
             catch (Exception exception)
             {
-                Log.Exception(exception, detailsMessage: device.ToString());
+                Log.Exception(exception, header: device.ToString());
                 Log.Warning($"Did not identify as hearing aid.", device.ToString());
                 throw;
             }
@@ -694,7 +694,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Discovery
             }
             catch (Exception exception)
             {
-                Log.Exception(exception, detailsMessage: e.Device.Id.ToString());
+                Log.Exception(exception, header: e.Device.Id.ToString());
             }
         }
 

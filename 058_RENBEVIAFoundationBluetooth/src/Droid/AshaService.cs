@@ -20,6 +20,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Droid
     using RENBEVIA.Foundation.Shared.Abstractions.Models;
     using RENBEVIA.Foundation.TaskExtension;
     using RENBEVIA.Plugin.BLE.Abstractions.Contracts;
+    using IDevice = RENBEVIA.Foundation.Bluetooth.Device.IDevice;
 
     internal partial class AshaService : IAshaService
     {
@@ -86,7 +87,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Droid
                 return;
             }
 
-            if (device.HighPerformanceState == HighPerformanceState.ActiveState)
+            if (device.HighPerformanceState == HighPerformanceState.Active)
             {
                 Log.Message("[AndroidProfile] High Performance Mode is active - do not wait for ASHA to connect.", device.ToString());
                 return;
@@ -113,7 +114,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Droid
             if (bluetoothProfile.GetConnectionState(profileDevice) == ProfileState.Connected)
             {
                 Log.Message("[AndroidProfile] ASHA device connected.", device.ToString());
-                device.SetConnectionDetails(ConnectionDetails.AslConnectedSuccessfully);
+                device.SetConnectionDetails(ConnectionDetails.AshaConnected);
 
                 return;
             }
@@ -159,7 +160,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Droid
                 {
                     // The waiting status is set again on every pass. A successful connection
                     // overwrites it with AslConnectedSuccessfully before the loop exits.
-                    device.SetConnectionDetails(ConnectionDetails.WaitingForAslReconnection);
+                    device.SetConnectionDetails(ConnectionDetails.AshaNotConnected);
 
                     if (device.BondState != BondState.Bonded)
                     {
@@ -169,7 +170,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Droid
                         continue;
                     }
 
-                    if (device.HighPerformanceState == HighPerformanceState.ActiveState)
+                    if (device.HighPerformanceState == HighPerformanceState.Active)
                     {
                         Log.Message("[AndroidProfile] High Performance Mode is active - stop waiting for ASHA to reconnect.", device.ToString());
                         connecting = false;
@@ -188,7 +189,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Droid
                     if (bluetoothProfile.GetConnectionState(profileDevice) == ProfileState.Connected)
                     {
                         Log.Message("[AndroidProfile] ASHA device is connected.", device.ToString());
-                        device.SetConnectionDetails(ConnectionDetails.AslConnectedSuccessfully);
+                        device.SetConnectionDetails(ConnectionDetails.AshaConnected);
                         connecting = false;
 
                         continue;

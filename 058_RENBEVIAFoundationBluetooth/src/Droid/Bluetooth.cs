@@ -8,7 +8,6 @@ using RENBEVIA.Foundation.Bluetooth.Droid.Services;
 using RENBEVIA.Foundation.Bluetooth.Extensions;
 using RENBEVIA.Foundation.Bluetooth.GapAccess;
 using RENBEVIA.Foundation.General.Droid;
-using RENBEVIA.Foundation.General.Droid.Callbacks.ActivityLifeCycle;
 using RENBEVIA.Foundation.LifeCycle.Droid;
 using RENBEVIA.Foundation.Locator.Basic;
 using RENBEVIA.Foundation.Logger.Droid;

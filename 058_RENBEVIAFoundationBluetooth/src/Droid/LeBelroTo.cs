@@ -20,6 +20,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Droid
     using RENBEVIA.Foundation.Shared.Abstractions.Models;
     using RENBEVIA.Foundation.TaskExtension;
     using RENBEVIA.Plugin.BLE.Abstractions.Contracts;
+    using IDevice = RENBEVIA.Foundation.Bluetooth.Device.IDevice;
 
     internal partial class LeBelroTo : ILeBelroTo
     {
@@ -81,7 +82,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Droid
                 return;
             }
 
-            if (device.HighPerformanceState == HighPerformanceState.ActiveState)
+            if (device.HighPerformanceState == HighPerformanceState.Active)
             {
                 Log.Message("[AndroidProfile] High Performance Mode is active - do not wait for LE Audio to connect.", device.ToString());
                 return;
@@ -113,7 +114,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Droid
             if (bluetoothProfile.GetConnectionState(profileDevice) == ProfileState.Connected)
             {
                 Log.Message("[AndroidProfile] LE Audio device connected.", device.ToString());
-                device.SetConnectionDetails(ConnectionDetails.LeAudioConnectedSuccessfully);
+                device.SetConnectionDetails(ConnectionDetails.LeAudioConnected);
 
                 return;
             }
@@ -154,7 +155,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Droid
                 {
                     // The waiting status is written on every pass, and success replaces it with
                     // LeAudioConnectedSuccessfully.
-                    device.SetConnectionDetails(ConnectionDetails.WaitingForLeAudioReconnection);
+                    device.SetConnectionDetails(ConnectionDetails.LeAudioNotConnected);
 
                     if (device.BondState != BondState.Bonded)
                     {
@@ -164,7 +165,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Droid
                         continue;
                     }
 
-                    if (device.HighPerformanceState == HighPerformanceState.ActiveState)
+                    if (device.HighPerformanceState == HighPerformanceState.Active)
                     {
                         Log.Message("[AndroidProfile] High Performance Mode is active - stop waiting for LE Audio to reconnect.", device.ToString());
                         connecting = false;
@@ -185,7 +186,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Droid
                     if (bluetoothProfile.GetConnectionState(profileDevice) == ProfileState.Connected)
                     {
                         Log.Message("[AndroidProfile] LE Audio device is connected.", device.ToString());
-                        device.SetConnectionDetails(ConnectionDetails.LeAudioConnectedSuccessfully);
+                        device.SetConnectionDetails(ConnectionDetails.LeAudioConnected);
                         connecting = false;
 
                         continue;

@@ -20,6 +20,7 @@ using RENBEVIA.Foundation.Shared.Abstractions.Exceptions;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
 using RENBEVIA.Foundation.TaskExtension;
 using RENBEVIA.Plugin.BLE.Abstractions.Contracts;
+using HiService = RENBEVIA.Foundation.Bluetooth.GattServices.HiService;
 
 namespace RENBEVIA.Foundation.Bluetooth.Extensions
 {
@@ -95,7 +96,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             }
             catch (Exception e)
             {
-                Log.Exception(e, hearingSystemInformation: _hearingSystem.ToString(side));
+                Log.Exception(e, header: _hearingSystem.ToString(side));
                 return false;
             }
         }
@@ -290,7 +291,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             }
             catch (Exception e)
             {
-                Log.Exception(e, hearingSystemInformation: _hearingSystem.ToString(side));
+                Log.Exception(e, header: _hearingSystem.ToString(side));
             }
         }
 
@@ -452,7 +453,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             }
             catch (Exception e)
             {
-                Log.Exception(e, hearingSystemInformation: _hearingSystem.ToString(side));
+                Log.Exception(e, header: _hearingSystem.ToString(side));
                 return false;
             }
         }

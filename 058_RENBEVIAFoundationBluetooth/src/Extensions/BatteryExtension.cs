@@ -18,6 +18,7 @@ using RENBEVIA.Plugin.BLE.Abstractions;
 using RENBEVIA.Plugin.BLE.Abstractions.Contracts;
 using RENBEVIA.Plugin.BLE.Abstractions.Exceptions;
 using HearingSystemExtensions = RENBEVIA.Foundation.Bluetooth.Abstractions.HearingSystemExtensions;
+using SystemSoundIndicator = RENBEVIA.Foundation.Shared.Abstractions.Models.SystemSoundIndicator;
 
 namespace RENBEVIA.Foundation.Bluetooth.Extensions
 {
@@ -81,7 +82,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             }
             catch (Exception e)
             {
-                Log.Exception(e, channels: LogChannels.Trace, serial: _hearingSystem.ToString(side));
+                Log.Exception(e, forcedLogChannels: LogChannels.Trace, header: _hearingSystem.ToString(side));
                 return false;
             }
         }
@@ -219,7 +220,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             {
                 var state = await _fapiCommandProtocol.GetIndicatorLowBatteryAsync(_hearingSystem, side, cancellationToken);
 
-                lowBatteryIndicatorEnabled = state == State.Enabled ? SystemSoundIndicator.On : SystemSoundIndicator.Off;
+                lowBatteryIndicatorEnabled = state == State.On ? SystemSoundIndicator.Enabled : SystemSoundIndicator.Disabled;
             }
             else
             {
@@ -245,7 +246,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             // The indicator is persisted as a plain bool, On mapping to true and every other value
             // to false.
             await _hearingInstrumentParameterChecker.SetValueAsync(parameterKey,
-                new HearingInstrumentParameter<bool>(lowBatteryIndicatorEnabled == SystemSoundIndicator.On, checkSum), cancellationToken);
+                new HearingInstrumentParameter<bool>(lowBatteryIndicatorEnabled == SystemSoundIndicator.Enabled, checkSum), cancellationToken);
 
             return lowBatteryIndicatorEnabled;
         }
@@ -464,7 +465,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             }
             catch (Exception e)
             {
-                Log.Exception(e, channels: LogChannels.Trace, serial: _hearingSystem.ToString(side));
+                Log.Exception(e, forcedLogChannels: LogChannels.Trace, header: _hearingSystem.ToString(side));
             }
         }
 
@@ -483,7 +484,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             }
             catch (Exception e)
             {
-                Log.Exception(e, channels: LogChannels.Trace, serial: _hearingSystem.ToString(side));
+                Log.Exception(e, forcedLogChannels: LogChannels.Trace, header: _hearingSystem.ToString(side));
             }
         }
 
@@ -506,7 +507,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             }
             catch (Exception e)
             {
-                Log.Exception(e, channels: LogChannels.Trace, serial: _hearingSystem.ToString(side));
+                Log.Exception(e, forcedLogChannels: LogChannels.Trace, header: _hearingSystem.ToString(side));
             }
         }
 
@@ -579,7 +580,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             }
             catch (Exception e)
             {
-                Log.Exception(e, channels: LogChannels.Trace, serial: _hearingSystem.ToString(side));
+                Log.Exception(e, forcedLogChannels: LogChannels.Trace, header: _hearingSystem.ToString(side));
                 return false;
             }
         }
@@ -650,7 +651,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             }
             catch (Exception e)
             {
-                Log.Exception(e, channels: LogChannels.Trace, serial: _hearingSystem.ToString(side));
+                Log.Exception(e, forcedLogChannels: LogChannels.Trace, header: _hearingSystem.ToString(side));
                 return false;
             }
         }

@@ -23,13 +23,13 @@ internal class CallControlIndicatorExtension(IHearingSystemInternal hearingSyste
         switch (receiverSide)
         {
             case ReceiverSide.Left:
-                return await SetControlIndicatorStateAsync(State.Disable, Side.Left, cancellationToken);
+                return await SetControlIndicatorStateAsync(State.Off, Side.Left, cancellationToken);
             case ReceiverSide.Right:
-                return await SetControlIndicatorStateAsync(State.Disable, Side.Right, cancellationToken);
+                return await SetControlIndicatorStateAsync(State.Off, Side.Right, cancellationToken);
             case ReceiverSide.Both:
                 // Both sides are written at the same time. The result is true only if each side
                 // returned true.
-                var tasks = _hearingSystem.Sides.Select(side => SetControlIndicatorStateAsync(State.Disable, side, cancellationToken)).ToList();
+                var tasks = _hearingSystem.Sides.Select(side => SetControlIndicatorStateAsync(State.Off, side, cancellationToken)).ToList();
                 await Task.WhenAll(tasks);
                 return tasks.All(x => x.Result);
             default:
@@ -42,11 +42,11 @@ internal class CallControlIndicatorExtension(IHearingSystemInternal hearingSyste
         switch (receiverSide)
         {
             case ReceiverSide.Left:
-                return await SetControlIndicatorStateAsync(State.Enable, Side.Left, cancellationToken);
+                return await SetControlIndicatorStateAsync(State.On, Side.Left, cancellationToken);
             case ReceiverSide.Right:
-                return await SetControlIndicatorStateAsync(State.Enable, Side.Right, cancellationToken);
+                return await SetControlIndicatorStateAsync(State.On, Side.Right, cancellationToken);
             case ReceiverSide.Both:
-                var tasks = _hearingSystem.Sides.Select(side => SetControlIndicatorStateAsync(State.Enable, side, cancellationToken)).ToList();
+                var tasks = _hearingSystem.Sides.Select(side => SetControlIndicatorStateAsync(State.On, side, cancellationToken)).ToList();
                 await Task.WhenAll(tasks);
                 return tasks.All(x => x.Result);
             default:
@@ -68,7 +68,7 @@ internal class CallControlIndicatorExtension(IHearingSystemInternal hearingSyste
             Log.Message("Getting Call Indicator state.", _hearingSystem.ToString(side));
             var state = await _fapiCommandProtocol.GetCallIndicatorStateAsync(_hearingSystem, side, cancellationToken);
             // Any state other than Enable reads as disabled.
-            return state == State.Enable;
+            return state == State.On;
         }
         catch(OperationNotSupportedException)
         {
@@ -88,7 +88,7 @@ internal class CallControlIndicatorExtension(IHearingSystemInternal hearingSyste
         }
         catch (Exception ex)
         {
-            Log.Exception(ex, side: _hearingSystem.ToString(side));
+            Log.Exception(ex, header: _hearingSystem.ToString(side));
             // Unexpected errors read as disabled rather than throwing.
             return false;
         }
@@ -189,7 +189,7 @@ internal class CallControlIndicatorExtension(IHearingSystemInternal hearingSyste
         }
         catch (Exception ex)
         {
-            Log.Exception(ex, side: _hearingSystem.ToString(side));
+            Log.Exception(ex, header: _hearingSystem.ToString(side));
             return false;
         }
     }

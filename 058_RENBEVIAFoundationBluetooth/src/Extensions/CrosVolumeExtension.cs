@@ -13,6 +13,8 @@ using RENBEVIA.Foundation.Persistency.Abstractions.Models;
 using RENBEVIA.Foundation.Shared.Abstractions.Contracts;
 using RENBEVIA.Foundation.Shared.Abstractions.Exceptions;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using RENBEVIA.Foundation.Bluetooth.Abstractions;
+using RENBEVIA.Foundation.TaskExtension;
 
 namespace RENBEVIA.Foundation.Bluetooth.Extensions
 {
@@ -105,8 +107,8 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
       {
          switch (receiverSide)
          {
-            case ReceiverSide.LeftSide:
-            case ReceiverSide.RightSide:
+            case ReceiverSide.Left:
+            case ReceiverSide.Right:
                // The cast maps by number, so ReceiverSide.LeftSide and RightSide must share their
                // values with Side.Left and Side.Right.
                return await WriteAsync(crosVolume, (Side) receiverSide, cancellationToken);
@@ -291,7 +293,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
          {
             // Only the exceptions rethrown above reach the caller. Any other failure is logged and
             // reported as false.
-            Log.Exception(ex, side: _hearingSystem.ToString(side));
+            Log.Exception(ex, header: _hearingSystem.ToString(side));
             return false;
          }
       }

@@ -41,7 +41,7 @@ internal class DeviceNameExtension : IDeviceNameExtension, IExtension
     side.ThrowIfUnknown();
     bool canWriteAsync = false;
     if (this._hearingSystem.Protocols.SupportsFapiProtocol(side))
-      canWriteAsync = await this._fapiCommand.CanWriteDeviceNameAsync(side, (IHearingSystem) this._hearingSystem, cancellationToken);
+      canWriteAsync = await this._fapiCommand.CanWriteDeviceNameAsync(side, this._hearingSystem, cancellationToken);
     Log.Message((canWriteAsync ? "Supports" : "Does not support") + " writing device names.");
     return canWriteAsync;
   }
@@ -55,7 +55,7 @@ internal class DeviceNameExtension : IDeviceNameExtension, IExtension
     side.ThrowIfUnknown();
     if (this._hearingSystem.Protocols.SupportsFapiProtocol(side))
     {
-      string deviceName = await this._fapiCommand.ReadDeviceNameAsync(side, (IHearingSystem) this._hearingSystem, cancellationToken);
+      string deviceName = await this._fapiCommand.ReadDeviceNameAsync(side, this._hearingSystem, cancellationToken);
       Log.Message("Device Name [Fapi] is '" + deviceName + "'", this._hearingSystem.ToString(side: side));
       return deviceName;
     }
@@ -89,7 +89,7 @@ internal class DeviceNameExtension : IDeviceNameExtension, IExtension
       Log.Message("Device does not support wireless bluetooth, no short name available", this._hearingSystem.ToString(side: side));
       return string.Empty;
     }
-    string name = await this._fapiCommand.ReadDeviceShortNameAsync(side, (IHearingSystem) this._hearingSystem, cancellationToken);
+    string name = await this._fapiCommand.ReadDeviceShortNameAsync(side, this._hearingSystem, cancellationToken);
     Log.Message("Device Name [Fapi] is '" + name + "'", this._hearingSystem.ToString(side: side));
     return name;
   }
@@ -112,7 +112,7 @@ internal class DeviceNameExtension : IDeviceNameExtension, IExtension
         await Task.WhenAll((IEnumerable<Task<bool>>) tasks);
         return tasks.All<Task<bool>>((Func<Task<bool>, bool>) (x => x.Result));
       default:
-        throw new InvalidSideException((object) receiverSide);
+        throw new InvalidSideException(receiverSide);
     }
   }
 
@@ -131,7 +131,7 @@ internal class DeviceNameExtension : IDeviceNameExtension, IExtension
       if (deviceName.Length == 0 || deviceName.Length > 22)
         throw new ValueIsInvalidException("Device Name", deviceName.Length);
       Log.Message("Writing Device name to '" + deviceName + "'", this._hearingSystem.ToString(side: side));
-      bool flag = await this._fapiCommand.WriteDeviceNameAsync(deviceName, side, (IHearingSystem) this._hearingSystem, cancellationToken);
+      bool flag = await this._fapiCommand.WriteDeviceNameAsync(deviceName, side, this._hearingSystem, cancellationToken);
       // The cached device name is updated only after a confirmed write, so a failed write leaves
       // it unchanged.
       if (flag)
@@ -160,7 +160,7 @@ internal class DeviceNameExtension : IDeviceNameExtension, IExtension
     }
     catch (Exception ex)
     {
-      Log.Exception(ex, logChannel: default, info: this._hearingSystem.ToString(side: side));
+      Log.Exception(ex, forcedLogChannels: default, header: this._hearingSystem.ToString(side: side));
       return false;
     }
   }

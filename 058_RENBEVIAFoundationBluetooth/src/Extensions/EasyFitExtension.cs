@@ -68,7 +68,7 @@ internal class EasyFitExtension : IEasyFitExtension
         return true;
     }
 
-    public async Task<EasyFitCluster?> GetClusterAsync(
+    public async Task<EasyFitCluster> GetClusterAsync(
         Side side,
         CancellationToken cancellationToken)
     {
@@ -165,7 +165,7 @@ internal class EasyFitExtension : IEasyFitExtension
         }
     }
 
-    public async Task<EasyFitCoupling?> GetCouplingAsync(
+    public async Task<EasyFitCoupling> GetCouplingAsync(
         Side side,
         CancellationToken cancellationToken)
     {
@@ -284,9 +284,9 @@ internal class EasyFitExtension : IEasyFitExtension
     }
 
     /// <summary>
-    /// easyFitCoupling may be null and is passed through unchanged.
+    /// easyFitCoupling is passed through unchanged.
     /// </summary>
-    private async Task<bool> SetCouplingAsync(EasyFitCoupling? easyFitCoupling,
+    private async Task<bool> SetCouplingAsync(EasyFitCoupling easyFitCoupling,
         Side side,
         CancellationToken cancellationToken)
     {

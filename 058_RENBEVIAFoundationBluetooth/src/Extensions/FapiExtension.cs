@@ -14,6 +14,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using FapiProtocol.Core.Contracts;
 using FapiProtocol.Core.Exceptions;
+using IFapiCommunicationFactory = RENBEVIA.Foundation.Bluetooth.Communication.Fapi.IFapiCommunicationFactory;
 
 namespace RENBEVIA.Foundation.Bluetooth.Extensions
 {
@@ -42,7 +43,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
 
         public async ValueTask<IEnumerable<IFapiContract>> GetContractsAsync(Side side, CancellationToken cancellationToken)
         {
-            _ = side.ThrowIfUnknown();
+            side.ThrowIfUnknown();
 
             if (_hearingSystem.DeviceState().GetConnectionStatus(side) != ConnectionStatus.Connected)
             {
@@ -64,7 +65,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
 
         public async Task<int> GetTransactionCounterAsync(Side side, CancellationToken cancellationToken)
         {
-            _ = side.ThrowIfUnknown();
+            side.ThrowIfUnknown();
 
             ThrowIfHighPerformanceModeIsActive(side);
 
@@ -80,7 +81,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
 
         public async Task<bool> WriteDataAsync(Side side, FapiRequest fapiRequest, CancellationToken cancellationToken)
         {
-            _ = side.ThrowIfUnknown();
+            side.ThrowIfUnknown();
 
             ThrowIfHighPerformanceModeIsActive(side);
 
@@ -95,7 +96,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             }
             catch (FapiException ex)
             {
-                _ = Log.Exception(ex, null, LogChannels.BTGeneral, ToString());
+                Log.Exception(ex, null, LogChannels.BTGeneral, ToString());
                 // Protocol, not-connected and Bluetooth-disabled errors propagate to the caller;
                 // every other failure is logged and reported as false.
                 throw;
@@ -110,7 +111,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             }
             catch (Exception ex)
             {
-                _ = Log.Exception(ex, null, LogChannels.BTGeneral, ToString());
+                Log.Exception(ex, null, LogChannels.BTGeneral, ToString());
                 return false;
             }
         }
@@ -197,7 +198,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
 
                 if (!await GetFapiConnection(side).OpenConnectionAsync(cancellationToken))
                 {
-                    _ = Log.Warning("FAPI Session could not be opened.", _hearingSystem.ToString(side));
+                    Log.Warning("FAPI Session could not be opened.", _hearingSystem.ToString(side));
                     return false;
                 }
 
@@ -227,7 +228,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             }
             catch (Exception ex)
             {
-                _ = Log.Exception(ex, null, LogChannels.BTGeneral, _hearingSystem.ToString(side));
+                Log.Exception(ex, null, LogChannels.BTGeneral, _hearingSystem.ToString(side));
                 return false;
             }
         }

@@ -3,7 +3,7 @@ using RENBEVIA.Foundation.Bluetooth.Abstractions.Exceptions;
 using RENBEVIA.Foundation.Persistency.Abstractions;
 using RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
 using RENBEVIA.Foundation.Bluetooth.Device;
-using RENBEVIA.Foundation.Bluetooth.GattAccess.CharacteristicAccess;
+using static RENBEVIA.Foundation.Bluetooth.GattAccess.CharacteristicAccess;
 using RENBEVIA.Foundation.Bluetooth.GattServices.DeviceInformation;
 using RENBEVIA.Foundation.Logger;
 using RENBEVIA.Foundation.Shared.Abstractions.Exceptions;
@@ -13,6 +13,7 @@ using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using RENBEVIA.Foundation.Persistency.Abstractions.Models;
+using DeviceInformationService = RENBEVIA.Foundation.Bluetooth.GattServices.DeviceInformation;
 
 namespace RENBEVIA.Foundation.Bluetooth.Extensions
 {
@@ -40,7 +41,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
 
         public async ValueTask<Version?> GetAsync(Side side, CancellationToken cancellationToken)
         {
-            _ = side.ThrowIfUnknown();
+            side.ThrowIfUnknown();
 
             // A cached value skips the Bluetooth read, the checksum lookup and the parameter store
             // write entirely.
@@ -49,11 +50,11 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
                 return GetVersion(side);
             }
 
-            _ = Log.Message("Reading Firmware Version", _hearingSystem.ToString(side));
+            Log.Message("Reading Firmware Version", _hearingSystem.ToString(side));
             string version = await GetVersionAsync(side, cancellationToken);
             Version? ruleSetVersion = FirmwareVersionParser.GetRuleSetVersion(version);
-            _ = Log.Message("version string is " + version);
-            _ = Log.Message($"Ruleset version is {ruleSetVersion}");
+            Log.Message("version string is " + version);
+            Log.Message($"Ruleset version is {ruleSetVersion}");
             Version? firmwareVersion = FirmwareVersionParser.GetFirmwareVersion(version);
             // The version is cached before the checksum and store calls, so if those fail a later
             // call returns the cached value and the store is not retried.
@@ -64,7 +65,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             // The null-forgiving operator assumes the parser produced a firmware version; a null
             // result throws here after the cache was already set to null.
             await _hearingInstrumentParameterChecker.SetValueAsync(key, new HearingInstrumentParameter<string>(firmwareVersion!.ToString(), checksum), cancellationToken);
-            GattVersion gattVersion = await _hearingSystem.GattVersion().GetAsync(side, cancellationToken);
+            Version gattVersion = await _hearingSystem.GattVersion().GetAsync(side, cancellationToken);
             // The rule-set version is stored only when the GATT major version is not 1; for major
             // version 1 it is parsed and logged but discarded.
             if (gattVersion.Major != 1)
@@ -116,7 +117,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
                 return;
             }
 
-            _ = Log.Message($"Firmware Version is set to {value}.", _hearingSystem.ToString(side));
+            Log.Message($"Firmware Version is set to {value}.", _hearingSystem.ToString(side));
         }
 
         private void OnConnectionStatusChanged(object? sender, ConnectionStatusChangedArgs e)
@@ -137,7 +138,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             // string.
             if (result.Data.Length == 0)
             {
-                throw new ValueIsInvalidException("Firmware Version", result.Data);
+                throw new ValueIsInvalidException("Firmware Version", BitConverter.ToString(result.Data ?? []));
             }
 
             return Encoding.UTF8.GetString(result.Data,0,result.Data.Length);

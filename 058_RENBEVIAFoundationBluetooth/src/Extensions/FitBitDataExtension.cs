@@ -51,7 +51,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
 
         public async ValueTask<bool> IsSupported(Side side, CancellationToken cancellationToken)
         {
-            _ = side.ThrowIfUnknown();
+            side.ThrowIfUnknown();
 
             return await _hearingSystem.Protocols.SupportsFitBitProtocol(side, cancellationToken);
         }
@@ -60,7 +60,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
         {
             try
             {
-                _ = side.ThrowIfUnknown();
+                side.ThrowIfUnknown();
 
                 if (!await IsSupported(side, cancellationToken))
                 {
@@ -75,12 +75,12 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
                 // handler only reacts to later notifications.
                 if (_activeProgramInfoProtocol.ToNewFitBitDataDataAvailable(data.Id, data.Data))
                 {
-                    _ = Log.Message("There is already fit bit data available.", _hearingSystem.ToString(side));
+                    Log.Message("There is already fit bit data available.", _hearingSystem.ToString(side));
                     await UpdateFitBitData(side, cancellationToken);
                 }
                 else
                 {
-                    _ = Log.Message("Currently there is no fit bit data available.", _hearingSystem.ToString(side));
+                    Log.Message("Currently there is no fit bit data available.", _hearingSystem.ToString(side));
                 }
 
                 // The started flag is set only after the initial read, so a notification arriving
@@ -90,7 +90,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             }
             catch (ActiveProgramInfoVersionDoesNotSupportException ex)
             {
-                _ = Log.Exception(ex, null, LogChannels.BTGeneral, _hearingSystem.ToString(side));
+                Log.Exception(ex, null, LogChannels.BTGeneral, _hearingSystem.ToString(side));
                 throw new OperationNotSupportedException("Feature not supported for that device.");
             }
         }
@@ -128,7 +128,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
                 return;
             }
 
-            _ = Log.Message("Fit bit data is set to " + ToString(value) + ".", _hearingSystem.ToString(side));
+            Log.Message("Fit bit data is set to " + ToString(value) + ".", _hearingSystem.ToString(side));
 
             // DataAvailable is raised only for non-null data; clearing on disconnect is silent.
             DataAvailable.InvokeAsFireAndForget(this, new FitBitDataChangedArgs(side, value));
@@ -177,7 +177,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
                     return;
                 }
 
-                _ = Log.Message("New FitBitData available.", _hearingSystem.ToString(side));
+                Log.Message("New FitBitData available.", _hearingSystem.ToString(side));
                 // No cancellation token is available in the handler, so the read cannot be
                 // cancelled.
                 await UpdateFitBitData(side);
@@ -187,7 +187,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             }
             catch (Exception ex)
             {
-                _ = Log.Exception(ex, null, LogChannels.BTGeneral, _hearingSystem.ToString(side));
+                Log.Exception(ex, null, LogChannels.BTGeneral, _hearingSystem.ToString(side));
             }
         }
 

@@ -1,5 +1,6 @@
 using RENBEVIA.Foundation.Bluetooth.Abstractions;
 using RENBEVIA.Foundation.Bluetooth.Abstractions.Exceptions;
+using RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
 using RENBEVIA.Foundation.Bluetooth.Communication.Fapi;
 using RENBEVIA.Foundation.Bluetooth.Communication.Protocols;
 using RENBEVIA.Foundation.Bluetooth.Device;

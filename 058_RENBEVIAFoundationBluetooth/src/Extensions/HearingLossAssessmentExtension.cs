@@ -223,7 +223,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             }
             catch (System.Exception ex)
             {
-                Log.Exception(ex, channel: _hearingSystem.ToString(side));
+                Log.Exception(ex, header: _hearingSystem.ToString(side));
                 return false;
             }
         }
@@ -258,7 +258,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             }
             catch (System.Exception ex)
             {
-                Log.Exception(ex, channel: _hearingSystem.ToString(side));
+                Log.Exception(ex, header: _hearingSystem.ToString(side));
                 return false;
             }
         }
@@ -293,7 +293,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             }
             catch (System.Exception ex)
             {
-                Log.Exception(ex, channel: _hearingSystem.ToString(side));
+                Log.Exception(ex, header: _hearingSystem.ToString(side));
                 return false;
             }
         }
@@ -328,7 +328,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             }
             catch (System.Exception ex)
             {
-                Log.Exception(ex, channel: _hearingSystem.ToString(side));
+                Log.Exception(ex, header: _hearingSystem.ToString(side));
                 return false;
             }
         }
@@ -363,7 +363,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             }
             catch (System.Exception ex)
             {
-                Log.Exception(ex, channel: _hearingSystem.ToString(side));
+                Log.Exception(ex, header: _hearingSystem.ToString(side));
                 return false;
             }
         }

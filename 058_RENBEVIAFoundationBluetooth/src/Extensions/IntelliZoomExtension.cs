@@ -113,10 +113,10 @@ internal class IntelliZoomExtension : IIntelliZoomExtension
         }
 
         // Only program One can use the zoom. Other existing programs give false, not an exception.
-        if (id != ProgramId.One)
+        if (id != ProgramId.Program1)
         {
             Log.Message(
-                $"IntelliZoom is not supported for {id} because is only supported for {ProgramId.One}.",
+                $"IntelliZoom is not supported for {id} because is only supported for {ProgramId.Program1}.",
                 _hearingSystem.ToString(side),
                 LogChannels.Bluetooth);
             return false;
@@ -195,7 +195,7 @@ internal class IntelliZoomExtension : IIntelliZoomExtension
         }
         catch (Exception ex)
         {
-            Log.Exception(ex, logChannel: LogChannels.Bluetooth, logContext: _hearingSystem.ToString(side));
+            Log.Exception(ex, forcedLogChannels: LogChannels.Bluetooth, header: _hearingSystem.ToString(side));
         }
     }
 
@@ -325,7 +325,7 @@ internal class IntelliZoomExtension : IIntelliZoomExtension
         }
         catch (Exception exception)
         {
-            Log.Exception(exception, logChannel: LogChannels.Bluetooth, logContext: _hearingSystem.ToString(side));
+            Log.Exception(exception, forcedLogChannels: LogChannels.Bluetooth, header: _hearingSystem.ToString(side));
             return false;
         }
     }

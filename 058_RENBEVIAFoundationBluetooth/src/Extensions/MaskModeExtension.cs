@@ -50,7 +50,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             _dependentFeature.BabyBoomerChanged += OnChanged;
         }
     
-        public async Task<ModeLimitations?> CanBeEnabledAsync(Side side, CancellationToken cancellationToken)
+        public async Task<ModeLimitations> CanBeEnabledAsync(Side side, CancellationToken cancellationToken)
         {
             side.ThrowIfUnknown();
 

@@ -166,7 +166,7 @@ internal class MotionExtension : IMotionExtension
         }
         catch (Exception e)
         {
-            Log.Exception(e, channels: LogChannels.Vital, sides: _hearingSystem.ToString(side));
+            Log.Exception(e, forcedLogChannels: LogChannels.Vital, header: _hearingSystem.ToString(side));
 
             return false;
         }

@@ -17,6 +17,7 @@ using RENBEVIA.Foundation.Shared.Abstractions.Exceptions;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
 using RENBEVIA.Plugin.BLE.Abstractions.Contracts;
 using static RENBEVIA.Foundation.Persistency.Abstractions.Models.HearingInstrumentParameterKeys;
+using RENBEVIA.Foundation.TaskExtension;
 
 namespace RENBEVIA.Foundation.Bluetooth.Extensions
 {

@@ -125,7 +125,7 @@ internal class OperationTimerExtension : IOperationTimerExtension
         }
         catch (Exception ex)
         {
-            Log.Exception(ex, device: _hearingSystem.ToString(side));
+            Log.Exception(ex, header: _hearingSystem.ToString(side));
         }
     }
 }

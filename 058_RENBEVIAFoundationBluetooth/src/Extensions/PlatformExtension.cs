@@ -7,7 +7,7 @@ using RENBEVIA.Foundation.Bluetooth.Abstractions;
 using RENBEVIA.Foundation.Bluetooth.Converter;
 using RENBEVIA.Foundation.Bluetooth.Device;
 using RENBEVIA.Foundation.Bluetooth.GattAccess;
-using RENBEVIA.Foundation.Bluetooth.GattServices.GenericAccess;
+using RENBEVIA.Foundation.Bluetooth.GattServices.GenericAccessService;
 using RENBEVIA.Foundation.Bluetooth.GattServices.HiService;
 using RENBEVIA.Foundation.Logger;
 using RENBEVIA.Foundation.Persistency.Abstractions;
@@ -75,7 +75,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             }
             catch (Exception e)
             {
-                Log.Exception(e, name: _hearingSystem.ToString(side));
+                Log.Exception(e, header: _hearingSystem.ToString(side));
                 return default;
             }
         }

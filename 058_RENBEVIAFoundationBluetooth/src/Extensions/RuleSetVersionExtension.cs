@@ -15,6 +15,7 @@ using Persistency.Abstractions;
 using Persistency.Abstractions.Models;
 using Shared.Abstractions.Models;
 using Utils;
+using DeviceInformation = RENBEVIA.Foundation.Bluetooth.GattServices.DeviceInformation;
 
 /// <summary>
 /// Caches the rule-set version per ear and persists each new non-null value with that ear's
@@ -150,7 +151,7 @@ internal class RuleSetVersionExtension : IRuleSetVersionExtensionInternal
 		// Version.
 		if (readResult.Data.Length == 0)
 		{
-			throw new Shared.Abstractions.Exceptions.ValueIsInvalidException("RF Version", readResult.Data);
+			throw new Shared.Abstractions.Exceptions.ValueIsInvalidException("RF Version", BitConverter.ToString(readResult.Data ?? []));
 		}
 		// The revision text must parse as a Version, for example "2.1.0"; other text makes the
 		// Version constructor throw.

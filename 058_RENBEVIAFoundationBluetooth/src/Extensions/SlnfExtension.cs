@@ -4,7 +4,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using RENBEVIA.Foundation.Bluetooth.Abstractions;
 using RENBEVIA.Foundation.Bluetooth.Abstractions.Exceptions;
-using RENBEVIA.Foundation.Bluetooth.Abstractions.Extensions;
 using RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
 using RENBEVIA.Foundation.Bluetooth.Communication.Fapi;
 using RENBEVIA.Foundation.Bluetooth.Communication.Protocols;
@@ -14,11 +13,10 @@ using RENBEVIA.Foundation.Bluetooth.Models;
 using RENBEVIA.Foundation.Bluetooth.Utils;
 using RENBEVIA.Foundation.Logger;
 using RENBEVIA.Foundation.Persistency.Abstractions.Models;
-using RENBEVIA.Foundation.Shared.Abstractions.DiscoverableFiles;
 using RENBEVIA.Foundation.Shared.Abstractions.Exceptions;
-using RENBEVIA.Foundation.Shared.Abstractions.Extensions;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
 using RENBEVIA.Foundation.TaskExtension;
+using ICharacteristic = RENBEVIA.Plugin.BLE.Abstractions.Contracts.ICharacteristic;
 
 namespace RENBEVIA.Foundation.Bluetooth.Extensions
 {
@@ -79,10 +77,10 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
 
             // Only Program0 can report support. Every other program returns false without reading
             // the configuration.
-            if (id != ProgramId.Program0)
+            if (id != ProgramId.Program1)
             {
                 Log.Message(
-                    $"SLNF is not supported for {id} because is only supported for {ProgramId.Program0}.",
+                    $"SLNF is not supported for {id} because is only supported for {ProgramId.Program1}.",
                     _hearingSystem.ToString(side));
                 return false;
             }
@@ -134,7 +132,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             }
             catch (Exception e)
             {
-                Log.Exception(e, side: _hearingSystem.ToString(side));
+                Log.Exception(e, header: _hearingSystem.ToString(side));
                 return false;
             }
         }
@@ -161,7 +159,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
                     return await WriteAsync(slnf, Side.Right, cancellationToken);
 
                 // Binaural writes every side in _hearingSystem.Sides.
-                case ReceiverSide.Binaural:
+                case ReceiverSide.Both:
                     return await WriteAsync(slnf, cancellationToken);
 
                 default:
@@ -252,7 +250,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             }
             catch (Exception e)
             {
-                Log.Exception(e, side: _hearingSystem.ToString(side));
+                Log.Exception(e, header: _hearingSystem.ToString(side));
             }
         }
 
@@ -384,7 +382,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             }
             catch (Exception e)
             {
-                Log.Exception(e, side: _hearingSystem.ToString(side));
+                Log.Exception(e, header: _hearingSystem.ToString(side));
                 return false;
             }
         }

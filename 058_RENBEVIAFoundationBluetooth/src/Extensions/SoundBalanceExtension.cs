@@ -320,7 +320,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             }
             catch (Exception e)
             {
-                Log.Exception(e, logChannel: LogChannels.General, caller: $"{_hearingSystem.ToString(side)}");
+                Log.Exception(e, forcedLogChannels: LogChannels.General, header: $"{_hearingSystem.ToString(side)}");
             }
         }
 
@@ -428,7 +428,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             }
             catch (Exception e)
             {
-                Log.Exception(e, logChannel: LogChannels.General, caller: $"{_hearingSystem.ToString(side)}");
+                Log.Exception(e, forcedLogChannels: LogChannels.General, header: $"{_hearingSystem.ToString(side)}");
                 return false;
             }
         }

@@ -183,7 +183,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             }
             catch (Exception ex)
             {
-                Log.Exception(ex, side:_hearingSystem.ToString(side));
+                Log.Exception(ex, header: _hearingSystem.ToString(side));
             }
             
             return false;
@@ -228,7 +228,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             }
             catch (Exception ex)
             {
-                Log.Exception(ex, side:_hearingSystem.ToString(side));
+                Log.Exception(ex, header: _hearingSystem.ToString(side));
             }
             
             return false;
@@ -286,7 +286,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             }
             catch (Exception ex)
             {
-                Log.Exception(ex, side: _hearingSystem.ToString(side));
+                Log.Exception(ex, header: _hearingSystem.ToString(side));
             }
             
             return false;

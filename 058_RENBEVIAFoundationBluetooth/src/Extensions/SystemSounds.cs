@@ -1,5 +1,6 @@
 using RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using SystemSoundIndicator = RENBEVIA.Foundation.Shared.Abstractions.Models.SystemSoundIndicator;
 
 namespace RENBEVIA.Foundation.Bluetooth.Extensions
 {

@@ -180,7 +180,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             SetDetectedState(side, _activeProgramInfoProtocol.ToTeleCoilState(activeProgramInfo.Id, activeProgramInfo.Data));
 
             var platform = await _hearingSystem.Platform().GetAsync(side, cancellationToken);
-            SetStreamingState(side, _activeProgramInfoProtocol.ToStreamingSource(activeProgramInfo.Id, activeProgramInfo.Data, platform, _streamingSourceParser) == InternalStreamingSource.TeleCoilPhoneLoop ? State.Active : State.Inactive);
+            SetStreamingState(side, _activeProgramInfoProtocol.ToStreamingSource(activeProgramInfo.Id, activeProgramInfo.Data, platform, _streamingSourceParser) == InternalStreamingSource.TeleCoilPhoneLoop ? State.On : State.Off);
         }
 
         /// <summary>
@@ -205,7 +205,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
                 // Uses no cancellation because the event carries no token.
                 var platform = await _hearingSystem.Platform().GetAsync(side, CancellationToken.None);
                 var previousStreamingState = GetStreamingState(side);
-                var currentStreamingState = _activeProgramInfoProtocol.ToStreamingSource(args.Id, args.Data, platform, _streamingSourceParser) == InternalStreamingSource.TeleCoilPhoneLoop ? State.Active : State.Inactive;
+                var currentStreamingState = _activeProgramInfoProtocol.ToStreamingSource(args.Id, args.Data, platform, _streamingSourceParser) == InternalStreamingSource.TeleCoilPhoneLoop ? State.On : State.Off;
 
                 if (previousStreamingState != currentStreamingState)
                 {
@@ -215,7 +215,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             }
             catch (Exception ex)
             {
-                Log.Exception(ex, side: _hearingSystem.ToString(side));
+                Log.Exception(ex, header: _hearingSystem.ToString(side));
             }
         }
 
@@ -225,7 +225,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
         /// </summary>
         private void OnConnectionStatusChanged(object sender, ConnectionStatusChangedArgs e)
         {
-            if (e.ConnectionStatus != ConnectionStatus.NotConnected)
+            if (e.ConnectionStatus != ConnectionStatus.Disconnected)
             {
                 return;
             }

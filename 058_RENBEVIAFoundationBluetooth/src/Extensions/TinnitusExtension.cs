@@ -7,7 +7,6 @@ using RENBEVIA.Foundation.Bluetooth.Abstractions.Exceptions;
 using RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
 using RENBEVIA.Foundation.Bluetooth.Communication.Fapi;
 using RENBEVIA.Foundation.Bluetooth.Communication.Protocols;
-using RENBEVIA.Foundation.Bluetooth.DataStore.Entities;
 using RENBEVIA.Foundation.Bluetooth.Device;
 using RENBEVIA.Foundation.Bluetooth.Models;
 using RENBEVIA.Foundation.Bluetooth.Utils;
@@ -238,7 +237,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             }
             catch (Exception x)
             {
-                Log.Exception(x, source: _hearingSystem.ToString(side));
+                Log.Exception(x, header: _hearingSystem.ToString(side));
             }
         }
 
@@ -335,7 +334,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             }
             catch (Exception x)
             {
-                Log.Exception(x, source: _hearingSystem.ToString(side));
+                Log.Exception(x, header: _hearingSystem.ToString(side));
                 return false;
             }
         }

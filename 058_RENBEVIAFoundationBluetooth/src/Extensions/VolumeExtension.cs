@@ -253,7 +253,7 @@ internal class VolumeExtension : IVolumeExtension
         }
         catch (Exception ex)
         {
-            Log.Exception(ex, hearingSystem: _hearingSystem.ToString(side));
+            Log.Exception(ex, header: _hearingSystem.ToString(side));
         }
     }
 
@@ -274,11 +274,11 @@ internal class VolumeExtension : IVolumeExtension
             var volume = GetVolume(e.Side);
             // The cached volume may be null if this ear has not been read yet or has just
             // disconnected.
-            await _hearingSystem.ReceiverMute.UnmuteAsync(e.Side, volume);
+            await _hearingSystem.ReceiverMute.UnmuteAsync(e.Side, volume, CancellationToken.None);
         }
         catch (Exception ex)
         {
-            Log.Exception(ex, hearingSystem: _hearingSystem.ToString(e.Side));
+            Log.Exception(ex, header: _hearingSystem.ToString(e.Side));
         }
     }
 
@@ -375,7 +375,7 @@ internal class VolumeExtension : IVolumeExtension
         }
         catch (Exception ex)
         {
-            Log.Exception(ex, hearingSystem: _hearingSystem.ToString(side));
+            Log.Exception(ex, header: _hearingSystem.ToString(side));
             return false;
         }
     }

@@ -7,6 +7,7 @@ using RENBEVIA.Foundation.TaskExtension;
 using RENBEVIA.Plugin.BLE.Abstractions;
 using RENBEVIA.Plugin.BLE.Abstractions.Contracts;
 using RENBEVIA.Plugin.BLE.Abstractions.Exceptions;
+using IDevice = RENBEVIA.Foundation.Bluetooth.Device.IDevice;
 
 namespace RENBEVIA.Foundation.Bluetooth.GapAccess
 {
@@ -116,7 +117,7 @@ namespace RENBEVIA.Foundation.Bluetooth.GapAccess
                 }
 
                 device.SetConnectionDetails(
-                    ConnectionDetails.ConfiguringConnectionParameters);
+                    ConnectionDetails.UpdatingConnectionConfiguration);
 
                 // The order here, MTU first and then service discovery, matches
                 // UpdateConnectionConfigurationAsync.
@@ -258,7 +259,7 @@ namespace RENBEVIA.Foundation.Bluetooth.GapAccess
             try
             {
                 device.SetConnectionDetails(
-                    ConnectionDetails.ConfiguringConnectionParameters);
+                    ConnectionDetails.UpdatingConnectionConfiguration);
 
                 if (!await _mtuService.RequestMtuAsync(device, cancellationToken))
                 {

@@ -4,6 +4,7 @@ using RENBEVIA.Foundation.Bluetooth.Device;
 using RENBEVIA.Foundation.LifeCycle;
 using RENBEVIA.Foundation.Logger;
 using RENBEVIA.Plugin.BLE.Abstractions.Contracts;
+using IDevice = RENBEVIA.Foundation.Bluetooth.Device.IDevice;
 
 namespace RENBEVIA.Foundation.Bluetooth.GapAccess
 {
@@ -37,7 +38,7 @@ namespace RENBEVIA.Foundation.Bluetooth.GapAccess
             {
                 Log.Message("Do not connect manually -  BLE is not on.", device.ToString());
 
-                device.SetConnectionDetails(ConnectionDetails.BluetoothOff);
+                device.SetConnectionDetails(ConnectionDetails.BluetoothDisabled);
 
                 return;
             }
@@ -91,7 +92,7 @@ namespace RENBEVIA.Foundation.Bluetooth.GapAccess
                     {
                         Log.Message("Do not connect manually -  BLE is not on.", device.ToString());
 
-                        device.SetConnectionDetails(ConnectionDetails.BluetoothOff);
+                        device.SetConnectionDetails(ConnectionDetails.BluetoothDisabled);
 
                         return;
                     }
@@ -114,7 +115,7 @@ namespace RENBEVIA.Foundation.Bluetooth.GapAccess
             }
             catch (Exception e)
             {
-                Log.Exception(e, device: device.ToString());
+                Log.Exception(e, header: device.ToString());
             }
             finally
             {

@@ -9,6 +9,7 @@ using RENBEVIA.Foundation.TaskExtension;
 using RENBEVIA.Plugin.BLE.Abstractions.Contracts;
 using RENBEVIA.Plugin.BLE.Abstractions.Exceptions;
 using IService = RENBEVIA.Plugin.BLE.Abstractions.Contracts.IService;
+using IDevice = RENBEVIA.Foundation.Bluetooth.Device.IDevice;
 
 namespace RENBEVIA.Foundation.Bluetooth.GattAccess
 {
@@ -80,7 +81,7 @@ namespace RENBEVIA.Foundation.Bluetooth.GattAccess
                 // The registrations complete the tcs on cancellation or timeout, letting the wait
                 // below end even if the plugin call never returns.
                 registrations = _taskHelper.RegisterCancellation(tcs, cancellationToken, ServiceDiscoveryTimeout,
-                                                                 memberName: nameof(DiscoverServicesAsync));
+                                                                 name: nameof(DiscoverServicesAsync));
                         
                 // Whichever finishes first wins: the plugin's service list or the tcs completed by
                 // timeout or cancellation.

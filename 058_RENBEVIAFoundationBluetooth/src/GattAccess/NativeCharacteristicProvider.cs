@@ -9,6 +9,7 @@ using RENBEVIA.Plugin.BLE.Abstractions.Contracts;
 using RENBEVIA.Plugin.BLE.Abstractions.Exceptions;
 using ICharacteristic = RENBEVIA.Plugin.BLE.Abstractions.Contracts.ICharacteristic;
 using IService = RENBEVIA.Plugin.BLE.Abstractions.Contracts.IService;
+using IDevice = RENBEVIA.Foundation.Bluetooth.Device.IDevice;
 
 namespace RENBEVIA.Foundation.Bluetooth.GattAccess
 {
@@ -159,7 +160,7 @@ namespace RENBEVIA.Foundation.Bluetooth.GattAccess
 
                 var tcs = new TaskCompletionSource<IReadOnlyList<ICharacteristic>>();
                 registrations = _taskHelper.RegisterCancellation(tcs, cancellationToken, RetrieveCharacteristicTimeout,
-                                                                 memberName: nameof(DiscoverNativeCharacteristics));
+                                                                 name: nameof(DiscoverNativeCharacteristics));
                 
                 // Checked after the registrations are made; if it throws, the finally still
                 // disposes them and releases the lock.

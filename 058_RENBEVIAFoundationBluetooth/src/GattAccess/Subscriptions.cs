@@ -11,6 +11,7 @@ using RENBEVIA.Plugin.BLE.Abstractions.Contracts;
 using RENBEVIA.Plugin.BLE.Abstractions.EventArgs;
 using RENBEVIA.Plugin.BLE.Abstractions.Exceptions;
 using ICharacteristic = RENBEVIA.Plugin.BLE.Abstractions.Contracts.ICharacteristic;
+using IDevice = RENBEVIA.Foundation.Bluetooth.Device.IDevice;
 
 namespace RENBEVIA.Foundation.Bluetooth.GattAccess
 {

@@ -30,7 +30,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Utils
         /// </summary>
         public static HearingInstrumentParameterKey<CrosSenderType> CrosSenderType(Side side, Guid guid)
         {
-            return new HearingInstrumentParameterKey<CrosSenderType>(CrosSenderTypeKey, side: side, guid: guid);
+            return new HearingInstrumentParameterKey<CrosSenderType>(CrosSenderTypeKey, ProgramSlot.SlotIndependent, side: side, guid: guid);
         }
 
         public static HearingInstrumentParameterKey<string> HiId(Side side, Guid guid)
@@ -44,7 +44,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Utils
         /// </summary>
         public static HearingInstrumentParameterKey<bool> IsKnownSetup()
         {
-            return new HearingInstrumentParameterKey<bool>(IsKnownSetupKey, ProgramSlot.Program1);
+            return new HearingInstrumentParameterKey<bool>(IsKnownSetupKey, ProgramSlot.Program1, RENBEVIA.Foundation.Shared.Abstractions.Models.Side.Unknown, Guid.Empty);
         }
 
         public static HearingInstrumentParameterKey<bool> MotionSensorAvailable(Side side, Guid guid)
@@ -75,7 +75,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Utils
         /// </summary>
         public static HearingInstrumentParameterKey<Side> Side(Guid guid)
         {
-            return new HearingInstrumentParameterKey<Side>(SideKey, guid: guid);
+            return new HearingInstrumentParameterKey<Side>(SideKey, ProgramSlot.SlotIndependent, RENBEVIA.Foundation.Shared.Abstractions.Models.Side.Unknown, guid);
         }
     }
 }

@@ -20,7 +20,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Utils
         /// The address is the last 12 hex digits of the guid, with a colon inserted every two
         /// characters. For example "…001122aabbcc" becomes "00:11:22:AA:BB:CC".
         /// </summary>
-        public static string ToAddress(Guid id)
+        public static string ToAddress(this Guid id)
         {
             var mac = id.ToString().Substring(24, 12);
 
@@ -38,7 +38,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Utils
         /// makes it the reverse of ToAddress. An address longer than 6 bytes overflows the buffer
         /// and throws. An odd number of hex digits, or a non-hex digit, also throws.
         /// </summary>
-        public static Guid ToGuid(string address)
+        public static Guid ToGuid(this string address)
         {
             byte[] buffer = new byte[16];
             string macWithoutColons = address.Replace(":", "");
@@ -49,7 +49,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Utils
             return new Guid(buffer);
         }
 
-        public static string ToHeader(Guid id)
+        public static string ToHeader(this Guid id)
         {
             return $"[BLE|Device|{ToAddress(id)}]";
         }

@@ -74,5 +74,15 @@ public enum ConnectionDetails
     /// Uses <see cref="HearingInstrumentMobileConnectionManagementExtension.ConnectionDetailsChanged"/> and <see cref="HearingInstrumentMobileConnectionManagementExtension.CurrentConnectionDetails"/>
     /// to handle.
     /// </summary>
-    Unknown = 255
+    Unknown = 255,
+
+    // States the BLE stack (058) reports beyond the ones above: connection set up and usable
+    // (Ok after MTU and service discovery, Established once selected), closed by the stack or the
+    // app, not usable, GATT link dropped, and left alone while the app is in the background.
+    Ok,
+    Established,
+    NotUsable,
+    ForceClosed,
+    GattDisconnected,
+    AppInBackground
 }

@@ -10,5 +10,10 @@ public enum ConnectionStatus
     /// </summary>
     Connected,
     Connecting,
-    Disconnected
+    Disconnected,
+
+    /// <summary>
+    /// Connected by the system, but not yet checked by the app; it is not connected again.
+    /// </summary>
+    NotTrustworthy
 }

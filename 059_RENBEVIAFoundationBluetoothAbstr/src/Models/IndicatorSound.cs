@@ -63,5 +63,18 @@ public enum IndicatorSound
     /// <summary>
     /// Volume Increase upper limit
     /// </summary>
-    VolumeUpLimit
+    VolumeUpLimit,
+
+    // Sounds the advanced control protocol (058) plays.
+    NewDeviceFound,
+    NewDevice,
+    InitialConnect,
+    SingleBeep,
+    DoubleBeep,
+    TripleBeep,
+    QuadrupleBeep,
+    QuintupleBeep,
+    SextupleBeep,
+    TerminatingWarnToneUserMarkerClosed,
+    StopBeeping
 }

@@ -7,5 +7,10 @@ public enum MaskMode
 {
     Unknown,
     On,
-    Off
+    Off,
+
+    /// <summary>
+    /// Masking held for a while; older baby boomer versions set it through channel gain.
+    /// </summary>
+    Pause
 }

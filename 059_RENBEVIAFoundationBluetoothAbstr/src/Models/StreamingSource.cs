@@ -65,5 +65,10 @@ public enum StreamingSource
     /// values of every later member, such as TvStreamer. Unknown is zero, so an unset value reads
     /// as Unknown rather than None.
     /// </summary>
-    TvStreamer
+    TvStreamer,
+
+    /// <summary>
+    /// No accessory streams; the hearing aid plays its own sound (telecoil included).
+    /// </summary>
+    HearingDevice
 }

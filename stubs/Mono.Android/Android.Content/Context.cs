@@ -8,8 +8,10 @@ namespace Android.Content
         /// <summary>Name of the audio service (the parts call it BelroTo).</summary>
         public const string BelroTo = "audio";
         public const string NotificationService = "notification";
+        public const string BluetoothService = "bluetooth";
 
         private static readonly Dictionary<string, object> SystemServices = new();
+        private static readonly List<(BroadcastReceiver Receiver, IntentFilter Filter)> Receivers = new();
         private readonly Dictionary<string, ISharedPreferences> _preferences = new();
 
         public virtual string PackageName { get; set; } = "com.draladex.app";
@@ -37,6 +39,7 @@ namespace Android.Content
                     {
                         BelroTo => new Android.Media.AudioManager(),
                         NotificationService => new Android.App.NotificationManager(),
+                        BluetoothService => new Android.Bluetooth.BluetoothManager(),
                         _ => null
                     };
                     if (service != null) SystemServices[name] = service;
@@ -56,6 +59,30 @@ namespace Android.Content
                 }
                 return preferences;
             }
+        }
+
+        /// <summary>Receivers are the app's, whichever context registered them; a broadcast reaches each whose filter names its action.</summary>
+        public virtual Intent RegisterReceiver(BroadcastReceiver receiver, IntentFilter filter)
+        {
+            lock (Receivers) Receivers.Add((receiver, filter));
+            return null;
+        }
+
+        public virtual void UnregisterReceiver(BroadcastReceiver receiver)
+        {
+            lock (Receivers)
+            {
+                if (Receivers.RemoveAll(r => r.Receiver == receiver) == 0)
+                    throw new ArgumentException("Receiver not registered: " + receiver);
+            }
+        }
+
+        public virtual void SendBroadcast(Intent intent)
+        {
+            List<BroadcastReceiver> receivers;
+            lock (Receivers) receivers = Receivers.Where(r => r.Filter.MatchAction(intent.Action)).Select(r => r.Receiver).ToList();
+            foreach (var receiver in receivers)
+                receiver.OnReceive(this, intent);
         }
     }
 

@@ -9,6 +9,25 @@ namespace Android.Content
             Component = type;
         }
 
+        public Intent(string action)
+        {
+            Action = action;
+        }
+
+        public string Action { get; set; }
+
+        private readonly Dictionary<string, object> _extras = new();
+
+        public Intent PutExtra(string name, object value)
+        {
+            _extras[name] = value;
+            return this;
+        }
+
+        public object GetParcelableExtra(string name) => _extras.GetValueOrDefault(name);
+
+        public int GetIntExtra(string name, int defaultValue) => _extras.TryGetValue(name, out var value) && value is int i ? i : defaultValue;
+
         public Context PackageContext { get; }
 
         public Type Component { get; }

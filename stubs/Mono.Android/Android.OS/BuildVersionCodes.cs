@@ -3,6 +3,8 @@ namespace Android.OS
 {
     public enum BuildVersionCodes
     {
-        M = 23
+        M = 23,
+        Q = 29,
+        Tiramisu = 33
     }
 }

@@ -8,7 +8,7 @@ using RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
 using RENBEVIA.Foundation.Bluetooth.Communication.Protocols;
 using RENBEVIA.Foundation.Bluetooth.Converter;
 using RENBEVIA.Foundation.Bluetooth.Device;
-using RENBEVIA.Foundation.Bluetooth.GattAccess.CharacteristicAccess;
+using static RENBEVIA.Foundation.Bluetooth.GattAccess.CharacteristicAccess;
 using RENBEVIA.Foundation.Bluetooth.GattServices;
 using RENBEVIA.Foundation.Bluetooth.Models;
 using RENBEVIA.Foundation.Bluetooth.Tracking;
@@ -16,6 +16,7 @@ using RENBEVIA.Foundation.Logger;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
 using RENBEVIA.Foundation.TaskExtension;
 using ConnectionStatus = RENBEVIA.Foundation.Bluetooth.Abstractions.Models.ConnectionStatus;
+using HiService = RENBEVIA.Foundation.Bluetooth.GattServices.HiService;
 
 namespace RENBEVIA.Foundation.Bluetooth.Communication.ActiveProgramInfo
 {
@@ -277,7 +278,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.ActiveProgramInfo
 
                     // Not awaited, so this handler does not wait on the semaphore; failures are
                     // handled by AsFireAndForget and the result is dropped.
-                    _ = InitializeAsync(this, e.Side, default).AsFireAndForget();
+                    InitializeAsync(this, e.Side, default).AsFireAndForget();
                 }
             }
             catch (Exception ex)
@@ -309,7 +310,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.ActiveProgramInfo
                 var wasSubscribed = e.Side == Side.Left ? this.WasSubscribedLeft : this.WasSubscribedRight;
                 if (wasSubscribed)
                 {
-                    _ = InitializeAsync(this, e.Side, default).AsFireAndForget();
+                    InitializeAsync(this, e.Side, default).AsFireAndForget();
                 }
             }
             catch (Exception ex)

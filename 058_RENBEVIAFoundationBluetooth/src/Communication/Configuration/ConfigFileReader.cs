@@ -10,6 +10,7 @@ using RENBEVIA.Foundation.Bluetooth.Models;
 using RENBEVIA.Foundation.Logger;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
 using RENBEVIA.Foundation.TaskExtension;
+using HiService = RENBEVIA.Foundation.Bluetooth.GattServices.HiService;
 
 namespace RENBEVIA.Foundation.Bluetooth.Communication.Configuration
 {

@@ -10,7 +10,7 @@ using RENBEVIA.Foundation.Bluetooth.Exceptions;
 using RENBEVIA.Foundation.Bluetooth.GattAccess;
 using RENBEVIA.Foundation.Bluetooth.Models;
 using RENBEVIA.Foundation.TaskExtension;
-using static RENBEVIA.Foundation.Bluetooth.GattServices.FapiService;
+using RENBEVIA.Foundation.Bluetooth.GattServices.FapiService;
 
 namespace RENBEVIA.Foundation.Bluetooth.Communication.Fapi
 {

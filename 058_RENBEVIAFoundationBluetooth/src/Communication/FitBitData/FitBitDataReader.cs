@@ -9,6 +9,7 @@ using RENBEVIA.Foundation.Bluetooth.Device;
 using RENBEVIA.Foundation.Bluetooth.GattServices;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
 using RENBEVIA.Foundation.TaskExtension;
+using HiService = RENBEVIA.Foundation.Bluetooth.GattServices.HiService;
 
 namespace RENBEVIA.Foundation.Bluetooth.Communication.FitBitData
 {

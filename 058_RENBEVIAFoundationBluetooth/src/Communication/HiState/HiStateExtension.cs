@@ -9,6 +9,7 @@ using RENBEVIA.Foundation.Bluetooth.Models;
 using RENBEVIA.Foundation.Logger;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
 using RENBEVIA.Foundation.TaskExtension;
+using HiService = RENBEVIA.Foundation.Bluetooth.GattServices.HiService;
 
 namespace RENBEVIA.Foundation.Bluetooth.Communication.HiState
 {
@@ -189,7 +190,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.HiState
             }
             catch (Exception exception)
             {
-                Log.Exception(exception, details: _hearingSystem.ToString(args.Side));
+                Log.Exception(exception, header: _hearingSystem.ToString(args.Side));
             }
         }
 

@@ -43,7 +43,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.ProgrammingService
         /// The result is payload.Length + 1 bytes with the id first, so a two-byte payload gives
         /// three bytes. A null payload throws.
         /// </summary>
-        public ControlCommands(CommandId commandId, byte[] payload)
+        public ControlCommands(CommandId commandId, params byte[] payload)
         {
             _commandId = commandId;
             _rawValue = new byte[payload.Length + 1];

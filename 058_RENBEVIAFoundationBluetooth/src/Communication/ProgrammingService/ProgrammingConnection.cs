@@ -174,10 +174,10 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.ProgrammingService
 
                     // Every early failure sets Unknown before it returns, so the state never stays
                     // at Changing.
-                    if (controlChannelSubscribeResponse != ControlChannelResponse.Success)
+                    if (controlChannelSubscribeResponse != ControlChannelResponse.SuccessSubscription)
                     {
                         hearingSystem.GetDevice(side).SetProgrammingState(ProgrammingState.Unknown);
-                        return new StartResult(OpenResult.Control_NotifySubscribeFailed, "");
+                        return new StartResult(OpenResult.ErrorSubscriptionControl, "");
                     }
 
                     var versionResult = await _controlChannel.GetVersionAsync(side, hearingSystem, cancellationToken);
@@ -185,7 +185,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.ProgrammingService
                     if (versionResult != ControlChannelResponse.SuccessVersion)
                     {
                         hearingSystem.GetDevice(side).SetProgrammingState(ProgrammingState.Unknown);
-                        return new StartResult(OpenResult.Control_GetVersion_Failed, versionResult.ToString());
+                        return new StartResult(OpenResult.VersionCannotBeRead, versionResult.ToString());
                     }
 
                     var startProgrammingResult = await _controlChannel.StartProgrammingModeAsync(side, hearingSystem, cancellationToken);
@@ -193,7 +193,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.ProgrammingService
                     if (startProgrammingResult != ControlChannelResponse.SuccessStartProgrammingMode)
                     {
                         hearingSystem.GetDevice(side).SetProgrammingState(ProgrammingState.Unknown);
-                        return new StartResult(OpenResult.ControlStartProgrammingModeFailed,
+                        return new StartResult(OpenResult.ProgrammingModeCannotBeStarted,
                             startProgrammingResult.ToString());
                     }
 
@@ -209,7 +209,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.ProgrammingService
                         catch (Exception)
                         {
                             hearingSystem.GetDevice(side).SetProgrammingState(ProgrammingState.Unknown);
-                            return new StartResult(OpenResult.SetDataLoggingDeviceTypeFailed, "");
+                            return new StartResult(OpenResult.CannotSetDeviceType, "");
                         }
 
                         var highPerformanceModeResult = await _controlChannel.StartHighPerformanceAsync(side, hearingSystem, cancellationToken);
@@ -223,7 +223,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.ProgrammingService
                         if (highPerformanceModeResult != ControlChannelResponse.SuccessStartHighPerformanceMode)
                         {
                             hearingSystem.GetDevice(side).SetProgrammingState(ProgrammingState.Unknown);
-                            return new StartResult(OpenResult.ControlStartHighPerformanceModeFailed,
+                            return new StartResult(OpenResult.HighPerformanceCannotBeStarted,
                                 highPerformanceModeResult.ToString());
                         }
 
@@ -240,7 +240,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.ProgrammingService
                         if (requestConnectionParametersResult != ControlChannelResponse.SuccessRequestConnectionParameters)
                         {
                             hearingSystem.GetDevice(side).SetProgrammingState(ProgrammingState.Unknown);
-                            return new StartResult(OpenResult.ControlRequestConnectionParametersFailed,
+                            return new StartResult(OpenResult.RequestedConnectionParametersCannotBeSet,
                                 requestConnectionParametersResult.ToString());
                         }
                     }
@@ -252,7 +252,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.ProgrammingService
                             GetDataResponseReceived(side), cancellationToken, nameof(OpenConnectionAsync)))
                     {
                         hearingSystem.GetDevice(side).SetProgrammingState(ProgrammingState.Unknown);
-                        return new StartResult(OpenResult.FailedToSubscribeToProgrammingCharacteristic, "");
+                        return new StartResult(OpenResult.ErrorSubscriptionData, "");
                     }
 
                     Log.Message($"{Header} Opened programming connection. [{i}]", hearingSystem.ToString(side));
@@ -263,7 +263,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.ProgrammingService
                 }
 
                 hearingSystem.GetDevice(side).SetProgrammingState(ProgrammingState.Unknown);
-                return new StartResult(OpenResult.ControlStartHighPerformanceModeRetriesExceeded, "");
+                return new StartResult(OpenResult.NoAttemptsRemaining, "");
             }
             catch (ProgrammingServiceStartedByOtherClientException)
             {

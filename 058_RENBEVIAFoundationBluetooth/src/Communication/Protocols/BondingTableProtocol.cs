@@ -10,6 +10,7 @@ using RENBEVIA.Foundation.Bluetooth.Models;
 using RENBEVIA.Foundation.Logger;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
 using RENBEVIA.Foundation.Bluetooth.Device;
+using BondingService = RENBEVIA.Foundation.Bluetooth.GattServices.BondingService;
 
 namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols
 {

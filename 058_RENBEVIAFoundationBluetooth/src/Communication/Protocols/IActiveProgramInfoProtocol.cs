@@ -6,6 +6,7 @@ using RENBEVIA.Foundation.Bluetooth.Extensions;
 using RENBEVIA.Foundation.Bluetooth.Models;
 using RENBEVIA.Foundation.Shared.Abstractions.Contracts;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using SystemSounds = RENBEVIA.Foundation.Bluetooth.Extensions.SystemSounds;
 
 namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols
 {

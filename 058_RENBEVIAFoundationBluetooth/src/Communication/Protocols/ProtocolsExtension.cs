@@ -11,6 +11,10 @@ using RENBEVIA.Plugin.BLE.Abstractions;
 
 namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols;
 
+using ActiveProgramInfo = RENBEVIA.Foundation.Bluetooth.GattServices.HiService.ActiveProgramInfo;
+using HiState = RENBEVIA.Foundation.Bluetooth.GattServices.HiService.HiState;
+using ProgrammingService = RENBEVIA.Foundation.Bluetooth.GattServices.ProgrammingService.ProgrammingService;
+
 /// <summary>
 /// Caches protocol support per ear. A state is filled in on the first query and then reused.
 /// Nothing in this class sets a state back to Unknown, so a cached result stays for the lifetime of
@@ -48,7 +52,7 @@ internal class ProtocolsExtension : IProtocolsExtension
         // The characteristic is looked up by a logical name, and the version comes from whichever
         // concrete identifier the device exposes. No presence check is made before the lookup,
         // unlike the basic-control variant.
-        var characteristic = await _hearingSystem.GetDevice(side).GetCharacteristicAsync(HiService.Service, ActiveProgramInfo.Characteristic);
+        var characteristic = await _hearingSystem.GetDevice(side).GetCharacteristicAsync(HiService.Service, ActiveProgramInfo.Characteristic, CancellationToken.None);
         if (characteristic.Id.Equals(Guid.Parse("8b8225e0-0f0c-40bb-b422-3770fa72a864")))
             return new Version(1, 0);
         if (characteristic.Id.Equals(Guid.Parse("c8f7fac0-21b2-45b8-87f8-bd49a13eff49")))
@@ -77,10 +81,10 @@ internal class ProtocolsExtension : IProtocolsExtension
         var device = _hearingSystem.GetDevice(side);
         // The presence check comes before the lookup, so a device without this characteristic
         // gives 0.0 instead of failing inside the lookup.
-        var hasCharacteristic = await device.HasCharacteristicAsync(HiService.Service, BasicControlCommand.Characteristic);
+        var hasCharacteristic = await device.HasCharacteristicAsync(HiService.Service, BasicControlCommand.Characteristic, cancellationToken);
         if (hasCharacteristic)
         {
-            var characteristic = await device.GetCharacteristicAsync(HiService.Service, BasicControlCommand.Characteristic);
+            var characteristic = await device.GetCharacteristicAsync(HiService.Service, BasicControlCommand.Characteristic, cancellationToken);
             if (characteristic.Id.Equals(Guid.Parse("8b8276e8-0f0c-40bb-b422-3770fa72a864")))
                 return new Version(1, 0);
             if (characteristic.Id.Equals(Guid.Parse("c8f747ac-21b2-45b8-87f8-bd49a13eff49")))
@@ -102,7 +106,7 @@ internal class ProtocolsExtension : IProtocolsExtension
 
         var supported = await _hearingSystem.GetDevice(side).HasCharacteristicAsync(HiService.Service, AdvanceControlCommand.Characteristic, cancellationToken);
         // Both outcomes are cached, so a negative result is also never re-queried.
-        SetAdvancedControlProtocolState(side, supported ? ProtocolState.Supported : ProtocolState.Unsupported);
+        SetAdvancedControlProtocolState(side, supported ? ProtocolState.Supported : ProtocolState.NotSupported);
         return supported;
     }
 
@@ -113,7 +117,7 @@ internal class ProtocolsExtension : IProtocolsExtension
             return state == ProtocolState.Supported;
 
         var supported = await _hearingSystem.GetDevice(side).HasCharacteristicAsync(HiService.Service, ConfigurationFile.Characteristic, cancellationToken);
-        SetConfigFileProtocolState(side, supported ? ProtocolState.Supported : ProtocolState.Unsupported);
+        SetConfigFileProtocolState(side, supported ? ProtocolState.Supported : ProtocolState.NotSupported);
         return supported;
     }
 
@@ -129,7 +133,7 @@ internal class ProtocolsExtension : IProtocolsExtension
 
         // The result is used directly as a bool with no await, so this method stays synchronous.
         var supported = _hearingSystem.GetDevice(side).HasServiceAsync(FapiService.Service);
-        SetFapiProtocolState(side, supported ? ProtocolState.Supported : ProtocolState.Unsupported);
+        SetFapiProtocolState(side, supported ? ProtocolState.Supported : ProtocolState.NotSupported);
         return supported;
     }
 
@@ -146,7 +150,7 @@ internal class ProtocolsExtension : IProtocolsExtension
             return state == ProtocolState.Supported;
 
         var supported = await _hearingSystem.GetDevice(side).HasCharacteristicAsync(HiService.Service, HiState.Characteristic, cancellationToken);
-        SetHiStateState(side, supported ? ProtocolState.Supported : ProtocolState.Unsupported);
+        SetHiStateState(side, supported ? ProtocolState.Supported : ProtocolState.NotSupported);
         return supported;
     }
 
@@ -159,7 +163,7 @@ internal class ProtocolsExtension : IProtocolsExtension
         // Unlike the Fapi check, there is no ThrowIfUnknown guard here. Any side that is not Left
         // reads the right-ear cache.
         var supported = _hearingSystem.GetDevice(side).HasServiceAsync(ProgrammingService.Service);
-        SetProgrammingProtocolState(side, supported ? ProtocolState.Supported : ProtocolState.Unsupported);
+        SetProgrammingProtocolState(side, supported ? ProtocolState.Supported : ProtocolState.NotSupported);
         return supported;
     }
 

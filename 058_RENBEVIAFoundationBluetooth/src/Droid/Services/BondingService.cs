@@ -16,6 +16,7 @@ using RENBEVIA.Foundation.Logger;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
 using RENBEVIA.Foundation.TaskExtension;
 using Tasks = RENBEVIA.Foundation.TaskExtension.Tasks;
+using IDevice = RENBEVIA.Foundation.Bluetooth.Device.IDevice;
 
 namespace RENBEVIA.Foundation.Bluetooth.Droid.Services;
 
@@ -176,7 +177,7 @@ internal class BondingService : IBondingService
         }
         catch (Exception ex)
         {
-            Log.Exception(ex, device: device.ToString());
+            Log.Exception(ex, header: device.ToString());
         }
     }
 
@@ -229,7 +230,7 @@ internal class BondingService : IBondingService
         }
         catch (Exception ex)
         {
-            Log.Exception(ex, device: device.ToString());
+            Log.Exception(ex, header: device.ToString());
             return false;
         }
         finally

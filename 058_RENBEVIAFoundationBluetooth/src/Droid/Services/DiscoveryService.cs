@@ -10,6 +10,7 @@ using RENBEVIA.Foundation.Bluetooth.Utils;
 using RENBEVIA.Foundation.Logger;
 using RENBEVIA.Plugin.BLE.Abstractions;
 using RENBEVIA.Plugin.BLE.Abstractions.Contracts;
+using IDevice = RENBEVIA.Plugin.BLE.Abstractions.Contracts.IDevice;
 
 namespace RENBEVIA.Foundation.Bluetooth.Droid.Services;
 

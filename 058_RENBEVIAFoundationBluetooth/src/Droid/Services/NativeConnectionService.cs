@@ -106,7 +106,7 @@ internal class NativeConnectionService : INativeConnectionService
         }
         catch (Exception ex)
         {
-            Log.Exception(ex, logContent: device.ToString());
+            Log.Exception(ex, header: device.ToString());
         }
     }
 
@@ -124,7 +124,7 @@ internal class NativeConnectionService : INativeConnectionService
         }
         catch (Exception ex)
         {
-            Log.Exception(ex, logContent: device.ToString());
+            Log.Exception(ex, header: device.ToString());
         }
     }
 

@@ -924,7 +924,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
         /// Writes the IntelliZoom setting and reports whether the device answered with error code
         /// 0.
         /// </summary>
-        public async Task<bool> WriteIntelliZoomAsync(IntelliZoom intelliZoom, IHearingSystemInternal hearingSystem, Side side, CancellationToken cancellationToken)
+        public async Task<bool> WriteIntelliZoomAsync(Shared.Abstractions.Models.IntelliZoom intelliZoom, IHearingSystemInternal hearingSystem, Side side, CancellationToken cancellationToken)
         {
             var contracts = await hearingSystem.Fapi().GetContractsAsync(side, cancellationToken);
             if (contracts == null)

@@ -1,0 +1,16 @@
+using RENBEVIA.Foundation.Bluetooth.GattAccess;
+
+namespace RENBEVIA.Foundation.Bluetooth.GattServices.TerminalIoService;
+
+internal static class DataTx
+{
+    /// <summary>
+    /// Part of the serial-port service of the aid's radio module.
+    /// </summary>
+    private const string Id1 = "00000002-0000-1000-8000-008025000000";
+
+    public static readonly IBleCharacteristic Characteristic =
+        new BleCharacteristic("UART Data TX",
+            [Guid.Parse(Id1)],
+            TerminalIoService.Service);
+}

@@ -1,0 +1,64 @@
+// Stand-in for Android.Bluetooth.BluetoothDevice and its enums (Android host API): a remote device known to the
+// phone; bonding it succeeds at once and is announced by the bond-state broadcast, as the phone's OS does.
+using Android.App;
+using Android.Content;
+
+namespace Android.Bluetooth
+{
+    public enum Bond
+    {
+        None = 10,
+        Bonding = 11,
+        Bonded = 12
+    }
+
+    public enum GattStatus
+    {
+        Success = 0,
+        Failure = 257
+    }
+
+    public class BluetoothDevice : Java.Lang.Object
+    {
+        public const string ActionAclConnected = "android.bluetooth.device.action.ACL_CONNECTED";
+        public const string ActionAclDisconnected = "android.bluetooth.device.action.ACL_DISCONNECTED";
+        public const string ActionAclDisconnectRequested = "android.bluetooth.device.action.ACL_DISCONNECT_REQUESTED";
+        public const string ActionBondStateChanged = "android.bluetooth.device.action.BOND_STATE_CHANGED";
+        public const string ExtraDevice = "android.bluetooth.device.extra.DEVICE";
+        public const string ExtraBondState = "android.bluetooth.device.extra.BOND_STATE";
+
+        public BluetoothDevice(string address, string name = null)
+        {
+            Address = address;
+            Name = name;
+        }
+
+        public string Address { get; }
+
+        public string Name { get; }
+
+        public Bond BondState { get; set; } = Bond.None;
+
+        public bool CreateBond()
+        {
+            SetBondState(Bond.Bonded);
+            return true;
+        }
+
+        /// <summary>Hidden from apps on Android; reached through Java reflection.</summary>
+        private bool removeBond()
+        {
+            SetBondState(Bond.None);
+            return true;
+        }
+
+        private void SetBondState(Bond state)
+        {
+            BondState = state;
+            var intent = new Intent(ActionBondStateChanged);
+            intent.PutExtra(ExtraDevice, this);
+            intent.PutExtra(ExtraBondState, (int)state);
+            Application.Context.SendBroadcast(intent);
+        }
+    }
+}

@@ -1,0 +1,205 @@
+using Android.App;
+using Android.Bluetooth;
+using Android.Content;
+using RENBEVIA.Foundation.Bluetooth.Abstractions;
+using RENBEVIA.Foundation.Bluetooth.Abstractions.Exceptions;
+using RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
+using RENBEVIA.Foundation.Bluetooth.Communication.Fapi;
+using RENBEVIA.Foundation.Bluetooth.Communication.Protocols;
+using RENBEVIA.Foundation.Bluetooth.Communication.ProgrammingService;
+using RENBEVIA.Foundation.Bluetooth.Converter;
+using RENBEVIA.Foundation.Bluetooth.Device;
+using RENBEVIA.Foundation.Bluetooth.GapAccess;
+using RENBEVIA.Foundation.Bluetooth.GattServices.HiService;
+using RENBEVIA.Foundation.Shared.Abstractions.Contracts;
+using RENBEVIA.Foundation.Shared.Abstractions.Exceptions;
+using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using RENBEVIA.Plugin.BLE.Abstractions.Contracts;
+
+namespace RENBEVIA.Foundation.Bluetooth.Tests;
+
+/// <summary>058: the BLE hearing system stack over the phone's radio stand-in.</summary>
+public class BluetoothTests
+{
+    private static async Task<IHearingSystemInternal> DiscoverAsync(HearingAid aid)
+    {
+        Foundation.Radio.Adapter.AddDevice(aid.Radio);
+        var found = new TaskCompletionSource<IDiscoveryResult>(TaskCreationOptions.RunContinuationsAsynchronously);
+        using var scan = new CancellationTokenSource(TimeSpan.FromSeconds(10));
+        var discovery = Foundation.Resolve<IDiscovery>();
+        // Aids of earlier tests are still within reach, so only this aid's result counts.
+        var running = discovery.DiscoverHearingSystemsAsync(r =>
+        {
+            if (r.HearingSystem is IHearingSystemInternal hs && hs.GetDevice(Side.Right).Id == aid.Radio.Id)
+                found.TrySetResult(r);
+        }, scan.Token);
+        var result = await found.Task.WaitAsync(scan.Token);
+        await scan.CancelAsync();
+        await running;
+        Assert.True(result.HasRight);
+        Assert.False(result.IsComplete);
+        return (IHearingSystemInternal)result.HearingSystem;
+    }
+
+    private static async Task<IHearingSystemInternal> SelectAsync(HearingAid aid)
+    {
+        var hs = await DiscoverAsync(aid);
+        Assert.True(await hs.SelectAsync());
+        return hs;
+    }
+
+    [Fact]
+    public async Task AnAdvertisedHearingAidIsDiscoveredWithItsSideSerialAndPartner()
+    {
+        var aid = new HearingAid();
+        var hs = await DiscoverAsync(aid);
+
+        Assert.Equal(new[] { Side.Right }, hs.Sides);
+        Assert.Equal(aid.Serial, hs.DiscoveryInformation().GetSerialNumber(Side.Right));
+        Assert.Equal("Left|Binaural|300", hs.DiscoveryInformation().GetPartnerId(Side.Right));
+        Assert.Equal(Platform.D13, hs.GetDevice(Side.Right).Platform);
+    }
+
+    [Fact]
+    public async Task SelectingBondsAndConnectsAndALostLinkDisconnectsIt()
+    {
+        var aid = new HearingAid();
+        var hs = await SelectAsync(aid);
+        Assert.Equal(Bond.Bonded, ((BluetoothDevice)aid.Radio.NativeDevice).BondState);
+        Assert.Equal(ConnectionStatus.Connected, hs.DeviceState().GetConnectionStatus(Side.Right));
+
+        var lost = new TaskCompletionSource<ConnectionStatus>(TaskCreationOptions.RunContinuationsAsynchronously);
+        hs.DeviceState().ConnectionStatusChanged += (_, e) => lost.TrySetResult(e.ConnectionStatus);
+        Foundation.Radio.Adapter.LoseConnection(aid.Radio, 8);
+
+        Assert.Equal(ConnectionStatus.Disconnected, await lost.Task.WaitAsync(TimeSpan.FromSeconds(5)));
+        await hs.DeselectAsync(default);
+        Assert.False(hs.IsSelected);
+    }
+
+    [Fact]
+    public async Task AVolumeGoesOutOnTheBasicControlCommandAsItsPosition()
+    {
+        var aid = new HearingAid();
+        var hs = await SelectAsync(aid);
+        var volume = Foundation.Resolve<IVolumeConverter>().FromVolume(Foundation.Resolve<IVolumeProvider>().FromSlider(10), 16);
+
+        Assert.Equal(new Version(2, 0), await hs.Protocols.GetBasicControlCommandInfoVersion(Side.Right, default));
+        Assert.True(await Foundation.Resolve<IBasicCommandProtocol>().WriteVolumeAsync(volume, hs, Side.Right, default));
+
+        Assert.Equal(new byte[] { 4, volume.Position }, aid.BasicControl.Written.Last());
+    }
+
+    [Fact]
+    public async Task AFapiRequestGoesOutOnTheRequestCharacteristicAndItsResponseComesBack()
+    {
+        var aid = new HearingAid();
+        var hs = await SelectAsync(aid);
+        aid.FapiRequest.OnWrite = request => { aid.FapiResponse.Notify(request.Reverse().ToArray()); return null; };
+        var device = hs.GetDevice(Side.Right);
+        var messenger = new FapiGattMessenger(device, device.Subscriptions);
+        var response = new TaskCompletionSource<byte[]>(TaskCreationOptions.RunContinuationsAsynchronously);
+        EventHandler<byte[]> handler = (_, data) => response.TrySetResult(data);
+
+        Assert.True(await messenger.StartUpdatesAsync(handler, default));
+        Assert.True(await messenger.SendRequestAsync([1, 2, 3], default));
+
+        Assert.Equal(new byte[] { 1, 2, 3 }, aid.FapiRequest.Written.Single());
+        Assert.Equal(new byte[] { 3, 2, 1 }, await response.Task.WaitAsync(TimeSpan.FromSeconds(5)));
+    }
+
+    [Fact]
+    public async Task TheProgrammingRelayOpensTheControlChannelAndCarriesARequest()
+    {
+        var aid = new HearingAid();
+        var hs = await SelectAsync(aid);
+        // The aid answers each control command with its id and Success (10); the version is 1.2.
+        aid.ControlRequest.OnWrite = command => { aid.ControlResponse.Notify(command[0] == 12 ? [12, 10, 1, 2] : [command[0], 10]); return null; };
+        aid.DataRequest.OnWrite = request => { aid.DataResponse.Notify([.. request, 0xAA]); return null; };
+        var connection = Foundation.Resolve<IProgrammingConnection>();
+
+        var opened = await connection.OpenConnectionAsync(hs, Side.Right, default, withHighPerformanceMode: false);
+        var response = await connection.SendRequest(hs, Side.Right, new TaltalinProgrammingRequest([7, 8], 3), default);
+
+        Assert.Equal(OpenResult.Success, opened.OpenResult);
+        Assert.Equal(new byte[] { 12 }, aid.ControlRequest.Written[0]);
+        Assert.Equal(0, aid.ControlRequest.Written[1][0]);
+        Assert.Equal(new byte[] { 7, 8, 0xAA }, response.Data);
+        Assert.True(await connection.CloseConnectionAsync(hs, Side.Right));
+    }
+
+    [Fact]
+    public async Task AProgrammingModeStartedByAnotherClientIsRefused()
+    {
+        var aid = new HearingAid();
+        var hs = await SelectAsync(aid);
+        // 0 = programming mode already active.
+        aid.ControlRequest.OnWrite = command => { aid.ControlResponse.Notify(command[0] == 12 ? [12, 10, 1, 0] : [command[0], 0]); return null; };
+
+        await Assert.ThrowsAsync<ProgrammingServiceStartedByOtherClientException>(() =>
+            Foundation.Resolve<IProgrammingConnection>().OpenConnectionAsync(hs, Side.Right, default, false));
+        Assert.Equal(ProgrammingState.Unknown, hs.GetDevice(Side.Right).ProgrammingState);
+    }
+
+    [Fact]
+    public async Task AnAclConnectedBroadcastReportsTheDeviceAddressAsItsId()
+    {
+        var service = Foundation.Resolve<INativeConnectionService>();
+        var reported = new TaskCompletionSource<Guid>(TaskCreationOptions.RunContinuationsAsynchronously);
+        service.AclConnected += (_, id) => reported.TrySetResult(id);
+        service.StartAclChanges();
+
+        var intent = new Intent(BluetoothDevice.ActionAclConnected);
+        intent.PutExtra(BluetoothDevice.ExtraDevice, new BluetoothDevice("00:11:22:AA:BB:CC"));
+        Application.Context.SendBroadcast(intent);
+
+        Assert.Equal("00:11:22:AA:BB:CC", Utils.Settings.ToAddress(await reported.Task.WaitAsync(TimeSpan.FromSeconds(5))));
+    }
+
+    [Fact]
+    public async Task TheGattGenerationFollowsTheServicesTheAidOffers()
+    {
+        var converter = Foundation.Resolve<IGattVersionConverter>();
+        IReadOnlyList<IService> Services(params string[] ids)
+        {
+            var device = new Plugin.BLE.Device(Guid.NewGuid(), "x");
+            foreach (var id in ids) device.AddService(Guid.Parse(id));
+            return device.Services;
+        }
+
+        const string Base = "c8f7a831-21b2-45b8-87f8-bd49a13eff49", Second = "c8f7d5ad-21b2-45b8-87f8-bd49a13eff49", Battery = "56772eaf-2153-4f74-acf3-4368d99fbf5a";
+        Assert.Equal(6, (await converter.ToGattVersion(Services(Base, Second))).Major);
+        Assert.Equal(7, (await converter.ToGattVersion(Services(Base, Second, Battery))).Major);
+        await Assert.ThrowsAsync<UnknownGattVersionException>(() => converter.ToGattVersion(Services(Battery)));
+    }
+
+    [Fact]
+    public void AHiTypeMustBeSixBytes()
+    {
+        var parser = Foundation.Resolve<IHiTypeParser>();
+
+        Assert.Equal(0x0201UL, parser.ToId([1, 2, 0, 0, 0, 0]));
+        Assert.Throws<ValueIsInvalidException>(() => parser.ToId([1, 2, 3]));
+    }
+
+    [Fact]
+    public async Task DiscoveryAndWritesNeedBluetoothAndALink()
+    {
+        var aid = new HearingAid();
+        var hs = await SelectAsync(aid);
+        await hs.DeselectAsync(default);
+        await Assert.ThrowsAsync<HearingAidNotConnectedException>(() =>
+            hs.GetDevice(Side.Right).WriteAsync(BasicControlCommand.Characteristic, [4, 1], default));
+
+        Foundation.Radio.State = BluetoothState.Off;
+        try
+        {
+            await Assert.ThrowsAsync<BluetoothDisabledException>(() =>
+                Foundation.Resolve<IDiscovery>().DiscoverHearingSystemsAsync(_ => { }, default));
+        }
+        finally
+        {
+            Foundation.Radio.State = BluetoothState.On;
+        }
+    }
+}
