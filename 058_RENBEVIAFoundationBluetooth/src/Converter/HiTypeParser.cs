@@ -64,7 +64,7 @@ internal class HiTypeParser : IHiTypeParser
     {
         if (data.Length != 6)
         {
-            throw new ValueIsInvalidException("Hi Type", BitConverter.ToString(data ?? []));
+            throw new ValueIsInvalidException("Hi Type", data);
         }
 
         // Pads to eight bytes so BitConverter can read a 64-bit value; the two upper bytes stay

@@ -241,7 +241,7 @@ internal class DiscoveryInformation : IDiscoveryInformation
         {
             Log.Error($"Hi ID has wrong length: {result.Data.Length}.", device.ToString());
 
-            throw new ValueIsInvalidException("HI ID", BitConverter.ToString(result.Data ?? []));
+            throw new ValueIsInvalidException("HI ID", result.Data);
         }
 
         // Only the first 6 bytes are decoded, so a 7-byte value loses its last byte and a 6-byte
@@ -285,7 +285,7 @@ internal class DiscoveryInformation : IDiscoveryInformation
         {
             Log.Error($"Partner ID has wrong length: {result.Data.Length}.", device.ToString());
 
-            throw new ValueIsInvalidException("Partner ID", BitConverter.ToString(result.Data ?? []));
+            throw new ValueIsInvalidException("Partner ID", result.Data);
         }
 
         // As with the instrument ID, only the first 6 of 6 or 7 bytes are kept.
@@ -335,7 +335,7 @@ internal class DiscoveryInformation : IDiscoveryInformation
         // and returned.
         if (result.Data.Length == 0)
         {
-            throw new ValueIsInvalidException("Serial Number", BitConverter.ToString(result.Data ?? []));
+            throw new ValueIsInvalidException("Serial Number", result.Data);
         }
 
         // The device ID is passed along with the raw bytes to the serial-number parser.
@@ -373,7 +373,7 @@ internal class DiscoveryInformation : IDiscoveryInformation
         if (earResult.Data.Length != 1)
         {
             Log.Error($"Side has wrong length: {earResult.Data.Length}.", device.ToString());
-            throw new ValueIsInvalidException("Side", BitConverter.ToString(earResult.Data ?? []));
+            throw new ValueIsInvalidException("Side", earResult.Data);
         }
 
         // Only the Left and Right enum values are accepted, so the cast below never produces
@@ -410,7 +410,7 @@ internal class DiscoveryInformation : IDiscoveryInformation
             Log.Error($"Identifiers has wrong length: {result.Data.Length}", device.ToString());
             // The exception is labelled as the brand ID, even though every reader of the
             // identifiers block reaches this check.
-            throw new ValueIsInvalidException("Brand ID", BitConverter.ToString(result.Data ?? []));
+            throw new ValueIsInvalidException("Brand ID", result.Data);
         }
 
         // Only a block of exactly 10 bytes is cached on the device, so a short or long read is
@@ -462,7 +462,7 @@ internal class DiscoveryInformation : IDiscoveryInformation
         if (result.Data.Length == 0)
         {
             Log.Error("Manufacturer is empty.", device.ToString());
-            throw new ValueIsInvalidException("Manufacturer", BitConverter.ToString(result.Data ?? []));
+            throw new ValueIsInvalidException("Manufacturer", result.Data);
         }
 
         var manufacturer = Encoding.UTF8.GetString(result.Data, 0, result.Data.Length);

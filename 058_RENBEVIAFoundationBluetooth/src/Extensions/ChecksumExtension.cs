@@ -73,7 +73,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             // Anything other than exactly four bytes is rejected, and the general catch below
             // turns that into InvalidChecksum.
             if (rawResult.Data == null || rawResult.Data.Length != 4)
-               throw new Shared.Abstractions.Exceptions.ValueIsInvalidException("CRC", BitConverter.ToString(rawResult.Data ?? []));
+               throw new Shared.Abstractions.Exceptions.ValueIsInvalidException("CRC", rawResult.Data);
             // The characteristic delivers the most significant byte first, and reversing it suits
             // BitConverter on a little-endian host. Example: 00 00 01 02 becomes 258.
             return BitConverter.ToInt32(rawResult.Data.Reverse().ToArray(), 0);

@@ -138,7 +138,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             // string.
             if (result.Data.Length == 0)
             {
-                throw new ValueIsInvalidException("Firmware Version", BitConverter.ToString(result.Data ?? []));
+                throw new ValueIsInvalidException("Firmware Version", result.Data);
             }
 
             return Encoding.UTF8.GetString(result.Data,0,result.Data.Length);

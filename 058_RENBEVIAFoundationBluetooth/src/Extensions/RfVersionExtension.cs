@@ -63,7 +63,7 @@ internal class RfVersionExtension : IRfVersionExtension, IExtension
 
         if (readResult.Data.Length == 0)
         {
-            throw new ValueIsInvalidException("RF Version", BitConverter.ToString(readResult.Data ?? []));
+            throw new ValueIsInvalidException("RF Version", readResult.Data);
         }
 
         // The characteristic bytes are decoded as UTF-8 and parsed by the Version constructor, so
@@ -133,7 +133,7 @@ internal class RfVersionExtension : IRfVersionExtension, IExtension
 
         if (readResult.Data.Length == 0)
         {
-            throw new ValueIsInvalidException("Firmware Version", BitConverter.ToString(readResult.Data ?? []));
+            throw new ValueIsInvalidException("Firmware Version", readResult.Data);
         }
         
         return Encoding.UTF8.GetString(readResult.Data, 0, readResult.Data.Length);

@@ -151,7 +151,7 @@ internal class RuleSetVersionExtension : IRuleSetVersionExtensionInternal
 		// Version.
 		if (readResult.Data.Length == 0)
 		{
-			throw new Shared.Abstractions.Exceptions.ValueIsInvalidException("RF Version", BitConverter.ToString(readResult.Data ?? []));
+			throw new Shared.Abstractions.Exceptions.ValueIsInvalidException("RF Version", readResult.Data);
 		}
 		// The revision text must parse as a Version, for example "2.1.0"; other text makes the
 		// Version constructor throw.

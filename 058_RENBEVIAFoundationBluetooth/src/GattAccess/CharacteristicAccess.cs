@@ -88,7 +88,7 @@ internal class CharacteristicAccess : ICharacteristicAccess
                     return new ReadResult(nativeCharacteristic.Id, []);
                 }
 
-                throw new ValueIsInvalidException($"[{characteristic.Description}]", BitConverter.ToString(data ?? []));
+                throw new ValueIsInvalidException($"[{characteristic.Description}]", data);
             }
 
             Log.Message(

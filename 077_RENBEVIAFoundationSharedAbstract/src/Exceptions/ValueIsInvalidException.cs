@@ -17,6 +17,11 @@ public class ValueIsInvalidException : SharedException
     {
     }
 
+    public ValueIsInvalidException(string name, byte[] value)
+      : this(name, BitConverter.ToString(value ?? []))
+    {
+    }
+
     public ValueIsInvalidException(string name, int length)
       : base($"Value of '{name}' has invalid length '{length}'")
     {

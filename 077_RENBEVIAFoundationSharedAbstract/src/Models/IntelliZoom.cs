@@ -15,6 +15,7 @@ public enum IntelliZoom
     DirMicAdaptive3 = 8,
     NarrowFocus1 = 9,
     NarrowFocus2 = 10,
+    SoundScape = 11,
     Unknown = 255,
 
     // The listening directions the acoustic zoom commands name, position 0 to 10.

@@ -30,9 +30,24 @@ public enum Platform
     Sesame = D12,
     NoahLink = D12,
     RmW = D12,
+    Android = D12,
 
     // Service devices, not hearing-instrument chips.
     ApplicationServices = 100,
     TinnitusServices = 101,
-    SoundBalance = 102
+    SoundBalance = 102,
+
+    // Platforms the Bluetooth code names by their own codes, whose chip generation it does not tell.
+    Alhena = 12,
+    Alhena_F = 13,
+    SceptoR = 14,
+    FosterR = 15,
+    FosterRPreL = 16,
+    HeaderAid1 = 17,
+    Nucleus = 18,
+    Sirius = 19,
+    PhonakLyraL3 = 20,
+    PhonakLyraM3 = 21,
+    Starkey = 22,
+    Wickala1 = 23
 }

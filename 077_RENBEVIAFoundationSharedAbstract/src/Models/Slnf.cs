@@ -9,5 +9,6 @@ public enum Slnf
     Left = 2,
     Back = 3,
     Right = 4,
+    NarrowFocus = 5,
     Unknown = 255
 }

@@ -10,5 +10,8 @@ public enum VolumeControlStepSize
     Step16dB = 2,
     Step24dB = 3,
     Step32dB = 4,
-    Unknown = 255
+    Unknown = 255,
+
+    // No volume control: a step of 0 dB.
+    None = Step0dB
 }

@@ -8,6 +8,11 @@ namespace RENBEVIA.Foundation.LifeCycle.Foundation.Core.Models
         None,
         Start,
         Sleep,
-        Resume
+        Resume,
+
+        // The app states the connection code names: started without a screen, in the foreground, in the background.
+        Headless = Start,
+        Foreground = Resume,
+        Background = Sleep
     }
 }
