@@ -69,7 +69,9 @@ namespace Component.Core.MAUI
           o => o.MapFrom(r => r.NotifyTime))
         .ForMember(
           r => r.RepeatType,
-          o => o.MapFrom(r => r.RepeatType));
+          o => o.MapFrom(r => r.RepeatType))
+        // The reverse map hands a requested schedule on to the plugin.
+        .ReverseMap();
     }
   }
 }

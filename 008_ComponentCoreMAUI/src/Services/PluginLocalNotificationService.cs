@@ -61,11 +61,12 @@ public class PluginLocalNotificationService : ILocalNotificationService
 
         var request = new NotificationRequest
         {
-            CategoryType = notificationRequest.Category,
+            CategoryType = (Plugin.LocalNotification.NotificationCategoryType)notificationRequest.Category,
             Title = notificationRequest.Title,
             Description = notificationRequest.Body,
             ReturningData = notificationRequest.ReturningData,
             NotificationId = notificationRequest.NotificationId,
+            Schedule = _mapper.Map<NotificationRequestSchedule>(notificationRequest.Schedule),
             Android = new AndroidOptions
             {
                 IconSmallName = { ResourceName = notificationRequest.AppIcon ?? DefaultAppIconName },

@@ -1,6 +1,7 @@
 using Microsoft.Maui.Controls;
 using System;
 using System.Drawing;
+using Color = System.Drawing.Color;
 using System.Globalization;
 
 namespace Component.UI.Elements.MAUI.Converters

@@ -7,6 +7,7 @@ using Component.UI.Elements.ViewModels;
 using Microsoft.Extensions.DependencyInjection;
 using System.Collections.Concurrent;
 using System.Drawing;
+using Color = System.Drawing.Color;
 using View = Component.UI.Elements.MAUI.Views.ToastMessage;
 
 namespace Component.UI.Elements.MAUI.Services;

@@ -1,0 +1,7 @@
+namespace Component.Contracts.Models
+{
+    public enum LocalNotificationRepeat
+    {
+        None
+    }
+}
