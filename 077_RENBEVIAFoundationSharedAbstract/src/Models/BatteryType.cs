@@ -12,16 +12,22 @@ public enum BatteryType
     NickelMetalHydride = 1,
     LithiumIon = 2,
     Styletto = 3,
+
+    // Kinds the FAPI battery steps report where they do not name the chemistry.
+    Rechargeable = 4,
+    Disposable = 5,
+    NotApplicable = 6,
+    NotAvailable = 7,
     Unknown = 255
 }
 
 public static class BatteryTypeExtension
 {
     /// <summary>
-    /// Only ZincAir and Unknown return false.
+    /// The rechargeable chemistries and Rechargeable return true.
     /// </summary>
     public static bool IsRechargeable(this BatteryType batteryType)
     {
-        return batteryType == BatteryType.LithiumIon || batteryType == BatteryType.NickelMetalHydride || batteryType == BatteryType.Styletto;
+        return batteryType == BatteryType.LithiumIon || batteryType == BatteryType.NickelMetalHydride || batteryType == BatteryType.Styletto || batteryType == BatteryType.Rechargeable;
     }
 }

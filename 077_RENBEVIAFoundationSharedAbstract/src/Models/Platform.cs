@@ -49,5 +49,7 @@ public enum Platform
     PhonakLyraL3 = 20,
     PhonakLyraM3 = 21,
     Starkey = 22,
-    Wickala1 = 23
+    Wickala1 = 23,
+    Experia = 24,
+    Max = 25
 }
