@@ -1,3 +1,5 @@
+using Component.Contracts.Models;
+
 namespace Component.Contracts
 {
     /// <summary>

@@ -126,7 +126,7 @@ namespace Component.CloudProMobile.CloudProgrammer.Services
         {
             answer.SessionId = requestDto.SessionId;
             answer.MessageId = requestDto.MessageId;
-            answer.ErrorCode = CloudProErrorCode.InternalProgrammerFault;
+            answer.ErrorCode = CloudProErrorCode.DtoVersionNotSupported;
 
             _signalRClient.Invoke("ConnectToHearingAidsAnswer", sender, _pushContent.PatientId, answer);
         }
@@ -247,7 +247,7 @@ namespace Component.CloudProMobile.CloudProgrammer.Services
                     return;
                 }
 
-                if (signal.SignalToExecute == CloudProSignal.EndRemoteFittingSession)
+                if (signal.SignalToExecute == CloudProSignal.EndFittingSession)
                 {
                     if (CurrentConfirmedSession == null)
                     {
@@ -270,7 +270,7 @@ namespace Component.CloudProMobile.CloudProgrammer.Services
                 var returnDto = new AckMessageDto { SessionId = signal.SessionId, MessageId = signal.MessageId };
                 switch (signalToExecute)
                 {
-                    case CloudProSignal.ReestablishConnection:
+                    case CloudProSignal.ReestablisheBleConnection:
                         try
                         {
                             LogAndPopulate(LogLevel.Information, "ReestablishConnection called");
@@ -278,12 +278,12 @@ namespace Component.CloudProMobile.CloudProgrammer.Services
                         }
                         catch (CloudProException)
                         {
-                            returnDto.ErrorCode = CloudProErrorCode.BluetoothConnectionError;
+                            returnDto.ErrorCode = CloudProErrorCode.SignalReestablishBleFailed;
                             returnDto.ErrorText = "Could not reestablish ble connection";
                         }
                         _signalRClient.Invoke("AckMessage", sender, _pushContent.PatientId, returnDto);
                         break;
-                    case CloudProSignal.EndRemoteFittingSession:
+                    case CloudProSignal.EndFittingSession:
                         StopHearingSystemsProgrammingService();
                         EndRemoteFittingSession();
                         break;
@@ -348,7 +348,7 @@ namespace Component.CloudProMobile.CloudProgrammer.Services
                 answerDto.LeftHiConnected = _bleHearingAidAccess.Left != null && _bleHearingAidAccess.Left.IsConnected;
                 answerDto.RightHiConnected = _bleHearingAidAccess.Right != null && _bleHearingAidAccess.Right.IsConnected;
 
-                if (answerDto.ErrorCode != CloudProErrorCode.Ok)
+                if (answerDto.ErrorCode != CloudProErrorCode.None)
                 {
                     answerDto.ErrorText = $"Error while connecting to HIs";
                     string details = "Error will be transfered to cxx" + "\r" +
@@ -416,7 +416,7 @@ namespace Component.CloudProMobile.CloudProgrammer.Services
                 IBleHearingAid iBleHearingAid = (side == Side.Right) ? _bleHearingAidAccess.Right : _bleHearingAidAccess.Left;
                 if (iBleHearingAid == null || !iBleHearingAid.IsConnected)
                 {
-                    throw new CloudProException(CloudProErrorCode.HICommunicationProblem, $"HearingAid ({requestDto.Side}) not connected");
+                    throw new CloudProException(CloudProErrorCode.HearingAidNotConnected, $"HearingAid ({requestDto.Side}) not connected");
                 }
 
                 await iBleHearingAid.I2CSendFrame(requestDto.RequestData, answer, requestDto.BleTransceiveTimeoutMs);
@@ -506,17 +506,17 @@ namespace Component.CloudProMobile.CloudProgrammer.Services
         private void CheckIfHearingAidsNotPairedAndThrowsIfNecessary()
         {
             if (_bleHearingAidAccess.IsMonauralRight &&
-                (_bleHearingAidAccess.Right == null || _bleHearingAidAccess.Right.BondState == RENBEVIA.Foundation.Bluetooth.Abstractions.Models.BondState.None)
+                (_bleHearingAidAccess.Right == null || _bleHearingAidAccess.Right.BondState == RENBEVIA.Foundation.Bluetooth.Abstractions.Models.BondState.NotBonded)
                 ||
                 _bleHearingAidAccess.IsMonauralLeft &&
-                (_bleHearingAidAccess.Left == null || _bleHearingAidAccess.Left.BondState == RENBEVIA.Foundation.Bluetooth.Abstractions.Models.BondState.None)
+                (_bleHearingAidAccess.Left == null || _bleHearingAidAccess.Left.BondState == RENBEVIA.Foundation.Bluetooth.Abstractions.Models.BondState.NotBonded)
                 ||
                 (_bleHearingAidAccess.IsBinaural &&
                  (_bleHearingAidAccess.Left == null || _bleHearingAidAccess.Right == null ||
-                  _bleHearingAidAccess.Left.BondState == RENBEVIA.Foundation.Bluetooth.Abstractions.Models.BondState.None ||
-                  _bleHearingAidAccess.Right.BondState == RENBEVIA.Foundation.Bluetooth.Abstractions.Models.BondState.None)))
+                  _bleHearingAidAccess.Left.BondState == RENBEVIA.Foundation.Bluetooth.Abstractions.Models.BondState.NotBonded ||
+                  _bleHearingAidAccess.Right.BondState == RENBEVIA.Foundation.Bluetooth.Abstractions.Models.BondState.NotBonded)))
             {
-                throw new CloudProException(CloudProErrorCode.NotPaired);
+                throw new CloudProException(CloudProErrorCode.HearingAidNotPaired);
             }
         }
 
@@ -529,7 +529,7 @@ namespace Component.CloudProMobile.CloudProgrammer.Services
             }
             if (bleNotAvailable)
             {
-                throw new CloudProException(CloudProErrorCode.BluetoothNotAvailable);
+                throw new CloudProException(CloudProErrorCode.BleAdapterNotAvailable);
             }
         }
 
@@ -537,12 +537,12 @@ namespace Component.CloudProMobile.CloudProgrammer.Services
         {
             if (ex is BleHearingAidNotPairedException)
             {
-                throw new CloudProException(CloudProErrorCode.NotPaired);
+                throw new CloudProException(CloudProErrorCode.HearingAidNotPaired);
             }
 
             if (ex is BleHearingAidNotSupportedException)
             {
-                throw new CloudProException(CloudProErrorCode.DeviceNotCompatibleWithBle);
+                throw new CloudProException(CloudProErrorCode.UnsupportedTaltalinHearingAidsPaired);
             }
         }
 
@@ -554,7 +554,7 @@ namespace Component.CloudProMobile.CloudProgrammer.Services
 
                 if (!connected)
                 {
-                    throw new CloudProException(CloudProErrorCode.HIConnectionFailed);
+                    throw new CloudProException(CloudProErrorCode.HearingAidConnectionError);
                 }
             }
         }

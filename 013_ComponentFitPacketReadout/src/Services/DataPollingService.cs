@@ -4,6 +4,7 @@ using System.Timers;
 using Component.Contracts;
 using Component.FitPacketReadout.Interfaces;
 using Microsoft.Extensions.Logging;
+using ITimer = Component.Contracts.ITimer;
 
 namespace Component.FitPacketReadout.Services;
 

@@ -1,4 +1,4 @@
-namespace Component.Contracts
+namespace Component.Contracts.Models
 {
     /// <summary>
     /// Names one setting of a service; <see cref="Id"/> is the storage key, and
@@ -11,6 +11,10 @@ namespace Component.Contracts
             ServiceName = serviceName;
             Name = name;
             DefaultValue = defaultValue;
+        }
+
+        public ConfigurationKey(string serviceName, string name) : this(serviceName, name, default)
+        {
         }
 
         public string ServiceName { get; }

@@ -1,0 +1,10 @@
+namespace Component.Contracts
+{
+    /// <summary>
+    /// The version of the running app.
+    /// </summary>
+    public interface IApplicationVersionService
+    {
+        Version CurrentVersion { get; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Component.HearingAidConnection.Abstractions
+{
+    /// <summary>
+    /// Whether the current hearing system is connected.
+    /// </summary>
+    public enum ConnectionState
+    {
+        Disconnected,
+        Connected
+    }
+}

@@ -1,0 +1,93 @@
+using Component.HearingAidConnection.Abstractions;
+using Component.HearingAidConnection.Services;
+using Component.HearingAidConnection.ViewModels;
+using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using BleHearingSystem = RENBEVIA.Foundation.Bluetooth.Abstractions.IHearingSystem;
+
+namespace Component.HearingAidConnection.Tests;
+
+public class HearingAidConnectionTests
+{
+    [Fact]
+    public async Task ScanningStartsOnArrivalAndSelectingStoresTheIdsAndOpensTheConfiguredPage()
+    {
+        var phone = new Phone();
+        var aid = new FakeHearingSystem(Side.Right);
+        phone.Discovery.Results.Add(new FakeDiscoveryResult(7, aid, IsComplete: true));
+        await phone.Config.SetConfiguration(ConfigurationKeys.PagePathToNavigateAfterHearingAidConnection, "/home");
+        var changes = new List<(BleHearingSystem Old, BleHearingSystem New)>();
+        phone.Get<IBleHearingSystemProvider>().BleHearingSystemChanged += (_, e) => changes.Add((e.OldHearingSystem, e.NewHearingSystem));
+        var scan = phone.Get<ScanPageViewModel>();
+
+        await scan.OnNavigatedTo(null!);
+        await Phone.Eventually(() => scan.DiscoveredHearingAids.Count == 1);
+        Assert.True(scan.IsScanning);
+        await scan.SelectCommand.ExecuteAsync(scan.DiscoveredHearingAids[0]);
+
+        Assert.Same(aid, phone.Get<IBleHearingSystemProvider>().BleHearingSystem);
+        Assert.Equal((null, aid), Assert.Single(changes));
+        // A right-only system stores only the right id.
+        Assert.Equal(new Dictionary<Side, Guid> { [Side.Right] = FakeHearingSystem.RightId },
+            await phone.Get<IBleHearingSystemPersistenceService>().GetStoredIds());
+        Assert.Equal(["/home"], phone.Roots);
+        await Phone.Eventually(() => !scan.IsScanning && !phone.Discovery.IsDiscovering);
+    }
+
+    [Fact]
+    public async Task TheScanButtonTogglesAndOnlyCompleteResultsCanBeSelected()
+    {
+        var phone = new Phone();
+        phone.Discovery.Results.Add(new FakeDiscoveryResult(1, new FakeHearingSystem(Side.Left), IsComplete: false));
+        var scan = phone.Get<ScanPageViewModel>();
+
+        var scanning = scan.StartScanCommand.ExecuteAsync(null!);
+        await Phone.Eventually(() => scan.IsScanning && scan.ButtonText == "Stop scan");
+        Assert.False(scan.SelectCommand.CanExecute(scan.DiscoveredHearingAids.Single()));
+        await scan.StartScanCommand.ExecuteAsync(null!);
+        await scanning;
+
+        Assert.False(scan.IsScanning);
+        Assert.False(phone.Discovery.IsDiscovering);
+        Assert.Equal("Start scan", scan.ButtonText);
+    }
+
+    [Fact]
+    public async Task ReconnectingSelectsTheStoredSystemAndOpensTheConfiguredPage()
+    {
+        var phone = new Phone();
+        var aids = new FakeHearingSystem(Side.Left, Side.Right);
+        await phone.Get<IBleHearingSystemPersistenceService>().StoreHearingSystem(aids);
+        await phone.Config.SetConfiguration(ConfigurationKeys.PagePathToNavigateAfterHearingAidConnection, "/home");
+        phone.Discovery.Bonded = aids;
+
+        await phone.Get<ReconnectPageViewModel>().OnNavigatedTo(null!);
+        await Phone.Eventually(() => phone.Roots.Count == 1);
+
+        Assert.Equal("/home", phone.Roots[0]);
+        Assert.Same(aids, phone.Get<IBleHearingSystemProvider>().BleHearingSystem);
+        Assert.Equal(new Dictionary<Side, Guid> { [Side.Left] = FakeHearingSystem.LeftId, [Side.Right] = FakeHearingSystem.RightId },
+            phone.Discovery.AskedFor);
+    }
+
+    [Fact]
+    public async Task AGoneAidOrTheDeleteButtonClearsBothIdsAndReturnsToTheScanPage()
+    {
+        var phone = new Phone();
+        var persistence = phone.Get<IBleHearingSystemPersistenceService>();
+        var aids = new FakeHearingSystem(Side.Left, Side.Right);
+        await persistence.StoreHearingSystem(aids);
+        phone.Discovery.Gone.Add(FakeHearingSystem.RightId);
+        var reconnect = phone.Get<ReconnectPageViewModel>();
+
+        await reconnect.OnNavigatedTo(null!);
+        await Phone.Eventually(() => phone.Roots.Count == 1);
+        Assert.Empty(await persistence.GetStoredIds());
+        Assert.Null(phone.Discovery.AskedFor);
+
+        await persistence.StoreHearingSystem(aids);
+        await reconnect.DeleteHisCommand.ExecuteAsync(null!);
+
+        Assert.Empty(await persistence.GetStoredIds());
+        Assert.Equal([PageKeys.ScanPage, PageKeys.ScanPage], phone.Roots);
+    }
+}
