@@ -167,7 +167,7 @@ namespace Component.Branding.Brands
         /// </summary>
         public override BrandInfo BrandInfo => new()
         {
-            BrandIdentifier = (int)BrandIdentifier.Default,
+            BrandIdentifier = (int)EnumBrand.WhiteLabel,
             DisplayId = (int)BrandDisplayId.OpnT,
             AppRecord = 8
         };

@@ -136,7 +136,7 @@ namespace Component.Branding.Brands
         /// </summary>
         public override BrandInfo BrandInfo => new()
         {
-            BrandIdentifier = (int)BrandIdentifier.Vibe,
+            BrandIdentifier = (int)EnumBrand.SiemensVibe,
             DisplayId = (int)BrandDisplayId.Vibe,
             AppRecord = 2
         };

@@ -17,11 +17,12 @@ namespace Component.HearingAidSimulation.Wellbeing.Persistency
         }
 
         /// <summary>
-        /// Table must exist before CreateEntity inserts rows into it.
+        /// Tables must exist before CreateEntity and AddFitPacketsAsync insert rows into them.
         /// </summary>
         public async Task CreateEntityTable()
         {
             await _database.CreateTableAsync(typeof(WellbeingEntity));
+            await _database.CreateTableAsync(typeof(FitPacketEntity));
         }
 
         /// <summary>

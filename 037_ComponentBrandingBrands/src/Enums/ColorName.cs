@@ -75,6 +75,24 @@ namespace Component.Branding.Brands.Enums
         ActiveBorderColor,
         DialogAndPopUpPageIconColor,
         BannerErrorBackgroundColor,
-        ListItemColor
+        ListItemColor,
+        RatingAlertBackgroundColor,
+        ConnectionHeaderBackgroundColor,
+        ConsentContentTextColor,
+        IconColor,
+        CountryPickerBorderColor,
+        CountryPickerBackgroundColor,
+        CountrySearchBackgroundColor,
+        CountrySearchBarBackgroundColor,
+        CountrySearchBarTextColor,
+        ConsentSwitchToggleOffColor,
+        ConsentImageColor,
+        WhiteColor,
+        PrivacyManagementSettingsListColor,
+        ConsentButtonBackgroundColor,
+        LanguageSearchBarBackgroundColor,
+        DialogAndPopupColor,
+        CountryPickerTextColor,
+        BrandWelcomeTextColor
     }
 }

@@ -218,8 +218,8 @@ namespace Component.Branding.Brands.PrivateLabel
         {
             BrandIdentifier = BrandIdentifier.AmiosAm,
             MfBrandIdentifier = (int)MfBrandIdentifier.Am,
-            DisplayId = BrandDisplayId.AM,
-            AppRecord = AppRecords.AmAppiOS,
+            DisplayId = (int)BrandDisplayId.AM,
+            AppRecord = (int)AppRecord.PrivateLabel,
             BrandDisplayName = "A&M"
         };
 
@@ -227,7 +227,7 @@ namespace Component.Branding.Brands.PrivateLabel
         /// nameof yields the string "AM" at compile time, so renaming the enum member renames the
         /// brand name with it.
         /// </summary>
-        public override string Name => nameof(BrandName.AM);
+        public override string Name => nameof(BrandDisplayId.AM);
 
         /// <summary>
         /// Public and called from the constructor. The values come from constants and from fields

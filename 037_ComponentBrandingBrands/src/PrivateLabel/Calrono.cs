@@ -167,7 +167,7 @@ public class Calrono : BasePrivateLabel
     public override BrandInfo BrandInfo => new()
     {
         BrandIdentifier = 6,
-        DisplayId = BrandDisplayId.BrandTest,
+        DisplayId = (int)BrandDisplayId.BrandTest,
         AppRecord = 5,
         BrandDisplayName = "Calrono",
     };

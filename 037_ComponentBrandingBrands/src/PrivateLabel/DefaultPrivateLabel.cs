@@ -176,7 +176,7 @@ namespace Component.Branding.Brands.PrivateLabel
 		/// </summary>
 		public override BrandInfo BrandInfo => new BrandInfo
 		{
-			BrandIdentifier = (uint)Abstractions.Enums.Brands.Default,
+			BrandIdentifier = (int)EnumBrand.WhiteLabel,
 			DisplayId = (int)BrandDisplayId.DefaultPrivateLabel,
 			AppRecord = 5,
 			BrandDisplayName = "DefaultPrivateLabel"

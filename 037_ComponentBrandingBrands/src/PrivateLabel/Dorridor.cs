@@ -171,7 +171,7 @@ public class Dorridor : BasePrivateLabel
     /// </summary>
     public override BrandInfo BrandInfo => new() {
         BrandIdentifier = 1,
-        DisplayId = BrandDisplayId.WestonHos,
+        DisplayId = (int)BrandDisplayId.WestonHos,
         AppRecord = 5,
         BrandDisplayName = "Advance",
     };

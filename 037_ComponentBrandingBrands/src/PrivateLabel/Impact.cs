@@ -15,7 +15,7 @@ public class Impact : BaseUnbrandedPrivateLabel
 
 	public override BrandInfo BrandInfo => new BrandInfo
 	{
-		BrandIdentifier = (uint)Abstractions.Enums.Brands.Default,
+		BrandIdentifier = (int)EnumBrand.WhiteLabel,
 		DisplayId = (int)BrandDisplayId.Impact,
 		AppRecord = 5,
 		BrandDisplayName = "Impact"

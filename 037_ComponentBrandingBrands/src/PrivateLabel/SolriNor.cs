@@ -15,7 +15,7 @@ public class SolriNor : BaseUnbrandedPrivateLabel
 
 	public override BrandInfo BrandInfo => new BrandInfo
 	{
-		BrandIdentifier = (uint)Abstractions.Enums.Brands.Default,
+		BrandIdentifier = (int)EnumBrand.WhiteLabel,
 		DisplayId = (int)BrandDisplayId.SolriNor,
 		AppRecord = 5,
 		BrandDisplayName = "SolriNor"

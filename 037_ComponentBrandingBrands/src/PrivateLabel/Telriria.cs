@@ -190,13 +190,13 @@ namespace Component.Branding.Brands.PrivateLabel
 
         /// <summary>
         /// MfBrandIdentifier is not assigned here, so it keeps whatever default BrandInfo gives it.
-        /// AppRecord is the same AmAppiOS value that AM uses.
+        /// AppRecord is the same private-label value that AM uses.
         /// </summary>
         public override BrandInfo BrandInfo => new BrandInfo()
         {
             BrandIdentifier = BrandIdentifier.Telriria,
-            DisplayId = BrandDisplayId.Telriria,
-            AppRecord = AppRecords.AmAppiOS,
+            DisplayId = (int)BrandDisplayId.Telriria,
+            AppRecord = (int)AppRecord.PrivateLabel,
             BrandDisplayName = "Telriria"
         };
 

@@ -160,7 +160,7 @@ public class Zalvovio : BasePrivateLabel
         new()
         {
             BrandIdentifier = 0x6,
-            DisplayId = BrandDisplayId.Zalvovio,
+            DisplayId = (int)BrandDisplayId.Zalvovio,
             AppRecord = 5,
             BrandDisplayName = "Zalvovio"
         };

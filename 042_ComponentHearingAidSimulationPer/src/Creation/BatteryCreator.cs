@@ -22,9 +22,9 @@ public class BatteryCreator : EntityCreator<BatteryEntity>
     protected override void FillEntity(BatteryEntity left, BatteryEntity right)
     {
         left.BatteryLevel = 100;
-        left.PowerOnDelay = Delay.None;
+        left.PowerOnDelay = Delay.NoDelay;
 
         right.BatteryLevel = 100;
-        right.PowerOnDelay = Delay.None;
+        right.PowerOnDelay = Delay.NoDelay;
     }
 }

@@ -20,10 +20,10 @@ public class CallControlCreator : EntityCreator<CallControlEntity>
     /// </summary>
     protected override void FillEntity(CallControlEntity left, CallControlEntity right)
     {
-        // Both sides report AcceptReject support and are marked readable and supported.
+        // Both sides report mechanical call control support and are marked readable and supported.
         void Init(CallControlEntity entity)
         {
-            entity.CallControlSupport = CallControlSupport.AcceptReject;
+            entity.CallControlSupport = CallControlSupport.MechanicalSupported;
             entity.CanGet = true;
             entity.IsSupported = true;
         }

@@ -2,6 +2,7 @@ using System.Diagnostics.CodeAnalysis;
 using Component.HearingAidSimulation.Abstraction.Entities;
 using RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using SystemSoundIndicator = RENBEVIA.Foundation.Shared.Abstractions.Models.SystemSoundIndicator;
 
 namespace Component.HearingAidSimulation.Persistency.Entities;
 

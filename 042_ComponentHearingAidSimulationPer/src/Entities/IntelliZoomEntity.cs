@@ -8,7 +8,7 @@ namespace Component.HearingAidSimulation.Persistency.Entities;
 public class IntelliZoomEntity : SideEntity
 {
     /// <summary>
-    /// NotSupported applies to rows not filled by the creator, which sets Off.
+    /// Unknown applies to rows not filled by the creator, which sets NoIntelliZoom.
     /// </summary>
-    public IntelliZoom IntelliZoom { get; set; } = IntelliZoom.NotSupported;
+    public IntelliZoom IntelliZoom { get; set; } = IntelliZoom.Unknown;
 }

@@ -5,6 +5,7 @@ using Component.HearingAidSimulation.Abstraction.Entities;
 using Component.HearingAidSimulation.Persistency.Entities;
 using RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using SystemSoundIndicator = RENBEVIA.Foundation.Shared.Abstractions.Models.SystemSoundIndicator;
 
 namespace Component.HearingAidSimulation.Persistency.Repositories;
 

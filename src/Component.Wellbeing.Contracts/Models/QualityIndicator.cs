@@ -1,0 +1,12 @@
+namespace Component.Wellbeing.Contracts.Models;
+
+/// <summary>
+/// How trustworthy a processed wellbeing value is.
+/// </summary>
+public enum QualityIndicator
+{
+    Unknown,
+    Low,
+    Medium,
+    High
+}

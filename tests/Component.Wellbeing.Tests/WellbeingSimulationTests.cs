@@ -1,0 +1,54 @@
+using Component.HearingAidSimulation.Abstraction.Creation;
+using Component.HearingAidSimulation.Wellbeing;
+using RENBEVIA.Foundation.Bluetooth.Wellbeing.Abstractions.Extensions;
+using RENBEVIA.Foundation.Bluetooth.Wellbeing.Abstractions.Models;
+using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using DryIoc;
+
+namespace Component.Wellbeing.Tests;
+
+public class WellbeingSimulationTests : SimulatedHearingSystem
+{
+    public WellbeingSimulationTests()
+    {
+        Container.AddWellbeingSimulation();
+    }
+
+    [Fact]
+    public async Task FakeWellbeingExtension_ReadsStoredFitPacketsAtTheOffset()
+    {
+        await CreateHearingSystem();
+        var extension = Container.Resolve<IFakeExtensionFactory<IWellbeingExtension>>().Create(HearingSystem);
+        var repository = For<HearingAidSimulation.Wellbeing.Interfaces.IWellbeingRepository>();
+        await repository.AddFitPacketsAsync(new List<FitPacketDto> { new() { PacketNumber = 7 }, new() { PacketNumber = 8 } });
+
+        Assert.True(await extension.SetCurrentFitPacketOffsetAsync(1, Side.Right, CancellationToken.None));
+
+        Assert.Equal(8u, (await extension.GetFitPacketAsync(Side.Right, CancellationToken.None)).PacketNumber);
+        Assert.Equal(7u, (await extension.GetFitPacketAsync(Side.Left, CancellationToken.None)).PacketNumber);
+        Assert.True(await extension.IsStepCounterSupportedAsync(Side.Left, CancellationToken.None));
+    }
+
+    [Fact]
+    public async Task FitPacket_OffsetPastTheEnd_GivesAnEmptyPacket()
+    {
+        await CreateHearingSystem();
+        var extension = Container.Resolve<IFakeExtensionFactory<IWellbeingExtension>>().Create(HearingSystem);
+        await For<HearingAidSimulation.Wellbeing.Interfaces.IWellbeingRepository>().AddFitPacketsAsync(new List<FitPacketDto> { new() { PacketNumber = 7 } });
+
+        await extension.SetCurrentFitPacketOffsetAsync(1, Side.Left, CancellationToken.None);
+
+        Assert.Equal(0u, (await extension.GetFitPacketAsync(Side.Left, CancellationToken.None)).PacketNumber);
+    }
+
+    [Fact]
+    public async Task OperationTimeCounter_IsStoredPerSide()
+    {
+        await CreateHearingSystem();
+        var extension = Container.Resolve<IFakeExtensionFactory<IWellbeingExtension>>().Create(HearingSystem);
+        await For<HearingAidSimulation.Wellbeing.Interfaces.IWellbeingRepository>().SetOperationTimeCounter(42, Side.Left);
+
+        Assert.Equal(42u, await extension.GetOperationTimeCounter(Side.Left, CancellationToken.None));
+        Assert.Equal(0u, await extension.GetOperationTimeCounter(Side.Right, CancellationToken.None));
+    }
+}
