@@ -88,6 +88,10 @@ namespace Component.Branding.Abstractions.Enums
         /// The values of GARVALIN and SolriNor match their BrandDisplayId counterparts, 37 and
         /// 40. Most other brands have different numbers in the two enums.
         /// </summary>
-        SolriNor = 40
+        SolriNor = 40,
+
+        // Machine ids the brand definitions name; this build's own numbers.
+        Telriria = 41,
+        AmMf = 42
     }
 }

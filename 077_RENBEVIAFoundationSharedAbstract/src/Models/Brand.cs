@@ -232,5 +232,6 @@ public enum Brand
     StarkeyPl = 220,
     Viane = 221,
     Walker = 222,
-    WidexDigitone = 223
+    WidexDigitone = 223,
+    Torvivo = 224
 }

@@ -32,6 +32,10 @@ public enum Platform
     RmW = D12,
     Android = D12,
 
+    // The minimum platforms the brands name for wellbeing.
+    Brivivia = D12,
+    Android_10 = D12,
+
     // Service devices, not hearing-instrument chips.
     ApplicationServices = 100,
     TinnitusServices = 101,
