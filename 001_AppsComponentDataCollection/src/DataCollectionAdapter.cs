@@ -104,7 +104,7 @@ namespace Apps.Component.DataCollection
             // Only one side is read, and left comes first. A right-only system is read from the
             // right.
             var side = hearingSystem.HasSide(Side.Left) ? Side.Left : Side.Right;      
-            var upid = await hearingSystem.DataCollection().GetUniquePatientId(side);
+            var upid = await hearingSystem.DataCollection().GetUniquePatientId(side, CancellationToken.None);
             Log.Message($"Read unique patient id from hearing aids : {upid}");
             if (IsConsentNullOrEmpty(upid))
             {

@@ -48,9 +48,8 @@ internal static class Startup
         ServiceProvider = serviceProvider;
 
         var consentTextService = serviceProvider.GetService<IConsentTextService>();
-        // The returned task is discarded without FireAndForgetSafeAsync, unlike the calls below,
-        // so tracking runs in the background and Configure does not wait for it.
-        _ = consentTextService.StartTrackingConsentedTextVersionChange(ConfigurationsUtil.AllConfigurations.Keys.ToArray());
+        // Tracking starts its checks in the background, so Configure does not wait for them.
+        consentTextService.StartTrackingConsentedTextVersionChange(ConfigurationsUtil.AllConfigurations.Keys.ToArray());
 
         var consentStatusService = serviceProvider.GetService<IConsentStatusService>();
         // Started without awaiting; Configure returns while pending consents are still being sent.

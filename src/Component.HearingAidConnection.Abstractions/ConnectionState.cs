@@ -6,6 +6,8 @@ namespace Component.HearingAidConnection.Abstractions
     public enum ConnectionState
     {
         Disconnected,
-        Connected
+        Connected,
+        // Connected while the phone streams audio over AirPlay.
+        AirPlayStreaming
     }
 }

@@ -13,13 +13,13 @@ namespace Component.Consent.Extensions
         /// A null task is ignored. Only faults are handled: the exception is logged through the
         /// global service provider so it is never left unobserved.
         /// </summary>
-        public static void FireAndForgetSafeAsync(this Task? task)
+        public static Task? FireAndForgetSafeAsync(this Task? task)
         {
             if (task == null)
             {
-                return;
+                return null;
             }
-            task.ContinueWith(t =>
+            return task.ContinueWith(t =>
             {
                 if (t.Exception != null)
                 {

@@ -259,7 +259,11 @@ namespace Component.Consent.Services
             if (featureKey != GeneralConsentConfiguration.FEATURE_KEY &&
                 await GetDataCollectionConsentStatus(GeneralConsentConfiguration.FEATURE_KEY) != ConsentStatus.Consented)
             {
-                ConsentStatus generalConsentResult = await RequestGeneralDataCollectionConsent(parameters);
+                ConsentStatus generalConsentResult = await RequestGeneralDataCollectionConsent(new NavigationParameters
+                {
+                    { "FeatureKey", GeneralConsentConfiguration.FEATURE_KEY },
+                    { "Title", LocalizationService.GetLocalizedString(GeneralConsentConfiguration.FEATURE_KEY + "_DataCollectionConsent_Title") }
+                });
                 if (generalConsentResult != ConsentStatus.Consented)
                 {
                     return ConsentStatus.Declined;

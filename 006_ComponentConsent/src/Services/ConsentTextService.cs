@@ -9,8 +9,6 @@ using Component.Consent.CustomException;
 using Component.Consent.Util;
 using Component.Contracts;
 using Component.Contracts.Models;
-using Component.Core.Commons.Enums;
-using Component.Core.Commons.Models;
 using Microsoft.Extensions.Logging;
 using System.Globalization;
 namespace Component.Consent.Services

@@ -17,7 +17,7 @@ using System.Drawing;
 namespace Component.Consent.ViewModels;
 
 [INotifyPropertyChanged]
-public partial class DataCollectionConsentPopUpViewModel : INotifyPropertyChanged
+public partial class DataCollectionConsentPopUpViewModel
 {
     private readonly IPopupNavigationService _popupNavigationService;
     private readonly IConsentService _consentService;

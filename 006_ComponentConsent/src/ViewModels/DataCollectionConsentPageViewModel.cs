@@ -8,7 +8,6 @@ using Component.Consent.Extensions;
 using Component.Consent.Resources;
 using Component.Consent.Services;
 using Component.Core.Navigation;
-using Component.Core.ViewModels;
 using Component.Contracts;
 using Component.Contracts.Models;
 using CommunityToolkit.Mvvm.ComponentModel;

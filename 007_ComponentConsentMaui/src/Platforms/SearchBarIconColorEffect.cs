@@ -15,11 +15,11 @@ namespace Component.Consent.Maui.Platforms
             {
                 // The icons are looked up by their framework resource names; a missing one gives a
                 // null view and is skipped.
-                var magnifyIconId = Control.Resources.GetIdentifier("android:id/search_mag_icon", null, null);
+                var magnifyIconId = searchView.Resources.GetIdentifier("android:id/search_mag_icon", null, null);
                 var magnifyImage = searchView.FindViewById<Android.Widget.ImageView>(magnifyIconId);
                 magnifyImage?.SetColorFilter(Microsoft.Maui.Graphics.Color.FromHex("#a0a0a3").ToAndroid(), Android.Graphics.PorterDuff.Mode.SrcIn);
 
-                var closeIconId = Control.Resources.GetIdentifier("android:id/search_close_icon", null, null);
+                var closeIconId = searchView.Resources.GetIdentifier("android:id/search_close_icon", null, null);
                 var closeImage = (Android.Widget.ImageView)searchView.FindViewById(closeIconId);
                 closeImage?.SetColorFilter(Microsoft.Maui.Graphics.Color.FromHex("#a0a0a3").ToAndroid(), Android.Graphics.PorterDuff.Mode.SrcIn);
             }

@@ -259,7 +259,7 @@ public class FenroRenConsentPageViewModel : FenroRenConsentBaseViewModel, INavig
         var assumedRemoteConsent = await GetAssumedRemoteConsent();
         // Restores the toggle without the setter, so cancelling neither re-opens the popup nor
         // triggers a sync; the sync flag set by the toggle stays false until a later sync.
-        SetProperty(ref _isConsentGranted, assumedRemoteConsent);
+        SetProperty(ref _isConsentGranted, assumedRemoteConsent, nameof(IsConsentGranted));
         _isConfirmationPopupVisible = false;
         await _popupNavigationService.RemovePopupAsync();
     }

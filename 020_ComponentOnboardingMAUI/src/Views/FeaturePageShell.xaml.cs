@@ -15,7 +15,7 @@ public partial class FeaturePageShell : PopupPage
         InitializeComponent();
 
         // Blocks on the repository call; a missing service leaves bgColor null.
-        var bgColor = Startup.ServiceProvider.GetService<IColorRepository>()?.Retrieve(ColorKeys.BackgroundColor).Result;
+        var bgColor = Onboarding.Startup.ServiceProvider.GetService<IColorRepository>()?.Retrieve(ColorKeys.BackgroundColor).Result;
         // Any background other than white or black leaves both fade images without a source.
         var scrollIndicatorFile = bgColor switch
         {

@@ -34,7 +34,7 @@ internal class DataTrackingService : IDataTrackingService, ILogEvents, IDisposab
         GenerateSessionId();
     }
 
-    public async Task TrackEvent(DataTrackingEvent dataTrackingEvent)
+    public async Task TrackEvent(DataTrackingEvent dataTrackingEvent, string featureKey = null)
     {
         var isEnabled = await GetConfiguration(DataCollectionConfigurationKeys.IsUsageStatisticsEnabled);
         // Disabled statistics or a null event are dropped silently without storing anything.

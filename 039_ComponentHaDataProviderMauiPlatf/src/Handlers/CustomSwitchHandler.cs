@@ -61,7 +61,7 @@ public class CustomSwitchHandler : ViewHandler<CustomSwitch, SwitchCompat> {
         }
     }
     protected override SwitchCompat CreatePlatformView() {
-        return new SwitchCompat(Context);
+        return new SwitchCompat(Android.App.Application.Context);
     }
 
     private class CheckedChangeListener : Java.Lang.Object, CompoundButton.IOnCheckedChangeListener {

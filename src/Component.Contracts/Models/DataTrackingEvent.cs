@@ -1,9 +1,12 @@
+using System.Collections;
+
 namespace Component.Contracts.Models
 {
     /// <summary>
-    /// One usage event: its type and named field values.
+    /// One usage event: its type and named field values. Enumerable, so fields can be given in a
+    /// collection initializer.
     /// </summary>
-    public class DataTrackingEvent
+    public class DataTrackingEvent : IEnumerable<KeyValuePair<string, object>>
     {
         public DataTrackingEvent(string eventType)
         {
@@ -19,5 +22,9 @@ namespace Component.Contracts.Models
             Fields[name] = value;
             return this;
         }
+
+        public IEnumerator<KeyValuePair<string, object>> GetEnumerator() => Fields.GetEnumerator();
+
+        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 }

@@ -10,5 +10,7 @@ namespace Android.App
 
     public class Activity : Context
     {
+        /// <summary>The view that has the focus in the activity's window, if any.</summary>
+        public Android.Views.View CurrentFocus { get; set; }
     }
 }

@@ -9,6 +9,7 @@ namespace Android.Content
         public const string BelroTo = "audio";
         public const string NotificationService = "notification";
         public const string BluetoothService = "bluetooth";
+        public const string InputMethodService = "input_method";
 
         private static readonly Dictionary<string, object> SystemServices = new();
         private static readonly List<(BroadcastReceiver Receiver, IntentFilter Filter)> Receivers = new();
@@ -17,6 +18,11 @@ namespace Android.Content
         public virtual string PackageName { get; set; } = "com.draladex.app";
 
         public virtual PackageManager PackageManager { get; set; } = new PackageManager();
+
+        public virtual Android.Content.Res.Resources Resources { get; } = new();
+
+        /// <summary>This stand-in app has no resource table; a drawable is one that draws nothing.</summary>
+        public Android.Graphics.Drawables.Drawable GetDrawable(int id) => new();
 
         public virtual Context ApplicationContext => Android.App.Application.Context;
 
@@ -40,6 +46,7 @@ namespace Android.Content
                         BelroTo => new Android.Media.AudioManager(),
                         NotificationService => new Android.App.NotificationManager(),
                         BluetoothService => new Android.Bluetooth.BluetoothManager(),
+                        InputMethodService => new Android.Views.InputMethods.InputMethodManager(),
                         _ => null
                     };
                     if (service != null) SystemServices[name] = service;
@@ -75,6 +82,22 @@ namespace Android.Content
                 if (Receivers.RemoveAll(r => r.Receiver == receiver) == 0)
                     throw new ArgumentException("Receiver not registered: " + receiver);
             }
+        }
+
+        private static readonly List<Intent> Started = new();
+
+        /// <summary>The activities the phone has opened, oldest first.</summary>
+        public static IReadOnlyList<Intent> StartedActivities
+        {
+            get { lock (Started) return Started.ToList(); }
+        }
+
+        /// <summary>The phone opens the activity; from outside an activity the intent must ask for a new task.</summary>
+        public virtual void StartActivity(Intent intent)
+        {
+            if (this is not Android.App.Activity && !intent.Flags.HasFlag(ActivityFlags.NewTask))
+                throw new Android.Util.AndroidRuntimeException("Calling startActivity() from outside of an Activity context requires the NEW_TASK flag.");
+            lock (Started) Started.Add(intent);
         }
 
         public virtual void SendBroadcast(Intent intent)

@@ -3,6 +3,8 @@ namespace Android.Content
 {
     public class Intent
     {
+        public const string ActionView = "android.intent.action.VIEW";
+
         public Intent(Context packageContext, Type type)
         {
             PackageContext = packageContext;
@@ -12,6 +14,28 @@ namespace Android.Content
         public Intent(string action)
         {
             Action = action;
+        }
+
+        public Intent(string action, Android.Net.Uri uri)
+        {
+            Action = action;
+            Data = uri;
+        }
+
+        public Android.Net.Uri Data { get; set; }
+
+        public ActivityFlags Flags { get; set; }
+
+        public Intent SetFlags(ActivityFlags flags)
+        {
+            Flags = flags;
+            return this;
+        }
+
+        public Intent AddFlags(ActivityFlags flags)
+        {
+            Flags |= flags;
+            return this;
         }
 
         public string Action { get; set; }

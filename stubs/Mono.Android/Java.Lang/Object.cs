@@ -4,9 +4,12 @@ using System.Reflection;
 
 namespace Java.Lang
 {
-    public class Object
+    public class Object : IDisposable
     {
         public Class Class => new(GetType());
+
+        // Releases the Java peer; the stand-in has none.
+        public void Dispose() => GC.SuppressFinalize(this);
     }
 
     public sealed class Class

@@ -14,6 +14,7 @@ using Component.DigitalAssistant.Abstractions.Interfaces;
 using Component.HearingAidConnection.Abstractions;
 using Microsoft.Extensions.Logging;
 using RENBEVIA.Foundation.Logger;
+using FeatureStatus = Component.Branding.Abstractions.Enums.FeatureStatus;
 
 namespace Component.Consent.ViewModels.PrivacyManagement;
 

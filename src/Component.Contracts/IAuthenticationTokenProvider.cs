@@ -1,0 +1,9 @@
+namespace Component.Contracts
+{
+    /// <summary>
+    /// Provides the token of one authentication scope to the <see cref="IAuthenticationService"/>.
+    /// </summary>
+    public interface IAuthenticationTokenProvider
+    {
+    }
+}

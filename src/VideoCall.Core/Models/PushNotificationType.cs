@@ -1,0 +1,10 @@
+namespace VideoCall.Core.Models
+{
+    /// <summary>
+    /// Kind of a push or local notification, sent with it as its "type".
+    /// </summary>
+    public enum PushNotificationType
+    {
+        Incoming
+    }
+}

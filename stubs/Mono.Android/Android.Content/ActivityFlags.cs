@@ -1,0 +1,9 @@
+// Stand-in for Android.Content.ActivityFlags (Android host API): how an activity is started.
+namespace Android.Content
+{
+    [Flags]
+    public enum ActivityFlags
+    {
+        NewTask = 0x10000000
+    }
+}

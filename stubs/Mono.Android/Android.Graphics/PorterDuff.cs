@@ -1,0 +1,12 @@
+// Stand-in for Android.Graphics.PorterDuff (Android host API): the blend modes the parts name.
+namespace Android.Graphics
+{
+    public class PorterDuff : Java.Lang.Object
+    {
+        public enum Mode
+        {
+            SrcIn = 5,
+            Multiply = 13
+        }
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for Android.Net.Uri (Android host API): a parsed URI reference.
+namespace Android.Net
+{
+    public class Uri : Java.Lang.Object
+    {
+        private readonly string _uriString;
+
+        private Uri(string uriString) => _uriString = uriString;
+
+        public static Uri Parse(string uriString) => new(uriString ?? throw new ArgumentNullException(nameof(uriString)));
+
+        public override string ToString() => _uriString;
+    }
+}

@@ -1,0 +1,45 @@
+// Stand-in for Android.Views.View (Android host API): a view with its id and its app's resources; no view tree is drawn here.
+namespace Android.Views
+{
+    public class View : Java.Lang.Object
+    {
+        public int Id { get; set; }
+
+        public Android.Content.Res.Resources Resources { get; } = new();
+
+        /// <summary>A view without children finds only itself.</summary>
+        public View FindViewById(int id) => Id == id ? this : null;
+
+        public T FindViewById<T>(int id) where T : View => FindViewById(id) as T;
+
+        /// <summary>The token of the window the view is attached to.</summary>
+        public Android.OS.IBinder WindowToken { get; set; }
+
+        public bool IsFocused { get; set; }
+
+        public void ClearFocus() => IsFocused = false;
+
+        public Android.Graphics.Drawables.Drawable Background { get; set; }
+
+        public bool LongClickable { get; set; } = true;
+
+        public int PaddingLeft { get; private set; }
+
+        public int PaddingRight { get; private set; }
+
+        public void SetPadding(int left, int top, int right, int bottom)
+        {
+            PaddingLeft = left;
+            PaddingRight = right;
+        }
+
+        // Layout and drawing are not done here.
+        public void RequestLayout()
+        {
+        }
+
+        public void PostInvalidate()
+        {
+        }
+    }
+}

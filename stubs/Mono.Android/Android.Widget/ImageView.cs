@@ -1,0 +1,12 @@
+// Stand-in for Android.Widget.ImageView (Android host API): an image view whose tint is not drawn here.
+using Android.Graphics;
+
+namespace Android.Widget
+{
+    public class ImageView : Android.Views.View
+    {
+        public void SetColorFilter(Color color, PorterDuff.Mode mode)
+        {
+        }
+    }
+}

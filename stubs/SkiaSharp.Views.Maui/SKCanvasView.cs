@@ -1,0 +1,32 @@
+// Stand-in for SkiaSharp.Views.Maui.Controls.SKCanvasView: a view painted with Skia. With no screen here,
+// InvalidateSurface paints into an offscreen surface of the view's laid-out size (nothing before layout).
+using SkiaSharp.Views.Maui;
+
+namespace SkiaSharp.Views.Maui.Controls
+{
+    public class SKCanvasView : View
+    {
+        public event EventHandler<SKPaintSurfaceEventArgs> PaintSurface;
+
+        public void InvalidateSurface()
+        {
+            var info = new SKImageInfo((int)Width, (int)Height);
+            if (info.Width <= 0 || info.Height <= 0)
+            {
+                return;
+            }
+
+            using var surface = SKSurface.Create(info);
+            OnPaintSurface(new SKPaintSurfaceEventArgs(surface, info));
+        }
+
+        protected virtual void OnPaintSurface(SKPaintSurfaceEventArgs e) => PaintSurface?.Invoke(this, e);
+
+        // Touches reach OnTouch only while this is set; with no screen here, nothing raises them.
+        public bool EnableTouchEvents { get; set; }
+
+        protected virtual void OnTouch(SKTouchEventArgs e)
+        {
+        }
+    }
+}
