@@ -17,7 +17,12 @@ namespace FapiAccessLayer.ProductFapiService
 		/// The ID 59 here must match every numeric parameter ID and the ImplementsService
 		/// attributes below, or requests target a different service.
 		/// </summary>
-		public static readonly FapiServiceVersion Service = new FapiServiceVersion("TvStreamer", 59, new Version("1.0"));
+		public static class Service
+		{
+			public const string Name = "TvStreamer";
+			public const uint Id = 59;
+			public static readonly Version Version = new Version("1.0");
+		}
 		
 		public static class Parameters_1_0
 		{

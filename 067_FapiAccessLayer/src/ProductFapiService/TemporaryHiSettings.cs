@@ -9,7 +9,16 @@ namespace FapiAccessLayer.ProductFapiService
         {
         }
 
-        public static readonly FapiServiceVersion Service = new FapiServiceVersion("TemporaryHiSettings", 57, new Version(1, 0));
+        /// <summary>
+        /// Name, ID and most recent version of the service, as a nested class so that callers can
+        /// import Id and Name with using static.
+        /// </summary>
+        public static class Service
+        {
+            public const string Name = "TemporaryHiSettings";
+            public const uint Id = 57;
+            public static readonly Version Version = new Version(1, 0);
+        }
 
         public static class Parameters_1_0
         {

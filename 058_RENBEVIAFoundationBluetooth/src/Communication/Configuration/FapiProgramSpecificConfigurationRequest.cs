@@ -105,14 +105,14 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Configuration
 
         /// <summary>
         /// Runs the same checker lookup once per program with identical arguments. When the step
-        /// size is Undefined, the noiser setting is skipped and availability is written as false
+        /// size is None (0 dB), the noiser setting is skipped and availability is written as false
         /// for this slot.
         /// </summary>
         private async Task SetTinnitusAvailable(int checksum, CancellationToken cancellationToken, IFapiSettingViewer settingsViewer, ProgramId programId, List<Task<bool>> tasks)
         {
             var hearingInstrumentParameterKey = HearingInstrumentParameterKeys.TinnitusVolumeControlStepSize(Side, Guid);
             var tinnitusVolumeControlStepSizeValueWithState = await _hearingInstrumentParameterChecker.GetValueAvailabilityAsync(hearingInstrumentParameterKey, cancellationToken);
-            if (tinnitusVolumeControlStepSizeValueWithState.Parameter.Value != VolumeControlStepSize.Undefined)
+            if (tinnitusVolumeControlStepSizeValueWithState.Parameter.Value != VolumeControlStepSize.None)
             {
                 AssignTinnitusTherapyResponse(settingsViewer, checksum, programId, tasks, cancellationToken);
             }

@@ -32,8 +32,8 @@ public class LogExportService : ILogExportService
 
         // The GUID suffix keeps two exports in the same second from colliding on the filename.
         _fileStorageService.StoreTextToDownloadFolder(
-            filename: $"AppLog_{_dateTimeProvider.Now:yyyyMMdd_HHmmss}_{Guid.NewGuid()}.txt",
-            content: logStringBuilder.ToString());
+            fileName: $"AppLog_{_dateTimeProvider.Now:yyyyMMdd_HHmmss}_{Guid.NewGuid()}.txt",
+            text: logStringBuilder.ToString());
         // The write is synchronous; the task is returned only to satisfy the interface.
         return Task.CompletedTask;
     }

@@ -115,7 +115,7 @@ public class LogShareService : ILogShareService
 
     private static ShareFileRequest CreateShareRequest(string path)
     {
-        var shareFile = new ShareFile(fileName: path);
+        var shareFile = new ShareFile(fullPath: path);
         return new ShareFileRequest(title: "Share log file", file: shareFile);
     }
 }

@@ -9,8 +9,8 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
     using Abstractions.Models;
     using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
     using FapiAccessLayer.Abstractions;
-    using FapiAccessLayer.ProductFapiConfiguration.AuxMode;
-    using FapiAccessLayer.ProductFapiService.AuxMode;
+    using static FapiAccessLayer.ProductFapiConfiguration.AuxMode;
+    using static FapiAccessLayer.ProductFapiService.AuxMode;
     using FapiProtocol.Core.Contracts;
     using RENBEVIA.Foundation.Shared.Abstractions;
     using Logger;
@@ -166,7 +166,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
             // The viewer branch must pick the same version as the request branch above, otherwise
             // the reply is parsed with a service layout other than the one the request was built
             // with.
-            var statusResult = version.Major switch
+            FapiAccessLayer.Step statusResult = version.Major switch
             {
                 (int) AuxModeService.Major.V3_0 when version.Minor == 0 =>
                     viewer.SelectService<SettingViewer_3_0>().NearEndListeningEnhancementUserDisable.EnsureSuccessValue,
@@ -249,11 +249,11 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
         /// </returns>
         public HiCrosType GetWirelessCrosTypeResult(IEnumerable<IFapiContract>? contracts, IFapiSettingViewer settingsViewer)
         {
-            // Off is the fallback for a null list, a missing service and any CROS type step other
+            // Normal is the fallback for a null list, a missing service and any CROS type step other
             // than CROS or BiCROS.
             if (contracts == null)
             {
-                return HiCrosType.Off;
+                return HiCrosType.Normal;
             }
 
             var fapiContracts = contracts.ToArray();
@@ -263,7 +263,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                 // The product has not reported that the AuxMode Service exists in the contracts
                 Log.Message($"{AuxModeService.Name} not available.");
 
-                return HiCrosType.Off;
+                return HiCrosType.Normal;
             }
 
             var version = fapiContracts.Single(x => x.Id == (long) AuxModeService.Id).Version;
@@ -285,7 +285,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                         return HiCrosType.BiCros;
                     }
 
-                    return HiCrosType.Off;
+                    return HiCrosType.Normal;
 
                 case (int) AuxModeService.Major.V4 when version.Minor == (int) AuxModeService.Minor.V4_0:
                     if (settingsViewer.SelectService<SettingViewer_4_0>().WlsCrosType.EnsureSuccessValue ==
@@ -299,7 +299,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                     {
                         return HiCrosType.BiCros;
                     }
-                    return HiCrosType.Off;
+                    return HiCrosType.Normal;
 
                 case (int) AuxModeService.Major.V4 when version.Minor == (int) AuxModeService.Minor.V4_1:
                     if (settingsViewer.SelectService<SettingViewer_4_1>().WlsCrosType.EnsureSuccessValue ==
@@ -314,7 +314,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                         return HiCrosType.BiCros;
                     }
 
-                    return HiCrosType.Off;
+                    return HiCrosType.Normal;
 
                 case (int) AuxModeService.Major.V5 when version.Minor == (int) AuxModeService.Minor.V5_0:
                     if (settingsViewer.SelectService<SettingViewer_5_0>().WlsCrosType.EnsureSuccessValue ==
@@ -329,7 +329,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                         return HiCrosType.BiCros;
                     }
 
-                    return HiCrosType.Off;
+                    return HiCrosType.Normal;
 
                 default:
                     if (settingsViewer.SelectService<SettingViewer_6_0>().WlsCrosType.EnsureSuccessValue ==
@@ -344,7 +344,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                         return HiCrosType.BiCros;
                     }
 
-                    return HiCrosType.Off;
+                    return HiCrosType.Normal;
             }
         }
 

@@ -1,11 +1,10 @@
 using FapiAccessLayer;
 using FapiAccessLayer.Abstractions;
-using FapiAccessLayer.ProductFapiConfiguration.BabyBoomer;
-using FapiAccessLayer.ProductFapiService.BabyBoomer;
+using static FapiAccessLayer.ProductFapiConfiguration.BabyBoomer;
+using static FapiAccessLayer.ProductFapiService.BabyBoomer;
 
 using FapiProtocol.Core.Contracts;
 
-using DORVINIX.ZENLANIA.FitHIDBAppContracts.CommonEnums;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 using System;
@@ -90,7 +89,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
 
             if (version == null)
             {
-                _ = Log.Error($"{Service.Name} version is null.", hearingSystem.ToString(side));
+                Log.Error($"{Service.Name} version is null.", hearingSystem.ToString(side));
                 return false;
             }
 
@@ -265,7 +264,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
 
             if (version == null)
             {
-                _ = Log.Error($"{Service.Name} version is null.", hearingSystem.ToString(side));
+                Log.Error($"{Service.Name} version is null.", hearingSystem.ToString(side));
                 return false;
             }
 
@@ -325,7 +324,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
 
             if (version == null)
             {
-                _ = Log.Error($"{Service.Name} version is null.", hearingSystem.ToString(side));
+                Log.Error($"{Service.Name} version is null.", hearingSystem.ToString(side));
                 return false;
             }
 

@@ -1,4 +1,5 @@
 using FapiAccessLayer;
+using ProductFapiService = FapiAccessLayer.ProductFapiService;
 using FapiAccessLayer.Abstractions;
 using FapiProtocol.Core.Contracts;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;

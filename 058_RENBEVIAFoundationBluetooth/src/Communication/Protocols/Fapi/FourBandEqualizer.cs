@@ -1,7 +1,7 @@
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
-using FapiAccessLayer.ProductFapiService.FourBandEqualizer;
+using static FapiAccessLayer.ProductFapiService.FourBandEqualizer;
 using RENBEVIA.Foundation.Bluetooth.Abstractions;
 using RENBEVIA.Foundation.Bluetooth.Abstractions.Exceptions;
 using RENBEVIA.Foundation.Bluetooth.Communication.Protocols.FapiInterfaces;

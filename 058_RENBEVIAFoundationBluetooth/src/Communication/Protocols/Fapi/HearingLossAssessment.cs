@@ -1,4 +1,4 @@
-using FapiAccessLayer.ProductFapiConfiguration.HearingLossAssessment;
+using static FapiAccessLayer.ProductFapiConfiguration.HearingLossAssessment;
 using System.Threading;
 using System.Threading.Tasks;
 using RENBEVIA.Foundation.Bluetooth.Abstractions;
@@ -10,7 +10,7 @@ using RENBEVIA.Foundation.Logger;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
 using FapiProtocol.Core.Contracts;
 using System.Linq;
-using FapiAccessLayer.ProductFapiService.HearingLossAssessment;
+using static FapiAccessLayer.ProductFapiService.HearingLossAssessment;
 using FapiAccessLayer.Abstractions;
 
 namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi;

@@ -3,9 +3,10 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using FapiAccessLayer;
+using ProductFapiConfiguration = FapiAccessLayer.ProductFapiConfiguration;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using FapiAccessLayer.Abstractions;
-using FapiAccessLayer.ProductFapiService.Indicators;
+using static FapiAccessLayer.ProductFapiService.Indicators;
 using RENBEVIA.Foundation.Bluetooth.Communication.Protocols.FapiInterfaces;
 using FapiProtocol.Core.Contracts;
 using RENBEVIA.Foundation.Bluetooth.Abstractions;
@@ -189,8 +190,8 @@ internal class Indicators : IIndicators
                     $"Got Indicator Battery Interval via FAPI {Service.Name} Service {serviceVersion} with Result {result3_2}.",
                     hearingSystem.ToString(side));
                 // The device's step ID is cast straight to BeepInterval.
-                // WriteLowBatteryBeepIntervalAsync maps the other way with Off=0, Seconds30=1,
-                // Minutes3=2 and Minutes10=3. A read and a write only agree while the ID numbering
+                // WriteLowBatteryBeepIntervalAsync maps the other way with Minutes1=0, Minutes3=1,
+                // Minutes5=2 and Minutes7=3. A read and a write only agree while the ID numbering
                 // keeps to that table.
                 return (BeepInterval)result3_2.ID;
 
@@ -612,15 +613,15 @@ internal class Indicators : IIndicators
 
         var fapiCommunication = _fapiRequestGeneratorFactory.Create().AsPermanentSetting();
 
-        // The numbers are the step values sent to the device: Off=0, Seconds30=1, Minutes3=2,
-        // Minutes10=3. GetBatteryIntervalAsync casts the ID it reads straight back to
+        // The numbers are the step values sent to the device: Minutes1=0, Minutes3=1, Minutes5=2,
+        // Minutes7=3. GetBatteryIntervalAsync casts the ID it reads straight back to
         // BeepInterval. Any other enum value throws before a request is built.
         var step = beepInterval switch
         {
-            BeepInterval.Off => 0,
-            BeepInterval.Seconds30 => 1,
-            BeepInterval.Minutes3 => 2,
-            BeepInterval.Minutes10 => 3,
+            BeepInterval.Minutes1 => 0,
+            BeepInterval.Minutes3 => 1,
+            BeepInterval.Minutes5 => 2,
+            BeepInterval.Minutes7 => 3,
             _ => throw new ArgumentOutOfRangeException(nameof(beepInterval), beepInterval, null)
         };
 
@@ -750,16 +751,16 @@ internal class Indicators : IIndicators
         Log.Message($"Writing SystemSoundLoudness {loudness} via FAPI {Service.Name} Service {serviceVersion}.",
                     hearingSystem.ToString(side));
 
-        // The loudness steps run from 0 to 5, from Off up to L5. Unknown values throw before any
+        // The loudness steps run from 0 to 5, from VerySoft up to ExtraLoud. Unknown values throw before any
         // request is built or sent.
         var step = loudness switch
         {
-            SystemSoundLoudness.Off => 0,
-            SystemSoundLoudness.L1 => 1,
-            SystemSoundLoudness.L2 => 2,
-            SystemSoundLoudness.L3 => 3,
-            SystemSoundLoudness.L4 => 4,
-            SystemSoundLoudness.L5 => 5,
+            SystemSoundLoudness.VerySoft => 0,
+            SystemSoundLoudness.Soft => 1,
+            SystemSoundLoudness.Average => 2,
+            SystemSoundLoudness.Loud => 3,
+            SystemSoundLoudness.VeryLoud => 4,
+            SystemSoundLoudness.ExtraLoud => 5,
             _ => throw new ArgumentOutOfRangeException(nameof(loudness), loudness, null)
         };
 
@@ -1449,34 +1450,34 @@ internal class Indicators : IIndicators
             case IndicatorSound.BluetoothOn:
                 return GetSoundIdBluetoothOnRequest(version, fapiCommunication);
 
-            case IndicatorSound.LowBattery:
+            case IndicatorSound.LowBatteryWarning:
                 return GetSoundIdLowBatteryRequest(version, fapiCommunication);
 
-            case IndicatorSound.PowerOn:
+            case IndicatorSound.StartUpMelody:
                 return GetSoundIdPowerOnRequest(version, fapiCommunication);
 
-            case IndicatorSound.Program1:
+            case IndicatorSound.ProgramChange1:
                 return GetSoundIdProgramChange1Request(version, fapiCommunication);
 
-            case IndicatorSound.Program2:
+            case IndicatorSound.ProgramChange2:
                 return GetSoundIdProgramChange2Request(version, fapiCommunication);
 
-            case IndicatorSound.Program3:
+            case IndicatorSound.ProgramChange3:
                 return GetSoundIdProgramChange3Request(version, fapiCommunication);
 
-            case IndicatorSound.Program4:
+            case IndicatorSound.ProgramChange4:
                 return GetSoundIdProgramChange4Request(version, fapiCommunication);
 
-            case IndicatorSound.Program5:
+            case IndicatorSound.ProgramChange5:
                 return GetSoundIdProgramChange5Request(version, fapiCommunication);
 
-            case IndicatorSound.Program6:
+            case IndicatorSound.ProgramChange6:
                 return GetSoundIdProgramChange6Request(version, fapiCommunication);
 
             case IndicatorSound.VolumeUp:
                 return GetSoundIdVolumeUpRequest(version, fapiCommunication);
 
-            case IndicatorSound.VolumePowerOnPosition:
+            case IndicatorSound.VolumeDefault:
                 return GetSoundIdVolumePowerOnPositionRequest(version, fapiCommunication);
 
             default: // IndicatorSound.VolumeUpLimit
@@ -1496,34 +1497,34 @@ internal class Indicators : IIndicators
             case IndicatorSound.BluetoothOn:
                 return GetSoundIdBluetoothOnResult(version, settingsViewer);
 
-            case IndicatorSound.LowBattery:
+            case IndicatorSound.LowBatteryWarning:
                 return GetSoundIdLowBatteryResult(version, settingsViewer);
 
-            case IndicatorSound.PowerOn:
+            case IndicatorSound.StartUpMelody:
                 return GetSoundIdPowerOnResult(version, settingsViewer);
 
-            case IndicatorSound.Program1:
+            case IndicatorSound.ProgramChange1:
                 return GetSoundIdProgram1Result(version, settingsViewer);
 
-            case IndicatorSound.Program2:
+            case IndicatorSound.ProgramChange2:
                 return GetSoundIdProgram2Result(version, settingsViewer);
 
-            case IndicatorSound.Program3:
+            case IndicatorSound.ProgramChange3:
                 return GetSoundIdProgram3Result(version, settingsViewer);
 
-            case IndicatorSound.Program4:
+            case IndicatorSound.ProgramChange4:
                 return GetSoundIdProgram4Result(version, settingsViewer);
 
-            case IndicatorSound.Program5:
+            case IndicatorSound.ProgramChange5:
                 return GetSoundIdProgram5Result(version, settingsViewer);
 
-            case IndicatorSound.Program6:
+            case IndicatorSound.ProgramChange6:
                 return GetSoundIdProgram6Result(version, settingsViewer);
 
             case IndicatorSound.VolumeUp:
                 return GetSoundIdVolumeUpResult(version, settingsViewer);
 
-            case IndicatorSound.VolumePowerOnPosition:
+            case IndicatorSound.VolumeDefault:
                 return GetSoundIdVolumePowerOnPositionResult(version, settingsViewer);
 
             default: // IndicatorSound.VolumeUpLimit

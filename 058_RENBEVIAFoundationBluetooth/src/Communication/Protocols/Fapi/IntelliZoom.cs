@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiService.IntelliZoom;
+using static FapiAccessLayer.ProductFapiService.IntelliZoom;
 using FapiProtocol.Core.Contracts;
 using RENBEVIA.Foundation.Bluetooth.Communication.Protocols.FapiInterfaces;
 using RENBEVIA.Foundation.Logger;

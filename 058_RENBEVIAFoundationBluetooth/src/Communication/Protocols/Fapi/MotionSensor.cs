@@ -10,7 +10,7 @@ using RENBEVIA.Foundation.Shared.Abstractions.Models;
 using System.Threading;
 using FapiAccessLayer;
 using FapiAccessLayer.Abstractions;
-using FapiAccessLayer.ProductFapiService.MotionSensor;
+using static FapiAccessLayer.ProductFapiService.MotionSensor;
 
 namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi;
 

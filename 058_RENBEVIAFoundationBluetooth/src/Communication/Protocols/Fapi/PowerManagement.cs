@@ -1,6 +1,6 @@
 using FapiAccessLayer.Abstractions;
-using FapiAccessLayer.ProductFapiConfiguration.PowerManagement;
-using FapiAccessLayer.ProductFapiService.PowerManagement;
+using static FapiAccessLayer.ProductFapiConfiguration.PowerManagement;
+using static FapiAccessLayer.ProductFapiService.PowerManagement;
 using FapiProtocol.Core.Contracts;
 using System.Collections.Generic;
 using System.Linq;
@@ -32,7 +32,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
             // instead of throwing.
             if (contractsArray.All(x => x.Id != global::FapiAccessLayer.ProductFapiService.PowerManagement.Service.Id))
             {
-                Log.Message($"{global::FapiAccessLayer.ProductFapiService.PowerManagement.Service.Name} not available.");
+                Log.Message($"{(global::FapiAccessLayer.ProductFapiService.PowerManagement.Service.Name)} not available.");
                 return default;
             }
 
@@ -91,7 +91,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
 
             if (contractsArray.All(x => x.Id != global::FapiAccessLayer.ProductFapiService.PowerManagement.Service.Id))
             {
-                Log.Message($"{global::FapiAccessLayer.ProductFapiService.PowerManagement.Service.Name} not available.");
+                Log.Message($"{(global::FapiAccessLayer.ProductFapiService.PowerManagement.Service.Name)} not available.");
                 // If the service is absent, the generator is returned unchanged and nothing is
                 // queued.
                 return fapiRequestGenerator;

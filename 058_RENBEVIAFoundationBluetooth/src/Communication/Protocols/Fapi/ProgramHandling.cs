@@ -10,7 +10,7 @@ using RENBEVIA.Foundation.Bluetooth.Communication.Protocols.FapiInterfaces;
 using RENBEVIA.Foundation.Bluetooth.Device;
 using FapiAccessLayer;
 using FapiAccessLayer.Abstractions;
-using FapiAccessLayer.ProductFapiService.ProgramHandling;
+using static FapiAccessLayer.ProductFapiService.ProgramHandling;
 using RENBEVIA.Foundation.Logger;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
 using FapiRequest = DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest;

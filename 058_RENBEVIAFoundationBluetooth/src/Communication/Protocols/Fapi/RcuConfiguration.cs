@@ -65,7 +65,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
             // Each known major/minor pair maps to its own command set. Any other version,
             // including 3.0, 3.2 or a later major, falls back to the 3.1 command set. Keep this
             // table in step with the one below that reads the error code.
-            var request = productFapiVersion.Major switch
+            FapiRequestGenerator request = productFapiVersion.Major switch
             {
                 2 when productFapiVersion.Minor == 1 => fapiCommunication.SelectService<FapiRcuConfiguration.Communication_2_1>().SendSetArcPairingAddressCommand(acousticAddress.Address),
                 2 when productFapiVersion.Minor == 2 => fapiCommunication.SelectService<FapiRcuConfiguration.Communication_2_2>().SendSetArcPairingAddressCommand(acousticAddress.Address),

@@ -5,7 +5,7 @@ using System.Threading.Tasks;
 
 using FapiAccessLayer;
 using FapiAccessLayer.Abstractions;
-using FapiAccessLayer.ProductFapiService.SignalRouting;
+using static FapiAccessLayer.ProductFapiService.SignalRouting;
 using FapiProtocol.Core.Contracts;
 
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
@@ -191,14 +191,14 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
         }
 
         /// <summary>
-        /// Maps the public microphone state to the mute flag: Muted gives true and Normal gives
+        /// Maps the public microphone state to the mute flag: Muted gives true and NotMuted gives
         /// false. Any other enum value throws ArgumentOutOfRangeException before any request is
         /// built or sent.
         /// </summary>
         private static bool ExtractMuteState(MicrophoneState muteState) => muteState switch
         {
             MicrophoneState.Muted => true,
-            MicrophoneState.Normal => false,
+            MicrophoneState.NotMuted => false,
             _ => throw new ArgumentOutOfRangeException(nameof(muteState), muteState, null),
         };
 

@@ -10,8 +10,8 @@ using RENBEVIA.Foundation.Logger;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
 using FapiAccessLayer;
 using FapiAccessLayer.Abstractions;
-using FapiAccessLayer.ProductFapiConfiguration.TemporaryHiSettings;
-using FapiAccessLayer.ProductFapiService.TemporaryHiSettings;
+using static FapiAccessLayer.ProductFapiConfiguration.TemporaryHiSettings;
+using static FapiAccessLayer.ProductFapiService.TemporaryHiSettings;
 using static FapiAccessLayer.ProductFapiService.TemporaryHiSettings.Service;
 
 namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi

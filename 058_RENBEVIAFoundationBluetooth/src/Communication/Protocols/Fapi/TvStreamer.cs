@@ -11,7 +11,7 @@ using RENBEVIA.Foundation.Logger;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
 using FapiAccessLayer;
 using FapiAccessLayer.Abstractions;
-using FapiAccessLayer.ProductFapiService.TvStreamer;
+using static FapiAccessLayer.ProductFapiService.TvStreamer;
 using static FapiAccessLayer.ProductFapiService.TvStreamer.Service;
 
 namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi

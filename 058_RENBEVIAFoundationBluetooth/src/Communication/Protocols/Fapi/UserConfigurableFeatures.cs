@@ -6,8 +6,8 @@ using System.Threading;
 using System.Threading.Tasks;
 using FapiAccessLayer;
 using FapiAccessLayer.Abstractions;
-using FapiAccessLayer.ProductFapiConfiguration.UserConfigurableFeatures;
-using FapiAccessLayer.ProductFapiService.UserConfigurableFeatures;
+using static FapiAccessLayer.ProductFapiConfiguration.UserConfigurableFeatures;
+using static FapiAccessLayer.ProductFapiService.UserConfigurableFeatures;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using RENBEVIA.Foundation.Bluetooth.Abstractions;
 using RENBEVIA.Foundation.Bluetooth.Abstractions.Exceptions;
@@ -269,11 +269,11 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
         /// </summary>
         public VolumeControlStepSize GetSoundBalanceRangeResult(IEnumerable<IFapiContract> contracts, IFapiSettingViewer settingsViewer)
         {
-            // Null contracts give UnknownOrNotSet without logging. Only a missing service entry is
+            // Null contracts give Unknown without logging. Only a missing service entry is
             // logged.
             if (contracts == null)
             {
-                return VolumeControlStepSize.UnknownOrNotSet;
+                return VolumeControlStepSize.Unknown;
             }
 
             Version version = contracts.FirstOrDefault(c => c.Id == (long)Service.Id)?.Version;
@@ -281,7 +281,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
             if (version == null)
             {
                 Log.Error($"{Service.Name} Version is null.");
-                return VolumeControlStepSize.UnknownOrNotSet;
+                return VolumeControlStepSize.Unknown;
             }
 
             // Only 2.5 and 3.0 through 3.3 return inside the switch. Any other minor under major 2
@@ -381,11 +381,11 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
         /// </summary>
         public VolumeControlStepSize GetTinnitusVolumeControlRangeResult(IEnumerable<IFapiContract> contracts, IFapiSettingViewer settingsViewer)
         {
-            // Null contracts and a missing service both give UnknownOrNotSet. Only the missing
+            // Null contracts and a missing service both give Unknown. Only the missing
             // service is logged.
             if (contracts == null)
             {
-                return VolumeControlStepSize.UnknownOrNotSet;
+                return VolumeControlStepSize.Unknown;
             }
 
             Version version = contracts.FirstOrDefault(c => c.Id == (long)Service.Id)?.Version;
@@ -393,7 +393,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
             if (version == null)
             {
                 Log.Error($"{Service.Name} Version is null.");
-                return VolumeControlStepSize.UnknownOrNotSet;
+                return VolumeControlStepSize.Unknown;
             }
 
             switch (version.Major)
@@ -433,7 +433,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
         {
             if (contracts == null)
             {
-                return VolumeControlStepSize.UnknownOrNotSet;
+                return VolumeControlStepSize.Unknown;
             }
 
             Version version = contracts.FirstOrDefault(c => c.Id == (long)Service.Id)?.Version;
@@ -441,7 +441,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
             if (version == null)
             {
                 Log.Error($"{Service.Name} Version is null.");
-                return VolumeControlStepSize.UnknownOrNotSet;
+                return VolumeControlStepSize.Unknown;
             }
 
             // Versions other than 2.5 and 3.0 through 3.3 drop out of the switch and are read
@@ -953,13 +953,13 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                         case 5:
                             request = fapiCommunication
                                       .SelectService<Communication_2_5>()
-                                      .SendSetIntelliZoom1DCommand((CommandInput_IntelliZoomValueStep_2_5)intelliZoom)
+                                      .SendSetIntelliZoom1DCommand((CommandInput_IntelliZoomValueStep_2_5)(int)intelliZoom)
                                       .SerializeFapiCommunicationRequest();
                             break;
                         default:
                             request = fapiCommunication
                                       .SelectService<Communication_4_0>()
-                                      .SendSetIntelliZoom1DCommand((CommandInput_IntelliZoomValueStep_4_0)intelliZoom)
+                                      .SendSetIntelliZoom1DCommand((CommandInput_IntelliZoomValueStep_4_0)(int)intelliZoom)
                                       .SerializeFapiCommunicationRequest();
                             break;
                     }
@@ -971,31 +971,31 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                         case 0:
                             request = fapiCommunication
                                       .SelectService<Communication_3_0>()
-                                      .SendSetIntelliZoom1DCommand((CommandInput_IntelliZoomValueStep_3_0)intelliZoom)
+                                      .SendSetIntelliZoom1DCommand((CommandInput_IntelliZoomValueStep_3_0)(int)intelliZoom)
                                       .SerializeFapiCommunicationRequest();
                             break;
                         case 1:
                             request = fapiCommunication
                                       .SelectService<Communication_3_1>()
-                                      .SendSetIntelliZoom1DCommand((CommandInput_IntelliZoomValueStep_3_1)intelliZoom)
+                                      .SendSetIntelliZoom1DCommand((CommandInput_IntelliZoomValueStep_3_1)(int)intelliZoom)
                                       .SerializeFapiCommunicationRequest();
                             break;
                         case 2:
                             request = fapiCommunication
                                       .SelectService<Communication_3_2>()
-                                      .SendSetIntelliZoom1DCommand((CommandInput_IntelliZoomValueStep_3_2)intelliZoom)
+                                      .SendSetIntelliZoom1DCommand((CommandInput_IntelliZoomValueStep_3_2)(int)intelliZoom)
                                       .SerializeFapiCommunicationRequest();
                             break;
                         case 3:
                             request = fapiCommunication
                                       .SelectService<Communication_3_3>()
-                                      .SendSetIntelliZoom1DCommand((CommandInput_IntelliZoomValueStep_3_3)intelliZoom)
+                                      .SendSetIntelliZoom1DCommand((CommandInput_IntelliZoomValueStep_3_3)(int)intelliZoom)
                                       .SerializeFapiCommunicationRequest();
                             break;
                         default:
                             request = fapiCommunication
                                       .SelectService<Communication_4_0>()
-                                      .SendSetIntelliZoom1DCommand((CommandInput_IntelliZoomValueStep_4_0)intelliZoom)
+                                      .SendSetIntelliZoom1DCommand((CommandInput_IntelliZoomValueStep_4_0)(int)intelliZoom)
                                       .SerializeFapiCommunicationRequest();
                             break;
                     }
@@ -1004,7 +1004,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                 default:
                     request = fapiCommunication
                               .SelectService<Communication_4_0>()
-                              .SendSetIntelliZoom1DCommand((CommandInput_IntelliZoomValueStep_4_0)intelliZoom)
+                              .SendSetIntelliZoom1DCommand((CommandInput_IntelliZoomValueStep_4_0)(int)intelliZoom)
                               .SerializeFapiCommunicationRequest();
                     break;
             }
@@ -1756,7 +1756,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
         
         /// <summary>
         /// Builds the handler used by EnableStandbyAsync. It completes the source only when this
-        /// side reports Shutdown. Other sides, and every other status, are ignored.
+        /// side reports Disconnected. Other sides, and every other status, are ignored.
         /// </summary>
         private static EventHandler<ConnectionStatusChangedArgs> DeviceStateManagerOnConnectionStatusChanged(Side side, TaskCompletionSource<bool> connectionTaskCompletion)
         {
@@ -1767,14 +1767,14 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                            return;
                        }
 
-                       // Only Shutdown counts. Any other status change for this side leaves the
+                       // Only Disconnected counts. Any other status change for this side leaves the
                        // race to the write or the timeout.
-                       if (args.ConnectionStatus != ConnectionStatus.Shutdown)
+                       if (args.ConnectionStatus != ConnectionStatus.Disconnected)
                        {
                            return;
                        }
 
-                       // TrySetResult makes repeated Shutdown events harmless once the source is
+                       // TrySetResult makes repeated Disconnected events harmless once the source is
                        // complete.
                        connectionTaskCompletion.TrySetResult(true);
                    };

@@ -4,7 +4,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using FapiAccessLayer;
 using FapiAccessLayer.Abstractions;
-using FapiAccessLayer.ProductFapiConfiguration.UserControl;
+using static FapiAccessLayer.ProductFapiConfiguration.UserControl;
 using FapiProtocol.Core.Contracts;
 using RENBEVIA.Foundation.Bluetooth.Abstractions;
 using RENBEVIA.Foundation.Bluetooth.Abstractions.Exceptions;
@@ -49,7 +49,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
             if (v == null)
             {
                 Log.Error(Service.Name + " Service version is null.", hearingSystem.ToString(side));
-                return CallControlSupport.CallControlNotSupported;
+                return CallControlSupport.NotSupported;
             }
 
             Log.Message($"Getting Call Control Access Mode via FAPI {Service.Name} Service {v}.", hearingSystem.ToString(side));
@@ -58,7 +58,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
 
             // Versions before 5.3 have no call control request and throw here, before anything is
             // written. Any version not listed, including unknown newer ones, is handled as 7.0.
-            var fapiRequest = v.Major switch
+            FapiRequestGenerator fapiRequest = v.Major switch
             {
                 3 when v.Minor == 1 => throw new OperationFailedException($"Call Control is not supported for {Service.Name} version {v}."),
                 4 when v.Minor == 0 => throw new OperationFailedException($"Call Control is not supported for {Service.Name} version {v}."),
@@ -78,7 +78,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
             var settingViewer = _fapiSettingViewerFactory.Create(request);
 
             bool availableForUser;
-            var callControlAccessMode = CallControlSupport.Unspecified;
+            var callControlAccessMode = CallControlSupport.Unknown;
 
             // This switch has to cover the same versions as the request switch above, because each
             // SettingViewer must match the service that built the request.
@@ -91,7 +91,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                     // be logged.
                     if (!availableForUser)
                     {
-                        callControlAccessMode = CallControlSupport.CallControlNotSupported;
+                        callControlAccessMode = CallControlSupport.NotSupported;
                         var accessModeOfDevice = settingViewer.SelectService<SettingViewer_5_3>().CallControlAccessMode.EnsureSuccessValue;
                         Log.Message($"CallControlAvailableForUser is false. CallControlAccessMode would have been {accessModeOfDevice}.", hearingSystem.ToString(side));
 
@@ -100,20 +100,20 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
 
                     var callControlAccessModeStep = settingViewer.SelectService<SettingViewer_5_3>().CallControlAccessMode.EnsureSuccessValue;
                     // Any step other than Mechanical, Tapping or None leaves the result as
-                    // Unspecified.
+                    // Unknown.
                     if (callControlAccessModeStep == CallControlAccessModeStep_5_3.Mechanical)
                     {
-                        callControlAccessMode = CallControlSupport.MechanicalAndNotTapping;
+                        callControlAccessMode = CallControlSupport.MechanicalSupported;
                     }
 
                     if (callControlAccessModeStep == CallControlAccessModeStep_5_3.Tapping)
                     {
-                        callControlAccessMode = CallControlSupport.VolumeControlAndTapping;
+                        callControlAccessMode = CallControlSupport.TappingSupported;
                     }
 
                     if (callControlAccessModeStep == CallControlAccessModeStep_5_3.None)
                     {
-                        callControlAccessMode = CallControlSupport.CallControlNotSupported;
+                        callControlAccessMode = CallControlSupport.NotSupported;
                     }
 
                     break;
@@ -121,7 +121,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                     availableForUser = settingViewer.SelectService<SettingViewer_6_0>().CallControlAvailableForApp.EnsureSuccessValue.ToBool();
                     if (!availableForUser)
                     {
-                        callControlAccessMode = CallControlSupport.CallControlNotSupported;
+                        callControlAccessMode = CallControlSupport.NotSupported;
                         var accessModeOfDevice = settingViewer.SelectService<SettingViewer_6_0>().CallControlAccessMode.EnsureSuccessValue;
                         Log.Message($"CallControlAvailableForUser is false. CallControlAccessMode would have been {accessModeOfDevice}.", hearingSystem.ToString(side));
 
@@ -131,17 +131,17 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                     var callControlAccessModeStep2 = settingViewer.SelectService<SettingViewer_6_0>().CallControlAccessMode.EnsureSuccessValue;
                     if (callControlAccessModeStep2 == CallControlAccessModeStep_6_0.Mechanical)
                     {
-                        callControlAccessMode = CallControlSupport.MechanicalAndNotTapping;
+                        callControlAccessMode = CallControlSupport.MechanicalSupported;
                     }
 
                     if (callControlAccessModeStep2 == CallControlAccessModeStep_6_0.Tapping)
                     {
-                        callControlAccessMode = CallControlSupport.VolumeControlAndTapping;
+                        callControlAccessMode = CallControlSupport.TappingSupported;
                     }
 
                     if (callControlAccessModeStep2 == CallControlAccessModeStep_6_0.None)
                     {
-                        callControlAccessMode = CallControlSupport.CallControlNotSupported;
+                        callControlAccessMode = CallControlSupport.NotSupported;
                     }
 
                     break;
@@ -149,7 +149,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                     availableForUser = settingViewer.SelectService<SettingViewer_6_1>().CallControlAvailableForApp.EnsureSuccessValue.ToBool();
                     if (!availableForUser)
                     {
-                        callControlAccessMode = CallControlSupport.CallControlNotSupported;
+                        callControlAccessMode = CallControlSupport.NotSupported;
                         var accessModeOfDevice = settingViewer.SelectService<SettingViewer_6_1>().CallControlAccessMode.EnsureSuccessValue;
                         Log.Message($"CallControlAvailableForUser is false. CallControlAccessMode would have been {accessModeOfDevice}.", hearingSystem.ToString(side));
 
@@ -159,17 +159,17 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                     var callControlAccessModeStep3 = settingViewer.SelectService<SettingViewer_6_1>().CallControlAccessMode.EnsureSuccessValue;
                     if (callControlAccessModeStep3 == CallControlAccessModeStep_6_1.Mechanical)
                     {
-                        callControlAccessMode = CallControlSupport.MechanicalAndNotTapping;
+                        callControlAccessMode = CallControlSupport.MechanicalSupported;
                     }
 
                     if (callControlAccessModeStep3 == CallControlAccessModeStep_6_1.Tapping)
                     {
-                        callControlAccessMode = CallControlSupport.VolumeControlAndTapping;
+                        callControlAccessMode = CallControlSupport.TappingSupported;
                     }
 
                     if (callControlAccessModeStep3 == CallControlAccessModeStep_6_1.None)
                     {
-                        callControlAccessMode = CallControlSupport.CallControlNotSupported;
+                        callControlAccessMode = CallControlSupport.NotSupported;
                     }
 
                     break;
@@ -177,7 +177,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                     availableForUser = settingViewer.SelectService<SettingViewer_7_0>().CallControlAvailableForApp.EnsureSuccessValue.ToBool();
                     if (!availableForUser)
                     {
-                        callControlAccessMode = CallControlSupport.CallControlNotSupported;
+                        callControlAccessMode = CallControlSupport.NotSupported;
                         var accessModeOfDevice = settingViewer.SelectService<SettingViewer_7_0>().CallControlAccessMode.EnsureSuccessValue;
                         Log.Message($"CallControlAvailableForUser is false. CallControlAccessMode would have been {accessModeOfDevice}.", hearingSystem.ToString(side));
 
@@ -187,17 +187,17 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                     var callControlAccessModeStep4 = settingViewer.SelectService<SettingViewer_7_0>().CallControlAccessMode.EnsureSuccessValue;
                     if (callControlAccessModeStep4 == CallControlAccessModeStep_7_0.Mechanical)
                     {
-                        callControlAccessMode = CallControlSupport.MechanicalAndNotTapping;
+                        callControlAccessMode = CallControlSupport.MechanicalSupported;
                     }
 
                     if (callControlAccessModeStep4 == CallControlAccessModeStep_7_0.Tapping)
                     {
-                        callControlAccessMode = CallControlSupport.VolumeControlAndTapping;
+                        callControlAccessMode = CallControlSupport.TappingSupported;
                     }
 
                     if (callControlAccessModeStep4 == CallControlAccessModeStep_7_0.None)
                     {
-                        callControlAccessMode = CallControlSupport.CallControlNotSupported;
+                        callControlAccessMode = CallControlSupport.NotSupported;
                     }
 
                     break;
@@ -227,7 +227,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
 
             var fapiCommunication = _fapiRequestGeneratorFactory.Create().AsReadOnlySetting();
 
-            var fapiRequest = v.Major switch
+            FapiRequestGenerator fapiRequest = v.Major switch
             {
                 3 when v.Minor == 1 => fapiCommunication.SelectService<Communication_3_1>().GetConfigurableUserControlEnable(),
                 4 when v.Minor == 0 => fapiCommunication.SelectService<Communication_4_0>().GetConfigurableUserControlEnable(),
@@ -281,7 +281,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
             var fapiCommunication = _fapiRequestGeneratorFactory.Create().AsReadOnlySetting();
 
             // Tapping is not available before 5.3. Those versions throw instead of returning Off.
-            var fapiRequest = v.Major switch
+            FapiRequestGenerator fapiRequest = v.Major switch
             {
                 3 when v.Minor == 1 => throw new OperationFailedException($"Tapping Control is not supported for {Service.Name} version {v}."),
                 4 when v.Minor == 0 => throw new OperationFailedException($"Tapping Control is not supported for {Service.Name} version {v}."),
@@ -345,7 +345,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
             // Any state other than Off is written as On.
             var valueToSet = state == State.Off ? OnOffStep.Off : OnOffStep.On;
 
-            var fapiRequest = v.Major switch
+            FapiRequestGenerator fapiRequest = v.Major switch
             {
                 3 when v.Minor == 1 => fapiCommunication.SelectService<Communication_3_1>().SetConfigurableUserControlEnable(valueToSet),
                 4 when v.Minor == 0 => fapiCommunication.SelectService<Communication_4_0>().SetConfigurableUserControlEnable(valueToSet),
@@ -406,7 +406,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
 
             // Tapping cannot be set before 5.3. Those versions throw rather than returning false,
             // so callers see an exception instead of a failed result.
-            var fapiRequest = v.Major switch
+            FapiRequestGenerator fapiRequest = v.Major switch
             {
                 3 when v.Minor == 1 => throw new OperationFailedException($"Tapping Control is not supported for {Service.Name} version {v}."),
                 4 when v.Minor == 0 => throw new OperationFailedException($"Tapping Control is not supported for {Service.Name} version {v}."),
@@ -456,7 +456,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
 
             var fapiCommunication = _fapiRequestGeneratorFactory.Create().AsPermanentSetting();
 
-            // Deactivated writes only the enable flag, with NoStartupMelody, and leaves the stored
+            // NoDelay writes only the enable flag, with NoStartupMelody, and leaves the stored
             // delay step as it is. The three delay values write both the enable flag and the step
             // in one request.
             var valueToIncrease = true;
@@ -465,16 +465,16 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
             // three is 2. GetPowerOnDelayAsync undoes this by adding one.
             switch (delay)
             {
-                case Delay.OneS:
+                case Delay.Seconds6:
                     valueToSet = 0;
                     break;
-                case Delay.TwoS:
+                case Delay.Seconds12:
                     valueToSet = 1;
                     break;
-                case Delay.ThreeS:
+                case Delay.Seconds18:
                     valueToSet = 2;
                     break;
-                case Delay.Deactivated:
+                case Delay.NoDelay:
                     valueToIncrease = false;
                     break;
                 // Any Delay value not listed throws before anything is sent to the device.
@@ -503,7 +503,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
 
             var fapiCommunication = _fapiRequestGeneratorFactory.Create().AsReadOnlySetting();
 
-            var fapiRequest = v.Major switch
+            FapiRequestGenerator fapiRequest = v.Major switch
             {
                 3 when v.Minor == 1 => fapiCommunication.SelectService<Communication_3_1>().GetPowerOnDelay().GetPowerOnDelayEnable(),
                 4 when v.Minor == 0 => fapiCommunication.SelectService<Communication_4_0>().GetPowerOnDelay().GetPowerOnDelayEnable(),
@@ -536,14 +536,14 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
             if (delayState == 0)
             {
                 Log.Message($"Got Power On Delay State as {delayState} via FAPI {Service.Name} Service {v}.", hearingSystem.ToString(side));
-                return Delay.Deactivated;
+                return Delay.NoDelay;
             }
 
             Log.Message($"Got Power On Delay via FAPI {Service.Name} Service {v} with Result {delayControlDelay}.", hearingSystem.ToString(side));
 
             // Maps the device step ID to Delay by adding one: step 0 becomes the value right after
             // 0 in Delay, step 1 the next, and so on. This holds only while Delay keeps the order
-            // it has when WritePowerOnDelayAsync writes it (OneS as 0, TwoS as 1, ThreeS as 2).
+            // it has when WritePowerOnDelayAsync writes it (Seconds6 as 0, Seconds12 as 1, Seconds18 as 2).
             // Changing the order of either side breaks the round trip.
             return (Delay)(delayControlDelay.ID + 1);
         }
@@ -557,7 +557,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
         {
             // Version 5.3 has no case here, so it falls to the 7.0 default and is sent as a 7.0
             // request. EnablePowerOnDelay lists 5.3 explicitly.
-            var fapiRequest = v.Major switch
+            FapiRequestGenerator fapiRequest = v.Major switch
             {
                 3 when v.Minor == 1 => fapiCommunication.SelectService<Communication_3_1>()
                     .SetPowerOnDelayEnable(PowerOnDelayEnableStep_3_1.NoStartupMelody),
@@ -608,7 +608,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
             // The enable flag and the delay step are chained into one request, so the device
             // receives both together. The cast to each version's step enum relies on the step
             // numbering set in WritePowerOnDelayAsync.
-            var fapiRequest = v.Major switch
+            FapiRequestGenerator fapiRequest = v.Major switch
             {
                 3 when v.Minor == 1 => fapiCommunication.SelectService<Communication_3_1>()
                     .SetPowerOnDelayEnable(PowerOnDelayEnableStep_3_1.PlayStartupMelody)

@@ -1,6 +1,6 @@
 using System.Text;
 using FapiAccessLayer.Abstractions;
-using FapiAccessLayer.ProductFapiService.WirelessBT;
+using static FapiAccessLayer.ProductFapiService.WirelessBT;
 using FapiProtocol.Core.Contracts;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using RENBEVIA.Foundation.Bluetooth.Abstractions;
@@ -26,7 +26,7 @@ internal class WirelessBt : IWirelessBt
 
     /// <summary>
     /// Returns true when the device reports error code 0 or when the connection on this side
-    /// unbonds before the write completes. Returns false if the service is not listed.
+    /// disconnects before the write completes. Returns false if the service is not listed.
     /// </summary>
     public async Task<bool> DisableRfChipAsync(IHearingSystemInternal hearingSystem, Side side, CancellationToken cancellationToken)
     {
@@ -77,7 +77,7 @@ internal class WirelessBt : IWirelessBt
             await Task.WhenAny(connectionTaskCompletion.Task, writeTask);
 
             // Connection loss wins over the write result. If the write finished first, a later
-            // Unbonding event is ignored because the handler is removed in the finally block.
+            // Disconnected event is ignored because the handler is removed in the finally block.
             if (connectionTaskCompletion.Task.IsCompleted)
             {
                 Log.Message("We have lost the connection before receiving a flight mode response - return true as standby is obviously active.", hearingSystem.ToString(side));
@@ -313,16 +313,16 @@ internal class WirelessBt : IWirelessBt
         return errorCode == 0;
     }
 
-    private static EventHandler<ConnectionStatusChangedArgs> DeviceStateManagerOnConnectionStatusChanged(Side side, TaskCompletionSource<bool> connectionTaskCompletion)
+    internal static EventHandler<ConnectionStatusChangedArgs> DeviceStateManagerOnConnectionStatusChanged(Side side, TaskCompletionSource<bool> connectionTaskCompletion)
     {
         return (sender, args) =>
         {
-            // Only the side being switched off counts, and only the Unbonding status completes the
+            // Only the side being switched off counts, and only the Disconnected status completes the
             // task. Other status changes or the other side's events leave the write result in
             // charge.
             if (args.Side != side) return;
-            if (args.ConnectionStatus != ConnectionStatus.Unbonding) return;
-            // TrySetResult is used because several Unbonding events may arrive, and a second
+            if (args.ConnectionStatus != ConnectionStatus.Disconnected) return;
+            // TrySetResult is used because several Disconnected events may arrive, and a second
             // SetResult on a completed source would throw.
             connectionTaskCompletion.TrySetResult(true);
         };
@@ -335,7 +335,7 @@ internal static class WriteFailureExtension
     /// Turns a false write result into OperationFailedException, with the same message the methods
     /// above throw inline.
     /// </summary>
-    internal static void ThrowOnWriteFailure(bool writeResult)
+    internal static void ThrowOnWriteFailure(this bool writeResult)
     {
         if (writeResult)
         {

@@ -1,0 +1,8 @@
+// Stand-in for FFImageLoading.Work.ITransformation: a change applied to a loaded image.
+namespace FFImageLoading.Work
+{
+    public interface ITransformation
+    {
+        string Key { get; }
+    }
+}
