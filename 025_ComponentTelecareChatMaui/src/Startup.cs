@@ -64,7 +64,7 @@ public static class Startup
 
         // Order matters: colours are merged first so the styles and templates added after can
         // refer to them.
-        resourceDictionary.MergedDictionaries.Add(colorMapper.MapColorPaletteToComponentColorMapping(colorPalette, colorMapping, componentModule: "Telecare.Chat"));
+        resourceDictionary.MergedDictionaries.Add((ResourceDictionary)colorMapper.MapColorPaletteToComponentColorMapping(colorPalette, colorMapping, componentName: "Telecare.Chat"));
         resourceDictionary.MergedDictionaries.Add(new TelecareChatResources());
         resourceDictionary.MergedDictionaries.Add(new AudiologistListViewDataTemplateResourceDictionary());
     }

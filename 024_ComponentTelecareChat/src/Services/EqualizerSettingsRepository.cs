@@ -1,6 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using Component.Telecare.Chat.Contracts;
 using Component.Telecare.Chat.Models;
 using RENBEVIA.Foundation.Logger;
 

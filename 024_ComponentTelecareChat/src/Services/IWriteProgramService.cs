@@ -10,7 +10,7 @@ namespace Component.Telecare.Chat.Services
         /// <summary>
         /// Returns false when the write fails; it can be cancelled through the token.
         /// </summary>
-        public Task<bool> WriteProgramAsync(ProgramId programId, CancellationToken cancellationToken);
+        public Task<bool> WriteProgramAsync(ProgramId programId, CancellationToken cancellationToken = default);
 
     }
 }

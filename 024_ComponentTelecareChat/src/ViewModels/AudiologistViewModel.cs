@@ -9,11 +9,13 @@ using System.Timers;
 using Component.Branding.Abstractions;
 using Component.Branding.Abstractions.Enums;
 using Component.Branding.Abstractions.ColorPalette;
+using Component.Branding.Abstractions.Models;
 using Component.Command;
 using Component.Contracts;
 using Component.Contracts.Commands;
 using Component.Contracts.Models;
 using Component.HearingAidConnection.Abstractions;
+using Component.Http.Abstractions;
 using Component.Http.Services;
 using Component.Http.Services.Contracts;
 using Component.Telecare.Chat.Enums;
@@ -31,6 +33,7 @@ using RENBEVIA.Foundation.Logger;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
 using RENBEVIA.Foundation.TaskExtension;
 using ChatElementType = Component.Telecare.Chat.Enums.ChatElementType;
+using ITimer = Component.Contracts.ITimer;
 
 namespace Component.Telecare.Chat.ViewModels
 {
@@ -196,7 +199,7 @@ namespace Component.Telecare.Chat.ViewModels
                 InputMessage = message;
                 // Both parameters must be present; the bool's value is not checked, only its
                 // presence. The message is sent as a digital-assistant element.
-                await ((IAsyncCommand)SendMessageCommand).ExecuteAsync(MessageType.DigitalAssistant);
+                await ((IAsyncCommand)SendMessageCommand).ExecuteAsync(ChatElementType.DigitalAssistant);
             }
 
             // Handlers are attached after the first load and detached in OnNavigatedFrom. Visiting
@@ -263,7 +266,7 @@ namespace Component.Telecare.Chat.ViewModels
         {
             // A blocking loader is shown only when no HCP details are cached locally; otherwise
             // the cached values stay on screen while the fetch runs.
-            bool loaderNeeded = _audiologistLocalDataManager.Get() == null;
+            bool loaderNeeded = await _audiologistLocalDataManager.Get() == null;
             ShowLoaderWhileFetchingHcpDetail(
                 _localizationService.GetLocalizedString(LocalizationKeys.AudiologistHcpDetailsAlertText),
                 loaderNeeded);

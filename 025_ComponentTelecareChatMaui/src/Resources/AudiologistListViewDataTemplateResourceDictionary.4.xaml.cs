@@ -69,25 +69,8 @@ namespace Component.Telecare.Chat.Maui.Resources {
 			return slotLayout;
 		}
 
-		private Label CreateTimeLabel (string path) {
-			var timeLabel = CreateTodayLabel ();
-			timeLabel.SetBinding (Label.TextProperty, new Binding (path));
-			timeLabel.FontSize = 16d;
-			timeLabel.HorizontalTextAlignment = TextAlignment.Center;
-			timeLabel.VerticalTextAlignment = TextAlignment.Center;
-			// Times wrap rather than truncate, so a long value grows taller within its fixed row.
-			timeLabel.LineBreakMode = LineBreakMode.WordWrap;
-			return timeLabel;
-		}
-
-		private Label CreateTodayLabel () {
-			var label = new Label ();
-			label.Style = FindStaticResource ("TodayLabelStyle") as Style;
-			// Every label binds IsToday through this converter, so the day, the times and even the
-			// "-" separator all turn bold together on today's row.
-			label.SetBinding (Label.FontAttributesProperty, new Binding ("IsToday", converter: FindStaticResource ("BooleanToFontAttributeConverter") as IValueConverter));
-			return label;
-		}
+		// CreateTimeLabel and CreateTodayLabel stand in the five-slot piece (.3), which builds its labels
+		// the same way.
 
 		/// <summary>
 		/// Looks up this dictionary first, then application resources, so a local key shadows an

@@ -50,9 +50,10 @@ namespace Component.Telecare.Core.Abstractions.Models
         /// </summary>
         /// <param name="popupType">The popup type.</param>
         /// <returns>This instance of DialogBuilder</returns>
-        public DialogBuilder WithPopup(PopupType popupType)
+        public DialogBuilder WithPopup(PopupType popupType = PopupType.Popup)
         {
-            // If never called, PopupType keeps the enum default, Successful.
+            // If never called, PopupType keeps the enum default, Successful; called without a
+            // type, it is a plain popup.
             PopupType = popupType;
             return this;
         }

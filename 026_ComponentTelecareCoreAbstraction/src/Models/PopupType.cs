@@ -23,6 +23,15 @@ namespace Component.Telecare.Core.Abstractions.Models
         /// <summary>
         /// Custom popup type.
         /// </summary>
-        Custom
+        Custom,
+
+        // The kinds of popup that the Telecare components ask for.
+        Popup,
+        Dialog,
+        Error,
+        Close,
+        Toast,
+        FullCenterPopup,
+        ResponsivePopup
     }
 }

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using Component.Contracts;
 using Component.Contracts.Commands;
-using Component.Contracts.Constants;
 using Component.Contracts.Models;
 using Component.Http.Model;
 using Component.Http.Services.Contracts;

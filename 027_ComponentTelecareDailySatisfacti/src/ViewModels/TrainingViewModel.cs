@@ -1,5 +1,6 @@
 using Component.Contracts;
 using Component.Contracts.Commands;
+using Component.Contracts.Models;
 using Component.Core.Navigation;
 using Component.Telecare.Core.Abstractions;
 using Component.Telecare.Core.Abstractions.Constants;

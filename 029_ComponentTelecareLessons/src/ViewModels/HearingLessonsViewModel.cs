@@ -17,8 +17,6 @@ using Component.Telecare.Core.Abstractions;
 using Component.Telecare.Core.Abstractions.Models;
 using Component.Telecare.Lessons.ViewModels.Charts;
 using Microsoft.Extensions.Logging;
-using Component.Telecare.Lessons.Database.Abstraction;
-using Component.Telecare.Lessons.Database.Abstraction.Models;
 using Component.Telecare.Lessons.Extensions;
 using Component.Telecare.Lessons.Helpers;
 using Component.Telecare.Lessons.Models;
@@ -213,10 +211,10 @@ public class HearingLessonsViewModel : BaseViewModel, INavigable
     private void DrawProgressBar(double percentage)
     {
         CircularProgressChartViewModel.Initialize(
-            lineSize:_lineSize,
-            value : (float)percentage,
-            lineBackgroundColor:_backgroundColor.ToMauiColor(),
-            lineColor:_foregroundColor.ToMauiColor(),
+            chartLineSize:_lineSize,
+            currentProgress : (float)percentage,
+            chartBackgroundColor:_backgroundColor.ToMauiColor(),
+            entryColor:_foregroundColor.ToMauiColor(),
             textColor: _textColor.ToMauiColor());
     }
 
@@ -361,7 +359,7 @@ public class HearingLessonsViewModel : BaseViewModel, INavigable
         // The Evvidor brand uses its own color mapping, and every other brand uses the default
         // mapping.
         var objectMapping =
-            (await _brandingService.GetBrandInfo()).DisplayId == (int)Brand.Evvidor
+            (await _brandingService.GetBrandInfo()).DisplayId == (int)Branding.Abstractions.Enums.BrandDisplayId.Evvidor
                 ? EvvidorColorMapping.Create(colorPalette)
                 : DefaultColorMapping.Create(colorPalette);
         _hearingLessonsTabForegroundColor = objectMapping.HearingLessonsTabForegroundColor;

@@ -83,16 +83,16 @@ namespace Component.Telecare.Lessons.MAUI.Charts
 
                     using (var textPaint = new SKPaint
                     {
-                        Color = labelColor,
-                        TextSize = 45
+                        Color = labelColor
                     })
+                    using (var textFont = new SKFont { Size = 45 })
                     {
-                        float textWidth = textPaint.MeasureText(entry.ValueLabel);
+                        float textWidth = textFont.MeasureText(entry.ValueLabel);
                         float tx = cx - textWidth / 2;
                         // Adding half the text size to the baseline roughly centres the text
                         // vertically on the ring.
-                        float ty = cy + textPaint.TextSize / 2;
-                        canvas.DrawText(entry.ValueLabel + "%", tx, ty, textPaint);
+                        float ty = cy + textFont.Size / 2;
+                        canvas.DrawText(entry.ValueLabel + "%", tx, ty, textFont, textPaint);
                     }
                 }
             }

@@ -13,10 +13,11 @@ namespace Component.Telecare.Lessons.MAUI.Views
 		/// Code-behind holds no logic; the lesson tabs, description, progress chart and lesson list
 		/// are defined in XAML.
 		/// </summary>
-		public HearingLessonsPage ()
+		public HearingLessonsPage (HearingLessonsViewModel hearingLessonsViewModel)
 		{
 			// Must run first; named XAML elements stay null until InitializeComponent builds them.
 			InitializeComponent ();
+			BindingContext = hearingLessonsViewModel;
 		}
 	}
 }

@@ -14,7 +14,6 @@ using Component.Telecare.Lessons.ViewModels;
 
 namespace Component.Telecare.Lessons.MAUI.Views;
 
-[XamlCompilation(XamlCompilationOptions.Compile)]
 [XamlFilePath("Views/HearingLessonsPage.xaml")]
 public partial class HearingLessonsPage : ContentPage
 {
@@ -149,10 +148,10 @@ public partial class HearingLessonsPage : ContentPage
         tabsGrid.ColumnDefinitions.Add(new ColumnDefinition(new GridLength(25, GridUnitType.Star)));
         tabsGrid.ColumnDefinitions.Add(new ColumnDefinition(new GridLength(25, GridUnitType.Star)));
 
-        tabsGrid.Children.Add(CreateTab(0, "TA-GroupTab", GroupType.Group, "\uE101", "GroupTabLabelFontColor", "HearingLessons_Tab_Group", systemColorToMauiColorConverter, out _));
-        tabsGrid.Children.Add(CreateTab(1, "TA-One2OneTab", GroupType.OneToOne, "\uE105", "OneToOneTabLabelFontColor", "HearingLessons_Tab_OneToOne", systemColorToMauiColorConverter, out var one2OneLabel));
-        tabsGrid.Children.Add(CreateTab(2, "TA-SurroundingTab", GroupType.Surrounding, "\uE107", "SurroundingTabLabelFontColor", "HearingLessons_Tab_Surrounding", systemColorToMauiColorConverter, out var surroundingTabLabel));
-        tabsGrid.Children.Add(CreateTab(3, "TA-LifestyleTab", GroupType.Lifestyle, "\uE104", "LifestyleTabLabelFontColor", "HearingLessons_Tab_Lifestyle", systemColorToMauiColorConverter, out _));
+        tabsGrid.Children.Add(CreateTab(0, "TA-GroupTab", GroupType.GROUP, "\uE101", "GroupTabLabelFontColor", "HearingLessons_Tab_Group", systemColorToMauiColorConverter, out _));
+        tabsGrid.Children.Add(CreateTab(1, "TA-One2OneTab", GroupType.ONE_TO_ONE, "\uE105", "OneToOneTabLabelFontColor", "HearingLessons_Tab_OneToOne", systemColorToMauiColorConverter, out var one2OneLabel));
+        tabsGrid.Children.Add(CreateTab(2, "TA-SurroundingTab", GroupType.SURROUNDINGS, "\uE107", "SurroundingTabLabelFontColor", "HearingLessons_Tab_Surrounding", systemColorToMauiColorConverter, out var surroundingTabLabel));
+        tabsGrid.Children.Add(CreateTab(3, "TA-LifestyleTab", GroupType.LIFESTYLE, "\uE104", "LifestyleTabLabelFontColor", "HearingLessons_Tab_Lifestyle", systemColorToMauiColorConverter, out _));
 
         One2OneLabel = one2OneLabel;
         SurroundingTabLabel = surroundingTabLabel;

@@ -3,5 +3,9 @@ namespace FFImageLoading.Maui
 {
     public class SvgCachedImage : CachedImage
     {
+        /// <summary>
+        /// Milliseconds to wait before loading starts.
+        /// </summary>
+        public int LoadingDelay { get; set; }
     }
 }

@@ -1,0 +1,8 @@
+namespace Component.Telecare.Chat.Enums
+{
+    public enum SessionPriority
+    {
+        Normal,
+        High
+    }
+}

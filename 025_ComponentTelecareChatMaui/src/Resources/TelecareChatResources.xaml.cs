@@ -1,0 +1,9 @@
+namespace Component.Telecare.Chat.Maui.Resources;
+
+public partial class TelecareChatResources : ResourceDictionary
+{
+    public TelecareChatResources()
+    {
+        InitializeComponent();
+    }
+}

@@ -1,0 +1,90 @@
+using Component.Contracts.Models;
+using Component.Telecare.DailySatisfaction;
+using Component.Telecare.DailySatisfaction.Models;
+using Component.Telecare.DailySatisfaction.Services.Interfaces;
+using Component.Telecare.DailySatisfaction.ViewModels;
+
+namespace Component.Telecare.Tests;
+
+public class DailySatisfactionTests
+{
+    private static async Task<(TelecareApp App, TrainingViewModel Training)> OpenTraining()
+    {
+        var app = new TelecareApp();
+        app.Backend.Answer("GET /api/app/dailysatisfaction/questions", new
+        {
+            InitialQuestionId = 1,
+            Questions = new object[]
+            {
+                new { QuestionId = 1, QuestionTitle = "What bothered you?", Options = new[] { new { OptionId = 10, OptionTitle = "Noise", NextQuestionId = 2 } } },
+                new { QuestionId = 2, QuestionTitle = "Where?", Options = new[] { new { OptionId = 20, OptionTitle = "At work" } } }
+            }
+        });
+        app.Backend.Answer("GET /api/app/dailysatisfaction/rating", new { Rating = Rating.Three });
+        app.Backend.Answer("POST /api/app/dailysatisfaction/rating", new { });
+        var training = app.Get<TrainingViewModel>();
+        await training.OnNavigatedTo(null);
+        return (app, training);
+    }
+
+    private static Rating StoredRating(TelecareApp app) => app.Get<IDailySatisfactionLocalDataManager>().Get().Result.Rating;
+
+    [Fact]
+    public async Task RatingAGoodDayPostsItAndKeepsItOnTheDevice()
+    {
+        var (app, training) = await OpenTraining();
+        using var _ = app;
+        var dialogs = app.AnswerDialogs(true);
+        Assert.Equal(Rating.Three, StoredRating(app));
+
+        await training.EmoticonClick.ExecuteAsync(EmoticonState.Satisfied);
+        await TelecareApp.Until(() => StoredRating(app) == Rating.Five);
+
+        Assert.Contains("\"SatisfactionRating\":5,\"IsDaEnabled\":false", Assert.Single(app.Backend.Received("POST /api/app/dailysatisfaction/rating")));
+        Assert.Equal("DailySatisfactionRating_DialogTitle", Assert.Single(dialogs).Title);
+        Assert.Equal((System.Drawing.Color)app.Host.Palette.BrandPalette.PrimaryBase, training.DailySatisfactionEmoticon.SatisfiedRatingImageTintColor);
+    }
+
+    [Fact]
+    public async Task ALowRatingAsksTheQuestionnaireAndFinishingPostsTheAnswers()
+    {
+        var (app, training) = await OpenTraining();
+        using var _ = app;
+        var dialogs = app.AnswerDialogs(true);
+        await training.EmoticonClick.ExecuteAsync(EmoticonState.Unhappy);
+        Assert.Equal(NavigationPaths.DailySatisfactionQuestionnaire, app.Host.Navigations.Last());
+        var questionnaire = app.Get<DailySatisfactionQuestionnaireViewModel>();
+        await questionnaire.OnNavigatedTo(app.Host.NavigationParameters.Last());
+
+        questionnaire.SelectedItemCommand.Execute(Assert.Single(questionnaire.QuestionnaireList));
+        Assert.Equal(LocalizationKeys.DailySatisfactionQuestionnaireNextButtonTitle, questionnaire.OptionsButtonText);
+        await questionnaire.FinishCommand.ExecuteAsync(null);
+        Assert.Equal("Where?", questionnaire.QuestionText);
+        Assert.False(questionnaire.FinishQuestionnaireEnabled);
+        questionnaire.SelectedItemCommand.Execute(Assert.Single(questionnaire.QuestionnaireList));
+        Assert.Equal(LocalizationKeys.DailySatisfactionQuestionnaireFinishButtonTitle, questionnaire.OptionsButtonText);
+        await questionnaire.FinishCommand.ExecuteAsync(null);
+        await TelecareApp.Until(() => app.Host.Navigations.Last() == "back");
+
+        Assert.Equal("{\"SatisfactionRating\":2,\"IsDaEnabled\":false,\"QuestionAnswerResponses\":[{\"QuestionId\":1,\"OptionId\":10},{\"QuestionId\":2,\"OptionId\":20}]}",
+            Assert.Single(app.Backend.Received("POST /api/app/dailysatisfaction/rating")));
+        Assert.Equal(Rating.Two, StoredRating(app));
+        Assert.Single(dialogs);
+    }
+
+    [Fact]
+    public async Task WithTheAssistantReadyALowRatingGoesToItWithoutTheQuestionnaire()
+    {
+        var (app, training) = await OpenTraining();
+        using var _ = app;
+        var dialogs = app.AnswerDialogs(true);
+        app.Host.DaReady = true;
+
+        await training.EmoticonClick.ExecuteAsync(EmoticonState.Unsatisfied);
+        await TelecareApp.Until(() => StoredRating(app) == Rating.One);
+
+        Assert.Equal(["da"], app.Host.Navigations);
+        Assert.Contains("\"SatisfactionRating\":1,\"IsDaEnabled\":true", Assert.Single(app.Backend.Received("POST /api/app/dailysatisfaction/rating")));
+        Assert.Empty(dialogs);
+    }
+}

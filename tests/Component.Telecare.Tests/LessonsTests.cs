@@ -1,0 +1,114 @@
+using Component.Contracts;
+using Component.Contracts.Models;
+using Component.Http.Services.HttpManager;
+using Component.Telecare.Lessons;
+using Component.Telecare.Lessons.Models;
+using Component.Telecare.Lessons.Services.Interfaces;
+using Component.Telecare.Lessons.ViewModels;
+using Component.Telecare.Lessons.ViewModels.Rating;
+
+namespace Component.Telecare.Tests;
+
+public class LessonsTests
+{
+    private static object Lesson(int id, GroupType group, bool rated) => new
+    {
+        LessonId = id, Title = $"Lesson {id}", Description = $"About {id}", IsRated = rated,
+        LessonCategory = new { CategoryName = group, Title = group.ToString() },
+        AnswerOptions = new[] { new { OptionId = 7, OptionText = "Too loud" } }
+    };
+
+    /// <summary>Opens the lessons and taps the lesson with the id, as the dashboard hands it to the details page.</summary>
+    private static async Task<HearingLessonDetailsViewModel> OpenLesson(TelecareApp app, int lessonId)
+    {
+        var lessons = app.Get<HearingLessonsViewModel>();
+        await lessons.OnNavigatedTo(null);
+        lessons.HearingLessonTappedCommand.Execute(lessons.HearingLessonsDataList.Single(l => l.LessonId == lessonId));
+        var details = app.Get<HearingLessonDetailsViewModel>();
+        await details.OnNavigatedTo(app.Host.NavigationParameters.Last());
+        app.Host.Navigations.Clear();
+        return details;
+    }
+
+    private static TelecareApp LessonsApp()
+    {
+        var app = new TelecareApp();
+        app.Backend.Answer("GET /api/app/hcp", new { HcpName = "Dr Ana", IsTelecareLessonActivated = true });
+        app.Backend.Answer("GET /api/app/hearing-lessons", new[] { Lesson(1, GroupType.GROUP, false), Lesson(3, GroupType.SURROUNDINGS, false), Lesson(2, GroupType.SURROUNDINGS, true) });
+        app.Backend.Answer("POST /api/app/hearing-lessons/answer", new { });
+        var configuration = app.Get<IConfigurationService>();
+        configuration.SetConfiguration(ConfigurationKeys.LeftHearingDeviceData, new HearingProductDataRaw { Model = "Left 7" });
+        configuration.SetConfiguration(ConfigurationKeys.RightHearingDeviceData, new HearingProductDataRaw { Model = "Right 7" });
+        return app;
+    }
+
+    [Fact]
+    public async Task LessonsAreBrowsedByTabAndOpened()
+    {
+        using var app = LessonsApp();
+        var lessons = app.Get<HearingLessonsViewModel>();
+
+        await lessons.OnNavigatedTo(null);
+        lessons.HearingLessonTabCommand.Execute(GroupType.SURROUNDINGS);
+        lessons.HearingLessonTappedCommand.Execute(lessons.CurrentHearingLessons[1]);
+
+        Assert.True(lessons.IsTelecareLessonActive);
+        Assert.Equal(33, lessons.LessonProgress);
+        Assert.Equal([2, 3], lessons.CurrentHearingLessons.Select(l => l.LessonId));
+        Assert.Equal("SURROUNDINGS", lessons.SelectedTabCategory.Title);
+        Assert.Equal(lessons.CircularProgressChartViewModel.CurrentProgress, 33);
+        Assert.Equal(NavigationPaths.LessonDetails, app.Host.Navigations.Last());
+        Assert.Equal(3, app.Host.NavigationParameters.Last().GetValue<HearingLessonDetail>(nameof(HearingLessonDetail)).LessonId);
+    }
+
+    [Fact]
+    public async Task AGoodRatingIsSavedAndTheNextLessonStartsFromTheSuccessPage()
+    {
+        using var app = LessonsApp();
+        var details = await OpenLesson(app, 3);
+
+        await details.SubmitRatingCommand.ExecuteAsync(HearingLessonsConstants.Rating_GoodSound);
+        var success = app.Get<RatingSuccessViewModel>();
+        await success.OnNavigatedTo(app.Host.NavigationParameters.Last());
+        await success.StartNextLessonCommand.ExecuteAsync(null);
+
+        Assert.Contains("\"LessonId\":3,\"OptionId\":null,\"Rating\":1,\"LeftHearingDevice\":\"Left 7\",\"RightHearingDevice\":\"Right 7\"",
+            Assert.Single(app.Backend.Received("POST /api/app/hearing-lessons/answer")));
+        Assert.True((await app.Get<IHearingLessonDetailLocalDataManager>().GetHearingLesson()).Single(l => l.LessonId == 3).IsRated);
+        Assert.Equal("Lesson 3", success.Title);
+        Assert.Equal([NavigationPaths.RatingSuccess, "root", NavigationPaths.HearingLessons], app.Host.Navigations);
+    }
+
+    [Fact]
+    public async Task ABadRatingAsksWhyAndSavesTheAnswer()
+    {
+        using var app = LessonsApp();
+        var details = await OpenLesson(app, 1);
+
+        await details.SubmitRatingCommand.ExecuteAsync(HearingLessonsConstants.Rating_BadSound);
+        var answers = app.Get<RatingAnswersViewModel>();
+        await answers.OnNavigatedTo(app.Host.NavigationParameters.Last());
+        await answers.SubmitRatingAnswerCommand.ExecuteAsync(Assert.Single(answers.RatingAnswersList).OptionId);
+
+        Assert.Contains("\"LessonId\":1,\"OptionId\":7,\"Rating\":0,\"LeftHearingDevice\":\"Left 7\"", Assert.Single(app.Backend.Received("POST /api/app/hearing-lessons/answer")));
+        Assert.Equal([NavigationPaths.RatingAnswers, NavigationPaths.RatingSuccess], app.Host.Navigations);
+    }
+
+    [Fact]
+    public async Task LessonsComeFromTheDeviceUntilRestartedAndOnlyTelecarePairingsFetchThem()
+    {
+        using var app = LessonsApp();
+        var repository = app.Get<IHearingLessonDataRepository>();
+
+        Assert.Equal(HttpOperationResultState.Success, (await repository.GetAllLesson()).ResultState);
+        Assert.Equal(HttpOperationResultState.InSync, (await repository.GetAllLesson()).ResultState);
+        Assert.False(repository.IsHearingLessonsFetchedFromServer);
+        await app.Get<IConfigurationService>().SetConfiguration(ConfigurationKeys.IsLessonRestarted, true);
+        Assert.Equal(3, (await repository.GetAllLesson()).HearingLessons.Count);
+        app.Host.PairingType = PairingType.BleBi;
+        var other = await repository.GetAllLesson();
+
+        Assert.Equal(HttpOperationResultState.Exception, other.ResultState);
+        Assert.Equal(2, app.Backend.Received("GET /api/app/hearing-lessons").Length);
+    }
+}
