@@ -34,7 +34,7 @@ namespace Component.Consent.Maui.Extension
             // Removes every page between the target and the top page, then GoBackAsync pops the
             // top page so the target is shown. Example: stack of 5 with the target at index 1
             // removes indexes 3 and 2.
-            for (int i = Navigation.NavigationStack.Count, j = targetIndex; i - 1 > j; i--)
+            for (int i = Navigation.NavigationStack.Count, j = targetIndex; i - 2 > j; i--)
             {
                 Navigation.RemovePage(Navigation.NavigationStack[i - 2]);
             }

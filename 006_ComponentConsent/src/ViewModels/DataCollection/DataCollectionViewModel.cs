@@ -8,6 +8,7 @@ using Component.Consent.Abstraction.Services;
 using Component.Consent.ViewModels;
 using Component.Contracts;
 using Component.Contracts.Models;
+using Component.Core.Navigation;
 using RENBEVIA.Foundation.Logger;
 
 namespace Component.Consent.ViewModels.DataCollection;
@@ -118,7 +119,7 @@ public partial class DataCollectionViewModel : BaseViewModel, INavigableTo
             { "Feature", _featureKey! },
             { "ConsentStatus", Abstraction.Enum.ConsentStatus.Consented.ToString() }
         });
-        await _consentNavigationService.NavigateAsync(ViewPaths.DataCollectionThankYou);
+        await _consentNavigationService.NavigateAsync(ViewPaths.DataCollectionThankYou, new NavigationParameters { { "FeatureKey", _featureKey }, { "Title", Title } });
     }
 
     [RelayCommand]
@@ -131,7 +132,7 @@ public partial class DataCollectionViewModel : BaseViewModel, INavigableTo
             { "ConsentStatus", Abstraction.Enum.ConsentStatus.Declined.ToString() }
         });
         await ConsentService.UpdateDataCollectionConsent(_featureKey!, Abstraction.Enum.ConsentStatus.Declined);
-        await _consentNavigationService.NavigateAsync(ViewPaths.DataCollectionNoProblem);
+        await _consentNavigationService.NavigateAsync(ViewPaths.DataCollectionNoProblem, new NavigationParameters { { "FeatureKey", _featureKey }, { "Title", Title } });
     }
 
     [RelayCommand]

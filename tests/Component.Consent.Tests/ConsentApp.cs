@@ -1,0 +1,99 @@
+using Apps.Component.DataCollection;
+using Component.Consent.Abstraction;
+using Component.Consent.Abstraction.Models;
+using Component.Consent.Abstraction.Services;
+using Component.Consent.Services;
+using Component.Contracts;
+using Component.Core.MAUI.Repositories;
+using Component.Core.MAUI.Services;
+using Component.Core.Services;
+using Component.DigitalAssistant.Abstractions.Interfaces;
+using Component.HearingAidConnection.Abstractions;
+using DryIoc;
+using DryIoc.Microsoft.DependencyInjection;
+using Microsoft.Extensions.DependencyInjection;
+using Mopups.Services;
+using RENBEVIA.Foundation.Locator.DryIoc;
+using RENBEVIA.Foundation.Logger;
+using ITimer = Component.Contracts.ITimer;
+
+namespace Component.Consent.Tests;
+
+/// <summary>
+/// The consent component as the app starts it: 007 Startup.ConfigureServices into the host's
+/// collection, the DryIoc container, 001 DataCollectionBase.Init, then 007 Startup.Configure.
+/// </summary>
+internal sealed class ConsentApp
+{
+    public const string Upid = "0f8fad5b-d9cb-469f-a165-70867728950e";
+
+    public InMemoryPreferences Preferences { get; } = new();
+    public Internet Internet { get; } = new();
+    public Backend Backend { get; } = new();
+    public Host Host { get; } = new();
+    public Container Container { get; }
+
+    public ConsentApp()
+    {
+        DispatcherProvider.SetCurrent(new InlineDispatcher());
+        foreach (var popup in MopupService.Instance.PopupStack)
+            MopupService.Instance.RemovePageAsync(popup);
+        // A process holds one default queue, which the first queued change of a fresh store is added to.
+        Constant.ConfigurationKeys.ConsentStatusTracker.DefaultValue.Clear();
+        _ = new Application { MainPage = new NavigationPage(new ContentPage()) };
+        var services = new ServiceCollection().AddLogging();
+        services.AddSingleton<IConfigurationService>(new ConfigurationService(Preferences));
+        services.AddSingleton<IViewRepository>(sp => new ViewRepository(sp));
+        services.AddSingleton<INavigationService, NavigationService>();
+        services.AddSingleton<IPopupNavigationService, PopupNavigationService>();
+        services.AddSingleton<IDateTimeProvider, DateTimeProvider>();
+        services.AddSingleton<IInternetConnectivityWatchdog>(Internet);
+        foreach (var hostService in new[] { typeof(IBleHearingSystemProvider), typeof(ILocalizationService), typeof(IAuthenticationService),
+                     typeof(IApplicationVersionService), typeof(Branding.Abstractions.IBrandingService), typeof(IDigitalAssistantComponentStateHandler),
+                     typeof(IAppCenterTracker), typeof(IDataTrackingService), typeof(ITimer) })
+            services.AddSingleton(hostService, Host);
+        Maui.Startup.ConfigureServices(services);
+        services.AddSingleton<IRestClientService>(Backend);
+
+        Container = (Container)new Container(rules => rules.WithoutThrowOnRegisteringDisposableTransient()
+                .WithDefaultIfAlreadyRegistered(IfAlreadyRegistered.Replace)
+                .With(FactoryMethod.ConstructorWithResolvableArguments))
+            .WithDependencyInjectionAdapter();
+        Container.Populate(services);
+        DataCollectionBase.Init(new DryIocLocatorAdapter(Container));
+        Maui.Startup.Configure(Container);
+    }
+
+    public T Get<T>() => (T)Container.GetService(typeof(T))!;
+
+    public IConsentService Consent => Get<IConsentService>();
+
+    /// <summary>Fitting country Germany, aids that hold a patient id the backend knows, and a backend that allows data collection.</summary>
+    public async Task FittedInGermany(bool dataCollectionAllowed = true)
+    {
+        await Get<IFittingCountryService>().SaveFittingCountry(new IsoCountry { EnglishShortName = "Germany", Alpha2Code = "DE" });
+        Host.Aids.Upid = Upid;
+        Backend.Answers[$"GET /api/DataCollection/id/{Upid}/verify"] = (System.Net.HttpStatusCode.OK, new { Exists = true });
+        Backend.Answers["GET /api/DataCollection/IsAllowed/DE"] = (System.Net.HttpStatusCode.OK,
+            new { IsPseudonymousDataCollectionAllowed = dataCollectionAllowed, IsAnonymousDataCollectionAllowed = dataCollectionAllowed });
+        foreach (var service in new[] { "RTApp", "Telecare" })
+            Backend.Answers[$"GET /api/DataCollection/LegalText/{service}"] = (System.Net.HttpStatusCode.OK,
+                new { LegalTexts = new[] { new LegalTextElement { Version = "1.0", Title = "Help us", Text = $"{service} collects", Language = "en" } } });
+        Backend.Answers[$"POST /api/app/DataCollection/UpdateConsent/{Upid}"] = (System.Net.HttpStatusCode.OK, new { });
+    }
+
+    /// <summary>The page on top of the consent flow's own navigation stack.</summary>
+    public static Page ConsentPage => ((NavigationPage)Application.Current!.MainPage!.Navigation.ModalStack[^1]).CurrentPage;
+
+    public static object? Popup => MopupService.Instance.PopupStack.LastOrDefault()?.BindingContext;
+
+    /// <summary>The page on top of the app's navigation stack.</summary>
+    public static Page AppPage => ((NavigationPage)Application.Current!.MainPage!).CurrentPage;
+
+    public static async Task Eventually(Func<Task<bool>> condition)
+    {
+        for (var i = 0; i < 100 && !await condition(); i++)
+            await Task.Delay(20);
+        Assert.True(await condition());
+    }
+}
