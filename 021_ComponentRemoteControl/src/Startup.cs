@@ -10,8 +10,7 @@ using Component.RemoteControl.Services;
 using Component.RemoteControl.ViewModels;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
-using Xamarin.Essentials.Implementation;
-using Xamarin.Essentials.Interfaces;
+using Microsoft.Maui.Storage;
 
 namespace Component.RemoteControl
 {
@@ -50,7 +49,7 @@ namespace Component.RemoteControl
             // hold state that other consumers expect to share.
             void RegisterTransients()
             {
-                services.AddTransient<IPreferences, PreferencesImplementation>();
+                services.AddTransient<IPreferences>(_ => Preferences.Default);
                 services.AddTransient<IRemoteControlService, RemoteControlService>();
                 services.AddTransient<IVolumeViewModelHelper, VolumeViewModelHelper>();
                 services.AddTransient<IDirectionalHearingResourcesMapper, DirectionalHearingResourcesMapper>();

@@ -1,3 +1,4 @@
+extern alias android;
 using System;
 using System.Threading.Tasks;
 using Android.Graphics.Drawables;
@@ -13,6 +14,7 @@ using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Handlers;
 using Microsoft.Maui.Platform;
 using Slider = Microsoft.Maui.Controls.Slider;
+using SliderHandler = android::Microsoft.Maui.Handlers.SliderHandler;
 
 namespace Component.RemoteControl.MAUI.Platforms;
 
@@ -74,8 +76,8 @@ public class VerticalSliderHandler : SliderHandler
 
 	private static async Task ApplyTrackColor(Slider verticalCustomSlider, IBrandingService brandingService)
 	{
-		Color sliderMinTrackColor = await brandingService.GetColor(ColorName.DefaultShowGradientStart.ToString());
-		Color sliderTrackColor = await brandingService.GetColor(ColorName.DefaultShowGradientEnd.ToString());
+		Color sliderMinTrackColor = await brandingService.GetColor(ColorName.SliderMinTrackColor.ToString());
+		Color sliderTrackColor = await brandingService.GetColor(ColorName.SliderMaxTrackColor.ToString());
 		verticalCustomSlider.MaximumTrackColor = sliderTrackColor.ToMauiColor();
 		verticalCustomSlider.MinimumTrackColor = sliderMinTrackColor.ToMauiColor();
 	}

@@ -18,7 +18,7 @@ namespace Component.RemoteControl.Constants
         /// ProgramId.None is the default until a program has been stored.
         /// </summary>
         internal static readonly ConfigurationKey<ProgramId> CurrentProgramId =
-            RcConfigurationKeys.CreateConfigurationKey("CurrentProgramId", ProgramId.None);
+            RcConfigurationKeys.CreateConfigurationKey("CurrentProgramId", ProgramId.Unknown);
 
         internal static readonly ConfigurationKey<bool> IsStreamingDeviceBonded =
             RcConfigurationKeys.CreateConfigurationKey("IsStreamingDeviceBonded", false);

@@ -96,6 +96,6 @@ internal class InformationProvider : IInformationProvider
     /// Not wrapped like the others, so service exceptions reach the caller. It asks with
     /// ProgramId.None rather than with a side.
     /// </summary>
-    public  Task<bool> IsDirectionalHearingSupported() =>  _directionalHearingService.IsDirectionalHearingSupported(ProgramId.None);
+    public  Task<bool> IsDirectionalHearingSupported() =>  _directionalHearingService.IsDirectionalHearingSupported(ProgramId.Unknown);
 
 }

@@ -4,7 +4,7 @@ using Component.RemoteControl.Contracts.Internals;
 using System.Globalization;
 using System.Threading.Tasks;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
-using Xamarin.Essentials.Interfaces;
+using Microsoft.Maui.Storage;
 using Component.Contracts.Models;
 
 namespace Component.RemoteControl.Helpers

@@ -13,10 +13,8 @@ using Component.HearingAidConnection.Abstractions;
 using Microsoft.Extensions.Logging;
 using RENBEVIA.Foundation.Acoustic.Abstractions;
 using RENBEVIA.Foundation.Bluetooth.Abstractions;
-using RENBEVIA.Foundation.Bluetooth.Abstractions.Contracts.BabyBoomerEnums;
 using RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
 using RENBEVIA.Foundation.General;
-using RENBEVIA.Foundation.General.General;
 using RENBEVIA.Foundation.Shared.Abstractions;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
 using ModeLimitations = RENBEVIA.Foundation.Bluetooth.Abstractions.Models.ModeLimitations;
@@ -170,12 +168,12 @@ internal class BabyBoomerService : BaseService, IBabyBoomerService
             if (HearingSystemProvider.BluetoothConnected(side))
             {
                 var babyBoomerExtension = BleHearingSystem.BabyBoomer();
-                var canGetBabyBoomerValue = await babyBoomerExtension.CanGetAsync(side);
+                var canGetBabyBoomerValue = await babyBoomerExtension.CanGetAsync(side, default);
                 Logger.LogInformation($"GetAsync(), CanGetAsync : {{CanGetState}} for side {{Side}}", canGetBabyBoomerValue, side);
 
                 if (canGetBabyBoomerValue)
                 {
-                    var babyBoomer = await babyBoomerExtension.GetAsync(side);
+                    var babyBoomer = await babyBoomerExtension.GetAsync(side, default);
                     Logger.LogInformation($"GetAsync : {{State}} for Side {{Side}}", babyBoomer, side);
                     // A successful read updates the cache shared by every side, so reading one
                     // side overwrites the value seen for the other.
@@ -414,8 +412,8 @@ internal class BabyBoomerService : BaseService, IBabyBoomerService
     {
         var dataTrackingEvent = new DataTrackingEvent("BabyBoomer");
         // Both flags are false when the value is Off, so Off is tracked without a key of its own.
-        dataTrackingEvent.Add("SoundBoost", (babyBoomerValue == BabyBoomer.SoundBoost).ToString(CultureInfo.InvariantCulture));
-        dataTrackingEvent.Add("SoundRelax", (babyBoomerValue == BabyBoomer.SoundRelax).ToString(CultureInfo.InvariantCulture));
+        dataTrackingEvent.Add("SoundBoost", (babyBoomerValue == BabyBoomer.Boost).ToString(CultureInfo.InvariantCulture));
+        dataTrackingEvent.Add("SoundRelax", (babyBoomerValue == BabyBoomer.Relax).ToString(CultureInfo.InvariantCulture));
         _featureTrackingService.TrackEvent(DataTrackingContext.Settings, dataTrackingEvent);
     }
 

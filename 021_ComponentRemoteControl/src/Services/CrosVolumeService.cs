@@ -1,4 +1,6 @@
 using Component.Contracts;
+using Component.Contracts.Models;
+using Component.HearingAidConnection.Abstractions;
 using Component.RemoteControl.Constants;
 using Component.RemoteControl.Contracts.Internals;
 using Component.RemoteControl.Enums;
@@ -12,6 +14,7 @@ using RENBEVIA.Foundation.General;
 using RENBEVIA.Foundation.Shared.Abstractions.Contracts;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
 using CrosVolumeChangedArgs = RENBEVIA.Foundation.Bluetooth.Abstractions.Models.CrosVolumeChangedArgs;
+using IHearingSystem = RENBEVIA.Foundation.Bluetooth.Abstractions.IHearingSystem;
 
 namespace Component.RemoteControl.Services;
 /// <summary>
@@ -66,8 +69,8 @@ internal class CrosVolumeService : BaseService, ICrosVolumeService
         }
         else if (HearingSystemProvider.AcousticAvailable)
         {
-            isCros = await ArcHearingSystem.CrosVolume().IsCrosAsync(side);
-            isBiCros = await ArcHearingSystem.CrosVolume().IsBiCrosAsync(side);
+            isCros = await ArcHearingSystem.CrosVolume().IsCrosAsync(side, default);
+            isBiCros = await ArcHearingSystem.CrosVolume().IsBiCrosAsync(side, default);
         }
 
         Logger.LogInformation("GetHiType() called for Side {Side} IsBiCros {IsBiCros} and IsCros {IsCros}", side, isBiCros, isCros);

@@ -26,8 +26,8 @@ internal class MaskService : BaseService, IMaskService
     /// <summary>
     /// Used as the mode shown after a program change without a Bluetooth connection.
     /// </summary>
-    private const MaskMode DefaultMode = MaskMode.Auto;
-    private MaskMode _currentMode = MaskMode.Auto; // Set default mode as Auto.
+    private const MaskMode DefaultMode = MaskMode.Off;
+    private MaskMode _currentMode = MaskMode.Off; // Set default mode as Auto.
 
     #endregion
 
@@ -154,7 +154,7 @@ internal class MaskService : BaseService, IMaskService
 
         // Undefined is never written, and without any Bluetooth connection the write is skipped
         // and nothing is tracked or raised.
-        if (maskMode == MaskMode.Undefined || !HearingSystemProvider.BluetoothConnected())
+        if (maskMode == MaskMode.Unknown || !HearingSystemProvider.BluetoothConnected())
         {
             return false;
         }
@@ -176,10 +176,10 @@ internal class MaskService : BaseService, IMaskService
         if (isWriteSuccessful)
         {
             // Notify user for MaskModeStateChanged event
-            await TrackMaskModeData(maskMode == MaskMode.Enabled);
+            await TrackMaskModeData(maskMode == MaskMode.On);
             _currentMode = maskMode;
 
-            MaskModeStateChangedByUser?.Invoke(this, new MaskModeChangedArgs(Side.Undefined, maskMode));
+            MaskModeStateChangedByUser?.Invoke(this, new MaskModeChangedArgs(Side.Unknown, maskMode));
         }
 
         return isWriteSuccessful;
@@ -279,7 +279,7 @@ internal class MaskService : BaseService, IMaskService
     /// </summary>
     /// <param name="maskMode">mask mode</param>
     /// <param name="side">Device side</param>
-    private void NotifyModeStateChanged(MaskMode maskMode, Side side = Side.Undefined)
+    private void NotifyModeStateChanged(MaskMode maskMode, Side side = Side.Unknown)
     {
         // The cache is updated before listeners run, so handlers that call GetAsync while
         // disconnected see the new value.
@@ -319,7 +319,7 @@ internal class MaskService : BaseService, IMaskService
 
         //Notify the _currentMode value in UI as default (Auto)
         //Set Side to Undefined. It is used in Maskmode only in Bluetooth. but in this case it is In program changed - Analog mode.
-        NotifyModeStateChanged(DefaultMode, Side.Undefined);
+        NotifyModeStateChanged(DefaultMode, Side.Unknown);
     }
 
     private Task<bool> IsFeatureAvailableAsync()
@@ -348,7 +348,7 @@ internal class MaskService : BaseService, IMaskService
     private async Task FetchAndUpdateMaskModeState()
     {
         var mode = await GetAsync(CancellationToken.None);
-        NotifyModeStateChanged(mode, Side.Undefined);
+        NotifyModeStateChanged(mode, Side.Unknown);
     }
 
     private Task TrackMaskModeData(bool isMaskModeEnabled)

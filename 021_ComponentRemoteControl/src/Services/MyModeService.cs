@@ -15,6 +15,7 @@ using RENBEVIA.Foundation.Shared.Abstractions.Models;
 using Component.RemoteControl.Helpers.EventArgs;
 using RENBEVIA.Foundation.Acoustic.Abstractions;
 using EventArgs = System.EventArgs;
+using IHearingSystem = RENBEVIA.Foundation.Bluetooth.Abstractions.IHearingSystem;
 
 namespace Component.RemoteControl.Services;
 
@@ -199,7 +200,7 @@ internal class MyModeService : BaseService, IMyModeService
         {
             _currentSetting = hearingInstrumentSetting;
             TrackMyModeSelection();
-            ChangedByUser?.Invoke(this, new TemporaryHearingInstrumentSettingsChangedArgs(Side.None, hearingInstrumentSetting));
+            ChangedByUser?.Invoke(this, new TemporaryHearingInstrumentSettingsChangedArgs(Side.Unknown, hearingInstrumentSetting));
         }
         return result;
     }
@@ -336,7 +337,7 @@ internal class MyModeService : BaseService, IMyModeService
     private void NotifySettingChanged(TemporaryHearingInstrumentSetting hearingInstrumentSetting)
     {
         _currentSetting = hearingInstrumentSetting;
-        StateChanged?.Invoke(this, new TemporaryHearingInstrumentSettingsChangedArgs(Side.None, hearingInstrumentSetting));
+        StateChanged?.Invoke(this, new TemporaryHearingInstrumentSettingsChangedArgs(Side.Unknown, hearingInstrumentSetting));
     }
     
     /// <summary>

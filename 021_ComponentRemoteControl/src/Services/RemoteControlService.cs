@@ -10,7 +10,7 @@ using Microsoft.Extensions.Logging;
 
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
 
-using Xamarin.Essentials.Interfaces;
+using Microsoft.Maui.Storage;
 
 namespace Component.RemoteControl.Services
 {

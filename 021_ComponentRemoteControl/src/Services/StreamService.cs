@@ -154,7 +154,7 @@ internal class StreamService : BaseService, IStreamService
         try
         {
             // This call passes no cancellation token, so it cannot be cancelled by the caller.
-            var streamingSource = await BleHearingSystem.Streaming().GetSourceAsync(BleHearingSystem.MasterSide);
+            var streamingSource = await BleHearingSystem.Streaming().GetSourceAsync(BleHearingSystem.MasterSide, default);
             var isStreamingActive = IsStreamingOnGoing(streamingSource);
             Logger.LogInformation("IsStreamingOnGoing() : Streaming is {IsStreaming}", isStreamingActive);
             return isStreamingActive;

@@ -9,6 +9,7 @@ using RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
 using RENBEVIA.Foundation.General;
 using RENBEVIA.Foundation.Shared.Abstractions.Contracts;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using IHearingSystem = RENBEVIA.Foundation.Bluetooth.Abstractions.IHearingSystem;
 
 namespace Component.RemoteControl.Services;
 

@@ -14,6 +14,7 @@ using RENBEVIA.Foundation.General;
 using System.Threading;
 using Component.RemoteControl.Models;
 using IVolumeProvider = RENBEVIA.Foundation.Shared.Abstractions.Contracts.IVolumeProvider;
+using IHearingSystem = RENBEVIA.Foundation.Bluetooth.Abstractions.IHearingSystem;
 
 namespace Component.RemoteControl.Services;
 
@@ -216,7 +217,7 @@ internal class VolumeService : BaseService, IVolumeService
         var writeSuccessful = false;
         IVolume oldVolume;
 
-        if (receiverSide != ReceiverSide.Synchronous)
+        if (receiverSide != ReceiverSide.Both)
         {
             // The old value is read before writing so the change event can report its direction.
             oldVolume = await GetAsync(receiverSide.ToSide(), cancellationToken);
@@ -306,7 +307,7 @@ internal class VolumeService : BaseService, IVolumeService
         }
 
         var sliderValue = volume.SliderValue;
-        if (receiverSide is ReceiverSide.Synchronous or ReceiverSide.Left)
+        if (receiverSide is ReceiverSide.Both or ReceiverSide.Left)
         {
             // A null slider value is stored as 0.
             var storedLeftVolume = sliderValue ?? 0;
@@ -314,7 +315,7 @@ internal class VolumeService : BaseService, IVolumeService
             Logger.LogInformation("Left Volume for Program Id {ProgramID} stored data base: {VolumeLeft}", program.ProgramID, storedLeftVolume);
         }
 
-        if (receiverSide is ReceiverSide.Synchronous or ReceiverSide.Right)
+        if (receiverSide is ReceiverSide.Both or ReceiverSide.Right)
         {
             var storedRightVolume = sliderValue ?? 0;
             program.VcValueRight = storedRightVolume;

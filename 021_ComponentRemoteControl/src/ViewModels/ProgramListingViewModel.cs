@@ -133,7 +133,7 @@ internal class ProgramListingViewModel : BaseViewModel, INavigable, INavigableTo
 
     private async Task<ProgramId> GetProgramId()
     {
-        var programId = ProgramId.ProgramIdNone;
+        var programId = ProgramId.Unknown;
         try
         {
             // Failures surfacing as AppBaseException are logged and fall back to ProgramIdNone, so

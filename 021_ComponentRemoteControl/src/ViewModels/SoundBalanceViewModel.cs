@@ -3,6 +3,7 @@ using System.Globalization;
 using System.Threading.Tasks;
 using AsyncAwaitBestPractices.MVVM;
 using Component.Consent.Abstraction;
+using Component.Consent.Abstraction.Enum;
 using Component.Contracts;
 using Component.Contracts.Models;
 using Component.HearingAidConnection.Abstractions;
@@ -10,9 +11,11 @@ using Component.RemoteControl.Contracts.Internals;
 using Component.RemoteControl.Helpers.Analytics;
 using Component.RemoteControl.Helpers.Tab;
 using Microsoft.Extensions.Logging;
+using RENBEVIA.Foundation.Bluetooth.Abstractions;
 using RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
 using RENBEVIA.Foundation.Shared.Abstractions.Contracts;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using Consts = Component.RemoteControl.Constants.FeatureToggleKeys;
 
 namespace Component.RemoteControl.ViewModels;
 
@@ -195,7 +198,7 @@ internal class SoundBalanceViewModel : TabViewModel
         // write.
         await _exceptionHandler.SafeHandleHaExceptions(async () =>
         {
-            var result = await _soundBalanceService.WriteAsync(soundBalance, ReceiverSide.Secondary);
+            var result = await _soundBalanceService.WriteAsync(soundBalance, ReceiverSide.Both);
             isSbUpdateSuccessful = result; 
         }, nameof(WriteSoundBalanceAsync));
         

@@ -5,11 +5,11 @@ using AsyncAwaitBestPractices.MVVM;
 using Component.Consent.Abstraction;
 using Component.Consent.Abstraction.Enum;
 using Component.Contracts;
-using Component.Contracts.Helpers;
 using Component.Contracts.Models;
 using Component.RemoteControl.Contracts.Internals;
 using Component.RemoteControl.Helpers.EventArgs;
 using Component.RemoteControl.Helpers.Extensions;
+using Component.RemoteControl.Helpers.Tab;
 using Component.RemoteControl.Models;
 using Microsoft.Extensions.Logging;
 using RENBEVIA.Foundation.Bluetooth.Abstractions;
@@ -114,7 +114,7 @@ namespace Component.RemoteControl.ViewModels
             IAudioStreamingSource audioStreamingSource,
             ITvSource tvSource,
             IAlertService alertService,
-            IExceptionHandler exceptionHandler) : base(hearingSystemProvider, logger: logger)
+            IExceptionHandler exceptionHandler) : base(hearingSystemProvider, null, logger)
         {
             _localizationService = localizationService;
             _featureTrackingService = featureTrackingService;

@@ -302,7 +302,7 @@ internal sealed class TopBannerViewModel : HomeViewChildViewModel, IDisposable
                // and the tap does nothing.
                var modeLimitations =
                     await _maskService.CanBeEnabledAsync(default);
-               if (modeLimitations is ModeLimitations.StreamingOngoing)
+               if (modeLimitations is ModeLimitations.StreamingEnabled)
                {
                     await ShowStreamingOngoingDialog();
                     return;
@@ -329,7 +329,7 @@ internal sealed class TopBannerViewModel : HomeViewChildViewModel, IDisposable
           }
           else
           {
-               UpdateMaskMode(MaskMode.Auto);
+               UpdateMaskMode(MaskMode.Off);
                await ShowMaskModeDialog();
                await ToggleMaskMode();
           }
@@ -342,7 +342,7 @@ internal sealed class TopBannerViewModel : HomeViewChildViewModel, IDisposable
      /// </summary>
      private Task<bool> ToggleMaskMode()
      {
-          var maskMode = MaskMode == MaskMode.Auto ? MaskMode.Restricted : MaskMode.Auto;
+          var maskMode = MaskMode == MaskMode.Off ? MaskMode.On : MaskMode.Off;
           return _maskService.WriteAsync(maskMode, default);
      }
 

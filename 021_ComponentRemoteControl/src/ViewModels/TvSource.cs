@@ -236,12 +236,12 @@ namespace Component.RemoteControl.ViewModels
                 return;
             }
 
-            State newState = IsTvSource(source) ? State.Disabled : State.Enabled;
+            State newState = IsTvSource(source) ? State.Off : State.On;
 
             TrackingEventData("RCChange", "TVStreaming",
-                newState == State.Enabled ? "start" : "stop");
+                newState == State.On ? "start" : "stop");
 
-            if (newState == State.Enabled)
+            if (newState == State.On)
             {
                 // A fresh completion source per press, so a result from an earlier press cannot
                 // end this wait.
@@ -264,7 +264,7 @@ namespace Component.RemoteControl.ViewModels
 
             var streamingDevice = GetStreamingDevice();
 
-            if (newState == State.Enabled)
+            if (newState == State.On)
             {
                 await _streamService.EnableStreamingDeviceAsync(streamingDevice);
             }
@@ -317,7 +317,7 @@ namespace Component.RemoteControl.ViewModels
 
         private TaskCompletionSource<bool>? GetTvSourceTaskCompletionSource(State state)
         {
-            return state == State.Enabled
+            return state == State.On
                 ? _tvSourceButtonEnableTaskCompletionSource
                 : _tvSourceButtonDisableTaskCompletionSource;
         }

@@ -4,6 +4,8 @@ using System.Threading.Tasks;
 using AsyncAwaitBestPractices.MVVM;
 using Component.Command;
 using Component.Contracts.Commands;
+using AsyncCommand = AsyncAwaitBestPractices.MVVM.AsyncCommand;
+using IAsyncCommand = AsyncAwaitBestPractices.MVVM.IAsyncCommand;
 using Component.RemoteControl.Contracts.Internals;
 using Component.RemoteControl.Helpers;
 using Component.RemoteControl.Helpers.Tab;
@@ -291,7 +293,7 @@ namespace Component.RemoteControl.ViewModels
 
         private Task CommonSliderValueChangedCommandExecute()
         {
-            return SetVolume(CommonSliderValue, ReceiverSide.Common);
+            return SetVolume(CommonSliderValue, ReceiverSide.Both);
         }
 
         /// <summary>

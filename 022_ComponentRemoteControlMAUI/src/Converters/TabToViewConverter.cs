@@ -9,6 +9,7 @@ using Component.RemoteControl.MAUI.Views;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
+using Tab = Component.RemoteControl.Enums.Tab;
 
 namespace Component.RemoteControl.MAUI.Converters;
 

@@ -14,6 +14,6 @@ public partial class DirectionalHearingView : ContentView
 
         // GetService returns null when the view model is not registered, leaving the bindings
         // without a source.
-        this.BindingContext = ServiceProvider.GetService<DirectionalHearingViewModel>();
+        this.BindingContext = Startup.ServiceProvider.GetService<DirectionalHearingViewModel>();
     }
 }

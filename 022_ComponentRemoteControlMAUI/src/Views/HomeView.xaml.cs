@@ -9,7 +9,7 @@ public partial class HomeView : ContentView
 	public HomeView()
 	{
 		InitializeComponent();
-		var vm = ServiceProvider.GetService<HomeViewModel>();
+		var vm = Startup.ServiceProvider.GetService<HomeViewModel>();
         // The child views already exist here, because InitializeComponent built them and each set
         // its own BindingContext in its constructor. The cast throws unless that context derives
         // from HomeViewChildViewModel.

@@ -13,6 +13,6 @@ public partial class ModesBannerView : ContentView
 		
         // The binding source comes from the shared container, not from XAML, so registration
         // controls its lifetime.
-        this.BindingContext = ServiceProvider.GetService<ModesBannerViewModel>();
+        this.BindingContext = Startup.ServiceProvider.GetService<ModesBannerViewModel>();
     }
 }

@@ -5,9 +5,9 @@ namespace Component.RemoteControl.MAUI.Views;
 
 public partial class ProgramListingView
 {
-    public ProgramListingView(ProgramListingViewModel viewModel)
+    internal ProgramListingView(ProgramListingViewModel viewModel)
     {
-        Visual = VisualMarker.Material;
+        Visual = VisualMarker.Default;
         // Context is set before InitializeComponent, so XAML bindings resolve against the view
         // model immediately.
         BindingContext = viewModel;

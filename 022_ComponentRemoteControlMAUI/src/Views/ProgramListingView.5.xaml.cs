@@ -6,7 +6,7 @@ namespace Component.RemoteControl.MAUI.Views;
 
 public partial class ProgramListingView : ContentPage
 {
-    private sealed partial class g
+    private sealed partial class ProgramItemTemplate
     {
         internal object LoadDataTemplate()
         {

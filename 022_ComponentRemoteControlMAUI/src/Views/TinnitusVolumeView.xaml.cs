@@ -18,7 +18,7 @@ public partial class TinnitusVolumeView : ContentView
         InitializeComponent();
         // The view model comes from the static service provider rather than the page, so the
         // binding context is set after the XAML is loaded.
-        BindingContext = ServiceProvider.GetService<TinnitusVolumeViewModel>();
+        BindingContext = Startup.ServiceProvider.GetService<TinnitusVolumeViewModel>();
     }
 
     /// <summary>

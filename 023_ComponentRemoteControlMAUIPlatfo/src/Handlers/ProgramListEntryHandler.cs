@@ -1,6 +1,8 @@
+extern alias android;
 using System;
 using AndroidX.AppCompat.Widget;
 using Microsoft.Maui.Handlers;
+using EntryHandler = android::Microsoft.Maui.Handlers.EntryHandler;
 
 namespace Component.RemoteControl.MAUI.Platforms.Handlers;
 

@@ -18,5 +18,9 @@ public enum StreamingDevice
     /// <summary>
     /// TV streamer as a streaming device, separate from TvBox.
     /// </summary>
-    TvStreamer
+    TvStreamer,
+    HearingAidStreaming,
+
+    // Another name the remote control uses for the TV box.
+    TvBoxA2dpBleDual = TvBox
 }

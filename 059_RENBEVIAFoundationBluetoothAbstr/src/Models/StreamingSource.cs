@@ -70,5 +70,28 @@ public enum StreamingSource
     /// <summary>
     /// No accessory streams; the hearing aid plays its own sound (telecoil included).
     /// </summary>
-    HearingDevice
+    HearingDevice,
+
+    // Sources the remote control names that no other name covers.
+    EmbeddedStreaming,
+    InternalResource,
+    Radio,
+    Tt,
+    TvBoxBluetoothClassic,
+
+    // Other names the remote control uses for the sources above.
+    NotActive = None,
+    NoSource = None,
+    Stopped = None,
+    IDLE = None,
+    Idle = None,
+    StreamingUnknown = Unknown,
+    A2dpStreaming = A2DP,
+    TvApp2 = TvBox,
+    TvBoxBleStreaming = TvBox,
+    TvStreamerOBM = TvStreamer,
+    PhoneIos = MfiDevice,
+    PhoneAndroid = AndroidDevice,
+    PhoneCall = PhoneClipCall,
+    Microphone = PhoneClipMicrophone
 }

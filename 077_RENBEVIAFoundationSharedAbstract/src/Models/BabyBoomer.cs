@@ -8,5 +8,11 @@ public enum BabyBoomer
     Off = 0,
     Boost = 1,
     Relax = 2,
+
+    // States the aid reports while it processes the mode.
+    Cry = 3,
+    Eat = 4,
+    BoomerProcessing = 5,
+    BoomerProcessingBinaural = 6,
     Unknown = 255
 }

@@ -55,5 +55,7 @@ public enum Platform
     Starkey = 22,
     Wickala1 = 23,
     Experia = 24,
-    Max = 25
+    Max = 25,
+    UNAV = 26,
+    Maui = 27
 }

@@ -14,6 +14,11 @@ public enum TemporaryHearingInstrumentSetting
     PanoramaEffect = 6,
     Unknown = 255,
 
+    // The remote control's own states: no favourite yet, off by the user, restore the program.
+    NONE = 250,
+    OffUser = 251,
+    Restore_Settings = 252,
+
     // The acoustic commands' names for the relax and comfort modes.
     OceanWave = RelaxMode,
     LeisureMode = ComfortMode

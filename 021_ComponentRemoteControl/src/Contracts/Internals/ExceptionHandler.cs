@@ -1,7 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using Component.RemoteControl.Exceptions;
-using Essential.Interfaces;
 using Microsoft.Extensions.Logging;
 using RENBEVIA.Foundation.Audio.Abstractions.Exception;
 using RENBEVIA.Foundation.General;

@@ -13,9 +13,9 @@ namespace Component.RemoteControl.Contracts.Internals
     /// </summary>
     internal interface IAmbientModeService
     {
-        Task<bool> IsFeatureSupportedAsync(CancellationToken cancellationToken);
-        Task<AmbientMode> GetAsync(Side side, CancellationToken cancellationToken);
-        Task<bool> WriteAsync(AmbientMode ambientMode, CancellationToken cancellationToken);
+        Task<bool> IsFeatureSupportedAsync(CancellationToken cancellationToken = default);
+        Task<AmbientMode> GetAsync(Side side, CancellationToken cancellationToken = default);
+        Task<bool> WriteAsync(AmbientMode ambientMode, CancellationToken cancellationToken = default);
         event EventHandler<AmbientModeEventArgs> StateChanged;
         event EventHandler<AmbientModeEventArgs> ChangedByUser;
     }

@@ -12,15 +12,15 @@ namespace Component.RemoteControl.Contracts.Internals
     /// </summary>
     internal interface IBabyBoomerService
     {
-        Task<bool> IsFeatureSupportedAsync(CancellationToken cancellationToken);
-        Task<bool> WriteAsync(BabyBoomer babyBoomer, CancellationToken cancellationToken);
-        Task<BabyBoomer> GetAsync(Side side, CancellationToken cancellationToken);
+        Task<bool> IsFeatureSupportedAsync(CancellationToken cancellationToken = default);
+        Task<bool> WriteAsync(BabyBoomer babyBoomer, CancellationToken cancellationToken = default);
+        Task<BabyBoomer> GetAsync(Side side, CancellationToken cancellationToken = default);
         event EventHandler<BabyBoomerStateChangedArgs> StateChanged;
         event EventHandler<BabyBoomerStateChangedArgs> ChangedByUser;
         /// <summary>
         /// Returns ModeLimitations rather than a bool, so it can say why the mode cannot be
         /// enabled.
         /// </summary>
-        Task<ModeLimitations> CanBeEnabledAsync(CancellationToken cancellationToken);
+        Task<ModeLimitations> CanBeEnabledAsync(CancellationToken cancellationToken = default);
     }
 }

@@ -11,16 +11,16 @@ namespace Component.RemoteControl.Contracts.Internals
     /// </summary>
     internal interface IIntelliZoomService
     {
-        ValueTask<IntelliZoom> GetAsync(Side side, CancellationToken cancellationToken);
+        ValueTask<IntelliZoom> GetAsync(Side side, CancellationToken cancellationToken = default);
 
-        Task<bool> IsSupportedAsync(Side side, CancellationToken cancellationToken);
+        Task<bool> IsSupportedAsync(Side side, CancellationToken cancellationToken = default);
 
         /// <summary>
         /// This is the program-specific check used for directional hearing.
         /// </summary>
-        Task<bool> IsSupportedAsync(ProgramId programId, Side side, CancellationToken cancellationToken);
+        Task<bool> IsSupportedAsync(ProgramId programId, Side side, CancellationToken cancellationToken = default);
 
-        Task<bool> WriteAsync(IntelliZoom intelliZoom, CancellationToken cancellationToken);
+        Task<bool> WriteAsync(IntelliZoom intelliZoom, CancellationToken cancellationToken = default);
 
         event EventHandler<IntelliZoomChangedArgs> ChangedByUser;
     }

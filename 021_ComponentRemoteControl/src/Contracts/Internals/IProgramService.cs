@@ -12,9 +12,9 @@ namespace Component.RemoteControl.Contracts.Internals;
 /// </summary>
 internal interface IProgramService
 {
-    Task<ProgramId> GetCurrentProgramIdAsync(Side side, CancellationToken cancellationToken);
+    Task<ProgramId> GetCurrentProgramIdAsync(Side side, CancellationToken cancellationToken = default);
     event System.EventHandler<ProgramInfoChangedArgs> ProgramChangedByUser;
-    Task<bool> WriteAsync(ProgramId programId, CancellationToken cancellationToken);
+    Task<bool> WriteAsync(ProgramId programId, CancellationToken cancellationToken = default);
     /// <summary>
     /// Listing built from the programs passed to UpdatePrograms.
     /// </summary>

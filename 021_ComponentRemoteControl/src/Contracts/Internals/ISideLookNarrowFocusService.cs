@@ -11,12 +11,12 @@ namespace Component.RemoteControl.Contracts.Internals;
 /// </summary>
 internal interface ISideLookNarrowFocusService
 {
-    ValueTask<Slnf> GetAsync(Side side, CancellationToken cancellationToken);
-    Task<bool> IsSupportedAsync(Side side, CancellationToken cancellationToken);
+    ValueTask<Slnf> GetAsync(Side side, CancellationToken cancellationToken = default);
+    Task<bool> IsSupportedAsync(Side side, CancellationToken cancellationToken = default);
     /// <summary>
     /// Overload that checks support for a given program rather than the current one.
     /// </summary>
-    Task<bool> IsSupportedAsync(ProgramId programId, Side side, CancellationToken cancellationToken);
-    Task<bool> WriteAsync(Slnf slnf, CancellationToken cancellationToken);
+    Task<bool> IsSupportedAsync(ProgramId programId, Side side, CancellationToken cancellationToken = default);
+    Task<bool> WriteAsync(Slnf slnf, CancellationToken cancellationToken = default);
     event EventHandler<SlnfChangedArgs> ChangedByUser;
 }

@@ -17,17 +17,17 @@ internal interface IStreamService
     /// </summary>
     bool IsStreamingOnGoing(StreamingSource streamingSource);
     Task<bool> IsStreamingOnGoing();
-    ValueTask<StreamingSource> GetSourceAsync(Side side, CancellationToken cancellationToken);
-    ValueTask<BondedAccessories> GetAvailableDevicesAsync(Side side, CancellationToken cancellationToken);
-    ValueTask<IStreamingVolume> GetVolumeAsync(Side side, CancellationToken cancellationToken);
+    ValueTask<StreamingSource> GetSourceAsync(Side side, CancellationToken cancellationToken = default);
+    ValueTask<BondedAccessories> GetAvailableDevicesAsync(Side side, CancellationToken cancellationToken = default);
+    ValueTask<IStreamingVolume> GetVolumeAsync(Side side, CancellationToken cancellationToken = default);
     /// <summary>
     /// The volume is written without a side, unlike the reads, which are per side.
     /// </summary>
-    Task<bool> WriteVolumeAsync(int volumeValue, CancellationToken cancellationToken);
-    Task<bool> EnableStreamingDeviceAsync(StreamingDevice streamingDevice, CancellationToken cancellationToken);
-    Task<bool> DisableStreamingDeviceAsync(StreamingDevice streamingDevice, CancellationToken cancellationToken);
+    Task<bool> WriteVolumeAsync(int volumeValue, CancellationToken cancellationToken = default);
+    Task<bool> EnableStreamingDeviceAsync(StreamingDevice streamingDevice, CancellationToken cancellationToken = default);
+    Task<bool> DisableStreamingDeviceAsync(StreamingDevice streamingDevice, CancellationToken cancellationToken = default);
     /// <summary>
     /// Streaming volume maximum per side, read asynchronously.
     /// </summary>
-    ValueTask<int> GetStreamingVolumeMax(Side side, CancellationToken cancellationToken);
+    ValueTask<int> GetStreamingVolumeMax(Side side, CancellationToken cancellationToken = default);
 }

@@ -11,16 +11,16 @@ namespace Component.RemoteControl.Contracts.Internals;
 internal interface ITinnitusVolumeService
 {
     int DefaultValue { get; }
-    Task<ITinnitusVolume> GetAsync(Side side, CancellationToken cancellationToken);
-    Task<int> GetMaximalPositionAsync(Side side, CancellationToken cancellationToken);
-    Task<bool> IsSupportedAsync(Side side, CancellationToken cancellationToken);
-    Task<bool> IsSupportedInAnyProgram(Side side, CancellationToken cancellationToken);
+    Task<ITinnitusVolume> GetAsync(Side side, CancellationToken cancellationToken = default);
+    Task<int> GetMaximalPositionAsync(Side side, CancellationToken cancellationToken = default);
+    Task<bool> IsSupportedAsync(Side side, CancellationToken cancellationToken = default);
+    Task<bool> IsSupportedInAnyProgram(Side side, CancellationToken cancellationToken = default);
     /// <summary>
     /// Tells whether the sides can hold different tinnitus values.
     /// </summary>
-    Task<bool> IsDecoupledAsync(Side side, CancellationToken cancellationToken);
+    Task<bool> IsDecoupledAsync(Side side, CancellationToken cancellationToken = default);
     /// <summary>
     /// The receiver side comes after the token, unlike in ISoundBalanceService.
     /// </summary>
-    Task<bool> WriteAsync(ITinnitusVolume tinnitusVolume, CancellationToken cancellationToken, ReceiverSide receiverSide);
+    Task<bool> WriteAsync(ITinnitusVolume tinnitusVolume, CancellationToken cancellationToken = default, ReceiverSide receiverSide = ReceiverSide.Both);
 }

@@ -15,16 +15,16 @@ internal interface IVolumeService
     /// <summary>
     /// Tells whether each side can be adjusted separately.
     /// </summary>
-    Task<bool> CanAdjustIndependentlyAsync(Side side, CancellationToken cancellationToken);
-    Task<IVolume> GetAsync(Side side, CancellationToken cancellationToken);
-    Task<int> GetMaximalPositionAsync(Side side, CancellationToken cancellationToken);
-    Task<bool> IsAvailableAsync(Side side, CancellationToken cancellationToken);
+    Task<bool> CanAdjustIndependentlyAsync(Side side, CancellationToken cancellationToken = default);
+    Task<IVolume> GetAsync(Side side, CancellationToken cancellationToken = default);
+    Task<int> GetMaximalPositionAsync(Side side, CancellationToken cancellationToken = default);
+    Task<bool> IsAvailableAsync(Side side, CancellationToken cancellationToken = default);
     /// <summary>
     /// Takes a slider position; the receiver side decides which instrument is written.
     /// </summary>
-    Task<bool> WriteAsync(int sliderValue, CancellationToken cancellationToken, ReceiverSide receiverSide);
+    Task<bool> WriteAsync(int sliderValue, CancellationToken cancellationToken = default, ReceiverSide receiverSide = ReceiverSide.Both);
     /// <summary>
     /// Tells whether the sides hold separate volume values.
     /// </summary>
-    Task<bool> IsDecoupledAsync(Side side, CancellationToken cancellationToken);
+    Task<bool> IsDecoupledAsync(Side side, CancellationToken cancellationToken = default);
 }

@@ -1,5 +1,3 @@
-using RENBEVIA.Foundation.Bluetooth.Abstractions.Models.Mmi;
-
 namespace Component.RemoteControl.Helpers.EventArgs
 {
     /// <summary>

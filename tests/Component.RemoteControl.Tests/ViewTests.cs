@@ -1,0 +1,65 @@
+extern alias android;
+using Android.Widget;
+using Component.Contracts;
+using Component.RemoteControl.MAUI.Platforms;
+using Component.RemoteControl.MAUI.Views;
+using Component.RemoteControl.MAUI.Views.CustomControls;
+using Component.RemoteControl.ViewModels;
+using Microsoft.Extensions.DependencyInjection;
+
+namespace Component.RemoteControl.Tests;
+
+/// <summary>022's views built with their view models, and 023's Android slider handler.</summary>
+public class ViewTests
+{
+    private readonly RemoteControlApp _app = new();
+
+    public ViewTests()
+    {
+        var application = new Application();
+        MAUI.Platforms.Startup.Apply(application.Resources);
+        // The brand's colours, which the host's branding puts in the app resources.
+        application.Resources["SecondaryShadow"] = Color.FromArgb("#848484");
+    }
+
+    [Fact]
+    public async Task ViewsAreBuiltWithTheirViewModels()
+    {
+        Assert.IsType<VolumeViewModel>(_app.Get<VolumeView>().BindingContext);
+        Assert.IsType<CrosBiCrosViewModel>(_app.Get<CrosBiCrosView>().BindingContext);
+        Assert.IsType<TinnitusVolumeViewModel>(_app.Get<TinnitusVolumeView>().BindingContext);
+        Assert.IsType<SoundBalanceViewModel>(_app.Get<SoundBalanceView>().BindingContext);
+        Assert.IsType<StreamingViewModel>(_app.Get<StreamingView>().BindingContext);
+        Assert.IsType<DirectionalHearingViewModel>(_app.Get<DirectionalHearingView>().BindingContext);
+        var home = new HomeView();
+        Assert.Equal(3, Assert.IsType<HomeViewModel>(home.BindingContext).HomeViewChildViewModels.Count);
+
+        var myModes = await _app.Get<IViewRepository>().Retrieve<MyModeListView>("MyModeListView");
+        Assert.IsType<MyModeListViewModel>(myModes.BindingContext);
+        var programs = await _app.Get<IViewRepository>().Retrieve<ProgramListingView>("Component.RemoteControl/view/programlistingview");
+        Assert.IsType<ProgramListingViewModel>(programs.BindingContext);
+        // A program row turns into an entry for its name while editing.
+        var editRow = (Grid)((ControlTemplate)programs.Resources["EntryView"]).CreateContent();
+        Assert.Single(editRow.Children.OfType<ProgramListEntry>());
+    }
+
+    [Fact]
+    public async Task SliderHandlerSnapsTheThumbToWholeStepsAndReportsTheRelease()
+    {
+        var slider = new VerticalCustomSlider { Maximum = 10 };
+        var released = 0;
+        slider.ValueChangedCommand = new Microsoft.Maui.Controls.Command(() => released++);
+        var handler = new VerticalSliderHandler();
+        handler.SetMauiContext(new MauiContext(_app.Services));
+        handler.SetVirtualView(slider);
+        await Task.Yield();
+        var seekBar = (SeekBar)handler.PlatformView;
+        seekBar.Max = 1000;
+
+        seekBar.Progress = 437;
+
+        Assert.Equal(400, seekBar.Progress);
+        Assert.Equal(4, slider.Value);
+        Assert.Equal(0, released);
+    }
+}
