@@ -11,6 +11,11 @@ namespace Microsoft.Maui.ApplicationModel
             // The application's context, which the Android host sets at start.
             public static Android.Content.Context AppContext => Android.App.Application.Context;
 
+            // Permission results go to MAUI's pending permission requests; none are pending here.
+            public static void OnRequestPermissionsResult(int requestCode, string[] permissions, Android.Content.PM.Permission[] grantResults)
+            {
+            }
+
             public static Android.App.Activity CurrentActivity
             {
                 get => _currentActivity;

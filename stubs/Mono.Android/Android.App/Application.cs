@@ -12,5 +12,71 @@ namespace Android.App
     {
         /// <summary>The view that has the focus in the activity's window, if any.</summary>
         public Android.Views.View CurrentFocus { get; set; }
+
+        public Java.Lang.Class Class => new(GetType());
+
+        /// <summary>The activity results asked for, by request code (no other activity runs here).</summary>
+        public Dictionary<int, Intent> StartedForResult { get; } = new();
+
+        public void StartActivityForResult(Intent intent, int requestCode) => StartedForResult[requestCode] = intent;
+
+        /// <summary>The stand-in has one thread for the UI: the action runs at once.</summary>
+        public void RunOnUiThread(Action action) => action();
+
+        /// <summary>The intent that started the activity.</summary>
+        public Intent Intent { get; set; }
+
+        public Android.Views.Window Window { get; } = new();
+
+        /// <summary>The view the activity shows; the stand-in inflates no layout, the host sets the view.</summary>
+        public Android.Views.View ContentView { get; set; }
+
+        public int ContentLayoutId { get; private set; }
+
+        public bool IsFinishing { get; private set; }
+
+        public void SetContentView(int layoutResId) => ContentLayoutId = layoutResId;
+
+        public Android.Views.View FindViewById(int id) => ContentView?.FindViewById(id);
+
+        public T FindViewById<T>(int id) where T : Android.Views.View => FindViewById(id) as T;
+
+        public void FinishAndRemoveTask() => IsFinishing = true;
+
+        protected virtual void OnCreate(Android.OS.Bundle savedInstanceState)
+        {
+        }
+
+        protected virtual void OnStart()
+        {
+        }
+
+        protected virtual void OnResume()
+        {
+        }
+
+        protected virtual void OnStop()
+        {
+        }
+
+        protected virtual void OnDestroy()
+        {
+        }
+
+        public virtual void OnBackPressed() => FinishAndRemoveTask();
+
+        public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, Android.Content.PM.Permission[] grantResults)
+        {
+        }
+    }
+
+    /// <summary>Declares an activity in the manifest.</summary>
+    [AttributeUsage(AttributeTargets.Class)]
+    public sealed class ActivityAttribute : Attribute
+    {
+        public string Label { get; set; }
+        public string Theme { get; set; }
+        public Android.Content.PM.ConfigChanges ConfigurationChanges { get; set; }
+        public Android.Content.PM.ScreenOrientation ScreenOrientation { get; set; }
     }
 }

@@ -22,6 +22,9 @@ namespace Android.App
 
         public PendingIntentFlags Flags { get; }
 
+        public static PendingIntent GetActivity(Context context, int requestCode, Intent intent, PendingIntentFlags flags) =>
+            new PendingIntent(context, requestCode, intent, flags);
+
         public static PendingIntent GetService(Context context, int requestCode, Intent intent, PendingIntentFlags flags) =>
             new PendingIntent(context, requestCode, intent, flags);
     }

@@ -4,6 +4,8 @@ namespace Android.Content
     [Flags]
     public enum ActivityFlags
     {
-        NewTask = 0x10000000
+        NewTask = 0x10000000,
+        SingleTop = 0x20000000,
+        ClearTop = 0x04000000
     }
 }

@@ -11,6 +11,10 @@ namespace Android.Content
     {
         private readonly List<string> _actions = new();
 
+        public IntentFilter()
+        {
+        }
+
         public IntentFilter(string action) => _actions.Add(action);
 
         public void AddAction(string action) => _actions.Add(action);

@@ -10,6 +10,7 @@ namespace Android.Content
         public const string NotificationService = "notification";
         public const string BluetoothService = "bluetooth";
         public const string InputMethodService = "input_method";
+        public const string VibratorService = "vibrator";
 
         private static readonly Dictionary<string, object> SystemServices = new();
         private static readonly List<(BroadcastReceiver Receiver, IntentFilter Filter)> Receivers = new();
@@ -26,7 +27,10 @@ namespace Android.Content
 
         public virtual Context ApplicationContext => Android.App.Application.Context;
 
+        public virtual Java.IO.File FilesDir => new(System.IO.Path.Combine(Android.OS.Environment.StorageRoot, "data", PackageName ?? "", "files"));
+
         /// <summary>The app's own folder on shared storage, created on first use as on a phone.</summary>
+
         public virtual Java.IO.File GetExternalFilesDir(string type)
         {
             var path = System.IO.Path.Combine(Android.OS.Environment.StorageRoot, "Android", "data", PackageName, "files", type ?? "");
@@ -47,6 +51,7 @@ namespace Android.Content
                         NotificationService => new Android.App.NotificationManager(),
                         BluetoothService => new Android.Bluetooth.BluetoothManager(),
                         InputMethodService => new Android.Views.InputMethods.InputMethodManager(),
+                        VibratorService => new Android.OS.Vibrator(),
                         _ => null
                     };
                     if (service != null) SystemServices[name] = service;

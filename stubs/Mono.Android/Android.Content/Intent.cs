@@ -4,11 +4,22 @@ namespace Android.Content
     public class Intent
     {
         public const string ActionView = "android.intent.action.VIEW";
+        public const string ActionBatteryChanged = "android.intent.action.BATTERY_CHANGED";
 
         public Intent(Context packageContext, Type type)
         {
             PackageContext = packageContext;
             Component = type;
+        }
+
+        public Intent(Context packageContext, Java.Lang.Class type)
+        {
+            PackageContext = packageContext;
+            Component = type.Type;
+        }
+
+        public Intent()
+        {
         }
 
         public Intent(string action)
@@ -40,6 +51,18 @@ namespace Android.Content
 
         public string Action { get; set; }
 
+        public Intent SetData(Android.Net.Uri data)
+        {
+            Data = data;
+            return this;
+        }
+
+        public Intent SetAction(string action)
+        {
+            Action = action;
+            return this;
+        }
+
         private readonly Dictionary<string, object> _extras = new();
 
         public Intent PutExtra(string name, object value)
@@ -49,6 +72,10 @@ namespace Android.Content
         }
 
         public object GetParcelableExtra(string name) => _extras.GetValueOrDefault(name);
+
+        public string GetStringExtra(string name) => _extras.GetValueOrDefault(name) as string;
+
+        public bool GetBooleanExtra(string name, bool defaultValue) => _extras.TryGetValue(name, out var value) && value is bool b ? b : defaultValue;
 
         public int GetIntExtra(string name, int defaultValue) => _extras.TryGetValue(name, out var value) && value is int i ? i : defaultValue;
 

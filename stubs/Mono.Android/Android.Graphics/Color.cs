@@ -21,6 +21,8 @@ namespace Android.Graphics
 
         public static Color Transparent => new(0, 0, 0, 0);
 
+        public static Color LightBlue => new(173, 216, 230, 255);
+
         public static implicit operator int(Color color) => (color.A << 24) | (color.R << 16) | (color.G << 8) | color.B;
     }
 }

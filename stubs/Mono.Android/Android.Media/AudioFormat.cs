@@ -7,6 +7,8 @@ namespace Android.Media
 
         public Stream LegacyStreamType { get; private set; } = Stream.Music;
 
+        public AudioUsageKind Usage { get; private set; }
+
         public class Builder
         {
             private readonly AudioAttributes _attributes = new();
@@ -14,6 +16,8 @@ namespace Android.Media
             public Builder SetFlags(AudioFlags flags) { _attributes.Flags = flags; return this; }
 
             public Builder SetLegacyStreamType(Stream streamType) { _attributes.LegacyStreamType = streamType; return this; }
+
+            public Builder SetUsage(AudioUsageKind usage) { _attributes.Usage = usage; return this; }
 
             public AudioAttributes Build() => _attributes;
         }
@@ -45,6 +49,11 @@ namespace Android.Media
     public enum AudioFlags
     {
         None = 0
+    }
+
+    public enum AudioUsageKind
+    {
+        NotificationRingtone = 6
     }
 
     public enum Encoding

@@ -15,6 +15,21 @@ namespace Android.Media
 
         public bool WiredHeadsetOn { get; set; }
 
+        /// <summary>The focus request in force (the latest one), or null once abandoned.</summary>
+        public AudioFocus? Focus { get; private set; }
+
+        public AudioFocusRequest RequestAudioFocus(IOnAudioFocusChangeListener listener, Stream streamType, AudioFocus durationHint)
+        {
+            Focus = durationHint;
+            return AudioFocusRequest.Granted;
+        }
+
+        public AudioFocusRequest AbandonAudioFocus(IOnAudioFocusChangeListener listener)
+        {
+            Focus = null;
+            return AudioFocusRequest.Granted;
+        }
+
         public AudioDeviceInfo[] GetDevices(GetDevicesTargets flags) =>
             new[] { new AudioDeviceInfo(AudioDeviceType.BuiltinSpeaker) };
 
@@ -62,6 +77,22 @@ namespace Android.Media
         Normal = 0,
         InCall = 2,
         InCommunication = 3
+    }
+
+    public interface IOnAudioFocusChangeListener
+    {
+    }
+
+    public enum AudioFocus
+    {
+        Gain = 1,
+        GainTransient = 2
+    }
+
+    public enum AudioFocusRequest
+    {
+        Failed = 0,
+        Granted = 1
     }
 
     public enum RingerMode

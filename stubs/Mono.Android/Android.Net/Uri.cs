@@ -9,6 +9,9 @@ namespace Android.Net
 
         public static Uri Parse(string uriString) => new(uriString ?? throw new ArgumentNullException(nameof(uriString)));
 
+        public static Uri FromParts(string scheme, string ssp, string fragment) =>
+            new(scheme + ":" + ssp + (fragment == null ? "" : "#" + fragment));
+
         public override string ToString() => _uriString;
     }
 }

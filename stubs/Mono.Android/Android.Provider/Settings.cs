@@ -5,5 +5,6 @@ namespace Android.Provider
     {
         public const string ActionBluetoothSettings = "android.settings.BLUETOOTH_SETTINGS";
         public const string ActionWifiSettings = "android.settings.WIFI_SETTINGS";
+        public const string ActionApplicationDetailsSettings = "android.settings.APPLICATION_DETAILS_SETTINGS";
     }
 }

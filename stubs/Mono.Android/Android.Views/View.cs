@@ -41,5 +41,13 @@ namespace Android.Views
         public void PostInvalidate()
         {
         }
+
+        public ViewStates Visibility { get; set; } = ViewStates.Visible;
+
+        public string ContentDescription { get; set; }
+
+        public int BackgroundResource { get; private set; }
+
+        public void SetBackgroundResource(int resId) => BackgroundResource = resId;
     }
 }

@@ -5,6 +5,10 @@ namespace Android.Widget
 {
     public class ImageView : Android.Views.View
     {
+        public int ImageResource { get; private set; }
+
+        public void SetImageResource(int resId) => ImageResource = resId;
+
         public void SetColorFilter(Color color, PorterDuff.Mode mode)
         {
         }

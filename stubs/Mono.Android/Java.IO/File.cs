@@ -9,5 +9,7 @@ namespace Java.IO
         }
 
         public string AbsolutePath { get; }
+
+        public File AbsoluteFile => this;
     }
 }

@@ -18,6 +18,9 @@ namespace Java.Lang
 
         internal Class(Type type) => _type = type;
 
+        /// <summary>The .NET type behind the class.</summary>
+        public Type Type => _type;
+
         public Reflect.Method GetMethod(string name, params Class[] parameterTypes) =>
             new(_type.GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
                 ?? throw new NoSuchMethodException(name));

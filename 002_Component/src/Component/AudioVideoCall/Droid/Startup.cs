@@ -15,6 +15,11 @@ namespace Component.AudioVideoCall.Droid
     /// </summary>
     public static class Startup
     {
+        /// <summary>
+        /// True in the demo build, whose call screen shows no hearing-aid status and no remote fitting.
+        /// </summary>
+        public static bool DemoApp { get; set; }
+
         public static void ConfigureServices(IServiceCollection services)
         {
             // Scoped, unlike the rest, so each resolving scope gets its own notification manager

@@ -18,6 +18,7 @@ using Microsoft.Extensions.Logging;
 using RENBEVIA.Foundation.Locator.Basic;
 using Microsoft.Maui.ApplicationModel;
 using Timer = System.Timers.Timer;
+using Platform = Microsoft.Maui.ApplicationModel.Platform;
 using RENBEVIA.Foundation.Shared.Abstractions;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
 using RENBEVIA.Foundation.TaskExtension;

@@ -1,0 +1,7 @@
+namespace Component.AudioVideoCall.Core
+{
+    public interface IVideoCallContext
+    {
+        IVideoCallStrategy VideoCallStrategy { get; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Component.AudioVideoCall.Core.Models
+{
+    public enum CallType
+    {
+        Audio,
+        Video
+    }
+}

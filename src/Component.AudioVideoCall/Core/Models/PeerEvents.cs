@@ -1,0 +1,13 @@
+namespace Component.AudioVideoCall.Core.Models
+{
+    public enum PeerEvents
+    {
+        PeerJoining,
+        PeerJoined,
+        PeerLeft,
+        PeerLeaving,
+        PeerReconnecting,
+        PeerReconnected,
+        PeerReconnectionFailed
+    }
+}

@@ -1,0 +1,15 @@
+namespace Component.AudioVideoCall.Core.Models
+{
+    /// <summary>
+    /// Timeouts and back-offs of a call, in milliseconds.
+    /// </summary>
+    public class VideoCallConfiguration
+    {
+        public int CallAcceptTimeOutInMilliSeconds { get; set; }
+        public int CallRetryTimeout { get; set; }
+        public int CallReRegisterBackoff { get; set; }
+        public int CallMaxRegisterBackoff { get; set; }
+        /// <summary>Drawable id of the app icon shown in notifications.</summary>
+        public int AppIcon { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Component.AudioVideoCall.Services.Ble
+{
+    public enum BleConnectionState
+    {
+        Disconnected,
+        Connected
+    }
+}

@@ -1,0 +1,8 @@
+namespace Component.AudioVideoCall.Services.LiveSwitch
+{
+    public interface ILiveSwitchClientService
+    {
+        string CreateClient();
+        void RegisterClient();
+    }
+}

@@ -1,0 +1,7 @@
+namespace Component.AudioVideoCall.Services.LiveSwitch
+{
+    public enum LiveSwitchConnectionMode
+    {
+        SFU
+    }
+}

@@ -1,0 +1,9 @@
+namespace Component.AudioVideoCall.Services.Platform
+{
+    public enum BatteryStatus
+    {
+        Ok,
+        Low,
+        Charging
+    }
+}

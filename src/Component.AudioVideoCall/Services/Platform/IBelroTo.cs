@@ -1,0 +1,8 @@
+namespace Component.AudioVideoCall.Services.Platform
+{
+    public interface IBelroTo
+    {
+        void InitializeAudioSession();
+        void TerminateAudioSession();
+    }
+}

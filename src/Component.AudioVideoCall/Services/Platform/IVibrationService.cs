@@ -1,0 +1,8 @@
+namespace Component.AudioVideoCall.Services.Platform
+{
+    public interface IVibrationService
+    {
+        void StartVibration();
+        void StopVibration();
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+
+namespace Component.AudioVideoCall.Services.VideoCall
+{
+    /// <summary>
+    /// The app's texts and dialog box, as the call screens use them.
+    /// </summary>
+    public interface IVideoCallAdapter
+    {
+        string GetLocalizedString(string key, params string[] args);
+        void ShowDialogBox(string title, string message, string okButtonText, string cancelButtonText, Action okAction);
+        void CloseDialogBox();
+        bool IsDialogBoxShown();
+    }
+}

@@ -1,0 +1,9 @@
+using Component.AudioVideoCall.Core.Models;
+
+namespace Component.AudioVideoCall.Services.VideoCall
+{
+    public interface IVideoCallConfigurationService
+    {
+        VideoCallConfiguration VideoCallConfiguration { get; }
+    }
+}

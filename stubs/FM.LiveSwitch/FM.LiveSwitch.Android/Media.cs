@@ -1,0 +1,119 @@
+// Stand-in for the LiveSwitch SDK's Android media classes (camera, audio track/record, layout): no device is
+// used; views are plain Android views and the layout manager only keeps which view stands where.
+using System.Collections.Generic;
+using Android.Content;
+using Android.Views;
+
+namespace FM.LiveSwitch.Android
+{
+    public enum LayoutScale { Contain, Cover, Stretch }
+
+    public enum LayoutAlignment { TopLeft, Top, TopRight, Left, Center, Right, BottomLeft, Bottom, BottomRight }
+
+    public class CameraPreview : ViewSink<View>
+    {
+        public CameraPreview(Context context, LayoutScale scale)
+        {
+            Scale = scale;
+            View = new View();
+        }
+
+        public LayoutScale Scale { get; }
+    }
+
+    public class CameraSource : VideoSource
+    {
+        public CameraSource(CameraPreview preview, VideoConfig config)
+        {
+            Preview = preview;
+            Config = config;
+        }
+
+        public CameraPreview Preview { get; }
+        public VideoConfig Config { get; }
+    }
+
+    public class AudioTrackSink : AudioSink
+    {
+        public AudioTrackSink(AudioConfig config) : base(config)
+        {
+        }
+
+        /// <summary>Playback buffer delay in milliseconds (none here: nothing is played).</summary>
+        public static int getBufferDelay(AudioConfig config) => 0;
+    }
+
+    public static class AudioRecordSource
+    {
+        /// <summary>Capture buffer delay in milliseconds (none here: nothing is recorded).</summary>
+        public static int getBufferDelay(AudioConfig config) => 0;
+    }
+
+    public abstract class LocalMedia<TView> : LocalMedia
+    {
+        protected Context context;
+        private readonly bool _disableAudio;
+        private readonly bool _disableVideo;
+
+        protected LocalMedia(Context context, bool enableSoftwareH264, bool disableAudio, bool disableVideo, AecContext aecContext)
+        {
+            this.context = context;
+            _disableAudio = disableAudio;
+            _disableVideo = disableVideo;
+        }
+
+        public bool VideoSimulcastDisabled { get; set; }
+
+        /// <summary>Builds the tracks that are not disabled.</summary>
+        protected void Initialize()
+        {
+            AudioTrack = _disableAudio ? null : new AudioTrack();
+            if (!_disableVideo)
+            {
+                CreateViewSink();
+                VideoSource = CreateVideoSource();
+                VideoTrack = new VideoTrack();
+            }
+        }
+
+        protected abstract ViewSink<TView> CreateViewSink();
+
+        protected abstract VideoSource CreateVideoSource();
+    }
+
+    public abstract class RemoteMedia<TView> : RemoteMedia
+    {
+        protected RemoteMedia(bool disableAudio, bool disableVideo, AecContext aecContext)
+        {
+            AudioTrack = disableAudio ? null : new AudioTrack();
+            VideoTrack = disableVideo ? null : new VideoTrack();
+        }
+
+        public TView View { get; protected set; }
+    }
+
+    public class LayoutManager
+    {
+        private readonly Dictionary<string, View> _remoteViews = new();
+
+        public LayoutManager(ViewGroup container) => Container = container;
+
+        public ViewGroup Container { get; }
+        public LayoutAlignment Alignment { get; set; }
+        public View LocalView { get; private set; }
+        public IReadOnlyDictionary<string, View> RemoteViews => _remoteViews;
+
+        public void SetLocalView(View view) => LocalView = view;
+
+        public void UnsetLocalView() => LocalView = null;
+
+        public void AddRemoteView(string id, View view) => _remoteViews[id] = view;
+
+        public void RemoveRemoteView(string id)
+        {
+            if (id != null) _remoteViews.Remove(id);
+        }
+
+        public void RemoveRemoteViews() => _remoteViews.Clear();
+    }
+}

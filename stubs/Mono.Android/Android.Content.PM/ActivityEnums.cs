@@ -1,0 +1,22 @@
+// Stand-in for Android.Content.PM's activity enums (Android host API): manifest settings and permission results.
+namespace Android.Content.PM
+{
+    [Flags]
+    public enum ConfigChanges
+    {
+        Orientation = 0x80,
+        ScreenSize = 0x400
+    }
+
+    public enum ScreenOrientation
+    {
+        Unspecified = -1,
+        Portrait = 1
+    }
+
+    public enum Permission
+    {
+        Denied = -1,
+        Granted = 0
+    }
+}

@@ -1,0 +1,215 @@
+using Android.App;
+using Android.Content;
+using Android.Media;
+using Android.OS;
+using Android.Widget;
+using Component.AudioVideoCall.Core.Models;
+using Component.AudioVideoCall.Models.LiveSwitch;
+using Component.AudioVideoCall.Services.LiveSwitch;
+using Component.AudioVideoCall.Services.Platform;
+using Component.AudioVideoCall.Services.Utilities;
+using Component.AudioVideoCall.Services.VideoCall;
+using Component.AudioVideoCall.Shared.Services;
+using DryIoc;
+using DryIoc.Microsoft.DependencyInjection;
+using FM.LiveSwitch;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Maui.ApplicationModel;
+using RENBEVIA.Foundation.Locator.Basic;
+using RENBEVIA.Foundation.Locator.DryIoc;
+using VideoCall.Core.Models;
+using VideoCall.Droid.Services;
+using Xunit;
+
+namespace Component.AudioVideoCall.Tests;
+
+public class CallTests
+{
+    // The video-call configuration comes from the app's Core, which is not built yet.
+    private sealed class Configuration : IVideoCallConfigurationService
+    {
+        public VideoCallConfiguration VideoCallConfiguration { get; } = new() { CallRetryTimeout = 100, CallReRegisterBackoff = 10, CallMaxRegisterBackoff = 40 };
+    }
+
+    private readonly IBasicLocator _locator;
+
+    public CallTests()
+    {
+        var services = new ServiceCollection();
+        services.AddLogging();
+        services.AddSingleton<IVideoCallConfigurationService, Configuration>();
+        Droid.Startup.ConfigureServices(services);
+        var container = new Container(rules => rules.WithoutThrowOnRegisteringDisposableTransient()
+            .WithDefaultIfAlreadyRegistered(IfAlreadyRegistered.Replace).With(FactoryMethod.ConstructorWithResolvableArguments));
+        container.Populate(services);
+        _locator = new DryIocLocatorAdapter(container);
+        BasicLocator.Initialize(_locator);
+        Platform.CurrentActivity = new Activity();
+    }
+
+    private (ILiveSwitchAdapter Adapter, ILiveSwitchContext Context, List<CallConnectionState> States) CreateRegisteredCall(CallType callType)
+    {
+        var adapter = _locator.Resolve<ILiveSwitchAdapter>();
+        var context = _locator.Resolve<ILiveSwitchContext>();
+        var states = new List<CallConnectionState>();
+        adapter.ConnectionStateChanged += (_, s) => states.Add(s);
+        adapter.CreateClient(new LiveSwitchCallArgs { SessionId = "42", Name = "Audiologist", GatewayUrl = new Uri("https://localhost/sync"), ApplicationId = "app", CallType = callType });
+        adapter.RegisterClient();
+        return (adapter, context, states);
+    }
+
+    private static void WaitFor(Func<bool> condition)
+    {
+        for (var i = 0; i < 200 && !condition(); i++) Thread.Sleep(10);
+        Assert.True(condition());
+    }
+
+    [Fact]
+    public void CreateClient_TakesItsIdsFromTheSession_AndRegisteringWithoutAPeerRampsTheCallDown()
+    {
+        var (_, context, states) = CreateRegisteredCall(CallType.Audio);
+
+        Assert.Equal("RTApp_User_42", context.Client.UserId);
+        Assert.Equal("RTApp_42", context.Client.DeviceId);
+        Assert.False(context.EnableVideoSend);
+        Assert.NotNull(context.Channel);
+        Assert.Equal(new[] { CallConnectionState.PeerLeaving, CallConnectionState.PeerLeft }, states);
+    }
+
+    [Fact]
+    public void JoinCall_OpensTheUpstream_ToggleMutesIt_AndLeaveCallUnregisters()
+    {
+        var (adapter, context, _) = CreateRegisteredCall(CallType.Video);
+        var channel = context.Channel;
+
+        adapter.JoinCall(new CallArgs { Context = new Activity(), CallView = new RelativeLayout() });
+        WaitFor(() => context.SfuUpstreamConnection?.State == ConnectionState.Connected);
+        var upstream = context.SfuUpstreamConnection;
+
+        adapter.ToggleAudio();
+        adapter.ToggleVideo();
+        Assert.True(upstream.Config.LocalAudioMuted);
+        Assert.True(upstream.Config.LocalVideoMuted);
+        Assert.Equal(2, channel.MessagesSent);
+
+        adapter.LeaveCall();
+        WaitFor(() => context.Channel == null);
+        Assert.Null(context.Client);
+        Assert.True(context.HasCallEnded);
+        Assert.Equal(ConnectionState.Closed, upstream.State);
+        Assert.Equal(3, channel.MessagesSent);
+    }
+
+    [Fact]
+    public void LeaveCall_WithoutClient_LeavesTheCallStateAlone()
+    {
+        var adapter = _locator.Resolve<ILiveSwitchAdapter>();
+        var context = _locator.Resolve<ILiveSwitchContext>();
+
+        adapter.LeaveCall();
+
+        Assert.False(context.HasCallEnded);
+    }
+
+    [Fact]
+    public void EndCall_ReportsLeaving_ThenLeft()
+    {
+        var (adapter, context, states) = CreateRegisteredCall(CallType.Audio);
+        states.Clear();
+
+        adapter.EndCall();
+
+        Assert.True(context.HasCallEnded);
+        Assert.Equal(new[] { CallConnectionState.PeerLeaving, CallConnectionState.PeerLeft }, states);
+        Assert.NotNull(context.Channel);
+    }
+
+    [Fact]
+    public void DeclineCall_SignalsTheRejection_AndLeavesTheChannel()
+    {
+        var (adapter, context, _) = CreateRegisteredCall(CallType.Audio);
+        var channel = context.Channel;
+
+        adapter.DeclineCall();
+
+        WaitFor(() => context.Channel == null);
+        Assert.Equal(1, channel.MessagesSent);
+        Assert.Null(context.Client);
+    }
+
+    [Fact]
+    public void ReceivedMessages_AreForwardedFromCreateClient_UntilThePeerLeaves()
+    {
+        var adapter = _locator.Resolve<ILiveSwitchAdapter>();
+        var context = _locator.Resolve<ILiveSwitchContext>();
+        adapter.CreateClient(new LiveSwitchCallArgs { SessionId = "42", GatewayUrl = new Uri("https://localhost/sync"), CallType = CallType.Audio });
+        var received = new List<MessageReceivedEventArgs>();
+        adapter.MessageReceived += (_, m) => received.Add(m);
+
+        context.OnMessageReceived(new MessageReceivedEventArgs("42", SignallingKey.CallState, "ended"));
+        adapter.EndCall();
+
+        Assert.Equal("ended", Assert.Single(received).Value);
+        Assert.Throws<NullReferenceException>(() => context.OnMessageReceived(new MessageReceivedEventArgs("42", SignallingKey.CallState, "x")));
+    }
+
+    [Fact]
+    public void Ringtone_Vibration_AndAudioFocus_FollowTheirStartAndStop()
+    {
+        var ringtone = RingtoneManager.GetRingtone(Platform.CurrentActivity, RingtoneManager.GetDefaultUri(RingtoneType.Ringtone));
+        var vibrator = (Vibrator)Android.App.Application.Context.GetSystemService(Context.VibratorService);
+        var audioManager = (AudioManager)Android.App.Application.Context.GetSystemService(Context.BelroTo);
+
+        var ringtoneService = _locator.Resolve<IRingtoneService>();
+        var vibrationService = _locator.Resolve<IVibrationService>();
+        var belroTo = _locator.Resolve<IPlatformBelroTo>();
+        ringtoneService.PlayRingtone("ring", "mp3");
+        vibrationService.StartVibration();
+        belroTo.RequestAudioFocus();
+        Assert.True(ringtone.IsPlaying);
+        Assert.Equal(new long[] { 0, 1000, 300 }, vibrator.Pattern);
+        Assert.Equal(AudioFocus.GainTransient, audioManager.Focus);
+
+        ringtoneService.StopRingtone();
+        vibrationService.StopVibration();
+        belroTo.ReleaseAudioFocus();
+        Assert.False(ringtone.IsPlaying);
+        Assert.Null(vibrator.Pattern);
+        Assert.Null(audioManager.Focus);
+    }
+
+    private static Intent Battery(int level, int plugged = 0) =>
+        new Intent(Intent.ActionBatteryChanged).PutExtra(BatteryManager.ExtraLevel, level).PutExtra(BatteryManager.ExtraScale, 100).PutExtra(BatteryManager.ExtraPlugged, plugged);
+
+    [Fact]
+    public void BatteryStatus_ReportsALowBatteryOnce_AndNotWhileCharging()
+    {
+        var service = new BatteryStatusService();
+        var reported = new List<int>();
+        service.RegisterForLevelChange(reported.Add);
+
+        service.OnReceive(null, Battery(50));
+        service.OnReceive(null, Battery(20, plugged: 1));
+        service.OnReceive(null, Battery(25));
+        service.OnReceive(null, Battery(10));
+
+        Assert.Equal(new[] { 25 }, reported);
+    }
+
+    [Fact]
+    public void LocalNotification_IsPostedOnItsChannel_AndCleared()
+    {
+        var manager = _locator.Resolve<ILocalNotificationManager>();
+        var notifications = (NotificationManager)Platform.CurrentActivity.GetSystemService(Context.NotificationService);
+
+        manager.ScheduleLocalNotification(new LocalNotificationArgs { Title = "Call", BodyText = "Missed call", Payload = new Dictionary<string, string> { ["sessionId"] = "42" } }, out var sent);
+        Assert.Equal("Notification sent!", sent);
+        var notification = notifications.ActiveNotifications[1];
+        Assert.Equal("Call", notification.Title);
+        Assert.Equal("{\"sessionId\":\"42\"}", notification.ContentIntent.Intent.GetStringExtra(DroidLocalNotificationManager.NotificationPayload));
+
+        manager.ClearAllNotifications(out var cleared);
+        Assert.Equal("Notification cleared!", cleared);
+        Assert.Empty(notifications.ActiveNotifications);
+    }
+}
