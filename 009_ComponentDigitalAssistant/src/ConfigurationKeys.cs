@@ -16,8 +16,8 @@ public static class ConfigurationKeys
 
 	#region ChatSettingsBasedKeys
 	public static readonly ConfigurationKey<StreamingSource> DAStreamingSource = new(
-		category: Constants.DAFeatureKey,
-		key: nameof(DAStreamingSource),
+		serviceName: Constants.DAFeatureKey,
+		name: nameof(DAStreamingSource),
 		defaultValue: StreamingSource.None);
 	#endregion
 	#region SessionBased

@@ -99,9 +99,9 @@ public static class Startup {
         // called earlier, the property is still null.
         IViewRepository viewRepository = ServiceProvider.GetRequiredService<IViewRepository>();
         // Exact match is the only case that gets the DigitalAssistant chat and welcome pages; any
-        // other AppRecord, including the default value when InitAppRecord was never called, falls
-        // to the Evvidor pages. InitAppRecord must therefore run before Configure.
-        if (AppRecord == AppRecord.DigitalAssistant) {
+        // other AppRecord falls to the Evvidor pages. InitAppRecord must therefore run before
+        // Configure.
+        if (AppRecord == AppRecord.Brivivia) {
             viewRepository.Register<DigitalAssistantPage>(DigitalAssistantNavigationPaths.DA_CHAT_PAGE);
             viewRepository.Register<DigitalAssistantWelcomePage>(DigitalAssistantNavigationPaths.DA_WELCOME_PAGE);
         }

@@ -24,6 +24,14 @@ namespace Component.Domain.Model
         SiemensVibe = 15,
         Unknown = 16,
 
+        // Brands the digital assistant's chat handlers and node factory tell apart (009).
+        RENBEVIA = 17,
+        QuabetixWizard = 18,
+        GN = 19,
+        Dorvenia = 20,
+        Alvadex = 21,
+        Syrora = 22,
+
         BrandNeutral = 32,
     }
 }

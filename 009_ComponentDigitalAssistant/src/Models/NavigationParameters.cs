@@ -1,8 +1,9 @@
+using System.Collections;
 using Component.Contracts.Models;
 
 namespace Component.DigitalAssistant.Models;
 
-public class NavigationParameters : INavigationParameters
+public class NavigationParameters : INavigationParameters, IEnumerable<KeyValuePair<string, object>>
 {
 
     private readonly IDictionary<string, object> _internalParameters = new Dictionary<string, object>();
@@ -21,6 +22,10 @@ public class NavigationParameters : INavigationParameters
     {
         return _internalParameters.ContainsKey(key);
     }
+
+    public IEnumerator<KeyValuePair<string, object>> GetEnumerator() => _internalParameters.GetEnumerator();
+
+    IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 
     public int Count => _internalParameters.Count;
     public IEnumerable<string> Keys => _internalParameters.Keys;

@@ -4,14 +4,13 @@ using Component.Consent.Abstraction.Enum;
 using Component.Contracts;
 using Component.Contracts.Models;
 using Component.DigitalAssistant.Chat;
-using Component.DigitalAssistant.Constants;
+using static Component.DigitalAssistant.Constants;
 using Component.DigitalAssistant.Interfaces;
 using Component.DigitalAssistant.NodeProcessor;
 using Component.DigitalAssistant.Services;
 using Component.DigitalAssistant.Utils;
 using Component.Domain.Model;
 using Microsoft.Extensions.Logging;
-using Component.DigitalAssistant.Models.Enums;
 using RENBEVIA.Foundation.TaskExtension;
 
 namespace Component.DigitalAssistant.Models

@@ -1,4 +1,3 @@
-using Component.DigitalAssistant.Models.Enums;
 
 namespace Component.DigitalAssistant.Models;
 

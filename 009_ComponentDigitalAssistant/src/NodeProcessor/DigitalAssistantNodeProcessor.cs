@@ -2,7 +2,6 @@ using System.Text;
 using Component.Consent.Abstraction;
 using Component.Contracts;
 using Component.DigitalAssistant.Abstractions;
-using Component.DigitalAssistant.Abstractions.Models;
 using Component.DigitalAssistant.Interfaces;
 using Component.DigitalAssistant.Models;
 using Component.DigitalAssistant.Services;

@@ -1,5 +1,6 @@
 using Component.Branding.Abstractions;
 using Component.Branding.Abstractions.Enums;
+using FeatureStatus = Component.Branding.Abstractions.Enums.FeatureStatus;
 using Component.Contracts;
 using Component.Contracts.Models;
 using Component.Core.Logging;
@@ -260,7 +261,7 @@ public class DigitalAssistantComponentStateHandler : IDigitalAssistantComponentS
     {
         // The null-forgiving operator relies on the caller having checked HearingSystem for null
         // first.
-        return HearingSystem!.Sides.Any(s => HearingSystem.GetHighPerformanceState(s) is HighPerformanceState.Enabled);
+        return HearingSystem!.Sides.Any(s => HearingSystem.GetHighPerformanceState(s) is HighPerformanceState.Active);
     }
 
     private async Task<bool> IsDigitalAssistantFeatureEnabled()

@@ -1,5 +1,6 @@
 using Component.Branding.Abstractions;
 using Component.Branding.Abstractions.Enums;
+using FeatureStatus = Component.Branding.Abstractions.Enums.FeatureStatus;
 using Component.Contracts;
 using Component.Contracts.Models;
 using Component.Core.Logging;

@@ -15,6 +15,7 @@ using RENBEVIA.Foundation.Bluetooth.DigitalAssistant.Abstractions.Models;
 using RENBEVIA.Foundation.Bluetooth.Wellbeing.Abstractions;
 using RENBEVIA.Foundation.Bluetooth.Wellbeing.Abstractions.Models;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using StreamingSource = Component.DigitalAssistant.Wrapper.Model.StreamingSource;
 
 namespace Component.DigitalAssistant.Services
 {
@@ -252,8 +253,8 @@ namespace Component.DigitalAssistant.Services
         private StreamingSource GetStreamingSourceForDialog(StreamingStatus status)
         {
             var streamingSource = StreamingSource.None;
-            var activeStreamingSource = status.StreamingSource;
-            var lastStreamingSource = status.LastStreamingSource;
+            var activeStreamingSource = (StreamingSource)status.StreamingSource;
+            var lastStreamingSource = (StreamingSource)status.LastStreamingSource;
             // With SBSS off, the result is always None, whatever the active or last source says.
             if (status.IsSbssEnabled)
             {

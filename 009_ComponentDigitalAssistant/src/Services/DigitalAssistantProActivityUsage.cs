@@ -53,7 +53,7 @@ public class DigitalAssistantProActivityUsage : IDigitalAssistantProActivityUsag
         _localizationService = localizationService;
         _brandingService = brandingService;
         _localNotificationService = localNotificationService;
-        _evaluationTimer = timerFactory.GetTimer(null);
+        _evaluationTimer = timerFactory.GetTimer();
 
         // These three run fire-and-forget, so the first evaluations can overlap the timer setup
         // and each other. Failures here are not caught by the timer handler's try/catch.

@@ -2,12 +2,10 @@ using Component.Contracts;
 using Component.Consent.Abstraction;
 using Component.DigitalAssistant.Abstractions.Interfaces;
 using Component.DigitalAssistant.Chat;
-using Component.DigitalAssistant.Chat.ResponseTypes;
 using Component.DigitalAssistant.Interfaces;
 using Component.DigitalAssistant.Models;
 using Component.DigitalAssistant.Utility;
 using Component.DigitalAssistant.Wrapper.Adapter;
-using Component.Onboarding.Interfaces;
 using Microsoft.Extensions.Logging;
 
 namespace Component.DigitalAssistant.Services;

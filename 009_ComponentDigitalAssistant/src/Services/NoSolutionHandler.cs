@@ -1,5 +1,6 @@
 using Component.Branding.Abstractions;
 using Component.Branding.Abstractions.Enums;
+using FeatureStatus = Component.Branding.Abstractions.Enums.FeatureStatus;
 using Component.Contracts;
 using Component.Contracts.Models;
 using Component.DigitalAssistant.Abstractions.Interfaces;
@@ -21,11 +22,16 @@ public class NoSolutionHandler(
     /// </summary>
     public bool ShouldUseNoSolutionAction => EvaluateIfShouldUseNoSolutionAction();
 
+    /// <summary>
+    /// Hands the problem statement to the care professional's chat.
+    /// </summary>
+    public Action<string> NoSolutionAction => digitalAssistantNavigator.NavigateToChatServiceAndSendMessageToHcp;
+
     private bool EvaluateIfShouldUseNoSolutionAction()
     {
         // Blocks on the async feature lookup, so reading the property can stall the thread that
         // reads it.
-        bool isFeatureOn = brandingService.GetFeatureStatus(FeatureKey).GetAwaiter().GetResult() == FeatureStatus.On;
+        bool isFeatureOn = brandingService.GetFeatureStatus(FeatureKey).GetAwaiter().GetResult() == FeatureStatus.Enabled;
         bool isTelecarePairing = IsTelecarePairing();
 
         // Both must hold: the branding feature is On and the device uses one of the TeleCare

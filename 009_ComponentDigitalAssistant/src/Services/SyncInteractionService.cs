@@ -1,7 +1,6 @@
 using Component.DigitalAssistant.Interfaces;
 using Microsoft.Extensions.Logging;
 using Component.Contracts;
-using Component.Contracts.Doa;
 using Component.Contracts.Models;
 using Component.DigitalAssistant.Models;
 

@@ -1,6 +1,7 @@
 using System.Collections.ObjectModel;
 using System.Diagnostics;
 using System.Reflection;
+using System.Windows.Input;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 using Component.Command;
@@ -8,7 +9,6 @@ using Component.Contracts;
 using Component.Contracts.Commands;
 using Component.Contracts.Models;
 using Component.DigitalAssistant.Configuration;
-using Component.DigitalAssistant.Configuration.Fitting.MappedTypes;
 using Component.HearingAidConnection.Abstractions;
 using Component.DigitalAssistant.Models;
 using RENBEVIA.Foundation.Bluetooth.Abstractions;

@@ -160,7 +160,7 @@ namespace Component.DigitalAssistant.MAUI.Adapter
             _chatSessionService.ResetSession();
             
             // Store the revoke pending change until user logout.
-            _syncInteractionService.AddInteraction(PendingChangesType.RevokeOperationalConsent);
+            _syncInteractionService.AddInteraction(PendingChangesType.DeletePatientData);
         }
 
         private static bool IsConsentStatusChangedToRevoke(ConsentStatusChangedEventArgs e)

@@ -5,6 +5,8 @@ using System.Threading.Tasks;
 
 namespace Component.DigitalAssistant.MAUI.Converters
 {
+    using Command = Microsoft.Maui.Controls.Command;
+
     /// <summary>
     /// Lets XAML bind a Func&lt;Task&gt; to a Command property, and back again.
     /// </summary>

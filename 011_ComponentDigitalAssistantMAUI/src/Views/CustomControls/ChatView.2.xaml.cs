@@ -10,12 +10,9 @@ using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
 
-using Component.DigitalAssistant.MAUI.ViewModels.CustomControlsViewModels;
 
 namespace Component.DigitalAssistant.MAUI.Views.CustomControls
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
-	[XamlFilePath("Views/CustomControls/ChatView.xaml")]
 	public partial class ChatView : Microsoft.Maui.Controls.ContentView
 	{
 		/// <summary>

@@ -1,7 +1,4 @@
 using CommunityToolkit.Mvvm.Messaging;
-using Component.DigitalAssistant.Bll.Contracts;
-using Component.DigitalAssistant.Bll.Enums;
-using Component.DigitalAssistant.MAUI.Enums;
 using Component.DigitalAssistant.MAUI.Extensions;
 using Component.DigitalAssistant.MAUI.Services;
 using Microsoft.Maui.Controls.Xaml;

@@ -21,7 +21,7 @@ public partial class ExceptionPageResourceDictionary : ResourceDictionary
     private void InitializeComponent()
     {
         var mergedDictionary = new ResourceDictionary();
-        mergedDictionary.SetAndLoadSource(
+        Microsoft.Maui.Controls.Xaml.ResourceDictionaryHelpers.LoadFromSource(mergedDictionary,
             new Uri("EvvidorAssistResourceDictionary.xaml;assembly=Component.DigitalAssistant.MAUI", UriKind.RelativeOrAbsolute),
             "Resources/EvvidorAssistant/ResourceDictionaries/EvvidorAssistResourceDictionary.xaml",
             typeof(ExceptionPageResourceDictionary).Assembly,

@@ -19,7 +19,7 @@ public partial class MainPageResourceDictionary : ResourceDictionary
     private void InitializeComponent()
     {
         var assistResources = new ResourceDictionary();
-        assistResources.SetAndLoadSource(
+        Microsoft.Maui.Controls.Xaml.ResourceDictionaryHelpers.LoadFromSource(assistResources,
             new Uri("EvvidorAssistResourceDictionary.xaml;assembly=Component.DigitalAssistant.MAUI", UriKind.RelativeOrAbsolute),
             "Resources/EvvidorAssistant/ResourceDictionaries/EvvidorAssistResourceDictionary.xaml",
             typeof(MainPageResourceDictionary).Assembly,

@@ -5,19 +5,15 @@ using Microsoft.Maui.Controls.Xaml;
 
 namespace Component.DigitalAssistant.MAUI.Resources.EvvidorAssistant.ResourceDictionaries;
 
-[ExcludeFromCodeCoverage]
-[XamlCompilation(XamlCompilationOptions.Compile)]
 public partial class OptionPageResourceDictionary : ResourceDictionary
 {
     /// <summary>
-    /// Loads the XAML at construction, so the keys that FindResource looks up in this dictionary
-    /// first are already present.
+    /// Builds the entries at construction, so the keys that FindResource looks up in this
+    /// dictionary first are already present.
     /// </summary>
     public OptionPageResourceDictionary()
     {
-#pragma warning disable MAUI0400
-		this.LoadFromXaml(typeof(OptionPageResourceDictionary));
-#pragma warning restore MAUI0400
+		InitializeComponent();
 	}
 
     /// <summary>
@@ -101,19 +97,5 @@ public partial class OptionPageResourceDictionary : ResourceDictionary
         layout.Children.Add(detailBorder);
 
         return layout;
-    }
-
-    /// <summary>
-    /// Looks in this dictionary first, then in the application resources; returns null when neither
-    /// holds the key or there is no current application.
-    /// </summary>
-    private object FindResource(string key)
-    {
-        if (TryGetValue(key, out var value))
-        {
-            return value;
-        }
-
-        return Application.Current?.Resources.TryGetValue(key, out value) == true ? value : null;
     }
 }

@@ -35,9 +35,8 @@ public class LogShareService : ILogShareService
 
     public async Task ShareLogFile(IEnumerable<LogMessage> logs)
     {
-        // Cleanup runs unawaited; it may still be running while the new file is written, but the
-        // new name has a fresh GUID.
-        Task.Run(DeleteOldLogFiles).AsFireAndForget();
+        // Cleanup finishes before the new file is written, so it cannot list and delete that file.
+        await Task.Run(DeleteOldLogFiles);
         // Sorting and string building run off the calling thread.
         StringBuilder logStringBuilder = await Task.Run(() => StringifyLogs(logs));
         var path = BuildTempFilePath();

@@ -1,0 +1,10 @@
+namespace Component.DigitalAssistant.Enums;
+
+/// <summary>
+/// The ear a debug readout is asked for.
+/// </summary>
+public enum EarSide
+{
+    Left,
+    Right
+}
