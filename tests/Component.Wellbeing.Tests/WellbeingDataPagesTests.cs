@@ -7,6 +7,7 @@ using Component.HearingAidConnection.Tests;
 using Component.HearingAidSimulation;
 using Component.HearingAidSimulation.Wellbeing;
 using Component.Wellbeing.Contracts;
+using Component.Wellbeing.Contracts.Models;
 using Component.Wellbeing.Data.DeviceReadout;
 using Component.Wellbeing.Data.Processing;
 using Component.Wellbeing.Data.Processing.ViewModels;
@@ -27,7 +28,7 @@ namespace Component.Wellbeing.Tests;
 /// 035's pages as its Startup joins them, with the wellbeing data modules, over the phone of 013's
 /// readout tests and the app's SQLite database in a temporary file.
 /// </summary>
-public class WellbeingDataPagesTests : SimulatedHearingSystem
+public class WellbeingDataPagesTests : SimulatedHearingSystem, IDisposable
 {
     private readonly Phone _phone = new();
     private readonly string _database = Path.Combine(Path.GetTempPath(), $"wellbeing-{Guid.NewGuid():N}.db");
@@ -47,9 +48,9 @@ public class WellbeingDataPagesTests : SimulatedHearingSystem
         Data.MAUI.Startup.Configure(_app);
     }
 
-    private async Task<T> Open<T>(string path) where T : Page
+    private async Task<Page> Open(string path)
     {
-        var page = await _app.GetRequiredService<IViewRepository>().Retrieve<T>(path);
+        var page = await _app.GetRequiredService<IViewRepository>().Retrieve<Page>(path);
         // What the page does when it comes into view (there is no window here to show it).
         typeof(Page).GetMethod("OnAppearing", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, Type.EmptyTypes)!.Invoke(page, null);
         return page;
@@ -67,7 +68,7 @@ public class WellbeingDataPagesTests : SimulatedHearingSystem
         _phone.Timers.Last().Fire();
         await Phone.Eventually(() => _app.GetRequiredService<FitPacketRepository>().GetAllAsync().Result.Count == 3);
 
-        var page = await Open<Page>(NavigationPaths.FitbitPackagePage);
+        var page = await Open(NavigationPaths.FitbitPackagePage);
         var packages = page.GetVisualTreeDescendants().OfType<Label>().First();
         await Phone.Eventually(() => packages.Text != null);
 
@@ -81,7 +82,7 @@ public class WellbeingDataPagesTests : SimulatedHearingSystem
     [Fact]
     public async Task FakeDataFillsTheDataPages_AndTheExportHoldsARowForEachPackage()
     {
-        var page = await Open<Page>(NavigationPaths.FitbitPackagePage);
+        var page = await Open(NavigationPaths.FitbitPackagePage);
         var viewModel = (FitbitPackageViewModel)page.BindingContext;
         viewModel.CreateFakeDataAmountDays = 2;
 
@@ -89,7 +90,7 @@ public class WellbeingDataPagesTests : SimulatedHearingSystem
         await viewModel.ViewMoreCommand.ExecuteAsync(null);
 
         Assert.Equal(40, viewModel.NumberOfPackages);
-        var raw = (RawDataViewModel)(await Open<Page>(NavigationPaths.RawDataPage)).BindingContext;
+        var raw = (RawDataViewModel)(await Open(NavigationPaths.RawDataPage)).BindingContext;
         await Phone.Eventually(() => raw.Activities.Sum(day => day.WearingTime[0].Duration.TotalMinutes) == 2 * 96 * 15);
         Assert.All(raw.Activities, day => Assert.Equal(2, day.StepCounter.Count));
 
@@ -106,6 +107,29 @@ public class WellbeingDataPagesTests : SimulatedHearingSystem
     }
 
     [Fact]
+    public async Task RawDataPage_SumsEachDayPerAid_WithTheQualityOfItsWearingTime()
+    {
+        var day = new DateTime(2024, 5, 1, 12, 0, 0, DateTimeKind.Local).ToUniversalTime();
+        var left = Enumerable.Range(0, 36).Select(i =>
+        {
+            var packet = Packet((uint)i, 1);
+            foreach (var (package, index) in packet.FitPackages.Select((p, n) => (p, n))) package.MobilityClass = (uint)index % 6;
+            return StoredFitPacket.From(packet, Side.Left, day.AddMinutes(-15 * i));
+        });
+        await _app.GetRequiredService<FitPacketRepository>().AddAsync([.. left, StoredFitPacket.From(Packet(9, 1), Side.Right, day), StoredFitPacket.From(Packet(8, 1), Side.Right, day.AddDays(-1))]);
+
+        var raw = (RawDataViewModel)(await Open(NavigationPaths.RawDataPage)).BindingContext;
+        await Phone.Eventually(() => raw.Activities.Count == 2);
+
+        var today = raw.Activities[0];
+        Assert.Equal(["2024-05-01", "2024-04-30"], raw.Activities.Select(a => a.Name));
+        Assert.Equal([(TimeSpan.FromHours(9), QualityIndicator.High), (TimeSpan.FromMinutes(15), QualityIndicator.Low)], today.WearingTime.Select(v => (v.Duration, v.Quality)));
+        Assert.Equal([TimeSpan.FromMinutes(36 * 5), TimeSpan.Zero], today.ModerateMovement.Select(v => v.Duration));
+        Assert.Equal(TimeSpan.FromMinutes(36 * 4), today.FastMovement[0].Duration);
+        Assert.Single(raw.Activities[1].Social);
+    }
+
+    [Fact]
     public async Task SyncReminderPage_ShowsTheLatestReadout_AndSavesEdits()
     {
         var repository = _app.GetRequiredService<FitPacketRepository>();
@@ -113,7 +137,7 @@ public class WellbeingDataPagesTests : SimulatedHearingSystem
         await repository.AddAsync([StoredFitPacket.From(Packet(2, 2), Side.Left, _phone.UtcNow)]);
         await Phone.Eventually(() => _phone.Config.GetConfiguration(SyncTimeTrigger.ElapsedDaysSincePreviousSync).Result == 3);
 
-        var page = await Open<Page>(NavigationPaths.SyncReminderDebugPage);
+        var page = await Open(NavigationPaths.SyncReminderDebugPage);
         var viewModel = (SyncReminderDebugPageViewModel)page.BindingContext;
         await Phone.Eventually(() => viewModel.LatestFitPacketReceived != default);
         Assert.Equal(_phone.UtcNow.ToLocalTime(), viewModel.LatestFitPacketReceived + viewModel.LatestFitPacketReceivedTimeSpan);
@@ -137,7 +161,7 @@ public class WellbeingDataPagesTests : SimulatedHearingSystem
         var repository = _app.GetRequiredService<FitPacketRepository>();
         await repository.AddAsync([StoredFitPacket.From(packet, Side.Left, _phone.UtcNow), StoredFitPacket.From(Packet(2, 2), Side.Right, _phone.UtcNow)]);
 
-        var viewModel = (LongTermActivityDebugPageViewModel)(await Open<Page>(NavigationPaths.LongTermActivityDebugPage)).BindingContext;
+        var viewModel = (LongTermActivityDebugPageViewModel)(await Open(NavigationPaths.LongTermActivityDebugPage)).BindingContext;
         await Phone.Eventually(() => viewModel.TotalLongTermActivity != null);
 
         Assert.Equal(TimeSpan.FromHours(2), viewModel.TotalLongTermActivity.WearingTime);
