@@ -17,7 +17,7 @@ namespace Component.HearingAidSimulation.Wellbeing.Persistency
         }
 
         /// <summary>
-        /// Tables must exist before CreateEntity and AddFitPacketsAsync insert rows into them.
+        /// Table must exist before CreateEntity inserts rows into it.
         /// </summary>
         public async Task CreateEntityTable()
         {

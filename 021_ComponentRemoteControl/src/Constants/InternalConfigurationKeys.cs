@@ -15,7 +15,7 @@ namespace Component.RemoteControl.Constants
         internal static readonly ConfigurationKey<bool> IsMaskModeDialogShown = RcConfigurationKeys.CreateConfigurationKey("IsMaskModeDialogShown", false);
 
         /// <summary>
-        /// ProgramId.None is the default until a program has been stored.
+        /// ProgramId.Unknown is the default until a program has been stored.
         /// </summary>
         internal static readonly ConfigurationKey<ProgramId> CurrentProgramId =
             RcConfigurationKeys.CreateConfigurationKey("CurrentProgramId", ProgramId.Unknown);

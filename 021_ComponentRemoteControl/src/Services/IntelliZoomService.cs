@@ -36,9 +36,9 @@ internal class IntelliZoomService : BaseService, IIntelliZoomService
         {
             var intelliZoom = await BleHearingSystem.IntelliZoom().GetAsync(side, cancellationToken);
             // Off is reported as On over Bluetooth, so callers never see Off from this path.
-            if (intelliZoom == IntelliZoom.OmniDirectional1)
+            if (intelliZoom == IntelliZoom.Off)
             {
-                intelliZoom = IntelliZoom.OmniDirectional2;
+                intelliZoom = IntelliZoom.On;
             }
 
             Logger.LogInformation("GetAsync() - called for side : {Side} in BLE with IntelliZoom  {IntelliZoom}", side, intelliZoom);

@@ -27,7 +27,7 @@ internal class MaskService : BaseService, IMaskService
     /// Used as the mode shown after a program change without a Bluetooth connection.
     /// </summary>
     private const MaskMode DefaultMode = MaskMode.Off;
-    private MaskMode _currentMode = MaskMode.Off; // Set default mode as Auto.
+    private MaskMode _currentMode = MaskMode.Off; // Set default mode as Off.
 
     #endregion
 

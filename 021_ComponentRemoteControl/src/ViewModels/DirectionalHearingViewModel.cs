@@ -23,8 +23,8 @@ internal class DirectionalHearingViewModel : TabViewModel
     private const double VarianceThreshold = 0.1;
     private const int MaxZoomValue = 10;
     private const int MaxStepCountMultiplier = 2;
-    private const Slnf DefaultSlnf = Slnf.Off;
-    private const IntelliZoom DefaultIntelliZoom = IntelliZoom.DirMicStaticAdaptive;
+    private const Slnf DefaultSlnf = Slnf.Automatic;
+    private const IntelliZoom DefaultIntelliZoom = IntelliZoom.Front;
 
     private bool _isAutoButtonActive;
     private string _directionalHearingImageSource;
@@ -141,7 +141,7 @@ internal class DirectionalHearingViewModel : TabViewModel
             var ambientMode = await _ambientModeService.GetAsync(HearingSystemProvider.MasterSide);
             if (ambientMode == Enums.AmbientMode.On)
             {
-                _currentIntellizoom = IntelliZoom.OmniDirectional2;
+                _currentIntellizoom = IntelliZoom.On;
                 _currentSlnf = Slnf.Front;
             }
         }
@@ -160,7 +160,7 @@ internal class DirectionalHearingViewModel : TabViewModel
         LeftSlnfCommand = new AsyncCommand(async () => { await OnSlnfExecute(Slnf.Left).ConfigureAwait(false); });
         BackSlnfCommand = new AsyncCommand(async () => { await OnSlnfExecute(Slnf.Back).ConfigureAwait(false); });
         RightSlnfCommand = new AsyncCommand(async () => { await OnSlnfExecute(Slnf.Right).ConfigureAwait(false); });
-        AutoSlnfCommand = new AsyncCommand(async () => { await OnSlnfExecute(Slnf.Off).ConfigureAwait(false); });
+        AutoSlnfCommand = new AsyncCommand(async () => { await OnSlnfExecute(Slnf.Automatic).ConfigureAwait(false); });
         Status360Command = new AsyncCommand(() => OnStatus360Execute());
         CircularSliderValueChangedCommand = new AsyncCommand(() => OnCircularSliderValueChanged());
     }
@@ -177,7 +177,7 @@ internal class DirectionalHearingViewModel : TabViewModel
         if (!_isSlnfSupported)
         {
             // When DH disabled from App and Intellizoom at its default
-            if (_currentSlnf == Slnf.Off && intelliZoom == IntelliZoom.DirMicStaticAdaptive)
+            if (_currentSlnf == Slnf.Automatic && intelliZoom == IntelliZoom.Front)
             {
                 // Only a Bluetooth-capable system moves the Automatic-plus-Front default to Front;
                 // other systems keep Automatic.
@@ -378,7 +378,7 @@ internal class DirectionalHearingViewModel : TabViewModel
         // before it is derived again.
         if (!_isSlnfSupported)
         {
-            _currentSlnf = Slnf.Off;
+            _currentSlnf = Slnf.Automatic;
         }
 
         await UpdateDirectionalHearingAsync();
@@ -397,8 +397,8 @@ internal class DirectionalHearingViewModel : TabViewModel
         }
 
         Logger.LogInformation("Program changed by user to Program Id: {ProgramId}", e.ProgramId);
-        _currentSlnf = Slnf.Off;
-        _currentIntellizoom = IntelliZoom.DirMicStaticAdaptive;
+        _currentSlnf = Slnf.Automatic;
+        _currentIntellizoom = IntelliZoom.Front;
         await UpdateDirectionalHearingAsync();
     }
 
@@ -433,9 +433,9 @@ internal class DirectionalHearingViewModel : TabViewModel
     {
         var position = intelliZoomArgs.Position;
         // In Charger, Intellizoom comes as Off - 0x00. So, to have same UX as App, making Intellizoom as On as App has no value 0(Off).
-        if (position == IntelliZoom.OmniDirectional1)
+        if (position == IntelliZoom.Off)
         {
-            position = IntelliZoom.OmniDirectional2;
+            position = IntelliZoom.On;
         }
 
         // Intellizoom and Processor have different SLNF
@@ -451,7 +451,7 @@ internal class DirectionalHearingViewModel : TabViewModel
             return;
         }
 
-        if (position == IntelliZoom.DirMicStaticAdaptive)
+        if (position == IntelliZoom.Front)
         {
             // To Update IntelliZoom - Front without updating directional hearing if SLNF and Intellizoom both changed to Front.
             _currentIntellizoom = position;
@@ -476,7 +476,7 @@ internal class DirectionalHearingViewModel : TabViewModel
         Logger.LogInformation("SLNF value changed by user to : {Value}", args.Value);
         // A user direction change outside a Bluetooth connection resets zoom to its default of
         // Front.
-        _currentIntellizoom = IntelliZoom.DirMicStaticAdaptive;
+        _currentIntellizoom = IntelliZoom.Front;
         // Changes raised while one of this app's own writes is running are skipped so the screen
         // is not refreshed twice; the counter is static, so writes from every instance count.
         if (Volatile.Read(ref _writingInProgressCount) == 0)
@@ -517,8 +517,8 @@ internal class DirectionalHearingViewModel : TabViewModel
         // is refreshed for every value.
         if (args.Value is BabyBoomer.Cry or BabyBoomer.Eat)
         {
-            _currentIntellizoom = IntelliZoom.DirMicStaticAdaptive;
-            _currentSlnf = Slnf.Off;
+            _currentIntellizoom = IntelliZoom.Front;
+            _currentSlnf = Slnf.Automatic;
         }
 
         await UpdateDirectionalHearingAsync();
@@ -535,8 +535,8 @@ internal class DirectionalHearingViewModel : TabViewModel
         // Every My Mode value except Restore_Settings resets to the defaults.
         if (args.Value is not TemporaryHearingInstrumentSetting.Restore_Settings)
         {
-            _currentIntellizoom = IntelliZoom.DirMicStaticAdaptive;
-            _currentSlnf = Slnf.Off;
+            _currentIntellizoom = IntelliZoom.Front;
+            _currentSlnf = Slnf.Automatic;
         }
 
         await UpdateDirectionalHearingAsync();
@@ -565,7 +565,7 @@ internal class DirectionalHearingViewModel : TabViewModel
             SetIZoomSliderValue(DefaultSliderStepValue);
         }
 
-        IsAutoButtonActive = slnf == Slnf.Off;
+        IsAutoButtonActive = slnf == Slnf.Automatic;
     }
 
     private async Task UpdateIntelliZoom(IntelliZoom intelliZoom)
@@ -585,7 +585,7 @@ internal class DirectionalHearingViewModel : TabViewModel
 
         // On 360 only mode, [After CircularSlider Drag on 360,hasSliderReached360OnDrag=true] iZoom should be visible.
         // On 360 only mode, [Status Icon Click on 360, hasSliderReached360OnDrag=false] iZoom should be invisible.
-        IsIZoomSliderVisible = intelliZoom != IntelliZoom.OmniDirectional2 || _hasSliderReached360OnDrag;
+        IsIZoomSliderVisible = intelliZoom != IntelliZoom.On || _hasSliderReached360OnDrag;
         // The enum value is used directly as the step number, so IntelliZoom members must match
         // slider steps.
         SetIZoomSliderValue((int)intelliZoom);
@@ -612,7 +612,7 @@ internal class DirectionalHearingViewModel : TabViewModel
             var convertedIZoomValue = (IntelliZoom)(int)iZoomValue;
             // This flag must be set before the write, because UpdateIntelliZoomUi reads it to
             // decide whether the slider stays visible on the On position.
-            _hasSliderReached360OnDrag = convertedIZoomValue == IntelliZoom.OmniDirectional2;
+            _hasSliderReached360OnDrag = convertedIZoomValue == IntelliZoom.On;
             var isSuccessful = await WriteIntelliZoomAsync(convertedIZoomValue);
             if (isSuccessful)
             {
@@ -624,10 +624,10 @@ internal class DirectionalHearingViewModel : TabViewModel
     private async Task OnStatus360Execute()
     {
         _hasSliderReached360OnDrag = false;
-        var isSuccessful = await WriteIntelliZoomAsync(IntelliZoom.OmniDirectional2);
+        var isSuccessful = await WriteIntelliZoomAsync(IntelliZoom.On);
         if (isSuccessful)
         {
-            TrackIntelliZoom(IntelliZoom.OmniDirectional2);
+            TrackIntelliZoom(IntelliZoom.On);
         }
 
         if (!_isSlnfSupported)
@@ -646,17 +646,17 @@ internal class DirectionalHearingViewModel : TabViewModel
         // Without SLNF support, or when the direction is already Front but zoom is not, Front is
         // set by writing zoom Front; otherwise the direction is written.
         if (!_isSlnfSupported ||
-            (_currentSlnf == Slnf.Front && _currentIntellizoom != IntelliZoom.DirMicStaticAdaptive))
+            (_currentSlnf == Slnf.Front && _currentIntellizoom != IntelliZoom.Front))
         {
             await UpdateSlnfUi(Slnf.Front);
-            await WriteIntelliZoomAsync(IntelliZoom.DirMicStaticAdaptive);
+            await WriteIntelliZoomAsync(IntelliZoom.Front);
         }
         else
         {
             var isSuccessful = await WriteSlnfAsync(Slnf.Front);
             if (isSuccessful)
             {
-                TrackIntelliZoom(IntelliZoom.DirMicStaticAdaptive);
+                TrackIntelliZoom(IntelliZoom.Front);
             }
         }
     }
@@ -732,7 +732,7 @@ internal class DirectionalHearingViewModel : TabViewModel
             {
                 if (!HearingSystemProvider.BluetoothConnected(HearingSystemProvider.MasterSide))
                 {
-                    _currentIntellizoom = IntelliZoom.DirMicStaticAdaptive;
+                    _currentIntellizoom = IntelliZoom.Front;
                 }
 
                 // Only a successful write records a usage event in the callers.
@@ -741,9 +741,9 @@ internal class DirectionalHearingViewModel : TabViewModel
             else
             {
                 // WriteSlnfAsync(Gestures: FrontSlnfCommand) - Need to update the SLNF to Intellizoom.
-                _currentIntellizoom = IntelliZoom.OmniDirectional2;
+                _currentIntellizoom = IntelliZoom.On;
                 // Without SLNF support, a direction write is sent as zoom On.
-                isUpdateSuccessful = await _intelliZoomService.WriteAsync(IntelliZoom.OmniDirectional2);
+                isUpdateSuccessful = await _intelliZoomService.WriteAsync(IntelliZoom.On);
             }
         }
         catch (ToneStatusException toneException)

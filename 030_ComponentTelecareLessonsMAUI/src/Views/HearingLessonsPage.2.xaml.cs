@@ -10,8 +10,8 @@ namespace Component.Telecare.Lessons.MAUI.Views
     public partial class HearingLessonsPage : ContentPage
 	{
 		/// <summary>
-		/// Code-behind holds no logic; the lesson tabs, description, progress chart and lesson list
-		/// are defined in XAML.
+		/// Code-behind only binds the view model; the lesson tabs, description, progress chart and
+		/// lesson list are built by InitializeComponent.
 		/// </summary>
 		public HearingLessonsPage (HearingLessonsViewModel hearingLessonsViewModel)
 		{

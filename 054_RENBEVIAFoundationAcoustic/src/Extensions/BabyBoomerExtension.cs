@@ -27,7 +27,7 @@ namespace RENBEVIA.Foundation.Acoustic.Extensions
             _hearingSystem = hearingSystem;
         }
 
-        public async Task<bool> WriteAsync(BabyBoomer babyBoomer, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.All)
+        public async Task<bool> WriteAsync(BabyBoomer babyBoomer, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.Master)
         {
             switch (receiverSide)
             {
@@ -38,7 +38,7 @@ namespace RENBEVIA.Foundation.Acoustic.Extensions
                 case ReceiverSide.Right:
                     return await WriteAsync(babyBoomer, Side.Right, cancellationToken);
 
-                case ReceiverSide.All:
+                case ReceiverSide.Both:
                     // When both sides share the same addresses, one write to the master side is
                     // enough; writing each side would send the command twice.
                     if (await Utilities.HasSameAddresses(_hearingSystem, cancellationToken))

@@ -34,7 +34,7 @@ namespace RENBEVIA.Foundation.Acoustic.Extensions
                 .Parameter.Value;
         }
 
-        public async Task<bool> WriteStatusToneAsync(CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.All)
+        public async Task<bool> WriteStatusToneAsync(CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.Master)
         {
             switch (receiverSide)
             {
@@ -42,7 +42,7 @@ namespace RENBEVIA.Foundation.Acoustic.Extensions
                     return await WriteToneAsync(Side.Left, cancellationToken);
                 case ReceiverSide.Right:
                     return await WriteToneAsync(Side.Right, cancellationToken);
-                case ReceiverSide.All:
+                case ReceiverSide.Both:
                     // Unlike the other writers, Both always writes every side with no
                     // shared-address check, so each ear plays its own tone.
                     var tasks = _hearingSystem.Sides.Select(side => WriteToneAsync(side, cancellationToken)).ToArray();

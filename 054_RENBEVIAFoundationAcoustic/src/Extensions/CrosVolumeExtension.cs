@@ -79,7 +79,7 @@ namespace RENBEVIA.Foundation.Acoustic.Extensions
                 .Parameter.Value;
         }
 
-        public async Task<bool> WriteAsync(ICrosVolume crosVolume, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.All)
+        public async Task<bool> WriteAsync(ICrosVolume crosVolume, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.Master)
         {
             switch (receiverSide)
             {
@@ -90,7 +90,7 @@ namespace RENBEVIA.Foundation.Acoustic.Extensions
                 case ReceiverSide.Right:
                     return await WriteCrosVolumeAsync(crosVolume, Side.Right, cancellationToken);
 
-                case ReceiverSide.All:
+                case ReceiverSide.Both:
                     // With shared addresses a single write to the master side covers both ears.
                     if(await Utilities.HasSameAddresses(_hearingSystem, cancellationToken))
                     {

@@ -25,23 +25,23 @@ internal class EasyFitExtension : IEasyFitExtension
     }
 
     [Obsolete("Use overload with RENBEVIA.Foundation.Shared.Abstractions.Models.EasyFitCluster")]
-    public async Task<bool> WriteClusterAsync(EasyFitCluster value, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.All)
+    public async Task<bool> WriteClusterAsync(EasyFitCluster value, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.AllReceivers)
     {
         return await WriteClusterAsync(value.ToShared(), cancellationToken, receiverSide);
     }
 
-    public async Task<bool> WriteClusterAsync(Shared.Abstractions.Models.EasyFitCluster value, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.All)
+    public async Task<bool> WriteClusterAsync(Shared.Abstractions.Models.EasyFitCluster value, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.AllReceivers)
     {
-        // Left and Right each write only to that side; any other value, All included,
+        // Master and Slave each write only to that side; any other value, AllReceivers included,
         // falls through to the shared-address check below.
-        if (receiverSide == ReceiverSide.Left)
+        if (receiverSide == ReceiverSide.Master)
         {
-            return await WriteClusterAsync(value, Side.Left, cancellationToken);
+            return await WriteClusterAsync(value, Side.Master, cancellationToken);
         }
 
-        if (receiverSide == ReceiverSide.Right)
+        if (receiverSide == ReceiverSide.Slave)
         {
-            return await WriteClusterAsync(value, Side.Right, cancellationToken);
+            return await WriteClusterAsync(value, Side.Slave, cancellationToken);
         }
 
         // When both sides share one address, a single write through the master side reaches both,
@@ -92,21 +92,21 @@ internal class EasyFitExtension : IEasyFitExtension
     }
 
     [Obsolete("Use overload with RENBEVIA.Foundation.Shared.Abstractions.Models.EasyFitGain")]
-    public Task<bool> WriteGainAsync(EasyFitGain value, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.All)
+    public Task<bool> WriteGainAsync(EasyFitGain value, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.AllReceivers)
     {
         return WriteGainAsync(value.ToShared(), cancellationToken, receiverSide);
     }
 
-    public async Task<bool> WriteGainAsync(Shared.Abstractions.Models.EasyFitGain value, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.All)
+    public async Task<bool> WriteGainAsync(Shared.Abstractions.Models.EasyFitGain value, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.AllReceivers)
     {
-        if(receiverSide == ReceiverSide.Left)
+        if(receiverSide == ReceiverSide.Master)
         {
-            return await WriteGainAsync(value, Side.Left, cancellationToken);
+            return await WriteGainAsync(value, Side.Master, cancellationToken);
         }
 
-        if(receiverSide == ReceiverSide.Right)
+        if(receiverSide == ReceiverSide.Slave)
         {
-            return await WriteGainAsync(value, Side.Right, cancellationToken);
+            return await WriteGainAsync(value, Side.Slave, cancellationToken);
         }
         if (await _hearingSystem.HasSameAddresses(cancellationToken))
         {
@@ -127,21 +127,21 @@ internal class EasyFitExtension : IEasyFitExtension
         return await _hearingSystem.WriteToneAsync(side, tone, cancellationToken);
     }
     [Obsolete("Use overload with RENBEVIA.Foundation.Shared.Abstractions.Models.EasyFitCoupling")]
-    public Task<bool> WriteCouplingAsync(EasyFitCoupling value, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.All)
+    public Task<bool> WriteCouplingAsync(EasyFitCoupling value, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.AllReceivers)
     {
         return WriteCouplingAsync(value.ToShared(), cancellationToken, receiverSide);
     }
 
-    public async Task<bool> WriteCouplingAsync(Shared.Abstractions.Models.EasyFitCoupling value, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.All)
+    public async Task<bool> WriteCouplingAsync(Shared.Abstractions.Models.EasyFitCoupling value, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.AllReceivers)
     {
-        if (receiverSide == ReceiverSide.Left)
+        if (receiverSide == ReceiverSide.Master)
         {
-            return await WriteCouplingAsync(value, Side.Left, cancellationToken);
+            return await WriteCouplingAsync(value, Side.Master, cancellationToken);
         }
 
-        if (receiverSide == ReceiverSide.Right)
+        if (receiverSide == ReceiverSide.Slave)
         {
-            return await WriteCouplingAsync(value, Side.Right, cancellationToken);
+            return await WriteCouplingAsync(value, Side.Slave, cancellationToken);
         }
         if (await _hearingSystem.HasSameAddresses(cancellationToken))
         {
@@ -154,18 +154,18 @@ internal class EasyFitExtension : IEasyFitExtension
         return tasks.All(x => x.Result);
     }
 
-    public async Task<bool> SetDefaultAsync(CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.All)
+    public async Task<bool> SetDefaultAsync(CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.AllReceivers)
     {
         // Unlike the flight mode and equaliser switches, an unrecognised side value is not
-        // rejected here; it is treated like All.
-        if(receiverSide == ReceiverSide.Left)
+        // rejected here; it is treated like AllReceivers.
+        if(receiverSide == ReceiverSide.Master)
         {
-            return await SetDefaultAsync(Side.Left, cancellationToken);
+            return await SetDefaultAsync(Side.Master, cancellationToken);
         }
 
-        if(receiverSide == ReceiverSide.Right)
+        if(receiverSide == ReceiverSide.Slave)
         {
-            return await SetDefaultAsync(Side.Right, cancellationToken);
+            return await SetDefaultAsync(Side.Slave, cancellationToken);
         }
 
         if(await _hearingSystem.HasSameAddresses(cancellationToken))
@@ -183,16 +183,16 @@ internal class EasyFitExtension : IEasyFitExtension
     /// Sends the factory-reset tone 0x6A, which is a different tone from the default tone 0x46 that
     /// SetDefaultAsync sends.
     /// </summary>
-    public async Task<bool> DoFactoryResetAsync(CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.All)
+    public async Task<bool> DoFactoryResetAsync(CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.AllReceivers)
     {
-        if(receiverSide == ReceiverSide.Left)
+        if(receiverSide == ReceiverSide.Master)
         {
-            return await DoFactorySettingAsync(Side.Left, cancellationToken);
+            return await DoFactorySettingAsync(Side.Master, cancellationToken);
         }
 
-        if(receiverSide == ReceiverSide.Right)
+        if(receiverSide == ReceiverSide.Slave)
         {
-            return await DoFactorySettingAsync(Side.Right, cancellationToken);
+            return await DoFactorySettingAsync(Side.Slave, cancellationToken);
         }
 
         if(await _hearingSystem.HasSameAddresses(cancellationToken))

@@ -20,17 +20,17 @@ internal class FlightModeExtension : IFlightModeExtension
         _hearingSystem = hearingSystem;
     }
 
-    public async Task<bool> DisableAsync(CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.All)
+    public async Task<bool> DisableAsync(CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.AllReceivers)
     {
         switch(receiverSide)
         {
-            case ReceiverSide.Left:
-                return await DisableFlightModeAsync(Side.Left, cancellationToken);
-            case ReceiverSide.Right:
-                return await DisableFlightModeAsync(Side.Right, cancellationToken);
-            // The shared-address check runs only for All, because a single side never
+            case ReceiverSide.Master:
+                return await DisableFlightModeAsync(Side.Master, cancellationToken);
+            case ReceiverSide.Slave:
+                return await DisableFlightModeAsync(Side.Slave, cancellationToken);
+            // The shared-address check runs only for AllReceivers, because a single side never
             // needs deduplication.
-            case ReceiverSide.All:
+            case ReceiverSide.AllReceivers:
 
                 if(await _hearingSystem.HasSameAddresses(cancellationToken))
                 {
@@ -50,15 +50,15 @@ internal class FlightModeExtension : IFlightModeExtension
         }
     }
 
-    public async Task<bool> EnableAsync(CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.All)
+    public async Task<bool> EnableAsync(CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.AllReceivers)
     {
         switch(receiverSide)
         {
-            case ReceiverSide.Left:
-                return await EnableFlightModeAsync(Side.Left, cancellationToken);
-            case ReceiverSide.Right:
-                return await EnableFlightModeAsync(Side.Right, cancellationToken);
-            case ReceiverSide.All:
+            case ReceiverSide.Master:
+                return await EnableFlightModeAsync(Side.Master, cancellationToken);
+            case ReceiverSide.Slave:
+                return await EnableFlightModeAsync(Side.Slave, cancellationToken);
+            case ReceiverSide.AllReceivers:
 
                 if(await _hearingSystem.HasSameAddresses(cancellationToken))
                 {

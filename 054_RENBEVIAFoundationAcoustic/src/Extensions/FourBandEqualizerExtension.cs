@@ -30,15 +30,15 @@ internal class FourBandEqualizerExtension : IFourBandEqualizerExtension
     
     public ValueTask<int> GetStepSizeAsync() => new(3);
 
-    public async Task<bool> WriteAsync(EqualizerBands equalizerBands, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.All)
+    public async Task<bool> WriteAsync(EqualizerBands equalizerBands, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.AllReceivers)
     {
         switch(receiverSide)
         {
-            case ReceiverSide.Left:
-                return await WriteAsync(equalizerBands, Side.Left, cancellationToken);
-            case ReceiverSide.Right:
-                return await WriteAsync(equalizerBands, Side.Right, cancellationToken);
-            case ReceiverSide.All:
+            case ReceiverSide.Master:
+                return await WriteAsync(equalizerBands, Side.Master, cancellationToken);
+            case ReceiverSide.Slave:
+                return await WriteAsync(equalizerBands, Side.Slave, cancellationToken);
+            case ReceiverSide.AllReceivers:
 
                 if(await _hearingSystem.HasSameAddresses(cancellationToken))
                 {

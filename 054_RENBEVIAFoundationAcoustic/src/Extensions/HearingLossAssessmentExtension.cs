@@ -26,7 +26,7 @@ internal class HearingLossAssessmentExtension : IHearingLossAssessmentExtension
                 return await Enter(Side.Left, cancellationToken);
             case ReceiverSide.Right:
                 return await Enter(Side.Right, cancellationToken);
-            case ReceiverSide.All:
+            case ReceiverSide.Both:
                 // When both ears share the same addresses, one write to the master side reaches
                 // both, so only that side is written and its result is returned alone.
                 if (await _hearingSystem.HasSameAddresses(cancellationToken))
@@ -60,7 +60,7 @@ internal class HearingLossAssessmentExtension : IHearingLossAssessmentExtension
                 return await Exit(Side.Left, cancellationToken);
             case ReceiverSide.Right:
                 return await Exit(Side.Right, cancellationToken);
-            case ReceiverSide.All:
+            case ReceiverSide.Both:
                 // Same rule as entering: with shared addresses a single exit on the master side
                 // covers both ears.
                 if (await _hearingSystem.HasSameAddresses(cancellationToken))
@@ -82,7 +82,7 @@ internal class HearingLossAssessmentExtension : IHearingLossAssessmentExtension
 
     /// <inheritdoc cref="IHearingLossAssessmentExtension.SetFrequencyAsync" />
     public async Task<bool> SetFrequencyAsync(HlaaFrequency hlaaFrequency, CancellationToken cancellationToken,
-                                              ReceiverSide receiverSide = ReceiverSide.All)
+                                              ReceiverSide receiverSide = ReceiverSide.Both)
     {
         switch (receiverSide)
         {
@@ -90,7 +90,7 @@ internal class HearingLossAssessmentExtension : IHearingLossAssessmentExtension
                 return await SetFrequency(hlaaFrequency, Side.Left, cancellationToken);
             case ReceiverSide.Right:
                 return await SetFrequency(hlaaFrequency, Side.Right, cancellationToken);
-            case ReceiverSide.All:
+            case ReceiverSide.Both:
                 // With shared addresses the tone is set once on the master side rather than once
                 // per side.
                 if (await _hearingSystem.HasSameAddresses(cancellationToken))
@@ -112,7 +112,7 @@ internal class HearingLossAssessmentExtension : IHearingLossAssessmentExtension
 
     /// <inheritdoc cref="IHearingLossAssessmentExtension.PlaySequenceAsync" />
     public async Task<bool> PlaySequenceAsync(HlaaSequence hlaaSequence, CancellationToken cancellationToken,
-                                              ReceiverSide receiverSide = ReceiverSide.All)
+                                              ReceiverSide receiverSide = ReceiverSide.Both)
     {
         switch (receiverSide)
         {
@@ -120,7 +120,7 @@ internal class HearingLossAssessmentExtension : IHearingLossAssessmentExtension
                 return await PlaySequence(hlaaSequence, Side.Left, cancellationToken);
             case ReceiverSide.Right:
                 return await PlaySequence(hlaaSequence, Side.Right, cancellationToken);
-            case ReceiverSide.All:
+            case ReceiverSide.Both:
                 // With shared addresses the sequence is started once, from the master side only.
                 if (await _hearingSystem.HasSameAddresses(cancellationToken))
                 {
@@ -138,7 +138,7 @@ internal class HearingLossAssessmentExtension : IHearingLossAssessmentExtension
     }
 
     /// <inheritdoc cref="IHearingLossAssessmentExtension.KeepAliveAsync" />
-    public async Task<bool> KeepAliveAsync(CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.All)
+    public async Task<bool> KeepAliveAsync(CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.Both)
     {
         switch (receiverSide)
         {
@@ -146,7 +146,7 @@ internal class HearingLossAssessmentExtension : IHearingLossAssessmentExtension
                 return await KeepAlive(Side.Left, cancellationToken);
             case ReceiverSide.Right:
                 return await KeepAlive(Side.Right, cancellationToken);
-            case ReceiverSide.All:
+            case ReceiverSide.Both:
                 // The keep-alive follows the same single-write rule when both ears share
                 // addresses.
                 if (await _hearingSystem.HasSameAddresses(cancellationToken))
@@ -165,8 +165,8 @@ internal class HearingLossAssessmentExtension : IHearingLossAssessmentExtension
     }
 
     /// <summary>
-    /// Every command in this class goes through WriteToneAsync with masterSkipsIfBilateral set to
-    /// false, so the side chosen here is always written, including the master side.
+    /// Every command in this class goes through WriteToneAsync to the side chosen here, without
+    /// the sniff-suspend tone.
     /// </summary>
     private async Task<bool> SetFrequency(HlaaFrequency hlaaFrequency, Side side, CancellationToken cancellationToken)
     {

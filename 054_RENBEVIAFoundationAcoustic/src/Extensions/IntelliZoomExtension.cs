@@ -24,7 +24,7 @@ internal class IntelliZoomExtension : IIntelliZoomExtension
 
     /// <inheritdoc cref="IIntelliZoomExtension.WriteAsync" />
     public async Task<bool> WriteAsync(IntelliZoom intelliZoom, CancellationToken cancellationToken,
-                                       ReceiverSide receiverSide = ReceiverSide.All)
+                                       ReceiverSide receiverSide = ReceiverSide.Both)
     {
         switch (receiverSide)
         {
@@ -32,7 +32,7 @@ internal class IntelliZoomExtension : IIntelliZoomExtension
                 return await WriteIntelliZoomAsync(intelliZoom, Side.Left, cancellationToken);
             case ReceiverSide.Right:
                 return await WriteIntelliZoomAsync(intelliZoom, Side.Right, cancellationToken);
-            case ReceiverSide.All:
+            case ReceiverSide.Both:
                 // With shared addresses the zoom is written once, on the master side only.
                 if (await _hearingSystem.HasSameAddresses(cancellationToken))
                 {

@@ -127,7 +127,7 @@ internal class ProgramExtension : IProgramExtension
         return programId < (ProgramId) numberOfPrograms;
     }
 
-    public async Task<bool> WriteAsync(ProgramId programId, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.All)
+    public async Task<bool> WriteAsync(ProgramId programId, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.Both)
     {
         programId.ThrowIfUnknown();
 
@@ -138,7 +138,7 @@ internal class ProgramExtension : IProgramExtension
                 return await WriteAsync(programId, Side.Left, cancellationToken);
             case ReceiverSide.Right:
                 return await WriteAsync(programId, Side.Right, cancellationToken);
-            case ReceiverSide.All:
+            case ReceiverSide.Both:
                 if (await _hearingSystem.HasSameAddresses(cancellationToken)) {
                     return await WriteAsync(programId, _hearingSystem.MasterSide, cancellationToken);
                 }

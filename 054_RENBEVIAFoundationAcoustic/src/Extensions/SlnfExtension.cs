@@ -53,14 +53,14 @@ internal class SlnfExtension : ISlnfExtension
         return (await _hearingInstrumentParameterChecker.GetValueAvailabilityAsync(parameterKey, cancellationToken)).Parameter.Value;
     }
 
-    public async Task<bool> WriteAsync(Slnf slnf, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.All)
+    public async Task<bool> WriteAsync(Slnf slnf, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.Both)
     {
         switch (receiverSide) {
             case ReceiverSide.Left:
                 return await WriteAsync(slnf, Side.Left, cancellationToken);
             case ReceiverSide.Right:
                 return await WriteAsync(slnf, Side.Right, cancellationToken);
-            case ReceiverSide.All:
+            case ReceiverSide.Both:
                 // The same single-write-to-master rule as for programs applies, so a shared
                 // address does not receive the command twice.
                 if (await _hearingSystem.HasSameAddresses(cancellationToken)) {

@@ -54,14 +54,14 @@ internal class SoundBalanceExtension : ISoundBalanceExtension
         return (await _hearingInstrumentParameterChecker.GetValueAvailabilityAsync(parameterKey, cancellationToken)).Parameter.Value;
     }
 
-    public async Task<bool> WriteAsync(ISoundBalance soundBalance, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.All)
+    public async Task<bool> WriteAsync(ISoundBalance soundBalance, CancellationToken cancellationToken, ReceiverSide receiverSide = ReceiverSide.Both)
     {
         switch (receiverSide) {
             case ReceiverSide.Left:
                 return await WriteAsync(soundBalance, Side.Left, cancellationToken);
             case ReceiverSide.Right:
                 return await WriteAsync(soundBalance, Side.Right, cancellationToken);
-            case ReceiverSide.All:
+            case ReceiverSide.Both:
                 // As for the other extensions, a shared address gets one write to the master side,
                 // otherwise each side is written in parallel and the results are ANDed.
                 if (await _hearingSystem.HasSameAddresses(cancellationToken)) {

@@ -34,7 +34,7 @@ internal class StandbyExtension(IHearingSystemInternal hearingSystem) : IStandby
         {
             ReceiverSide.Left => await DisableStandbyAsync(Side.Left, cancellationToken),
             ReceiverSide.Right => await DisableStandbyAsync(Side.Right, cancellationToken),
-            ReceiverSide.All =>
+            ReceiverSide.Both =>
                 await _hearingSystem.HasSameAddresses(cancellationToken) == true ?
                     await DisableStandbyAsync(_hearingSystem.MasterSide, cancellationToken) :
                     (await Task.WhenAll([.. _hearingSystem.Sides.Select(side => DisableStandbyAsync(side, cancellationToken))])).All(x => x),
@@ -48,7 +48,7 @@ internal class StandbyExtension(IHearingSystemInternal hearingSystem) : IStandby
         {
             ReceiverSide.Left => await EnableStandbyAsync(Side.Left, cancellationToken),
             ReceiverSide.Right => await EnableStandbyAsync(Side.Right, cancellationToken),
-            ReceiverSide.All =>
+            ReceiverSide.Both =>
                 await _hearingSystem.HasSameAddresses(cancellationToken) == true ?
                     await EnableStandbyAsync(_hearingSystem.MasterSide, cancellationToken) :
                     (await Task.WhenAll([.. _hearingSystem.Sides.Select(side => EnableStandbyAsync(side, cancellationToken))])).All(x => x),

@@ -31,7 +31,7 @@ internal class TemporaryHearingInstrumentSettingsExtension(
         {
             ReceiverSide.Left => await WriteAsync(temporaryHearingInstrumentSetting, Side.Left, cancellationToken),
             ReceiverSide.Right => await WriteAsync(temporaryHearingInstrumentSetting, Side.Right, cancellationToken),
-            ReceiverSide.All =>
+            ReceiverSide.Both =>
                 await _hearingSystem.HasSameAddresses(cancellationToken) == true ?
                     await WriteAsync(temporaryHearingInstrumentSetting, _hearingSystem.MasterSide, cancellationToken) :
                     (await Task.WhenAll(_hearingSystem.Sides.Select(side => WriteAsync(temporaryHearingInstrumentSetting, side, cancellationToken)).ToArray())).All(x => x),

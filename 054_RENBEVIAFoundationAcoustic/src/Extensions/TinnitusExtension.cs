@@ -85,7 +85,7 @@ internal class TinnitusExtension(
         {
             ReceiverSide.Left => await WriteTinnitusVolumeAsync(tinnitusVolume, Side.Left, cancellationToken),
             ReceiverSide.Right => await WriteTinnitusVolumeAsync(tinnitusVolume, Side.Right, cancellationToken),
-            ReceiverSide.All =>
+            ReceiverSide.Both =>
                 await _hearingSystem.HasSameAddresses(cancellationToken) == true ?
                     await WriteTinnitusVolumeAsync(tinnitusVolume, _hearingSystem.MasterSide, cancellationToken) :
                     (await Task.WhenAll([.. _hearingSystem.Sides.Select(side => WriteTinnitusVolumeAsync(tinnitusVolume, side, cancellationToken))])).All(x => x),

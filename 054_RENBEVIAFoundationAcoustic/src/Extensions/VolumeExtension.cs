@@ -96,7 +96,7 @@ internal class VolumeExtension(
         {
             ReceiverSide.Left => await WriteVolumeAsync(volume, Side.Left, cancellationToken),
             ReceiverSide.Right => await WriteVolumeAsync(volume, Side.Right, cancellationToken),
-            ReceiverSide.All =>
+            ReceiverSide.Both =>
                 await _hearingSystem.HasSameAddresses(cancellationToken) == true ?
                     await WriteVolumeAsync(volume, _hearingSystem.MasterSide, cancellationToken) :
                     (await Task.WhenAll([.. _hearingSystem.Sides.Select(side => WriteVolumeAsync(volume, side, cancellationToken))])).All(x => x),

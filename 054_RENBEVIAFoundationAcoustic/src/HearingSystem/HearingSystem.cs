@@ -319,7 +319,7 @@ namespace RENBEVIA.Foundation.Acoustic.HearingSystem
         /// </summary>
         public string ToString(Side side)
         {
-            switch (side)
+            switch (ResolveSide(side))
             {
                 case Side.Left when _left != null:
                     return _left.ToString();
@@ -396,13 +396,23 @@ namespace RENBEVIA.Foundation.Acoustic.HearingSystem
         /// </summary>
         internal IDevice GetDevice(Side side)
         {
-            return side switch
+            return ResolveSide(side) switch
             {
                 Side.Left when _left != null => _left,
                 Side.Right when _right != null => _right,
                 _ => throw new InvalidSideException(side)
             };
         }
+
+        /// <summary>
+        /// Master is the master side; Slave is the other side of a binaural set.
+        /// </summary>
+        private Side ResolveSide(Side side) => side switch
+        {
+            Side.Master => MasterSide,
+            Side.Slave when Sides.Count() > 1 => Sides.Last(),
+            _ => side
+        };
 
         /// <summary>
         /// Two sides means binaural; one side means monaural.

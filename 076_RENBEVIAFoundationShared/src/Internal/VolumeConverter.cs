@@ -8,8 +8,8 @@ using ValueType = RENBEVIA.Foundation.Shared.Abstractions.Models.ValueType;
 namespace RENBEVIA.Foundation.Shared.Internal
 {
     /// <summary>
-    /// Platforms from D12 on have a sixteenth step, where 0% mutes the receiver; with a known
-    /// firmware, only 4.7 and later have it.
+    /// Platforms from D12 on, and those whose firmware the callers read, have a sixteenth step,
+    /// where 0% mutes the receiver; with a known firmware, only 4.7 and later have it.
     /// </summary>
     internal class VolumeConverter : IVolumeConverter
     {
@@ -47,6 +47,7 @@ namespace RENBEVIA.Foundation.Shared.Internal
         public int GetMaxSteps(Platform platform, Version firmwareVersion)
         {
             var hasReceiverMute = platform is Platform.D12 or Platform.D13 or Platform.D12Plus
+                                      or Platform.Coreb or Platform.Sesame or Platform.NoahLink or Platform.RmW
                                   && (firmwareVersion == null || firmwareVersion >= FirstFirmwareWithReceiverMute);
             return hasReceiverMute ? StepsWithReceiverMute : Steps;
         }

@@ -30,5 +30,11 @@ public enum IntelliZoom
     AngleOfConcernToTheLeft = DirMicAdaptive3,
     AngleOfConcernAutomatic = NarrowFocus1,
     AngleOfConcernMeasuredByHI = NarrowFocus2,
-    Invalid = Unknown
+    Invalid = Unknown,
+
+    // The remote control's zoom steps: Off is 0, On the 360-degree step 1, and Front the middle
+    // step 5 it starts from and shows with the DirMicStaticAdaptive image.
+    Off = OmniDirectional1,
+    On = OmniDirectional2,
+    Front = DirMicStaticAdaptive
 }

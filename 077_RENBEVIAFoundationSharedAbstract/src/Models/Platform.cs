@@ -25,16 +25,18 @@ public enum Platform
     Mercury = D11p,
     Polaris = D11Plus,
 
-    // The platform whose firmware version decides the volume steps and the receiver mute.
-    Coreb = D12,
-    Sesame = D12,
-    NoahLink = D12,
-    RmW = D12,
+    // The bonding code tells an Android platform device as a D12 one.
     Android = D12,
 
+    // Platforms whose firmware version decides the volume steps and the receiver mute.
+    Coreb = 28,
+    Sesame = 29,
+    NoahLink = 30,
+    RmW = 31,
+
     // The minimum platforms the brands name for wellbeing.
-    Brivivia = D12,
-    Android_10 = D12,
+    Brivivia = 32,
+    Android_10 = 33,
 
     // Service devices, not hearing-instrument chips.
     ApplicationServices = 100,

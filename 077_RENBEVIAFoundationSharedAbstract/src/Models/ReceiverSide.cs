@@ -13,7 +13,11 @@ public enum ReceiverSide
 
     // Other names the callers use for every receiver.
     Both = All,
-    AllReceivers = All
+    AllReceivers = All,
+
+    // The master aid of the set and the other aid; the hearing system resolves them to a side.
+    Master = 3,
+    Slave = 4
 }
 
 public static class ReceiverSideExtension

@@ -16,7 +16,11 @@ public enum Side
     Both = 2,
 
     // Another name the callers use for Unknown.
-    Invalid = Unknown
+    Invalid = Unknown,
+
+    // The master aid of the set and the other aid; the hearing system resolves them to Left or Right.
+    Master = 3,
+    Slave = 4
 }
 
 public static class SideExtension

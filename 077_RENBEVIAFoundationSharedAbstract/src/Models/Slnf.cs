@@ -10,5 +10,8 @@ public enum Slnf
     Back = 3,
     Right = 4,
     NarrowFocus = 5,
-    Unknown = 255
+    Unknown = 255,
+
+    // The remote control's name for Off, the state its Auto button selects.
+    Automatic = Off
 }

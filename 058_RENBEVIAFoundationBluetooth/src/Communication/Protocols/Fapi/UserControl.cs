@@ -461,8 +461,8 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
             // in one request.
             var valueToIncrease = true;
             var valueToSet = 0;
-            // The step number is the device's index for the delay: one second is 0, two is 1,
-            // three is 2. GetPowerOnDelayAsync undoes this by adding one.
+            // The step number is the device's index for the delay: six seconds is 0, twelve is 1,
+            // eighteen is 2. GetPowerOnDelayAsync undoes this by adding one.
             switch (delay)
             {
                 case Delay.Seconds6:
