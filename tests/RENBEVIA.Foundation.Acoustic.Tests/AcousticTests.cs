@@ -83,6 +83,21 @@ public class AcousticTests
     }
 
     [Fact]
+    public async Task FlightModeGoesToTheMasterOrTheSlaveAidAndRejectsOtherSideNames()
+    {
+        using var speaker = new Speaker();
+        var (hs, left, right) = await PairOneByOneAsync();
+        speaker.Played.Clear();
+
+        // The right aid is the master of a binaural set.
+        Assert.True(await hs.FlightMode().EnableAsync(default, ReceiverSide.Master));
+        Assert.True(await hs.FlightMode().DisableAsync(default, ReceiverSide.Slave));
+        await Assert.ThrowsAsync<InvalidSideException>(() => hs.FlightMode().EnableAsync(default, ReceiverSide.Left));
+
+        Assert.Equal(new[] { ((byte)0x67, right), ((byte)0x68, left) }, speaker.Tones());
+    }
+
+    [Fact]
     public async Task AnExtensionThatIsNeitherBuiltInNorMadeByAFactoryIsNotFound()
     {
         var hs = await _factory.CreateAsync(new HashSet<Side> { Side.Right }, Brand.Siemens, default);
