@@ -18,7 +18,8 @@ public enum IntelliZoom
     SoundScape = 11,
     Unknown = 255,
 
-    // The listening directions the acoustic zoom commands name, position 0 to 10.
+    // The acoustic zoom commands' names for positions 0 to 10; the remote control sends its zoom
+    // step as the position.
     NoIntelliZoom = OmniDirectional1,
     AngleOfConcernInFront = OmniDirectional2,
     AngleOfConcernToTheRight = DirMicStatic1,
