@@ -18,7 +18,8 @@ public enum IntelliZoom
     SoundScape = 11,
     Unknown = 255,
 
-    // The listening directions the acoustic zoom commands name, position 0 to 10.
+    // The acoustic zoom commands' names for positions 0 to 10; the remote control sends its zoom
+    // step as the position.
     NoIntelliZoom = OmniDirectional1,
     AngleOfConcernInFront = OmniDirectional2,
     AngleOfConcernToTheRight = DirMicStatic1,
@@ -30,5 +31,11 @@ public enum IntelliZoom
     AngleOfConcernToTheLeft = DirMicAdaptive3,
     AngleOfConcernAutomatic = NarrowFocus1,
     AngleOfConcernMeasuredByHI = NarrowFocus2,
-    Invalid = Unknown
+    Invalid = Unknown,
+
+    // The remote control's zoom steps: Off is 0, On the 360-degree step 1, and Front the middle
+    // step 5 it starts from and shows with the DirMicStaticAdaptive image.
+    Off = OmniDirectional1,
+    On = OmniDirectional2,
+    Front = DirMicStaticAdaptive
 }
