@@ -1,5 +1,6 @@
 // Stand-in for SkiaSharp.Views.Maui.Controls.SKCanvasView: a view painted with Skia. With no screen here,
-// InvalidateSurface paints into an offscreen surface of the view's laid-out size (nothing before layout).
+// InvalidateSurface, and each new size from layout, paint into an offscreen surface of the view's laid-out size
+// (nothing before layout).
 using SkiaSharp.Views.Maui;
 
 namespace SkiaSharp.Views.Maui.Controls
@@ -10,14 +11,20 @@ namespace SkiaSharp.Views.Maui.Controls
 
         public void InvalidateSurface()
         {
-            var info = new SKImageInfo((int)Width, (int)Height);
-            if (info.Width <= 0 || info.Height <= 0)
+            if (Width < 1 || Height < 1)
             {
                 return;
             }
 
+            var info = new SKImageInfo((int)Width, (int)Height);
             using var surface = SKSurface.Create(info);
             OnPaintSurface(new SKPaintSurfaceEventArgs(surface, info));
+        }
+
+        protected override void OnSizeAllocated(double width, double height)
+        {
+            base.OnSizeAllocated(width, height);
+            InvalidateSurface();
         }
 
         protected virtual void OnPaintSurface(SKPaintSurfaceEventArgs e) => PaintSurface?.Invoke(this, e);

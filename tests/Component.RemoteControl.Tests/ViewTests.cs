@@ -6,6 +6,7 @@ using Component.RemoteControl.MAUI.Views;
 using Component.RemoteControl.MAUI.Views.CustomControls;
 using Component.RemoteControl.ViewModels;
 using Microsoft.Extensions.DependencyInjection;
+using SkiaSharp;
 
 namespace Component.RemoteControl.Tests;
 
@@ -41,6 +42,22 @@ public class ViewTests
         // A program row turns into an entry for its name while editing.
         var editRow = (Grid)((ControlTemplate)programs.Resources["EntryView"]).CreateContent();
         Assert.Single(editRow.Children.OfType<ProgramListEntry>());
+    }
+
+    [Fact]
+    public void TheZoomSliderDrawsItsTrackAndTheZoomArcOnceLaidOut()
+    {
+        var view = _app.Get<DirectionalHearingView>();
+        var slider = view.GetVisualTreeDescendants().OfType<CircularSlider>().Single();
+        SKBitmap drawn = null;
+        slider.PaintSurface += (_, e) => drawn = SKBitmap.FromImage(e.Surface.Snapshot());
+        ((DirectionalHearingViewModel)view.BindingContext).IntelliZoomValue = 5;
+
+        slider.Layout(new Rect(0, 0, 200, 200));
+
+        // Zoom 5 of 20 mirrors to 15: the arc runs over the lower half, the upper half keeps the plain track.
+        Assert.Equal(SKColors.Crimson, drawn.GetPixel(100, 188));
+        Assert.Equal(SKColors.LightGray, drawn.GetPixel(100, 12));
     }
 
     [Fact]
