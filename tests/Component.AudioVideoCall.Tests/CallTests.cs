@@ -47,12 +47,13 @@ public class CallTests
         Platform.CurrentActivity = new Activity();
     }
 
-    private (ILiveSwitchAdapter Adapter, ILiveSwitchContext Context, List<CallConnectionState> States) CreateRegisteredCall(CallType callType)
+    private (ILiveSwitchAdapter Adapter, ILiveSwitchContext Context, List<CallConnectionState> States) CreateRegisteredCall(CallType callType, string token = null)
     {
         var adapter = _locator.Resolve<ILiveSwitchAdapter>();
         var context = _locator.Resolve<ILiveSwitchContext>();
         var states = new List<CallConnectionState>();
         adapter.ConnectionStateChanged += (_, s) => states.Add(s);
+        adapter.SetToken(token ?? Guid.NewGuid().ToString("N"));
         adapter.CreateClient(new LiveSwitchCallArgs { SessionId = "42", Name = "Audiologist", GatewayUrl = new Uri("https://localhost/sync"), ApplicationId = "app", CallType = callType });
         adapter.RegisterClient();
         return (adapter, context, states);
@@ -70,7 +71,6 @@ public class CallTests
         var (_, context, states) = CreateRegisteredCall(CallType.Audio);
 
         Assert.Equal("RTApp_User_42", context.Client.UserId);
-        Assert.Equal("RTApp_42", context.Client.DeviceId);
         Assert.False(context.EnableVideoSend);
         Assert.NotNull(context.Channel);
         Assert.Equal(new[] { CallConnectionState.PeerLeaving, CallConnectionState.PeerLeft }, states);
@@ -98,6 +98,57 @@ public class CallTests
         Assert.True(context.HasCallEnded);
         Assert.Equal(ConnectionState.Closed, upstream.State);
         Assert.Equal(3, channel.MessagesSent);
+    }
+
+    /// <summary>The audiologist's side: a client in the call's channel that sends its camera and microphone.</summary>
+    private static (Client Client, Channel Channel) Audiologist(string token)
+    {
+        var client = new Client("https://localhost/sync", "app", "Audiologist", "desk");
+        var channel = client.Register(token).WaitForResult()[0];
+        channel.CreateSfuUpstreamConnection(new AudioStream(null), new VideoStream(null)).Open();
+        return (client, channel);
+    }
+
+    private static (ILiveSwitchAdapter Adapter, ILiveSwitchContext Context, List<CallConnectionState> States) JoinedCall(CallTests test, string token)
+    {
+        var call = test.CreateRegisteredCall(CallType.Video, token);
+        call.Adapter.JoinCall(new CallArgs { Context = new Activity(), CallView = new RelativeLayout() });
+        WaitFor(() => call.States.Contains(CallConnectionState.PeerJoined));
+        return call;
+    }
+
+    [Fact]
+    public void TheAudiologistInTheChannel_IsJoined_AndMessagesGoBothWays()
+    {
+        var token = Guid.NewGuid().ToString("N");
+        var (_, audiologist) = Audiologist(token);
+        var heard = new List<string>();
+        audiologist.OnMessage += (_, message) => heard.Add(message);
+        var (adapter, _, states) = JoinedCall(this, token);
+        var received = new List<MessageReceivedEventArgs>();
+        adapter.MessageReceived += (_, m) => received.Add(m);
+
+        adapter.ToggleAudio();
+        audiologist.SendMessage(new MessageReceivedEventArgs("42", SignallingKey.CallState, "ended").ToString());
+
+        Assert.Equal(new[] { CallConnectionState.PeerJoining, CallConnectionState.PeerJoined }, states);
+        Assert.Contains(new MessageReceivedEventArgs("42", SignallingKey.AudioMuted, "True").ToString(), heard);
+        Assert.Equal("ended", Assert.Single(received).Value);
+        Assert.Single(audiologist.RemoteUpstreamConnectionInfos);
+    }
+
+    [Fact]
+    public void WhenTheAudiologistDrops_TheCallTriesToReconnect_ThenReportsTheFailure()
+    {
+        var token = Guid.NewGuid().ToString("N");
+        var (audiologist, _) = Audiologist(token);
+        var (_, _, states) = JoinedCall(this, token);
+
+        audiologist.Unregister();
+
+        WaitFor(() => states.Contains(CallConnectionState.PeerReconnectingFailed));
+        Assert.Equal(new[] { CallConnectionState.PeerJoining, CallConnectionState.PeerJoined, CallConnectionState.PeerReconnecting,
+            CallConnectionState.PeerLeaving, CallConnectionState.PeerReconnectingFailed }, states);
     }
 
     [Fact]

@@ -1,6 +1,5 @@
 // Stand-in for the LiveSwitch SDK's Android media classes (camera, audio track/record, layout): no device is
-// used; views are plain Android views and the layout manager only keeps which view stands where.
-using System.Collections.Generic;
+// used; views are plain Android views and the layout manager places none.
 using Android.Content;
 using Android.Views;
 
@@ -14,23 +13,15 @@ namespace FM.LiveSwitch.Android
     {
         public CameraPreview(Context context, LayoutScale scale)
         {
-            Scale = scale;
             View = new View();
         }
-
-        public LayoutScale Scale { get; }
     }
 
     public class CameraSource : VideoSource
     {
         public CameraSource(CameraPreview preview, VideoConfig config)
         {
-            Preview = preview;
-            Config = config;
         }
-
-        public CameraPreview Preview { get; }
-        public VideoConfig Config { get; }
     }
 
     public class AudioTrackSink : AudioSink
@@ -92,28 +83,33 @@ namespace FM.LiveSwitch.Android
         public TView View { get; protected set; }
     }
 
+    // With no screen here, nothing is laid out: the layout manager takes the views and places none.
     public class LayoutManager
     {
-        private readonly Dictionary<string, View> _remoteViews = new();
+        public LayoutManager(ViewGroup container)
+        {
+        }
 
-        public LayoutManager(ViewGroup container) => Container = container;
-
-        public ViewGroup Container { get; }
         public LayoutAlignment Alignment { get; set; }
-        public View LocalView { get; private set; }
-        public IReadOnlyDictionary<string, View> RemoteViews => _remoteViews;
 
-        public void SetLocalView(View view) => LocalView = view;
+        public void SetLocalView(View view)
+        {
+        }
 
-        public void UnsetLocalView() => LocalView = null;
+        public void UnsetLocalView()
+        {
+        }
 
-        public void AddRemoteView(string id, View view) => _remoteViews[id] = view;
+        public void AddRemoteView(string id, View view)
+        {
+        }
 
         public void RemoveRemoteView(string id)
         {
-            if (id != null) _remoteViews.Remove(id);
         }
 
-        public void RemoveRemoteViews() => _remoteViews.Clear();
+        public void RemoveRemoteViews()
+        {
+        }
     }
 }

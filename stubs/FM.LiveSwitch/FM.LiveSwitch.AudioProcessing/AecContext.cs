@@ -1,4 +1,4 @@
-// Stand-in for the LiveSwitch SDK's echo-cancellation classes: no audio is processed.
+// Stand-in for the LiveSwitch SDK's echo-cancellation classes: no audio is processed, so no processor or mixer is made.
 namespace FM.LiveSwitch.AudioProcessing
 {
     public abstract class AecPipe
@@ -9,12 +9,7 @@ namespace FM.LiveSwitch.AudioProcessing
     {
         public AecProcessor(FM.LiveSwitch.AudioConfig config, int tailLength)
         {
-            Config = config;
-            TailLength = tailLength;
         }
-
-        public FM.LiveSwitch.AudioConfig Config { get; }
-        public int TailLength { get; }
     }
 }
 
@@ -22,10 +17,6 @@ namespace FM.LiveSwitch
 {
     public abstract class AecContext
     {
-        private AudioProcessing.AecPipe _processor;
-
-        public AudioProcessing.AecPipe Processor => _processor ??= CreateProcessor();
-
         protected abstract AudioProcessing.AecPipe CreateProcessor();
 
         protected abstract AudioSink CreateOutputMixerSink(AudioConfig config);

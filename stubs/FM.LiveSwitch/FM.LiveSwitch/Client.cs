@@ -1,5 +1,6 @@
-// Stand-in for FM.LiveSwitch.Client (LiveSwitch SDK and gateway): registering completes locally and joins one
-// channel of this client alone; no server is reached, so no remote clients are ever present.
+// Stand-in for FM.LiveSwitch.Client (LiveSwitch SDK and gateway): registering joins the in-process media server's
+// channel that the token names (a real token is signed by the server and grants its channels); unregistering
+// leaves it. No gateway is reached.
 using System;
 
 namespace FM.LiveSwitch
@@ -14,19 +15,15 @@ namespace FM.LiveSwitch
 
     public class Client
     {
+        private Channel _channel;
+
         public Client(string gatewayUrl, string applicationId, string userId, string deviceId)
         {
-            GatewayUrl = gatewayUrl;
-            ApplicationId = applicationId;
             UserId = userId;
-            DeviceId = deviceId;
         }
 
         public string Id { get; } = Guid.NewGuid().ToString("N");
-        public string GatewayUrl { get; }
-        public string ApplicationId { get; }
         public string UserId { get; }
-        public string DeviceId { get; }
         public string Tag { get; set; }
         public ClientState State { get; private set; } = ClientState.New;
 
@@ -40,14 +37,19 @@ namespace FM.LiveSwitch
 
         public Future<Channel[]> Register(string token)
         {
+            if (string.IsNullOrEmpty(token))
+                return Promise<Channel[]>.RejectNow(new ArgumentException("A token is needed to register.", nameof(token)));
             SetState(ClientState.Registering);
+            _channel = new Channel(token, new ClientInfo { Id = Id, UserId = UserId });
             SetState(ClientState.Registered);
-            return Promise<Channel[]>.ResolveNow(new[] { new Channel(this) });
+            return Promise<Channel[]>.ResolveNow(new[] { _channel });
         }
 
         public Future<object> Unregister()
         {
             SetState(ClientState.Unregistering);
+            _channel?.Leave();
+            _channel = null;
             SetState(ClientState.Unregistered);
             return Promise<object>.ResolveNow(null);
         }

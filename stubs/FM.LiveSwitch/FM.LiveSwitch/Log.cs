@@ -1,4 +1,5 @@
-// Stand-in for FM.LiveSwitch.Log (LiveSwitch SDK logging): writes to the trace output.
+// Stand-in for FM.LiveSwitch.Log (LiveSwitch SDK logging), which writes to the trace output, PathUtility and the
+// OpenH264 loader's Utility.
 using System;
 using System.Diagnostics;
 
@@ -21,7 +22,6 @@ namespace FM.LiveSwitch
 
 namespace FM.LiveSwitch.OpenH264
 {
-    // Stand-in for the OpenH264 loader helper of the LiveSwitch SDK.
     public static class Utility
     {
         public static string GetLibraryName() => "libopenh264.so";

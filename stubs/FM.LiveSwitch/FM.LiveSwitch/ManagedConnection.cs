@@ -1,5 +1,6 @@
-// Stand-in for FM.LiveSwitch's SFU connections (LiveSwitch SDK and media server): opening connects locally and
-// each step is reported through OnStateChange.
+// Stand-in for FM.LiveSwitch's SFU connections (LiveSwitch SDK and media server): opening connects through the
+// in-process media server and each step is reported through OnStateChange; an upstream that opens or closes is
+// seen by the other clients of its channel.
 using System;
 
 namespace FM.LiveSwitch
@@ -13,16 +14,21 @@ namespace FM.LiveSwitch
 
     public abstract class ManagedConnection
     {
-        protected ManagedConnection(AudioStream audioStream, VideoStream videoStream)
+        private readonly AudioStream _audioStream;
+        private readonly VideoStream _videoStream;
+
+        protected ManagedConnection(Channel channel, AudioStream audioStream, VideoStream videoStream)
         {
-            AudioStream = audioStream;
-            VideoStream = videoStream;
+            Channel = channel;
+            _audioStream = audioStream;
+            _videoStream = videoStream;
         }
+
+        internal Channel Channel { get; }
+        internal ConnectionInfo Info => new() { Id = Id, HasAudio = _audioStream != null, HasVideo = _videoStream != null };
 
         public string Id { get; } = Guid.NewGuid().ToString("N");
         public string Tag { get; set; }
-        public AudioStream AudioStream { get; }
-        public VideoStream VideoStream { get; }
         public DtlsCertificate LocalDtlsCertificate { get; set; }
         public ConnectionState State { get; private set; } = ConnectionState.New;
 
@@ -38,6 +44,8 @@ namespace FM.LiveSwitch
         {
             SetState(ConnectionState.Connecting);
             SetState(ConnectionState.Connected);
+            if (this is SfuUpstreamConnection upstream)
+                Channel.UpstreamChanged(upstream, opened: true);
             return Promise<object>.ResolveNow(null);
         }
 
@@ -47,6 +55,8 @@ namespace FM.LiveSwitch
             {
                 SetState(ConnectionState.Closing);
                 SetState(ConnectionState.Closed);
+                if (this is SfuUpstreamConnection upstream)
+                    Channel.UpstreamChanged(upstream, opened: false);
             }
             return Promise<object>.ResolveNow(null);
         }
@@ -60,7 +70,7 @@ namespace FM.LiveSwitch
 
     public class SfuUpstreamConnection : ManagedConnection
     {
-        public SfuUpstreamConnection(AudioStream audioStream, VideoStream videoStream) : base(audioStream, videoStream)
+        internal SfuUpstreamConnection(Channel channel, AudioStream audioStream, VideoStream videoStream) : base(channel, audioStream, videoStream)
         {
         }
 
@@ -78,11 +88,13 @@ namespace FM.LiveSwitch
 
     public class SfuDownstreamConnection : ManagedConnection
     {
-        public SfuDownstreamConnection(ConnectionInfo remoteConnectionInfo, AudioStream audioStream, VideoStream videoStream) : base(audioStream, videoStream)
+        internal SfuDownstreamConnection(Channel channel, ConnectionInfo remoteConnectionInfo, AudioStream audioStream, VideoStream videoStream)
+            : base(channel, audioStream, videoStream)
         {
-            RemoteConnectionInfo = remoteConnectionInfo;
+            RemoteId = remoteConnectionInfo.Id;
         }
 
-        public ConnectionInfo RemoteConnectionInfo { get; }
+        /// <summary>The remote upstream this connection receives.</summary>
+        internal string RemoteId { get; }
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for the LiveSwitch SDK's media classes (capture, tracks, streams): no audio or video is captured
-// or played; sources and media only keep their started/stopped and muted state.
+// or played; sources and media only keep their started/stopped and muted state and their tracks.
 using System;
 
 namespace FM.LiveSwitch
@@ -12,33 +12,21 @@ namespace FM.LiveSwitch
     {
         public AudioConfig(int clockRate, int channelCount)
         {
-            ClockRate = clockRate;
-            ChannelCount = channelCount;
         }
-
-        public int ClockRate { get; }
-        public int ChannelCount { get; }
     }
 
     public class VideoConfig
     {
         public VideoConfig(int width, int height, double frameRate)
         {
-            Width = width;
-            Height = height;
-            FrameRate = frameRate;
         }
-
-        public int Width { get; }
-        public int Height { get; }
-        public double FrameRate { get; }
     }
 
     public class AudioSink
     {
-        public AudioSink(AudioConfig config) => Config = config;
-
-        public AudioConfig Config { get; }
+        public AudioSink(AudioConfig config)
+        {
+        }
     }
 
     public class ViewSink<TView>
@@ -78,9 +66,12 @@ namespace FM.LiveSwitch
         public VideoTrack VideoTrack { get; protected set; }
         public bool AudioMuted { get; set; }
         public bool VideoMuted { get; set; }
-        public bool IsDestroyed { get; private set; }
-
-        public void Destroy() => IsDestroyed = true;
+        /// <summary>Releases the tracks.</summary>
+        public void Destroy()
+        {
+            AudioTrack = null;
+            VideoTrack = null;
+        }
     }
 
     public abstract class LocalMedia : Media
@@ -108,24 +99,14 @@ namespace FM.LiveSwitch
     {
         public AudioStream(LocalMedia localMedia, RemoteMedia remoteMedia = null)
         {
-            LocalMedia = localMedia;
-            RemoteMedia = remoteMedia;
         }
-
-        public LocalMedia LocalMedia { get; }
-        public RemoteMedia RemoteMedia { get; }
     }
 
     public class VideoStream
     {
         public VideoStream(LocalMedia localMedia, RemoteMedia remoteMedia = null)
         {
-            LocalMedia = localMedia;
-            RemoteMedia = remoteMedia;
         }
-
-        public LocalMedia LocalMedia { get; }
-        public RemoteMedia RemoteMedia { get; }
         public SimulcastMode SimulcastMode { get; set; }
     }
 }
