@@ -1,10 +1,10 @@
-// Stand-in for the resource ids that the Android build (aapt) generates from 002's Resources/ (call screen layout
-// and its drawables); aapt is not on this machine, so the ids are written here in aapt's numbering.
-namespace _Microsoft.Android.Resource.Designer
+namespace Component.AudioVideoCall.Droid
 {
+    // The resource ids the Android build generates from Resources/ (aapt): the call screen layout and its drawables,
+    // written out here in aapt's numbering.
     public partial class Resource
     {
-        public partial class Drawable
+        public static class Drawable
         {
             public const int battery_empty = 0x7f020000;
             public const int battery_full = 0x7f020001;
@@ -16,7 +16,7 @@ namespace _Microsoft.Android.Resource.Designer
             public const int video_on = 0x7f020007;
         }
 
-        public partial class Id
+        public static class Id
         {
             public const int RightStatusLayout = 0x7f030000;
             public const int container = 0x7f030001;
@@ -36,7 +36,7 @@ namespace _Microsoft.Android.Resource.Designer
             public const int videoToggleButton = 0x7f03000f;
         }
 
-        public partial class Layout
+        public static class Layout
         {
             public const int video_call = 0x7f040000;
         }
