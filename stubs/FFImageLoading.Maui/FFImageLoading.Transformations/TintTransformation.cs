@@ -22,7 +22,5 @@ namespace FFImageLoading.Transformations
         /// Paints every visible pixel in the colour instead of blending it.
         /// </summary>
         public bool EnableSolidColor { get; set; }
-
-        public string Key => $"TintTransformation,R={R},G={G},B={B},A={A},Solid={EnableSolidColor}";
     }
 }
