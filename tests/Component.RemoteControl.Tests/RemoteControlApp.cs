@@ -84,7 +84,8 @@ public sealed class RemoteControlApp
         Pairing.Answers["GetPairingType"] = _ => global::Component.Contracts.Models.PairingType.BleBi;
         Add<IWellbeingComponentStateHandler>(services);
         Add<IDigitalAssistantProActivityUsage>(services);
-        Add<IBrandingService>(services);
+        // The brand names its images as asked.
+        Add<IBrandingService>(services).Answers["GetBrandImageName"] = a => a[0];
         Services = builder.Build().Services;
         MAUI.Platforms.Startup.ConfigureRemoteControl(Services);
     }

@@ -22,8 +22,10 @@ namespace Android.Content
 
         public virtual Android.Content.Res.Resources Resources { get; } = new();
 
-        /// <summary>This stand-in app has no resource table; a drawable is one that draws nothing.</summary>
-        public Android.Graphics.Drawables.Drawable GetDrawable(int id) => new();
+        /// <summary>A drawable of the resource table (art is not shipped: it draws nothing); an unknown id is not found.</summary>
+        public Android.Graphics.Drawables.Drawable GetDrawable(int id) => Android.Content.Res.Resources.Holds(id, "drawable")
+            ? new Android.Graphics.Drawables.Drawable()
+            : throw new Android.Content.Res.Resources.NotFoundException($"Resource ID #0x{id:x}");
 
         public virtual Context ApplicationContext => Android.App.Application.Context;
 
