@@ -1,4 +1,8 @@
 using System.Collections.Concurrent;
+using Android.App;
+using Android.Content;
+using Android.Gms.Location;
+using RENBEVIA.Foundation.ActivityDetection.Droid;
 using RENBEVIA.Foundation.ActivityDetection.Abstractions;
 using RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
 using Manager = RENBEVIA.Foundation.ActivityDetection.Droid.ActivityDetectionManager;
@@ -19,11 +23,12 @@ public class ActivityDetectionTests
             if (reported.Count == 2) twoReported.TrySetResult();
         };
 
-        // What the intent service hands on from the OS; the repeat is dropped.
-        var manager = Assert.IsType<Manager>(service);
-        manager.OnMotionInformationChanged(MotionInformation.Bike);
-        manager.OnMotionInformationChanged(MotionInformation.Bike);
-        manager.OnMotionInformationChanged(MotionInformation.Car);
+        // Play services sends the app's intent with what it detected; the repeat and the unsure reading are dropped.
+        Assert.IsType<Manager>(service);
+        Detect(DetectedActivity.OnBicycle, 90);
+        Detect(DetectedActivity.OnBicycle, 80);
+        Detect(DetectedActivity.Running, 74);
+        Detect(DetectedActivity.InVehicle, 75);
         await twoReported.Task.WaitAsync(TimeSpan.FromSeconds(5));
         await Task.Delay(100);
 
@@ -32,4 +37,9 @@ public class ActivityDetectionTests
         Assert.True(await service.StopActivityDetection(default));
         Assert.Equal(MotionInformation.NoData, service.CurrentMotionInformation);
     }
+
+    private static void Detect(int activity, int confidence) =>
+        PendingIntent.GetService(Application.Context, 0, new Intent(Application.Context, typeof(ActivityIntentService)), PendingIntentFlags.UpdateCurrent)
+            .Send(Application.Context, 0, new Intent().PutExtra("com.google.android.location.internal.EXTRA_ACTIVITY_RESULT",
+                new ActivityRecognitionResult(new DetectedActivity(activity, confidence), 0, 0)));
 }

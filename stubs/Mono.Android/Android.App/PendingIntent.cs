@@ -1,13 +1,16 @@
 // Stand-in for Android.App.PendingIntent (Android host API): an intent that another app or the OS may
-// send later on the app's behalf.
+// send later on the app's behalf; sending one for a service starts the service with it.
 using Android.Content;
 
 namespace Android.App
 {
     public class PendingIntent
     {
-        private PendingIntent(Context context, int requestCode, Intent intent, PendingIntentFlags flags)
+        private readonly bool _service;
+
+        private PendingIntent(Context context, int requestCode, Intent intent, PendingIntentFlags flags, bool service = false)
         {
+            _service = service;
             Context = context;
             RequestCode = requestCode;
             Intent = intent;
@@ -26,7 +29,18 @@ namespace Android.App
             new PendingIntent(context, requestCode, intent, flags);
 
         public static PendingIntent GetService(Context context, int requestCode, Intent intent, PendingIntentFlags flags) =>
-            new PendingIntent(context, requestCode, intent, flags);
+            new PendingIntent(context, requestCode, intent, flags, service: true);
+
+        /// <summary>Sends the intent with the sender's extras added (only a service's intent is sent here): the OS
+        /// creates the service and hands it the intent.</summary>
+        public void Send(Context context, int code, Intent intent)
+        {
+            if (!_service)
+                throw new NotSupportedException("Only a service's pending intent is sent here.");
+            var service = (IntentService)Activator.CreateInstance(Intent.Component, nonPublic: true);
+            service.OnCreate();
+            service.Handle(Intent.FillIn(intent));
+        }
     }
 
     [Flags]

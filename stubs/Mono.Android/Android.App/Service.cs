@@ -14,6 +14,8 @@ namespace Android.App
     public abstract class IntentService : Service
     {
         protected abstract void OnHandleIntent(Intent intent);
+
+        internal void Handle(Intent intent) => OnHandleIntent(intent);
     }
 
     [AttributeUsage(AttributeTargets.Class)]

@@ -79,6 +79,16 @@ namespace Android.Content
 
         public int GetIntExtra(string name, int defaultValue) => _extras.TryGetValue(name, out var value) && value is int i ? i : defaultValue;
 
+        /// <summary>A copy of this intent with the extras of another added.</summary>
+        internal Intent FillIn(Intent other)
+        {
+            var copy = new Intent(PackageContext, Component) { Action = Action, Data = Data, Flags = Flags };
+            foreach (var extras in new[] { _extras, other?._extras ?? new() })
+                foreach (var (name, value) in extras)
+                    copy._extras[name] = value;
+            return copy;
+        }
+
         public Context PackageContext { get; }
 
         public Type Component { get; }

@@ -1,5 +1,6 @@
-// Stand-in for Android.Gms.Location activity recognition (Google Play services): keeps the requested
-// update; no sensor on this host reports activities, so no intent ever carries a result.
+// Stand-in for Android.Gms.Location activity recognition (Google Play services): keeps the requested update. The
+// detected activity travels, as on a phone, in the extras of the intent that Play services sends the app; no sensor
+// on this host detects one, so whoever plays the phone's sensors sends it.
 using Android.App;
 using Android.Content;
 
@@ -32,11 +33,19 @@ namespace Android.Gms.Location
 
     public class ActivityRecognitionResult
     {
+        // The extra under which Play services puts the result.
+        private const string Extra = "com.google.android.location.internal.EXTRA_ACTIVITY_RESULT";
+
+        public ActivityRecognitionResult(DetectedActivity mostProbableActivity, long time, long elapsedRealtimeMillis)
+        {
+            MostProbableActivity = mostProbableActivity;
+        }
+
         public DetectedActivity MostProbableActivity { get; }
 
         public static bool HasResult(Intent intent) => ExtractResult(intent) != null;
 
-        public static ActivityRecognitionResult ExtractResult(Intent intent) => null;
+        public static ActivityRecognitionResult ExtractResult(Intent intent) => intent?.GetParcelableExtra(Extra) as ActivityRecognitionResult;
     }
 
     public class DetectedActivity
@@ -48,6 +57,12 @@ namespace Android.Gms.Location
         public const int Tilting = 5;
         public const int Walking = 7;
         public const int Running = 8;
+
+        public DetectedActivity(int activityType, int confidence)
+        {
+            Type = activityType;
+            Confidence = confidence;
+        }
 
         public int Type { get; }
 
