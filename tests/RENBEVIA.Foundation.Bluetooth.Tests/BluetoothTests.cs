@@ -9,6 +9,7 @@ using RENBEVIA.Foundation.Bluetooth.Communication.Protocols;
 using RENBEVIA.Foundation.Bluetooth.Communication.ProgrammingService;
 using RENBEVIA.Foundation.Bluetooth.Converter;
 using RENBEVIA.Foundation.Bluetooth.Device;
+using RENBEVIA.Foundation.Bluetooth.Droid;
 using RENBEVIA.Foundation.Bluetooth.GapAccess;
 using RENBEVIA.Foundation.Bluetooth.GattServices.HiService;
 using RENBEVIA.Foundation.Shared.Abstractions.Contracts;
@@ -58,6 +59,20 @@ public class BluetoothTests
         Assert.Equal(aid.Serial, hs.DiscoveryInformation().GetSerialNumber(Side.Right));
         Assert.Equal("Left|Binaural|300", hs.DiscoveryInformation().GetPartnerId(Side.Right));
         Assert.Equal(Platform.D13, hs.GetDevice(Side.Right).Platform);
+    }
+
+    [Fact]
+    public async Task TheHearingAidProfilesReportABondedAidByWhatItOffers()
+    {
+        var aid = new HearingAid();
+        ((BluetoothDevice)aid.Radio.NativeDevice).Profiles.Add(ProfileType.HearingAid);
+        var device = (await SelectAsync(aid)).GetDevice(Side.Right);
+
+        // The aid offers no LE audio, so that profile does not list it; its ASHA link is up.
+        await Foundation.Resolve<ILeBelroTo>().AllowToConnectAsync(device, "Phone", 2000, default);
+        Assert.NotEqual(ConnectionDetails.LeAudioConnected, device.ConnectionDetails);
+        await Foundation.Resolve<IAshaService>().AllowToConnectAsync(device, "Phone", 2000, default);
+        Assert.Equal(ConnectionDetails.AshaConnected, device.ConnectionDetails);
     }
 
     [Fact]

@@ -1,6 +1,10 @@
 // Stand-in for Android.Bluetooth.BluetoothManager, BluetoothAdapter and the profile proxies (Android host API):
-// the phone's adapter; this phone offers no hearing-aid or LE-audio profile, so no proxy is handed out.
+// the phone's adapter. It offers the hearing-aid (ASHA, from Android 10) and LE-audio (from Android 13) profiles: a
+// proxy connects to its listener shortly after it is asked for, disconnects while the adapter is off and connects
+// again when it is back on. A profile's devices are the bonded devices that offer it; the phone connects their
+// profile link once they are bonded.
 using Android.Content;
+using Android.OS;
 
 namespace Android.Bluetooth
 {
@@ -27,8 +31,6 @@ namespace Android.Bluetooth
 
     public interface IBluetoothProfile
     {
-        IList<BluetoothDevice> ConnectedDevices { get; }
-
         IList<BluetoothDevice> GetDevicesMatchingConnectionStates(ProfileState[] states);
 
         ProfileState GetConnectionState(BluetoothDevice device);
@@ -48,12 +50,56 @@ namespace Android.Bluetooth
 
     public class BluetoothAdapter
     {
-        public bool IsEnabled { get; private set; } = true;
+        private static readonly Dictionary<ProfileType, BuildVersionCodes> Profiles = new()
+        {
+            [ProfileType.HearingAid] = BuildVersionCodes.Q,
+            [ProfileType.LeAudio] = BuildVersionCodes.Tiramisu
+        };
 
-        public bool Enable() => IsEnabled = true;
+        private readonly List<(IBluetoothProfileServiceListener Listener, ProfileType Profile)> _proxies = new();
+        private bool _enabled = true;
 
-        public bool Disable() => !(IsEnabled = false);
+        public bool Enable() => Switch(true);
 
-        public bool GetProfileProxy(Context context, IBluetoothProfileServiceListener listener, ProfileType profile) => false;
+        public bool Disable() => Switch(false);
+
+        private bool Switch(bool on)
+        {
+            if (_enabled == on) return true;
+            _enabled = on;
+            lock (_proxies)
+                foreach (var (listener, profile) in _proxies)
+                    Report(listener, profile);
+            return true;
+        }
+
+        public bool GetProfileProxy(Context context, IBluetoothProfileServiceListener listener, ProfileType profile)
+        {
+            if (!Profiles.TryGetValue(profile, out var since) || Build.VERSION.SdkInt < since)
+                return false;
+            lock (_proxies) _proxies.Add((listener, profile));
+            if (_enabled) Report(listener, profile);
+            return true;
+        }
+
+        // The phone's Bluetooth service answers on its own thread.
+        private void Report(IBluetoothProfileServiceListener listener, ProfileType profile)
+        {
+            var on = _enabled;
+            Task.Run(() =>
+            {
+                if (on) listener.OnServiceConnected(profile, new ProfileProxy(profile));
+                else listener.OnServiceDisconnected(profile);
+            });
+        }
+
+        private sealed class ProfileProxy(ProfileType profile) : IBluetoothProfile
+        {
+            public IList<BluetoothDevice> GetDevicesMatchingConnectionStates(ProfileState[] states) =>
+                BluetoothDevice.Bonded.Where(d => d.Profiles.Contains(profile) && states.Contains(GetConnectionState(d))).ToList();
+
+            public ProfileState GetConnectionState(BluetoothDevice device) =>
+                device.BondState == Bond.Bonded && device.Profiles.Contains(profile) ? ProfileState.Connected : ProfileState.Disconnected;
+        }
     }
 }

@@ -1,5 +1,6 @@
 // Stand-in for Android.Bluetooth.BluetoothDevice and its enums (Android host API): a remote device known to the
-// phone; bonding it succeeds at once and is announced by the bond-state broadcast, as the phone's OS does.
+// phone; bonding it succeeds at once and is announced by the bond-state broadcast, as the phone's OS does. The phone
+// keeps the bonded devices; Profiles are the hearing-aid profiles the remote device offers (whoever plays it says so).
 using Android.App;
 using Android.Content;
 
@@ -37,7 +38,16 @@ namespace Android.Bluetooth
 
         public string Name { get; }
 
-        public Bond BondState { get; set; } = Bond.None;
+        private static readonly List<BluetoothDevice> BondedDevices = new();
+
+        internal static BluetoothDevice[] Bonded
+        {
+            get { lock (BondedDevices) return BondedDevices.ToArray(); }
+        }
+
+        public Bond BondState { get; private set; } = Bond.None;
+
+        public ISet<ProfileType> Profiles { get; } = new HashSet<ProfileType>();
 
         public bool CreateBond()
         {
@@ -55,6 +65,11 @@ namespace Android.Bluetooth
         private void SetBondState(Bond state)
         {
             BondState = state;
+            lock (BondedDevices)
+            {
+                BondedDevices.Remove(this);
+                if (state == Bond.Bonded) BondedDevices.Add(this);
+            }
             var intent = new Intent(ActionBondStateChanged);
             intent.PutExtra(ExtraDevice, this);
             intent.PutExtra(ExtraBondState, (int)state);
