@@ -15,10 +15,8 @@ namespace Android.App
 
         public Java.Lang.Class Class => new(GetType());
 
-        /// <summary>The activity results asked for, by request code (no other activity runs here).</summary>
-        public Dictionary<int, Intent> StartedForResult { get; } = new();
-
-        public void StartActivityForResult(Intent intent, int requestCode) => StartedForResult[requestCode] = intent;
+        /// <summary>Opens the activity as StartActivity does; no result comes back here.</summary>
+        public void StartActivityForResult(Intent intent, int requestCode) => StartActivity(intent);
 
         /// <summary>The stand-in has one thread for the UI: the action runs at once.</summary>
         public void RunOnUiThread(Action action) => action();
@@ -31,17 +29,18 @@ namespace Android.App
         /// <summary>The view the activity shows; the stand-in inflates no layout, the host sets the view.</summary>
         public Android.Views.View ContentView { get; set; }
 
-        public int ContentLayoutId { get; private set; }
-
-        public bool IsFinishing { get; private set; }
-
-        public void SetContentView(int layoutResId) => ContentLayoutId = layoutResId;
+        // With no screen here, no layout is inflated and no window closes.
+        public void SetContentView(int layoutResId)
+        {
+        }
 
         public Android.Views.View FindViewById(int id) => ContentView?.FindViewById(id);
 
         public T FindViewById<T>(int id) where T : Android.Views.View => FindViewById(id) as T;
 
-        public void FinishAndRemoveTask() => IsFinishing = true;
+        public void FinishAndRemoveTask()
+        {
+        }
 
         protected virtual void OnCreate(Android.OS.Bundle savedInstanceState)
         {

@@ -1,4 +1,5 @@
-// Stand-in for Android.App.NotificationManager (Android host API): the do-not-disturb filter in force.
+// Stand-in for Android.App.NotificationManager (Android host API): the do-not-disturb filter in force and the
+// notifications shown; as from Android 8, a notification whose channel was not created is not shown.
 namespace Android.App
 {
     public class NotificationManager
@@ -11,11 +12,14 @@ namespace Android.App
         /// <summary>The notifications shown in the status bar, by id.</summary>
         public IReadOnlyDictionary<int, Notification> ActiveNotifications => _active;
 
-        public void CreateNotificationChannel(NotificationChannel channel) => _channels[channel.Id] = channel;
+        // Creating a channel that exists again changes nothing.
+        public void CreateNotificationChannel(NotificationChannel channel) => _channels.TryAdd(channel.Id, channel);
 
-        public NotificationChannel GetNotificationChannel(string channelId) => _channels.GetValueOrDefault(channelId);
-
-        public void Notify(int id, Notification notification) => _active[id] = notification;
+        public void Notify(int id, Notification notification)
+        {
+            if (_channels.ContainsKey(notification.ChannelId ?? ""))
+                _active[id] = notification;
+        }
 
         public void CancelAll() => _active.Clear();
     }

@@ -8,28 +8,19 @@ namespace Android.App
     {
         private readonly bool _service;
 
-        private PendingIntent(Context context, int requestCode, Intent intent, PendingIntentFlags flags, bool service = false)
+        private PendingIntent(Intent intent, bool service = false)
         {
             _service = service;
-            Context = context;
-            RequestCode = requestCode;
             Intent = intent;
-            Flags = flags;
         }
-
-        public Context Context { get; }
-
-        public int RequestCode { get; }
 
         public Intent Intent { get; }
 
-        public PendingIntentFlags Flags { get; }
-
         public static PendingIntent GetActivity(Context context, int requestCode, Intent intent, PendingIntentFlags flags) =>
-            new PendingIntent(context, requestCode, intent, flags);
+            new PendingIntent(intent);
 
         public static PendingIntent GetService(Context context, int requestCode, Intent intent, PendingIntentFlags flags) =>
-            new PendingIntent(context, requestCode, intent, flags, service: true);
+            new PendingIntent(intent, service: true);
 
         /// <summary>Sends the intent with the sender's extras added (only a service's intent is sent here): the OS
         /// creates the service and hands it the intent.</summary>

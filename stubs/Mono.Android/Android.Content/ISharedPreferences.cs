@@ -17,7 +17,6 @@ namespace Android.Content
         ISharedPreferencesEditor PutString(string key, string value);
         ISharedPreferencesEditor Remove(string key);
         void Apply();
-        bool Commit();
     }
 
     internal class SharedPreferences : ISharedPreferences
@@ -63,16 +62,13 @@ namespace Android.Content
                 return this;
             }
 
-            public void Apply() => Commit();
-
-            public bool Commit()
+            public void Apply()
             {
                 lock (_owner._values)
                 {
                     foreach (var key in _removals) _owner._values.Remove(key);
                     foreach (var change in _changes) _owner._values[change.Key] = change.Value;
                 }
-                return true;
             }
 
             private ISharedPreferencesEditor Put(string key, object value)

@@ -8,13 +8,11 @@ namespace Android.Content
 
         public Intent(Context packageContext, Type type)
         {
-            PackageContext = packageContext;
             Component = type;
         }
 
         public Intent(Context packageContext, Java.Lang.Class type)
         {
-            PackageContext = packageContext;
             Component = type.Type;
         }
 
@@ -63,7 +61,7 @@ namespace Android.Content
             return this;
         }
 
-        private readonly Dictionary<string, object> _extras = new();
+        private Dictionary<string, object> _extras = new();
 
         public Intent PutExtra(string name, object value)
         {
@@ -82,14 +80,12 @@ namespace Android.Content
         /// <summary>A copy of this intent with the extras of another added.</summary>
         internal Intent FillIn(Intent other)
         {
-            var copy = new Intent(PackageContext, Component) { Action = Action, Data = Data, Flags = Flags };
-            foreach (var extras in new[] { _extras, other?._extras ?? new() })
-                foreach (var (name, value) in extras)
-                    copy._extras[name] = value;
+            var copy = (Intent)MemberwiseClone();
+            copy._extras = new Dictionary<string, object>(_extras);
+            foreach (var (name, value) in other?._extras ?? new())
+                copy._extras[name] = value;
             return copy;
         }
-
-        public Context PackageContext { get; }
 
         public Type Component { get; }
     }

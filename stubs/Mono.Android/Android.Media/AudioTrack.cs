@@ -25,13 +25,8 @@ namespace Android.Media
 
         public Stream StreamType { get; }
 
-        public AudioDeviceInfo PreferredDevice { get; private set; }
-
-        public bool SetPreferredDevice(AudioDeviceInfo deviceInfo)
-        {
-            PreferredDevice = deviceInfo;
-            return true;
-        }
+        // The device routes the output; the one speaker here takes it whatever device is preferred.
+        public bool SetPreferredDevice(AudioDeviceInfo deviceInfo) => true;
 
         public void SetNotificationMarkerPosition(int markerInFrames) => _markerPosition = markerInFrames;
 

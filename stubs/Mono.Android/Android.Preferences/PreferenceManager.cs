@@ -1,4 +1,5 @@
-// Stand-in for Android.Preferences.PreferenceManager (Android host API).
+// Stand-in for Android.Preferences.PreferenceManager (the app's default shared preferences) and Android.Manifest
+// (the permission names) of the Android host API.
 using Android.Content;
 
 namespace Android.Preferences
@@ -12,7 +13,6 @@ namespace Android.Preferences
 
 namespace Android
 {
-    /// <summary>Stand-in for Android.Manifest: the permission names.</summary>
     public static class Manifest
     {
         public static class Permission

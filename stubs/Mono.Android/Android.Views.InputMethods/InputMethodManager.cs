@@ -1,28 +1,17 @@
-// Stand-in for Android.Views.InputMethods.InputMethodManager (Android host API): the soft keyboard; hiding it
-// for a window removes the keyboard that window showed.
+// Stand-in for Android.Views.InputMethods.InputMethodManager (Android host API): the soft keyboard, which is
+// never shown here (no screen), so there is none to hide.
 using Android.OS;
 
 namespace Android.Views.InputMethods
 {
     public class InputMethodManager : Java.Lang.Object
     {
-        /// <summary>The window whose keyboard is up, if any.</summary>
-        public IBinder KeyboardWindow { get; set; }
-
-        public bool HideSoftInputFromWindow(IBinder windowToken, HideSoftInputFlags flags)
-        {
-            if (windowToken == null || windowToken != KeyboardWindow)
-                return false;
-            KeyboardWindow = null;
-            return true;
-        }
+        public bool HideSoftInputFromWindow(IBinder windowToken, HideSoftInputFlags flags) => false;
     }
 
     [Flags]
     public enum HideSoftInputFlags
     {
-        None = 0,
-        ImplicitOnly = 1,
-        NotAlways = 2
+        None = 0
     }
 }

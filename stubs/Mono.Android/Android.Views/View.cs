@@ -23,17 +23,11 @@ namespace Android.Views
 
         public bool LongClickable { get; set; } = true;
 
-        public int PaddingLeft { get; private set; }
-
-        public int PaddingRight { get; private set; }
-
+        // Layout and drawing are not done here.
         public void SetPadding(int left, int top, int right, int bottom)
         {
-            PaddingLeft = left;
-            PaddingRight = right;
         }
 
-        // Layout and drawing are not done here.
         public void RequestLayout()
         {
         }
@@ -46,8 +40,7 @@ namespace Android.Views
 
         public string ContentDescription { get; set; }
 
-        public int BackgroundResource { get; private set; }
-
-        public void SetBackgroundResource(int resId) => BackgroundResource = resId;
+        /// <summary>The drawable of the resource table becomes the background; 0 removes it.</summary>
+        public void SetBackgroundResource(int resId) => Background = resId == 0 ? null : Android.App.Application.Context.GetDrawable(resId);
     }
 }

@@ -6,12 +6,13 @@ namespace Android.Widget
     {
         public string Text { get; set; } = string.Empty;
 
-        public int SelectionStart { get; private set; }
-
         public Android.Views.ActionMode.ICallback CustomSelectionActionModeCallback { get; set; }
 
         public Android.Views.ActionMode.ICallback CustomInsertionActionModeCallback { get; set; }
 
-        public void SetSelection(int index) => SelectionStart = index;
+        // The cursor is drawn on a screen, which is not here.
+        public void SetSelection(int index)
+        {
+        }
     }
 }

@@ -5,9 +5,8 @@ namespace Android.Widget
 {
     public class ImageView : Android.Views.View
     {
-        public int ImageResource { get; private set; }
-
-        public void SetImageResource(int resId) => ImageResource = resId;
+        /// <summary>The image is loaded from the resource table (an unknown id is not found); nothing is drawn here.</summary>
+        public void SetImageResource(int resId) => Android.App.Application.Context.GetDrawable(resId);
 
         public void SetColorFilter(Color color, PorterDuff.Mode mode)
         {

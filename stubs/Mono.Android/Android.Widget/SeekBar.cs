@@ -27,7 +27,7 @@ namespace Android.Widget
                 var progress = Math.Clamp(value, 0, Max);
                 if (progress == _progress) return;
                 _progress = progress;
-                ProgressChanged?.Invoke(this, new ProgressChangedEventArgs(this, progress, false));
+                ProgressChanged?.Invoke(this, new ProgressChangedEventArgs(this, progress));
             }
         }
 
@@ -43,18 +43,15 @@ namespace Android.Widget
 
         public class ProgressChangedEventArgs : EventArgs
         {
-            public ProgressChangedEventArgs(SeekBar seekBar, int progress, bool fromUser)
+            public ProgressChangedEventArgs(SeekBar seekBar, int progress)
             {
                 SeekBar = seekBar;
                 Progress = progress;
-                FromUser = fromUser;
             }
 
             public SeekBar SeekBar { get; }
 
             public int Progress { get; }
-
-            public bool FromUser { get; }
         }
 
         public class StopTrackingTouchEventArgs : EventArgs

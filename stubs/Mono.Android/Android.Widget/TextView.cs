@@ -1,4 +1,5 @@
-// Stand-in for Android.Widget.TextView and Button (Android host API): a text, and a button's click.
+// Stand-in for Android.Widget.TextView and Button (Android host API): a text, and a button's click (a tap on a
+// screen, which is not here, raises it).
 namespace Android.Widget
 {
     public class TextView : Android.Views.View
@@ -9,11 +10,5 @@ namespace Android.Widget
     public class Button : TextView
     {
         public event EventHandler Click;
-
-        public bool PerformClick()
-        {
-            Click?.Invoke(this, EventArgs.Empty);
-            return Click != null;
-        }
     }
 }
