@@ -5,9 +5,9 @@ using Android.Views;
 
 namespace FM.LiveSwitch.Android
 {
-    public enum LayoutScale { Contain, Cover, Stretch }
+    public enum LayoutScale { Contain }
 
-    public enum LayoutAlignment { TopLeft, Top, TopRight, Left, Center, Right, BottomLeft, Bottom, BottomRight }
+    public enum LayoutAlignment { Center }
 
     public class CameraPreview : ViewSink<View>
     {

@@ -5,7 +5,7 @@ using System;
 
 namespace FM.LiveSwitch
 {
-    public enum ConnectionState { New, Initializing, Connecting, Connected, Failing, Failed, Closing, Closed }
+    public enum ConnectionState { New, Connecting, Connected, Failing, Failed, Closing, Closed }
 
     public class DtlsCertificate
     {

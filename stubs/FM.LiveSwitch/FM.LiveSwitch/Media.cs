@@ -4,9 +4,9 @@ using System;
 
 namespace FM.LiveSwitch
 {
-    public enum MediaSourceState { New, Starting, Started, Stopping, Stopped, Destroyed }
+    public enum MediaSourceState { New, Started, Stopped }
 
-    public enum SimulcastMode { Disabled, RtpStreamId, Managed }
+    public enum SimulcastMode { Disabled, Managed }
 
     public class AudioConfig
     {

@@ -10,8 +10,6 @@ namespace Android.Bluetooth
 {
     public enum ProfileType
     {
-        Headset = 1,
-        A2dp = 2,
         HearingAid = 21,
         LeAudio = 22
     }

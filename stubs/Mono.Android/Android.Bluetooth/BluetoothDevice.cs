@@ -9,13 +9,11 @@ namespace Android.Bluetooth
     public enum Bond
     {
         None = 10,
-        Bonding = 11,
         Bonded = 12
     }
 
     public enum GattStatus
     {
-        Success = 0,
         Failure = 257
     }
 

@@ -10,13 +10,10 @@ namespace Android.Content.PM
 
     public enum ScreenOrientation
     {
-        Unspecified = -1,
         Portrait = 1
     }
 
     public enum Permission
     {
-        Denied = -1,
-        Granted = 0
     }
 }

@@ -85,13 +85,11 @@ namespace Android.Media
 
     public enum AudioFocus
     {
-        Gain = 1,
         GainTransient = 2
     }
 
     public enum AudioFocusRequest
     {
-        Failed = 0,
         Granted = 1
     }
 
