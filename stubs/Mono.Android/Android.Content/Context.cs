@@ -1,4 +1,5 @@
-// Stand-in for Android.Content.Context (Android host API): package info and in-memory shared preferences.
+// Stand-in for Android.Content.Context (Android host API): package info, in-memory shared preferences, storage
+// folders, system services, broadcast receivers, started activities and the drawables of the resource table.
 using Android.Content.PM;
 
 namespace Android.Content
