@@ -27,11 +27,11 @@ namespace FapiAccessLayer.ProductFapiService {
         // YesNoStep used by DAI_CONNECTED and TCOIL_CONNECTED, so the two step types cannot be
         // swapped.
         RequestBuilder.WriteScalar
-                (   29,
-                    17,
-                    1,
-                    FapiParameterType.ProductInput,
-                    biquadTcoilGlobalEnable);
+                (   serviceID: 29,
+                    serviceFunction: 17,
+                    messageTypeID: 1,
+                    parameterType: FapiParameterType.ProductInput,
+                    theInputValue: biquadTcoilGlobalEnable);
 
         // Returning this lets calls chain. Each call has appended exactly one request by this
         // point.
@@ -47,10 +47,10 @@ namespace FapiAccessLayer.ProductFapiService {
         // A Get and its Set must use the same function, message type and parameter type. Reads
         // pass no format, so only the Set overloads state the encoding.
         RequestBuilder.ReadScalar
-                (   29,
-                    30,
-                    4,
-                    FapiParameterType.ProductInput);
+                (   serviceID: 29,
+                    serviceFunction: 30,
+                    messageTypeID: 4,
+                    parameterType: FapiParameterType.ProductInput);
 
         return this;
       }
@@ -68,12 +68,12 @@ namespace FapiAccessLayer.ProductFapiService {
         // The double is encoded through ufix<4,0>. GetBiquadTcoilScalingIn reads the same function
         // 30 with the same message type 4, so both must change together if the format changes.
         RequestBuilder.WriteScalar
-                (   29,
-                    30,
-                    4,
-                    FapiParameterType.ProductInput,
-                    new FormatParameter("ufix<4,0>"),
-                    biquadTcoilScalingIn);
+                (   serviceID: 29,
+                    serviceFunction: 30,
+                    messageTypeID: 4,
+                    parameterType: FapiParameterType.ProductInput,
+                    formatParameter: new FormatParameter("ufix<4,0>"),
+                    theInputValue: biquadTcoilScalingIn);
 
         return this;
       }
@@ -90,11 +90,11 @@ namespace FapiAccessLayer.ProductFapiService {
         // The uint bypasses the ufix<4,0> conversion and is sent as given, so it must already be
         // in that encoding.
         RequestBuilder.WriteRawScalar
-                (   29,
-                    30,
-                    4,
-                    FapiParameterType.ProductInput,
-                    biquadTcoilScalingIn);
+                (   serviceID: 29,
+                    serviceFunction: 30,
+                    messageTypeID: 4,
+                    parameterType: FapiParameterType.ProductInput,
+                    theInt: biquadTcoilScalingIn);
 
         return this;
       }
@@ -106,10 +106,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetBiquadTcoilScalingOut() {
 
         RequestBuilder.ReadScalar
-                (   29,
-                    31,
-                    4,
-                    FapiParameterType.ProductInput);
+                (   serviceID: 29,
+                    serviceFunction: 31,
+                    messageTypeID: 4,
+                    parameterType: FapiParameterType.ProductInput);
 
         return this;
       }
@@ -127,12 +127,12 @@ namespace FapiAccessLayer.ProductFapiService {
         // Same encoding rule as the input scaling, on function 31. Input and output scaling are
         // separate functions, so writing one leaves the other as it was.
         RequestBuilder.WriteScalar
-                (   29,
-                    31,
-                    4,
-                    FapiParameterType.ProductInput,
-                    new FormatParameter("ufix<4,0>"),
-                    biquadTcoilScalingOut);
+                (   serviceID: 29,
+                    serviceFunction: 31,
+                    messageTypeID: 4,
+                    parameterType: FapiParameterType.ProductInput,
+                    formatParameter: new FormatParameter("ufix<4,0>"),
+                    theInputValue: biquadTcoilScalingOut);
 
         return this;
       }
@@ -149,11 +149,11 @@ namespace FapiAccessLayer.ProductFapiService {
         // Raw counterpart of the output scaling. The uint must already be ufix<4,0>-encoded,
         // because no format is passed here.
         RequestBuilder.WriteRawScalar
-                (   29,
-                    31,
-                    4,
-                    FapiParameterType.ProductInput,
-                    biquadTcoilScalingOut);
+                (   serviceID: 29,
+                    serviceFunction: 31,
+                    messageTypeID: 4,
+                    parameterType: FapiParameterType.ProductInput,
+                    theInt: biquadTcoilScalingOut);
 
         return this;
       }
@@ -168,10 +168,10 @@ namespace FapiAccessLayer.ProductFapiService {
         // b1 is 8 and b2 is 7. Copy the number from the matching method rather than counting along
         // the list.
         RequestBuilder.ReadScalar
-                (   29,
-                    6,
-                    12,
-                    FapiParameterType.ClientOutput);
+                (   serviceID: 29,
+                    serviceFunction: 6,
+                    messageTypeID: 12,
+                    parameterType: FapiParameterType.ClientOutput);
 
         return this;
       }
@@ -183,10 +183,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetConfiguredBiquadMicA2() {
 
         RequestBuilder.ReadScalar
-                (   29,
-                    5,
-                    12,
-                    FapiParameterType.ClientOutput);
+                (   serviceID: 29,
+                    serviceFunction: 5,
+                    messageTypeID: 12,
+                    parameterType: FapiParameterType.ClientOutput);
 
         return this;
       }
@@ -198,10 +198,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetConfiguredBiquadMicB0() {
 
         RequestBuilder.ReadScalar
-                (   29,
-                    9,
-                    12,
-                    FapiParameterType.ClientOutput);
+                (   serviceID: 29,
+                    serviceFunction: 9,
+                    messageTypeID: 12,
+                    parameterType: FapiParameterType.ClientOutput);
 
         return this;
       }
@@ -213,10 +213,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetConfiguredBiquadMicB1() {
 
         RequestBuilder.ReadScalar
-                (   29,
-                    8,
-                    12,
-                    FapiParameterType.ClientOutput);
+                (   serviceID: 29,
+                    serviceFunction: 8,
+                    messageTypeID: 12,
+                    parameterType: FapiParameterType.ClientOutput);
 
         return this;
       }
@@ -228,10 +228,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetConfiguredBiquadMicB2() {
 
         RequestBuilder.ReadScalar
-                (   29,
-                    7,
-                    12,
-                    FapiParameterType.ClientOutput);
+                (   serviceID: 29,
+                    serviceFunction: 7,
+                    messageTypeID: 12,
+                    parameterType: FapiParameterType.ClientOutput);
 
         return this;
       }
@@ -245,10 +245,10 @@ namespace FapiAccessLayer.ProductFapiService {
         // The configured mic scalings are ClientOutput reads on functions 10 and 11. Their T-coil
         // counterparts are ProductInput on functions 30 and 31 and can be written.
         RequestBuilder.ReadScalar
-                (   29,
-                    10,
-                    4,
-                    FapiParameterType.ClientOutput);
+                (   serviceID: 29,
+                    serviceFunction: 10,
+                    messageTypeID: 4,
+                    parameterType: FapiParameterType.ClientOutput);
 
         return this;
       }
@@ -260,10 +260,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetConfiguredBiquadMicScalingOut() {
 
         RequestBuilder.ReadScalar
-                (   29,
-                    11,
-                    4,
-                    FapiParameterType.ClientOutput);
+                (   serviceID: 29,
+                    serviceFunction: 11,
+                    messageTypeID: 4,
+                    parameterType: FapiParameterType.ClientOutput);
 
         return this;
       }
@@ -277,10 +277,10 @@ namespace FapiAccessLayer.ProductFapiService {
         // Function 3 as ProductInput is DAI_CONNECTED. As ClientOutput with message type 8 it is
         // the DAI routing gain.
         RequestBuilder.ReadScalar
-                (   29,
-                    3,
-                    1,
-                    FapiParameterType.ProductInput);
+                (   serviceID: 29,
+                    serviceFunction: 3,
+                    messageTypeID: 1,
+                    parameterType: FapiParameterType.ProductInput);
 
         return this;
       }
@@ -296,11 +296,11 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 SetDaiConnected(YesNoStep daiConnected) {
 
         RequestBuilder.WriteScalar
-                (   29,
-                    3,
-                    1,
-                    FapiParameterType.ProductInput,
-                    daiConnected);
+                (   serviceID: 29,
+                    serviceFunction: 3,
+                    messageTypeID: 1,
+                    parameterType: FapiParameterType.ProductInput,
+                    theInputValue: daiConnected);
 
         return this;
       }
@@ -316,11 +316,11 @@ namespace FapiAccessLayer.ProductFapiService {
         // parameter type (ClientInput here, ClientOutput there) and in message type (8 here, 4
         // there). This read is also per program, while that one is not.
         RequestBuilder.ReadScalar
-                (   29,
-                    10,
-                    8,
-                    FapiParameterType.ClientInput,
-                    program);
+                (   serviceID: 29,
+                    serviceFunction: 10,
+                    messageTypeID: 8,
+                    parameterType: FapiParameterType.ClientInput,
+                    program: program);
 
         return this;
       }
@@ -337,13 +337,13 @@ namespace FapiAccessLayer.ProductFapiService {
         // TCOIL_CAL_OFFSET, which also use message type 8. Changing the format here without
         // changing the Get's message type would make the two describe the value differently.
         RequestBuilder.WriteScalar
-                (   29,
-                    10,
-                    8,
-                    FapiParameterType.ClientInput,
-                    new FormatParameter("fix<8,0>"),
-                    program,
-                    gainConfigurationTcoil);
+                (   serviceID: 29,
+                    serviceFunction: 10,
+                    messageTypeID: 8,
+                    parameterType: FapiParameterType.ClientInput,
+                    formatParameter: new FormatParameter("fix<8,0>"),
+                    program: program,
+                    theInputValue: gainConfigurationTcoil);
 
         return this;
       }
@@ -361,12 +361,12 @@ namespace FapiAccessLayer.ProductFapiService {
         // because a uint cannot hold a sign. The program index is passed the same way as in the
         // double overload.
         RequestBuilder.WriteRawScalar
-                (   29,
-                    10,
-                    8,
-                    FapiParameterType.ClientInput,
-                    program,
-                    gainConfigurationTcoil);
+                (   serviceID: 29,
+                    serviceFunction: 10,
+                    messageTypeID: 8,
+                    parameterType: FapiParameterType.ClientInput,
+                    program: program,
+                    theInt: gainConfigurationTcoil);
 
         return this;
       }
@@ -378,10 +378,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetInvertAdcMicRouting() {
 
         RequestBuilder.ReadScalar
-                (   29,
-                    35,
-                    1,
-                    FapiParameterType.ClientInput);
+                (   serviceID: 29,
+                    serviceFunction: 35,
+                    messageTypeID: 1,
+                    parameterType: FapiParameterType.ClientInput);
 
         return this;
       }
@@ -397,11 +397,11 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 SetInvertAdcMicRouting(YesNoLowercaseStep invertAdcMicRouting) {
 
         RequestBuilder.WriteScalar
-                (   29,
-                    35,
-                    1,
-                    FapiParameterType.ClientInput,
-                    invertAdcMicRouting);
+                (   serviceID: 29,
+                    serviceFunction: 35,
+                    messageTypeID: 1,
+                    parameterType: FapiParameterType.ClientInput,
+                    theInputValue: invertAdcMicRouting);
 
         return this;
       }
@@ -415,10 +415,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetIsMicrophoneMuted() {
 
         RequestBuilder.ReadScalar
-                (   29,
-                    23,
-                    1,
-                    FapiParameterType.ClientOutputStatus);
+                (   serviceID: 29,
+                    serviceFunction: 23,
+                    messageTypeID: 1,
+                    parameterType: FapiParameterType.ClientOutputStatus);
 
         return this;
       }
@@ -434,10 +434,10 @@ namespace FapiAccessLayer.ProductFapiService {
         // Function 1 is also MIC_CONNECTION (ProductInput, message type 2) and the unmute-receiver
         // command. The ClientOutputStatus type here is what selects the receiver mute status.
         RequestBuilder.ReadScalar
-                (   29,
-                    1,
-                    1,
-                    FapiParameterType.ClientOutputStatus);
+                (   serviceID: 29,
+                    serviceFunction: 1,
+                    messageTypeID: 1,
+                    parameterType: FapiParameterType.ClientOutputStatus);
 
         return this;
       }
@@ -450,10 +450,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetMicCalOffset() {
 
         RequestBuilder.ReadScalar
-                (   29,
-                    15,
-                    8,
-                    FapiParameterType.ProductInput);
+                (   serviceID: 29,
+                    serviceFunction: 15,
+                    messageTypeID: 8,
+                    parameterType: FapiParameterType.ProductInput);
 
         return this;
       }
@@ -471,12 +471,12 @@ namespace FapiAccessLayer.ProductFapiService {
         // The calibration offset uses fix<8,0>, shared with TCOIL_CAL_OFFSET and the per-program
         // T-coil gain. The Get for function 15 uses the same message type 8.
         RequestBuilder.WriteScalar
-                (   29,
-                    15,
-                    8,
-                    FapiParameterType.ProductInput,
-                    new FormatParameter("fix<8,0>"),
-                    micCalOffset);
+                (   serviceID: 29,
+                    serviceFunction: 15,
+                    messageTypeID: 8,
+                    parameterType: FapiParameterType.ProductInput,
+                    formatParameter: new FormatParameter("fix<8,0>"),
+                    theInputValue: micCalOffset);
 
         return this;
       }
@@ -494,11 +494,11 @@ namespace FapiAccessLayer.ProductFapiService {
         // The uint is sent as is and must already be the fix<8,0> word. A negative offset must
         // therefore be supplied in its encoded form.
         RequestBuilder.WriteRawScalar
-                (   29,
-                    15,
-                    8,
-                    FapiParameterType.ProductInput,
-                    micCalOffset);
+                (   serviceID: 29,
+                    serviceFunction: 15,
+                    messageTypeID: 8,
+                    parameterType: FapiParameterType.ProductInput,
+                    theInt: micCalOffset);
 
         return this;
       }
@@ -511,10 +511,10 @@ namespace FapiAccessLayer.ProductFapiService {
 
         // MIC_CONNECTION is function 1 with message type 2. The Set below must use the same pair.
         RequestBuilder.ReadScalar
-                (   29,
-                    1,
-                    2,
-                    FapiParameterType.ProductInput);
+                (   serviceID: 29,
+                    serviceFunction: 1,
+                    messageTypeID: 2,
+                    parameterType: FapiParameterType.ProductInput);
 
         return this;
       }
@@ -531,11 +531,11 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 SetMicConnection(ProductFapiConfiguration.SignalRouting.MicConnectionStep_9_2 micConnection) {
 
         RequestBuilder.WriteScalar
-                (   29,
-                    1,
-                    2,
-                    FapiParameterType.ProductInput,
-                    micConnection);
+                (   serviceID: 29,
+                    serviceFunction: 1,
+                    messageTypeID: 2,
+                    parameterType: FapiParameterType.ProductInput,
+                    theInputValue: micConnection);
 
         return this;
       }
@@ -550,12 +550,12 @@ namespace FapiAccessLayer.ProductFapiService {
         // The mic gain bands are a 16-element vector per program and ClientOutput, so they are
         // read-only here. The element overload below must use the same count and program.
         RequestBuilder.ReadVector
-                (   29,
-                    12,
-                    8,
-                    16,
-                    FapiParameterType.ClientOutput,
-                    program);
+                (   serviceID: 29,
+                    serviceFunction: 12,
+                    messageTypeID: 8,
+                    numberOfElements: 16,
+                    parameterType: FapiParameterType.ClientOutput,
+                    program: program);
 
         return this;
       }
@@ -571,13 +571,13 @@ namespace FapiAccessLayer.ProductFapiService {
         // vectorID picks one of the 16 bands. The program argument selects the program exactly as
         // in the whole-vector read.
         RequestBuilder.ReadVectorElement
-                (   29,
-                    12,
-                    8,
-                    vectorID,
-                    16,
-                    FapiParameterType.ClientOutput,
-                    program);
+                (   serviceID: 29,
+                    serviceFunction: 12,
+                    messageTypeID: 8,
+                    vectorID: vectorID,
+                    numberOfElements: 16,
+                    parameterType: FapiParameterType.ClientOutput,
+                    program: program);
 
         return this;
       }
@@ -592,11 +592,11 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetMicPathSingleMic(int program) {
 
         RequestBuilder.ReadScalar
-                (   29,
-                    0,
-                    1,
-                    FapiParameterType.ClientOutput,
-                    program);
+                (   serviceID: 29,
+                    serviceFunction: 0,
+                    messageTypeID: 1,
+                    parameterType: FapiParameterType.ClientOutput,
+                    program: program);
 
         return this;
       }
@@ -612,10 +612,10 @@ namespace FapiAccessLayer.ProductFapiService {
         // request is only identified by function, parameter type and message type together, so
         // changing any one of them addresses another value.
         RequestBuilder.ReadScalar
-                (   29,
-                    0,
-                    1,
-                    FapiParameterType.ProductInput);
+                (   serviceID: 29,
+                    serviceFunction: 0,
+                    messageTypeID: 1,
+                    parameterType: FapiParameterType.ProductInput);
 
         return this;
       }
@@ -632,11 +632,11 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 SetMicPrimary(ProductFapiConfiguration.SignalRouting.MicPrimaryStep_9_2 micPrimary) {
 
         RequestBuilder.WriteScalar
-                (   29,
-                    0,
-                    1,
-                    FapiParameterType.ProductInput,
-                    micPrimary);
+                (   serviceID: 29,
+                    serviceFunction: 0,
+                    messageTypeID: 1,
+                    parameterType: FapiParameterType.ProductInput,
+                    theInputValue: micPrimary);
 
         return this;
       }
@@ -648,10 +648,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetNumberOfTcoilNotches() {
 
         RequestBuilder.ReadScalar
-                (   29,
-                    6,
-                    4,
-                    FapiParameterType.ProductInput);
+                (   serviceID: 29,
+                    serviceFunction: 6,
+                    messageTypeID: 4,
+                    parameterType: FapiParameterType.ProductInput);
 
         return this;
       }
@@ -676,11 +676,11 @@ namespace FapiAccessLayer.ProductFapiService {
         // NUMBER_OF_TCOIL_NOTCHES is function 6 as ProductInput. Function 6 as ClientOutput is the
         // a1 coefficient.
         RequestBuilder.WriteScalar
-                (   29,
-                    6,
-                    4,
-                    FapiParameterType.ProductInput,
-                    numberOfTcoilNotches);
+                (   serviceID: 29,
+                    serviceFunction: 6,
+                    messageTypeID: 4,
+                    parameterType: FapiParameterType.ProductInput,
+                    theInputValue: numberOfTcoilNotches);
 
         return this;
       }
@@ -692,10 +692,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetOutputModeSelection() {
 
         RequestBuilder.ReadScalar
-                (   29,
-                    38,
-                    1,
-                    FapiParameterType.ClientInput);
+                (   serviceID: 29,
+                    serviceFunction: 38,
+                    messageTypeID: 1,
+                    parameterType: FapiParameterType.ClientInput);
 
         return this;
       }
@@ -717,11 +717,11 @@ namespace FapiAccessLayer.ProductFapiService {
         // OUTPUT_MODE_SELECTION is ClientInput on function 38, so it is grouped with the other
         // ClientInput switches rather than the ProductInput hardware setup.
         RequestBuilder.WriteScalar
-                (   29,
-                    38,
-                    1,
-                    FapiParameterType.ClientInput,
-                    outputModeSelection);
+                (   serviceID: 29,
+                    serviceFunction: 38,
+                    messageTypeID: 1,
+                    parameterType: FapiParameterType.ClientInput,
+                    theInputValue: outputModeSelection);
 
         return this;
       }
@@ -735,11 +735,11 @@ namespace FapiAccessLayer.ProductFapiService {
         // The rear-mic reads (functions 14, 16, 18 and 17) are ClientOutput and per program, so
         // this class reads them but never writes them.
         RequestBuilder.ReadScalar
-                (   29,
-                    14,
-                    2,
-                    FapiParameterType.ClientOutput,
-                    program);
+                (   serviceID: 29,
+                    serviceFunction: 14,
+                    messageTypeID: 2,
+                    parameterType: FapiParameterType.ClientOutput,
+                    program: program);
 
         return this;
       }
@@ -751,11 +751,11 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetRearMicForFilterBankEnabled(int program) {
 
         RequestBuilder.ReadScalar
-                (   29,
-                    16,
-                    1,
-                    FapiParameterType.ClientOutput,
-                    program);
+                (   serviceID: 29,
+                    serviceFunction: 16,
+                    messageTypeID: 1,
+                    parameterType: FapiParameterType.ClientOutput,
+                    program: program);
 
         return this;
       }
@@ -769,11 +769,11 @@ namespace FapiAccessLayer.ProductFapiService {
 
         // REAR_SIGNAL_COMPOSITION uses message type 8, unlike the other rear-mic reads.
         RequestBuilder.ReadScalar
-                (   29,
-                    18,
-                    8,
-                    FapiParameterType.ClientOutput,
-                    program);
+                (   serviceID: 29,
+                    serviceFunction: 18,
+                    messageTypeID: 8,
+                    parameterType: FapiParameterType.ClientOutput,
+                    program: program);
 
         return this;
       }
@@ -785,11 +785,11 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetRearSignalEnabled(int program) {
 
         RequestBuilder.ReadScalar
-                (   29,
-                    17,
-                    1,
-                    FapiParameterType.ClientOutput,
-                    program);
+                (   serviceID: 29,
+                    serviceFunction: 17,
+                    messageTypeID: 1,
+                    parameterType: FapiParameterType.ClientOutput,
+                    program: program);
 
         return this;
       }
@@ -802,10 +802,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetSbssEnable() {
 
         RequestBuilder.ReadScalar
-                (   29,
-                    36,
-                    1,
-                    FapiParameterType.ClientInput);
+                (   serviceID: 29,
+                    serviceFunction: 36,
+                    messageTypeID: 1,
+                    parameterType: FapiParameterType.ClientInput);
 
         return this;
       }
@@ -818,11 +818,11 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 SetSbssEnable(OnOffLowercaseStep sbssEnable) {
 
         RequestBuilder.WriteScalar
-                (   29,
-                    36,
-                    1,
-                    FapiParameterType.ClientInput,
-                    sbssEnable);
+                (   serviceID: 29,
+                    serviceFunction: 36,
+                    messageTypeID: 1,
+                    parameterType: FapiParameterType.ClientInput,
+                    theInputValue: sbssEnable);
 
         return this;
       }
@@ -837,11 +837,11 @@ namespace FapiAccessLayer.ProductFapiService {
         // ClientInput. Only the function differs (9 audio, 11 telephone, 8 TV), so copying between
         // them means changing that number alone.
         RequestBuilder.ReadVector
-                (   29,
-                    9,
-                    5,
-                    12,
-                    FapiParameterType.ClientInput);
+                (   serviceID: 29,
+                    serviceFunction: 9,
+                    messageTypeID: 5,
+                    numberOfElements: 12,
+                    parameterType: FapiParameterType.ClientInput);
 
         return this;
       }
@@ -854,12 +854,12 @@ namespace FapiAccessLayer.ProductFapiService {
                                                                  uint vectorID) {
 
         RequestBuilder.ReadVectorElement
-                (   29,
-                    9,
-                    5,
-                    vectorID,
-                    12,
-                    FapiParameterType.ClientInput);
+                (   serviceID: 29,
+                    serviceFunction: 9,
+                    messageTypeID: 5,
+                    vectorID: vectorID,
+                    numberOfElements: 12,
+                    parameterType: FapiParameterType.ClientInput);
 
         return this;
       }
@@ -875,12 +875,12 @@ namespace FapiAccessLayer.ProductFapiService {
         // sequence yields. Reads and element writes of this vector assume 12 elements, so pass
         // exactly 12 values to keep all of them addressing the same layout.
         RequestBuilder.WriteVector
-                (   29,
-                    9,
-                    5,
-                    FapiParameterType.ClientInput,
-                    new FormatParameter("fix<5,0>"),
-                    sbssGainOffsetAudio);
+                (   serviceID: 29,
+                    serviceFunction: 9,
+                    messageTypeID: 5,
+                    parameterType: FapiParameterType.ClientInput,
+                    formatParameter: new FormatParameter("fix<5,0>"),
+                    vectorCommand: sbssGainOffsetAudio);
 
         return this;
       }
@@ -900,14 +900,14 @@ namespace FapiAccessLayer.ProductFapiService {
         // used by the whole-vector read. The single double goes through the same fix<5,0> format
         // as the whole-vector write, so one element and the full vector encode alike.
         RequestBuilder.WriteVectorElement
-                (   29,
-                    9,
-                    5,
-                    vectorID,
-                    12,
-                    FapiParameterType.ClientInput,
-                    new FormatParameter("fix<5,0>"),
-                    sbssGainOffsetAudio);
+                (   serviceID: 29,
+                    serviceFunction: 9,
+                    messageTypeID: 5,
+                    vectorID: vectorID,
+                    numberOfElements: 12,
+                    parameterType: FapiParameterType.ClientInput,
+                    formatParameter: new FormatParameter("fix<5,0>"),
+                    vectorCommand: sbssGainOffsetAudio);
 
         return this;
       }
@@ -927,11 +927,11 @@ namespace FapiAccessLayer.ProductFapiService {
         // uint cannot carry a sign. As with the double overload, no count is passed, so the
         // sequence length sets the number of elements written.
         RequestBuilder.WriteRawVector
-                (   29,
-                    9,
-                    5,
-                    FapiParameterType.ClientInput,
-                    sbssGainOffsetAudio);
+                (   serviceID: 29,
+                    serviceFunction: 9,
+                    messageTypeID: 5,
+                    parameterType: FapiParameterType.ClientInput,
+                    vectorCommand: sbssGainOffsetAudio);
 
         return this;
       }
@@ -950,13 +950,13 @@ namespace FapiAccessLayer.ProductFapiService {
         // Raw element write: vectorID and the count of 12 follow the same rules as the double
         // element write, but the uint is sent unconverted and must already be fix<5,0>-encoded.
         RequestBuilder.WriteRawVectorElement
-                (   29,
-                    9,
-                    5,
-                    vectorID,
-                    12,
-                    FapiParameterType.ClientInput,
-                    sbssGainOffsetAudio);
+                (   serviceID: 29,
+                    serviceFunction: 9,
+                    messageTypeID: 5,
+                    vectorID: vectorID,
+                    numberOfElements: 12,
+                    parameterType: FapiParameterType.ClientInput,
+                    theInt: sbssGainOffsetAudio);
 
         return this;
       }
@@ -968,11 +968,11 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetSbssGainOffsetTelephone() {
 
         RequestBuilder.ReadVector
-                (   29,
-                    11,
-                    5,
-                    12,
-                    FapiParameterType.ClientInput);
+                (   serviceID: 29,
+                    serviceFunction: 11,
+                    messageTypeID: 5,
+                    numberOfElements: 12,
+                    parameterType: FapiParameterType.ClientInput);
 
         return this;
       }
@@ -985,12 +985,12 @@ namespace FapiAccessLayer.ProductFapiService {
                                                                  uint vectorID) {
 
         RequestBuilder.ReadVectorElement
-                (   29,
-                    11,
-                    5,
-                    vectorID,
-                    12,
-                    FapiParameterType.ClientInput);
+                (   serviceID: 29,
+                    serviceFunction: 11,
+                    messageTypeID: 5,
+                    vectorID: vectorID,
+                    numberOfElements: 12,
+                    parameterType: FapiParameterType.ClientInput);
 
         return this;
       }
@@ -1005,12 +1005,12 @@ namespace FapiAccessLayer.ProductFapiService {
         // Telephone offsets follow the same whole-vector rule as the audio offsets: pass 12 values
         // encoded through fix<5,0>.
         RequestBuilder.WriteVector
-                (   29,
-                    11,
-                    5,
-                    FapiParameterType.ClientInput,
-                    new FormatParameter("fix<5,0>"),
-                    sbssGainOffsetTelephone);
+                (   serviceID: 29,
+                    serviceFunction: 11,
+                    messageTypeID: 5,
+                    parameterType: FapiParameterType.ClientInput,
+                    formatParameter: new FormatParameter("fix<5,0>"),
+                    vectorCommand: sbssGainOffsetTelephone);
 
         return this;
       }
@@ -1028,14 +1028,14 @@ namespace FapiAccessLayer.ProductFapiService {
 
         // Element write of one telephone offset. vectorID must address one of the 12 elements.
         RequestBuilder.WriteVectorElement
-                (   29,
-                    11,
-                    5,
-                    vectorID,
-                    12,
-                    FapiParameterType.ClientInput,
-                    new FormatParameter("fix<5,0>"),
-                    sbssGainOffsetTelephone);
+                (   serviceID: 29,
+                    serviceFunction: 11,
+                    messageTypeID: 5,
+                    vectorID: vectorID,
+                    numberOfElements: 12,
+                    parameterType: FapiParameterType.ClientInput,
+                    formatParameter: new FormatParameter("fix<5,0>"),
+                    vectorCommand: sbssGainOffsetTelephone);
 
         return this;
       }
@@ -1053,11 +1053,11 @@ namespace FapiAccessLayer.ProductFapiService {
         // Raw telephone offsets are sent without format conversion and must already be fix<5,0>
         // words.
         RequestBuilder.WriteRawVector
-                (   29,
-                    11,
-                    5,
-                    FapiParameterType.ClientInput,
-                    sbssGainOffsetTelephone);
+                (   serviceID: 29,
+                    serviceFunction: 11,
+                    messageTypeID: 5,
+                    parameterType: FapiParameterType.ClientInput,
+                    vectorCommand: sbssGainOffsetTelephone);
 
         return this;
       }
@@ -1076,13 +1076,13 @@ namespace FapiAccessLayer.ProductFapiService {
         // Raw element write for the telephone offsets, with the same count of 12 as the double
         // element write.
         RequestBuilder.WriteRawVectorElement
-                (   29,
-                    11,
-                    5,
-                    vectorID,
-                    12,
-                    FapiParameterType.ClientInput,
-                    sbssGainOffsetTelephone);
+                (   serviceID: 29,
+                    serviceFunction: 11,
+                    messageTypeID: 5,
+                    vectorID: vectorID,
+                    numberOfElements: 12,
+                    parameterType: FapiParameterType.ClientInput,
+                    theInt: sbssGainOffsetTelephone);
 
         return this;
       }
@@ -1094,11 +1094,11 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetSbssGainOffsetTv() {
 
         RequestBuilder.ReadVector
-                (   29,
-                    8,
-                    5,
-                    12,
-                    FapiParameterType.ClientInput);
+                (   serviceID: 29,
+                    serviceFunction: 8,
+                    messageTypeID: 5,
+                    numberOfElements: 12,
+                    parameterType: FapiParameterType.ClientInput);
 
         return this;
       }
@@ -1111,12 +1111,12 @@ namespace FapiAccessLayer.ProductFapiService {
                                                                  uint vectorID) {
 
         RequestBuilder.ReadVectorElement
-                (   29,
-                    8,
-                    5,
-                    vectorID,
-                    12,
-                    FapiParameterType.ClientInput);
+                (   serviceID: 29,
+                    serviceFunction: 8,
+                    messageTypeID: 5,
+                    vectorID: vectorID,
+                    numberOfElements: 12,
+                    parameterType: FapiParameterType.ClientInput);
 
         return this;
       }
@@ -1131,12 +1131,12 @@ namespace FapiAccessLayer.ProductFapiService {
         // TV offsets follow the same whole-vector rule as the audio offsets: pass 12 values
         // encoded through fix<5,0>.
         RequestBuilder.WriteVector
-                (   29,
-                    8,
-                    5,
-                    FapiParameterType.ClientInput,
-                    new FormatParameter("fix<5,0>"),
-                    sbssGainOffsetTv);
+                (   serviceID: 29,
+                    serviceFunction: 8,
+                    messageTypeID: 5,
+                    parameterType: FapiParameterType.ClientInput,
+                    formatParameter: new FormatParameter("fix<5,0>"),
+                    vectorCommand: sbssGainOffsetTv);
 
         return this;
       }
@@ -1154,14 +1154,14 @@ namespace FapiAccessLayer.ProductFapiService {
 
         // Element write of one TV offset. vectorID must address one of the 12 elements.
         RequestBuilder.WriteVectorElement
-                (   29,
-                    8,
-                    5,
-                    vectorID,
-                    12,
-                    FapiParameterType.ClientInput,
-                    new FormatParameter("fix<5,0>"),
-                    sbssGainOffsetTv);
+                (   serviceID: 29,
+                    serviceFunction: 8,
+                    messageTypeID: 5,
+                    vectorID: vectorID,
+                    numberOfElements: 12,
+                    parameterType: FapiParameterType.ClientInput,
+                    formatParameter: new FormatParameter("fix<5,0>"),
+                    vectorCommand: sbssGainOffsetTv);
 
         return this;
       }
@@ -1178,11 +1178,11 @@ namespace FapiAccessLayer.ProductFapiService {
 
         // Raw TV offsets are sent without format conversion and must already be fix<5,0> words.
         RequestBuilder.WriteRawVector
-                (   29,
-                    8,
-                    5,
-                    FapiParameterType.ClientInput,
-                    sbssGainOffsetTv);
+                (   serviceID: 29,
+                    serviceFunction: 8,
+                    messageTypeID: 5,
+                    parameterType: FapiParameterType.ClientInput,
+                    vectorCommand: sbssGainOffsetTv);
 
         return this;
       }
@@ -1201,13 +1201,13 @@ namespace FapiAccessLayer.ProductFapiService {
         // Raw element write for the TV offsets, with the same count of 12 as the double element
         // write.
         RequestBuilder.WriteRawVectorElement
-                (   29,
-                    8,
-                    5,
-                    vectorID,
-                    12,
-                    FapiParameterType.ClientInput,
-                    sbssGainOffsetTv);
+                (   serviceID: 29,
+                    serviceFunction: 8,
+                    messageTypeID: 5,
+                    vectorID: vectorID,
+                    numberOfElements: 12,
+                    parameterType: FapiParameterType.ClientInput,
+                    theInt: sbssGainOffsetTv);
 
         return this;
       }
@@ -1221,10 +1221,10 @@ namespace FapiAccessLayer.ProductFapiService {
         // ClientOutputStatus reads such as this one, the time since streaming and the active
         // streamed source have no setters. Their values are reported, not configured.
         RequestBuilder.ReadScalar
-                (   29,
-                    24,
-                    2,
-                    FapiParameterType.ClientOutputStatus);
+                (   serviceID: 29,
+                    serviceFunction: 24,
+                    messageTypeID: 2,
+                    parameterType: FapiParameterType.ClientOutputStatus);
 
         return this;
       }
@@ -1236,10 +1236,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetSbssSourceSelected() {
 
         RequestBuilder.ReadScalar
-                (   29,
-                    37,
-                    2,
-                    FapiParameterType.ClientInput);
+                (   serviceID: 29,
+                    serviceFunction: 37,
+                    messageTypeID: 2,
+                    parameterType: FapiParameterType.ClientInput);
 
         return this;
       }
@@ -1260,11 +1260,11 @@ namespace FapiAccessLayer.ProductFapiService {
         // SBSS_SET_STREAMED_SOURCE. That command takes its own step type and goes out as a 2-bit
         // argument.
         RequestBuilder.WriteScalar
-                (   29,
-                    37,
-                    2,
-                    FapiParameterType.ClientInput,
-                    sbssSourceSelected);
+                (   serviceID: 29,
+                    serviceFunction: 37,
+                    messageTypeID: 2,
+                    parameterType: FapiParameterType.ClientInput,
+                    theInputValue: sbssSourceSelected);
 
         return this;
       }
@@ -1278,10 +1278,10 @@ namespace FapiAccessLayer.ProductFapiService {
         // This is the only read here using message type 11, so it must not be copied from a
         // neighbouring status read without changing that type.
         RequestBuilder.ReadScalar
-                (   29,
-                    25,
-                    11,
-                    FapiParameterType.ClientOutputStatus);
+                (   serviceID: 29,
+                    serviceFunction: 25,
+                    messageTypeID: 11,
+                    parameterType: FapiParameterType.ClientOutputStatus);
 
         return this;
       }
@@ -1296,11 +1296,11 @@ namespace FapiAccessLayer.ProductFapiService {
         // offset vectors. They are ClientOutput, so this class has no setter for them. Keep 16 in
         // both this read and the element read below.
         RequestBuilder.ReadVector
-                (   29,
-                    2,
-                    5,
-                    16,
-                    FapiParameterType.ClientOutput);
+                (   serviceID: 29,
+                    serviceFunction: 2,
+                    messageTypeID: 5,
+                    numberOfElements: 16,
+                    parameterType: FapiParameterType.ClientOutput);
 
         return this;
       }
@@ -1313,12 +1313,12 @@ namespace FapiAccessLayer.ProductFapiService {
                                                                  uint vectorID) {
 
         RequestBuilder.ReadVectorElement
-                (   29,
-                    2,
-                    5,
-                    vectorID,
-                    16,
-                    FapiParameterType.ClientOutput);
+                (   serviceID: 29,
+                    serviceFunction: 2,
+                    messageTypeID: 5,
+                    vectorID: vectorID,
+                    numberOfElements: 16,
+                    parameterType: FapiParameterType.ClientOutput);
 
         return this;
       }
@@ -1333,10 +1333,10 @@ namespace FapiAccessLayer.ProductFapiService {
         // message type 8) with no setters here. Function 3 as ProductInput is DAI_CONNECTED, a
         // separate value.
         RequestBuilder.ReadScalar
-                (   29,
-                    3,
-                    8,
-                    FapiParameterType.ClientOutput);
+                (   serviceID: 29,
+                    serviceFunction: 3,
+                    messageTypeID: 8,
+                    parameterType: FapiParameterType.ClientOutput);
 
         return this;
       }
@@ -1348,10 +1348,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetSignalRoutingGainConfigurationDai() {
 
         RequestBuilder.ReadScalar
-                (   29,
-                    22,
-                    8,
-                    FapiParameterType.ClientOutput);
+                (   serviceID: 29,
+                    serviceFunction: 22,
+                    messageTypeID: 8,
+                    parameterType: FapiParameterType.ClientOutput);
 
         return this;
       }
@@ -1365,10 +1365,10 @@ namespace FapiAccessLayer.ProductFapiService {
         // Do not confuse this with the per-program GainConfigurationTcoil on function 10. This one
         // is ClientOutput and takes no program.
         RequestBuilder.ReadScalar
-                (   29,
-                    21,
-                    8,
-                    FapiParameterType.ClientOutput);
+                (   serviceID: 29,
+                    serviceFunction: 21,
+                    messageTypeID: 8,
+                    parameterType: FapiParameterType.ClientOutput);
 
         return this;
       }
@@ -1383,10 +1383,10 @@ namespace FapiAccessLayer.ProductFapiService {
         // Function 13 as ClientOutputStatus is the active streamed source. Function 13 as
         // ProductInput is TCOIL_FELIX_GAIN_BOOSTER.
         RequestBuilder.ReadScalar
-                (   29,
-                    13,
-                    2,
-                    FapiParameterType.ClientOutputStatus);
+                (   serviceID: 29,
+                    serviceFunction: 13,
+                    messageTypeID: 2,
+                    parameterType: FapiParameterType.ClientOutputStatus);
 
         return this;
       }
@@ -1398,10 +1398,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetSoftStartEnable() {
 
         RequestBuilder.ReadScalar
-                (   29,
-                    7,
-                    1,
-                    FapiParameterType.ClientInput);
+                (   serviceID: 29,
+                    serviceFunction: 7,
+                    messageTypeID: 1,
+                    parameterType: FapiParameterType.ClientInput);
 
         return this;
       }
@@ -1414,11 +1414,11 @@ namespace FapiAccessLayer.ProductFapiService {
                                                                  YesNoLowercaseStep softStartEnable) {
 
         RequestBuilder.WriteScalar
-                (   29,
-                    7,
-                    1,
-                    FapiParameterType.ClientInput,
-                    softStartEnable);
+                (   serviceID: 29,
+                    serviceFunction: 7,
+                    messageTypeID: 1,
+                    parameterType: FapiParameterType.ClientInput,
+                    theInputValue: softStartEnable);
 
         return this;
       }
@@ -1430,10 +1430,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetSwitchOffTcoilNotches() {
 
         RequestBuilder.ReadScalar
-                (   29,
-                    5,
-                    1,
-                    FapiParameterType.ClientInput);
+                (   serviceID: 29,
+                    serviceFunction: 5,
+                    messageTypeID: 1,
+                    parameterType: FapiParameterType.ClientInput);
 
         return this;
       }
@@ -1446,11 +1446,11 @@ namespace FapiAccessLayer.ProductFapiService {
                                                                  YesNoLowercaseStep switchOffTcoilNotches) {
 
         RequestBuilder.WriteScalar
-                (   29,
-                    5,
-                    1,
-                    FapiParameterType.ClientInput,
-                    switchOffTcoilNotches);
+                (   serviceID: 29,
+                    serviceFunction: 5,
+                    messageTypeID: 1,
+                    parameterType: FapiParameterType.ClientInput,
+                    theInputValue: switchOffTcoilNotches);
 
         return this;
       }
@@ -1463,10 +1463,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetTcoilCalOffset() {
 
         RequestBuilder.ReadScalar
-                (   29,
-                    33,
-                    8,
-                    FapiParameterType.ProductInput);
+                (   serviceID: 29,
+                    serviceFunction: 33,
+                    messageTypeID: 8,
+                    parameterType: FapiParameterType.ProductInput);
 
         return this;
       }
@@ -1485,12 +1485,12 @@ namespace FapiAccessLayer.ProductFapiService {
         // function (33 instead of 15). Both are ProductInput, so the function number alone tells
         // them apart.
         RequestBuilder.WriteScalar
-                (   29,
-                    33,
-                    8,
-                    FapiParameterType.ProductInput,
-                    new FormatParameter("fix<8,0>"),
-                    tcoilCalOffset);
+                (   serviceID: 29,
+                    serviceFunction: 33,
+                    messageTypeID: 8,
+                    parameterType: FapiParameterType.ProductInput,
+                    formatParameter: new FormatParameter("fix<8,0>"),
+                    theInputValue: tcoilCalOffset);
 
         return this;
       }
@@ -1508,11 +1508,11 @@ namespace FapiAccessLayer.ProductFapiService {
         // Raw counterpart of TCOIL_CAL_OFFSET, with the same fix<8,0> rule as the microphone
         // offset.
         RequestBuilder.WriteRawScalar
-                (   29,
-                    33,
-                    8,
-                    FapiParameterType.ProductInput,
-                    tcoilCalOffset);
+                (   serviceID: 29,
+                    serviceFunction: 33,
+                    messageTypeID: 8,
+                    parameterType: FapiParameterType.ProductInput,
+                    theInt: tcoilCalOffset);
 
         return this;
       }
@@ -1524,10 +1524,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetTCoilConnected() {
 
         RequestBuilder.ReadScalar
-                (   29,
-                    2,
-                    1,
-                    FapiParameterType.ProductInput);
+                (   serviceID: 29,
+                    serviceFunction: 2,
+                    messageTypeID: 1,
+                    parameterType: FapiParameterType.ProductInput);
 
         return this;
       }
@@ -1543,11 +1543,11 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 SetTCoilConnected(YesNoStep tcoilConnected) {
 
         RequestBuilder.WriteScalar
-                (   29,
-                    2,
-                    1,
-                    FapiParameterType.ProductInput,
-                    tcoilConnected);
+                (   serviceID: 29,
+                    serviceFunction: 2,
+                    messageTypeID: 1,
+                    parameterType: FapiParameterType.ProductInput,
+                    theInputValue: tcoilConnected);
 
         return this;
       }
@@ -1561,10 +1561,10 @@ namespace FapiAccessLayer.ProductFapiService {
         // The three booster settings use different message types: 1 for current, 2 for gain and 3
         // for preamp. Each Get must keep the message type of its own Set.
         RequestBuilder.ReadScalar
-                (   29,
-                    34,
-                    1,
-                    FapiParameterType.ProductInput);
+                (   serviceID: 29,
+                    serviceFunction: 34,
+                    messageTypeID: 1,
+                    parameterType: FapiParameterType.ProductInput);
 
         return this;
       }
@@ -1585,11 +1585,11 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 SetTcoilFelixCurrBooster(ProductFapiConfiguration.SignalRouting.TcoilFelixCurrBoosterStep_9_2 tcoilFelixCurrBooster) {
 
         RequestBuilder.WriteScalar
-                (   29,
-                    34,
-                    1,
-                    FapiParameterType.ProductInput,
-                    tcoilFelixCurrBooster);
+                (   serviceID: 29,
+                    serviceFunction: 34,
+                    messageTypeID: 1,
+                    parameterType: FapiParameterType.ProductInput,
+                    theInputValue: tcoilFelixCurrBooster);
 
         return this;
       }
@@ -1602,10 +1602,10 @@ namespace FapiAccessLayer.ProductFapiService {
 
         // Function 13 with message type 2 as ProductInput. The Set below must keep the same pair.
         RequestBuilder.ReadScalar
-                (   29,
-                    13,
-                    2,
-                    FapiParameterType.ProductInput);
+                (   serviceID: 29,
+                    serviceFunction: 13,
+                    messageTypeID: 2,
+                    parameterType: FapiParameterType.ProductInput);
 
         return this;
       }
@@ -1626,11 +1626,11 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 SetTcoilFelixGainBooster(ProductFapiConfiguration.SignalRouting.TcoilFelixGainBoosterStep_9_2 tcoilFelixGainBooster) {
 
         RequestBuilder.WriteScalar
-                (   29,
-                    13,
-                    2,
-                    FapiParameterType.ProductInput,
-                    tcoilFelixGainBooster);
+                (   serviceID: 29,
+                    serviceFunction: 13,
+                    messageTypeID: 2,
+                    parameterType: FapiParameterType.ProductInput,
+                    theInputValue: tcoilFelixGainBooster);
 
         return this;
       }
@@ -1644,10 +1644,10 @@ namespace FapiAccessLayer.ProductFapiService {
         // Function 14 with message type 3 as ProductInput. The preamp step list has eight entries,
         // unlike the four of the boosters.
         RequestBuilder.ReadScalar
-                (   29,
-                    14,
-                    3,
-                    FapiParameterType.ProductInput);
+                (   serviceID: 29,
+                    serviceFunction: 14,
+                    messageTypeID: 3,
+                    parameterType: FapiParameterType.ProductInput);
 
         return this;
       }
@@ -1672,11 +1672,11 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 SetTCoilFelixGainPreAmpIn(ProductFapiConfiguration.SignalRouting.TCoilFelixGainPreAmpInStep_9_2 tcoilFelixGainPreAmpIn) {
 
         RequestBuilder.WriteScalar
-                (   29,
-                    14,
-                    3,
-                    FapiParameterType.ProductInput,
-                    tcoilFelixGainPreAmpIn);
+                (   serviceID: 29,
+                    serviceFunction: 14,
+                    messageTypeID: 3,
+                    parameterType: FapiParameterType.ProductInput,
+                    theInputValue: tcoilFelixGainPreAmpIn);
 
         return this;
       }
@@ -1688,10 +1688,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetTCoilType() {
 
         RequestBuilder.ReadScalar
-                (   29,
-                    4,
-                    1,
-                    FapiParameterType.ProductInput);
+                (   serviceID: 29,
+                    serviceFunction: 4,
+                    messageTypeID: 1,
+                    parameterType: FapiParameterType.ProductInput);
 
         return this;
       }
@@ -1709,11 +1709,11 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 SetTCoilType(ProductFapiConfiguration.SignalRouting.TCoilTypeStep_9_2 tcoilType) {
 
         RequestBuilder.WriteScalar
-                (   29,
-                    4,
-                    1,
-                    FapiParameterType.ProductInput,
-                    tcoilType);
+                (   serviceID: 29,
+                    serviceFunction: 4,
+                    messageTypeID: 1,
+                    parameterType: FapiParameterType.ProductInput,
+                    theInputValue: tcoilType);
 
         return this;
       }
@@ -1725,10 +1725,10 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 GetVcoilVoltage() {
 
         RequestBuilder.ReadScalar
-                (   29,
-                    32,
-                    1,
-                    FapiParameterType.ProductInput);
+                (   serviceID: 29,
+                    serviceFunction: 32,
+                    messageTypeID: 1,
+                    parameterType: FapiParameterType.ProductInput);
 
         return this;
       }
@@ -1744,11 +1744,11 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 SetVcoilVoltage(ProductFapiConfiguration.SignalRouting.VcoilVoltageStep_9_2 vcoilVoltage) {
 
         RequestBuilder.WriteScalar
-                (   29,
-                    32,
-                    1,
-                    FapiParameterType.ProductInput,
-                    vcoilVoltage);
+                (   serviceID: 29,
+                    serviceFunction: 32,
+                    messageTypeID: 1,
+                    parameterType: FapiParameterType.ProductInput,
+                    theInputValue: vcoilVoltage);
 
         return this;
       }
@@ -1762,9 +1762,9 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 SendMuteReceiverCommand() {
 
         RequestBuilder.SendCommand
-                (   29,
-                    0,
-                    new FapiCommandParameters());
+                (   serviceID: 29,
+                    serviceFunction: 0,
+                    commandParameters: new FapiCommandParameters());
 
         return this;
       }
@@ -1775,9 +1775,9 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 SendUnmuteReceiverCommand() {
 
         RequestBuilder.SendCommand
-                (   29,
-                    1,
-                    new FapiCommandParameters());
+                (   serviceID: 29,
+                    serviceFunction: 1,
+                    commandParameters: new FapiCommandParameters());
 
         return this;
       }
@@ -1789,9 +1789,9 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 SendMuteMicrophoneCommand() {
 
         RequestBuilder.SendCommand
-                (   29,
-                    2,
-                    new FapiCommandParameters());
+                (   serviceID: 29,
+                    serviceFunction: 2,
+                    commandParameters: new FapiCommandParameters());
 
         return this;
       }
@@ -1802,9 +1802,9 @@ namespace FapiAccessLayer.ProductFapiService {
       public virtual SignalRouting.Communication_9_2 SendUnmuteMicrophoneCommand() {
 
         RequestBuilder.SendCommand
-                (   29,
-                    3,
-                    new FapiCommandParameters());
+                (   serviceID: 29,
+                    serviceFunction: 3,
+                    commandParameters: new FapiCommandParameters());
 
         return this;
       }
@@ -1826,12 +1826,12 @@ namespace FapiAccessLayer.ProductFapiService {
         // 4 or more cannot be held in two bits, so a fifth source needs a wider bitLength as well
         // as a new step.
         RequestBuilder.SendCommand
-                (   29,
-                    4,
-                    new FapiCommandParameters
+                (   serviceID: 29,
+                    serviceFunction: 4,
+                    commandParameters: new FapiCommandParameters
                           (       new BinaryArgument
-                                      (   (uint)sbssSource.ID,
-                                          2)));
+                                      (   argument:(uint)sbssSource.ID,
+                                          bitLength: 2)));
 
         return this;
       }

@@ -230,7 +230,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // Reads the whole vector of 6 elements at 16 bits each. The bit length and vector
                 // length must match the device's layout for 7.68, or the reply is split at the
                 // wrong boundaries.
-                RequestBuilder.ReadVector(7, 68, 16, 6, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(service: 7, parameter: 68, bitLength: 16, vectorLength: 6, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -243,7 +243,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // Reads a single element. vectorID is passed through without a range check here,
                 // and the bit length and vector length must stay identical to the whole-vector
                 // read above.
-                RequestBuilder.ReadVectorElement(7, 68, 16, vectorID, 6, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(service: 7, parameter: 68, bitLength: 16, vectorID: vectorID, vectorLength: 6, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -259,7 +259,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Each element is 8 bits. With the S8,4 format, the step is 1/16 = 0.0625, so a
                 // raw value of -16 reads as -1.0.
-                RequestBuilder.ReadVector(7, 71, 8, 6, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(service: 7, parameter: 71, bitLength: 8, vectorLength: 6, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -271,7 +271,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Single-element read of 7.71. The widths must stay in step with the whole-vector
                 // read.
-                RequestBuilder.ReadVectorElement(7, 71, 8, vectorID, 6, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(service: 7, parameter: 71, bitLength: 8, vectorID: vectorID, vectorLength: 6, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -288,7 +288,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Datalogging.Communication_13_2 GetBsohChargingCycle()
             {
                 // The elements of 7.64 are read as 12 bits each, across 6 elements.
-                RequestBuilder.ReadVector(7, 64, 12, 6, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(service: 7, parameter: 64, bitLength: 12, vectorLength: 6, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -300,7 +300,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Single-element read of 7.64. The same widths are used as in the whole-vector
                 // read.
-                RequestBuilder.ReadVectorElement(7, 64, 12, vectorID, 6, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(service: 7, parameter: 64, bitLength: 12, vectorID: vectorID, vectorLength: 6, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -313,7 +313,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // A scalar read, so it has no element-index overload. The value is read as 12
                 // bits.
-                RequestBuilder.ReadScalar(7, 61, 12, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(service: 7, parameter: 61, bitLength: 12, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -330,7 +330,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Datalogging.Communication_13_2 GetBsohFwCycleCount()
             {
                 // The elements of 7.72 are 12 bits each, so a value is at most 4095.
-                RequestBuilder.ReadVector(7, 72, 12, 6, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(service: 7, parameter: 72, bitLength: 12, vectorLength: 6, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -341,7 +341,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Datalogging.Communication_13_2 GetBsohFwCycleCount(uint vectorID)
             {
                 // Single-element read of 7.72, using the same widths as the vector read.
-                RequestBuilder.ReadVectorElement(7, 72, 12, vectorID, 6, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(service: 7, parameter: 72, bitLength: 12, vectorID: vectorID, vectorLength: 6, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -354,7 +354,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // A 12-bit scalar read of the initial cycle count.
                 // SetInitialBsohChargeCycleCountCommand writes a count of the same 12-bit width.
-                RequestBuilder.ReadScalar(7, 75, 12, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(service: 7, parameter: 75, bitLength: 12, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -366,7 +366,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Datalogging.Communication_13_2 GetBsohLastCycleCount()
             {
                 // A 12-bit scalar read.
-                RequestBuilder.ReadScalar(7, 59, 12, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(service: 7, parameter: 59, bitLength: 12, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -383,7 +383,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Datalogging.Communication_13_2 GetBsohMemo()
             {
                 // Each element of 7.67 is 4 bits, holding values 0 to 15.
-                RequestBuilder.ReadVector(7, 67, 4, 6, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(service: 7, parameter: 67, bitLength: 4, vectorLength: 6, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -394,7 +394,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Datalogging.Communication_13_2 GetBsohMemo(uint vectorID)
             {
                 // Single-element read of 7.67, using the same 4-bit width.
-                RequestBuilder.ReadVectorElement(7, 67, 4, vectorID, 6, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(service: 7, parameter: 67, bitLength: 4, vectorID: vectorID, vectorLength: 6, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -406,7 +406,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Datalogging.Communication_13_2 GetBsohPmicErrorCount()
             {
                 // A 12-bit scalar read.
-                RequestBuilder.ReadScalar(7, 60, 12, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(service: 7, parameter: 60, bitLength: 12, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -418,7 +418,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Datalogging.Communication_13_2 GetBsohRiskErrorCount()
             {
                 // A 12-bit scalar read.
-                RequestBuilder.ReadScalar(7, 62, 12, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(service: 7, parameter: 62, bitLength: 12, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -435,7 +435,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Datalogging.Communication_13_2 GetBsohStatusFlags()
             {
                 // Each element of 7.66 is 15 bits, holding values 0 to 32767.
-                RequestBuilder.ReadVector(7, 66, 15, 6, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(service: 7, parameter: 66, bitLength: 15, vectorLength: 6, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -446,7 +446,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Datalogging.Communication_13_2 GetBsohStatusFlags(uint vectorID)
             {
                 // Single-element read of 7.66, using the same 15-bit width.
-                RequestBuilder.ReadVectorElement(7, 66, 15, vectorID, 6, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(service: 7, parameter: 66, bitLength: 15, vectorID: vectorID, vectorLength: 6, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -461,7 +461,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Datalogging.Communication_13_2 GetBsohTemperature()
             {
                 // The elements of 7.65 are read as 12 bits each, across 6 elements.
-                RequestBuilder.ReadVector(7, 65, 12, 6, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(service: 7, parameter: 65, bitLength: 12, vectorLength: 6, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -472,7 +472,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Datalogging.Communication_13_2 GetBsohTemperature(uint vectorID)
             {
                 // Single-element read of 7.65, using the same widths as the vector read.
-                RequestBuilder.ReadVectorElement(7, 65, 12, vectorID, 6, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(service: 7, parameter: 65, bitLength: 12, vectorID: vectorID, vectorLength: 6, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -484,7 +484,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Datalogging.Communication_13_2 GetBsohTemperatureErrorCount()
             {
                 // A 12-bit scalar read.
-                RequestBuilder.ReadScalar(7, 63, 12, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(service: 7, parameter: 63, bitLength: 12, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -500,7 +500,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Each element is 12 bits. With 10 fractional bits, the step is 1/1024, so a raw
                 // value of 2048 reads as 2.0.
-                RequestBuilder.ReadVector(7, 70, 12, 6, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(service: 7, parameter: 70, bitLength: 12, vectorLength: 6, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -511,7 +511,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Datalogging.Communication_13_2 GetBsohVoltageAfterCharge(uint vectorID)
             {
                 // Single-element read of 7.70, using the same widths as the vector read.
-                RequestBuilder.ReadVectorElement(7, 70, 12, vectorID, 6, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(service: 7, parameter: 70, bitLength: 12, vectorID: vectorID, vectorLength: 6, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -527,7 +527,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Uses the same 12-bit, 10-fractional-bit layout as 7.70. For example, a raw value
                 // of 3072 reads as 3.0.
-                RequestBuilder.ReadVector(7, 69, 12, 6, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(service: 7, parameter: 69, bitLength: 12, vectorLength: 6, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -538,7 +538,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Datalogging.Communication_13_2 GetBsohVoltageBeforeCharge(uint vectorID)
             {
                 // Single-element read of 7.69, using the same widths as the vector read.
-                RequestBuilder.ReadVectorElement(7, 69, 12, vectorID, 6, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(service: 7, parameter: 69, bitLength: 12, vectorID: vectorID, vectorLength: 6, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -553,7 +553,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // This reads the ClientInput setting 7.3, not the output 7.3
                 // (DataLoggingScChanges). The parameter type selects between the two.
-                RequestBuilder.ReadScalar(7, 3, 2, FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(service: 7, parameter: 3, bitLength: 2, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -574,7 +574,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // The enum is cast to Step and written as 2 bits. That width allows raw values 0
                 // to 3, while the steps defined are 0 to 2. The bit length must match the read in
                 // GetDataAnalysisUsageLevel.
-                RequestBuilder.WriteScalar(7, 3, 2, FapiParameterType.ClientInput, (Step)dataAnalysisUsageLevel);
+                RequestBuilder.WriteScalar(service: 7, parameter: 3, bitLength: 2, FapiParameterType.ClientInput, (Step)dataAnalysisUsageLevel);
                 return this;
             }
         }

@@ -23,10 +23,10 @@ namespace FapiAccessLayer.ProductFapiService
                 // Payload 3 under ClientInput is written here as a 2-bit step. GetLTDScChanges
                 // reads payload 3 under ClientOutputStatus as a 14-bit counter.
                 RequestBuilder.WriteScalar(
-                    7u,
-                    3u,
-                    2,
-                    FapiParameterType.ClientInput,
+                    serviceID: 7u,
+                    payloadID: 3u,
+                    resultSize: 2,
+                    parameterType: FapiParameterType.ClientInput,
                     (Step)dataAnalysisUsageLevel);
                 // Returns this so that calls can be chained, with each call adding one request in
                 // the order it is made.
@@ -41,10 +41,10 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Datalogging.Communication_17_0 GetDataLoggingEnable()
             {
                 RequestBuilder.ReadScalar(
-                    7u,
-                    0u,
-                    1,
-                    FapiParameterType.ClientInput);
+                    serviceID: 7u,
+                    payloadID: 0u,
+                    resultSize: 1,
+                    parameterType: FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -55,10 +55,10 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Datalogging.Communication_17_0 SetDataLoggingEnable(OnOffLowercaseStep dataLoggingEnable)
             {
                 RequestBuilder.WriteScalar(
-                    7u,
-                    0u,
-                    1,
-                    FapiParameterType.ClientInput,
+                    serviceID: 7u,
+                    payloadID: 0u,
+                    resultSize: 1,
+                    parameterType: FapiParameterType.ClientInput,
                     (Step)dataLoggingEnable);
                 return this;
             }
@@ -68,10 +68,10 @@ namespace FapiAccessLayer.ProductFapiService
                 // The read-out timestamp is a 32-bit field at ClientInput payload 2. The
                 // ClientOutputStatus payload 2 read by GetLTDVcChanges is a separate 14-bit value.
                 RequestBuilder.ReadScalar(
-                    7u,
-                    2u,
-                    32,
-                    FapiParameterType.ClientInput);
+                    serviceID: 7u,
+                    payloadID: 2u,
+                    resultSize: 32,
+                    parameterType: FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -83,10 +83,10 @@ namespace FapiAccessLayer.ProductFapiService
                 // same field, so the format and resultSize must stay in agreement with the raw
                 // overload's 32 bits.
                 RequestBuilder.WriteScalar(
-                    7u,
-                    2u,
-                    32,
-                    FapiParameterType.ClientInput,
+                    serviceID: 7u,
+                    payloadID: 2u,
+                    resultSize: 32,
+                    parameterType: FapiParameterType.ClientInput,
                     new FormatParameter("ufix<32,0>"),
                     dataLoggingReadOutTimestamp);
                 return this;
@@ -97,10 +97,10 @@ namespace FapiAccessLayer.ProductFapiService
                 // The uint is passed through unconverted. Its 32-bit width exactly fills
                 // resultSize 32, so every uint value fits.
                 RequestBuilder.WriteRawScalar(
-                    7u,
-                    2u,
-                    32,
-                    FapiParameterType.ClientInput,
+                    serviceID: 7u,
+                    payloadID: 2u,
+                    resultSize: 32,
+                    parameterType: FapiParameterType.ClientInput,
                     dataLoggingReadOutTimestamp);
                 return this;
             }
@@ -111,10 +111,10 @@ namespace FapiAccessLayer.ProductFapiService
                 // payload 1 as ClientOutputStatus with a 14-bit result. Keep the parameter type
                 // paired with the payload ID when editing either one.
                 RequestBuilder.ReadScalar(
-                    7u,
-                    1u,
-                    32,
-                    FapiParameterType.ClientInput);
+                    serviceID: 7u,
+                    payloadID: 1u,
+                    resultSize: 32,
+                    parameterType: FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -123,10 +123,10 @@ namespace FapiAccessLayer.ProductFapiService
                 // Same ufix<32,0> conversion as the read-out timestamp. For example, 86400.0
                 // becomes raw 86400.
                 RequestBuilder.WriteScalar(
-                    7u,
-                    1u,
-                    32,
-                    FapiParameterType.ClientInput,
+                    serviceID: 7u,
+                    payloadID: 1u,
+                    resultSize: 32,
+                    parameterType: FapiParameterType.ClientInput,
                     new FormatParameter("ufix<32,0>"),
                     dataLoggingResetTimestamp);
                 return this;
@@ -137,10 +137,10 @@ namespace FapiAccessLayer.ProductFapiService
                 // Raw counterpart of SetDataLoggingResetTimestamp. Both overloads must target the
                 // same payload 1 and width 32.
                 RequestBuilder.WriteRawScalar(
-                    7u,
-                    1u,
-                    32,
-                    FapiParameterType.ClientInput,
+                    serviceID: 7u,
+                    payloadID: 1u,
+                    resultSize: 32,
+                    parameterType: FapiParameterType.ClientInput,
                     dataLoggingResetTimestamp);
                 return this;
             }
@@ -151,10 +151,10 @@ namespace FapiAccessLayer.ProductFapiService
                 // 26-bit part at payload 33, for 58 bits in total. Both reads are needed to get
                 // the full value.
                 RequestBuilder.ReadScalar(
-                    7u,
-                    32u,
-                    32,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 32u,
+                    resultSize: 32,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
@@ -163,10 +163,10 @@ namespace FapiAccessLayer.ProductFapiService
                 // This part is only 26 bits wide, not 32, so it must not be combined with the
                 // other part as if it were a full word.
                 RequestBuilder.ReadScalar(
-                    7u,
-                    33u,
-                    26,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 33u,
+                    resultSize: 26,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
@@ -175,10 +175,10 @@ namespace FapiAccessLayer.ProductFapiService
                 // Payload 4 under ClientInput is this 1-bit yes/no flag, while GetLTDTime reads
                 // payload 4 under ClientOutputStatus as a 36-element vector.
                 RequestBuilder.ReadScalar(
-                    7u,
-                    4u,
-                    1,
-                    FapiParameterType.ClientInput);
+                    serviceID: 7u,
+                    payloadID: 4u,
+                    resultSize: 1,
+                    parameterType: FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -187,10 +187,10 @@ namespace FapiAccessLayer.ProductFapiService
                 // A 1-bit yes/no step is written at the same payload and width that the getter
                 // reads.
                 RequestBuilder.WriteScalar(
-                    7u,
-                    4u,
-                    1,
-                    FapiParameterType.ClientInput,
+                    serviceID: 7u,
+                    payloadID: 4u,
+                    resultSize: 1,
+                    parameterType: FapiParameterType.ClientInput,
                     (Step)isLoggedDataModifiedByProgramHandling);
                 return this;
             }
@@ -200,11 +200,11 @@ namespace FapiAccessLayer.ProductFapiService
                 // A whole-vector read of 4 elements, each 32 bits. The element overload below must
                 // use the same payload, width and size.
                 RequestBuilder.ReadVector(
-                    7u,
-                    48u,
-                    32,
-                    4,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 48u,
+                    resultSize: 32,
+                    vectorSize: 4,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
@@ -213,12 +213,12 @@ namespace FapiAccessLayer.ProductFapiService
                 // Reads one element, chosen by vectorID, out of the 4. vectorSize is passed so the
                 // element can be located within the vector.
                 RequestBuilder.ReadVectorElement(
-                    7u,
-                    48u,
-                    32,
-                    vectorID,
-                    4,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 48u,
+                    resultSize: 32,
+                    vectorID: vectorID,
+                    vectorSize: 4,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
@@ -226,23 +226,23 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // A 6-element vector of 32-bit values. Keep it in step with the element overload.
                 RequestBuilder.ReadVector(
-                    7u,
-                    49u,
-                    32,
-                    6,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 49u,
+                    resultSize: 32,
+                    vectorSize: 6,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetLTDAdvValidRteSlope(uint vectorID)
             {
                 RequestBuilder.ReadVectorElement(
-                    7u,
-                    49u,
-                    32,
-                    vectorID,
-                    6,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 49u,
+                    resultSize: 32,
+                    vectorID: vectorID,
+                    vectorSize: 6,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
@@ -253,80 +253,80 @@ namespace FapiAccessLayer.ProductFapiService
                 // for mic matching, and 24 bits elsewhere. When the device layout changes, check
                 // the width of each counter separately.
                 RequestBuilder.ReadScalar(
-                    7u,
-                    42u,
-                    20,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 42u,
+                    resultSize: 20,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetLTDBtcAnchorConnectedTime()
             {
                 RequestBuilder.ReadScalar(
-                    7u,
-                    71u,
-                    24,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 71u,
+                    resultSize: 24,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetLTDBtcAnchorIdleTime()
             {
                 RequestBuilder.ReadScalar(
-                    7u,
-                    69u,
-                    24,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 69u,
+                    resultSize: 24,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetLTDBtcCallStramingTime()
             {
                 RequestBuilder.ReadScalar(
-                    7u,
-                    68u,
-                    24,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 68u,
+                    resultSize: 24,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetLTDBtcHaUcMediaStreamVolChanges()
             {
                 RequestBuilder.ReadScalar(
-                    7u,
-                    67u,
-                    24,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 67u,
+                    resultSize: 24,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetLTDBtcMediaStreamingRequests()
             {
                 RequestBuilder.ReadScalar(
-                    7u,
-                    70u,
-                    24,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 70u,
+                    resultSize: 24,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetLTDE2eFreqErr()
             {
                 RequestBuilder.ReadScalar(
-                    7u,
-                    51u,
-                    20,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 51u,
+                    resultSize: 20,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetLTDFbcActive()
             {
                 RequestBuilder.ReadScalar(
-                    7u,
-                    10u,
-                    32,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 10u,
+                    resultSize: 32,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
@@ -335,23 +335,23 @@ namespace FapiAccessLayer.ProductFapiService
                 // 6 elements of 32 bits. The element overload repeats these numbers, so any change
                 // must be made in both places.
                 RequestBuilder.ReadVector(
-                    7u,
-                    11u,
-                    32,
-                    6,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 11u,
+                    resultSize: 32,
+                    vectorSize: 6,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetLTDFbcFrequencyLocation(uint vectorID)
             {
                 RequestBuilder.ReadVectorElement(
-                    7u,
-                    11u,
-                    32,
-                    vectorID,
-                    6,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 11u,
+                    resultSize: 32,
+                    vectorID: vectorID,
+                    vectorSize: 6,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
@@ -359,23 +359,23 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // 9 elements of 24 bits each.
                 RequestBuilder.ReadVector(
-                    7u,
-                    52u,
-                    24,
-                    9,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 52u,
+                    resultSize: 24,
+                    vectorSize: 9,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetLTDHistBer(uint vectorID)
             {
                 RequestBuilder.ReadVectorElement(
-                    7u,
-                    52u,
-                    24,
-                    vectorID,
-                    9,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 52u,
+                    resultSize: 24,
+                    vectorID: vectorID,
+                    vectorSize: 9,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
@@ -383,23 +383,23 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // 3 elements of 24 bits each.
                 RequestBuilder.ReadVector(
-                    7u,
-                    58u,
-                    24,
-                    3,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 58u,
+                    resultSize: 24,
+                    vectorSize: 3,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetLTDHistogramNfc(uint vectorID)
             {
                 RequestBuilder.ReadVectorElement(
-                    7u,
-                    58u,
-                    24,
-                    vectorID,
-                    3,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 58u,
+                    resultSize: 24,
+                    vectorID: vectorID,
+                    vectorSize: 3,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
@@ -407,23 +407,23 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // 12 elements of 24 bits each.
                 RequestBuilder.ReadVector(
-                    7u,
-                    57u,
-                    24,
-                    12,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 57u,
+                    resultSize: 24,
+                    vectorSize: 12,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetLTDHistSnrLevel(uint vectorID)
             {
                 RequestBuilder.ReadVectorElement(
-                    7u,
-                    57u,
-                    24,
-                    vectorID,
-                    12,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 57u,
+                    resultSize: 24,
+                    vectorID: vectorID,
+                    vectorSize: 12,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
@@ -431,23 +431,23 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // 5 elements of 24 bits each.
                 RequestBuilder.ReadVector(
-                    7u,
-                    56u,
-                    24,
-                    5,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 56u,
+                    resultSize: 24,
+                    vectorSize: 5,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetLTDHistVcChangesExtended(uint vectorID)
             {
                 RequestBuilder.ReadVectorElement(
-                    7u,
-                    56u,
-                    24,
-                    vectorID,
-                    5,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 56u,
+                    resultSize: 24,
+                    vectorID: vectorID,
+                    vectorSize: 5,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
@@ -455,10 +455,10 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // 14 bits wide, so an unsigned value tops out at 16383.
                 RequestBuilder.ReadScalar(
-                    7u,
-                    1u,
-                    14,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 1u,
+                    resultSize: 14,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
@@ -467,43 +467,43 @@ namespace FapiAccessLayer.ProductFapiService
                 // GetLTDLevel and GetLTDTime are both 36 elements of 24 bits, but they sit at
                 // payloads 5 and 4 respectively.
                 RequestBuilder.ReadVector(
-                    7u,
-                    5u,
-                    24,
-                    36,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 5u,
+                    resultSize: 24,
+                    vectorSize: 36,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetLTDLevel(uint vectorID)
             {
                 RequestBuilder.ReadVectorElement(
-                    7u,
-                    5u,
-                    24,
-                    vectorID,
-                    36,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 5u,
+                    resultSize: 24,
+                    vectorID: vectorID,
+                    vectorSize: 36,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetLTDMiAudioHiLinkActive()
             {
                 RequestBuilder.ReadScalar(
-                    7u,
-                    34u,
-                    24,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 34u,
+                    resultSize: 24,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetLTDMiAudioLoLinkActive()
             {
                 RequestBuilder.ReadScalar(
-                    7u,
-                    36u,
-                    24,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 36u,
+                    resultSize: 24,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
@@ -511,40 +511,40 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Only 7 bits wide.
                 RequestBuilder.ReadScalar(
-                    7u,
-                    26u,
-                    7,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 26u,
+                    resultSize: 7,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetLTDMiDataLinkActive()
             {
                 RequestBuilder.ReadScalar(
-                    7u,
-                    53u,
-                    24,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 53u,
+                    resultSize: 24,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetLTDMiLinkDown()
             {
                 RequestBuilder.ReadScalar(
-                    7u,
-                    45u,
-                    24,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 45u,
+                    resultSize: 24,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetLTDMiLinkRequestFail()
             {
                 RequestBuilder.ReadScalar(
-                    7u,
-                    46u,
-                    24,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 46u,
+                    resultSize: 24,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
@@ -554,176 +554,176 @@ namespace FapiAccessLayer.ProductFapiService
                 // separate 3-bit scalar at payload 21, and GetSTDMobilityClass is 15 elements of 3
                 // bits at payload 15.
                 RequestBuilder.ReadVector(
-                    7u,
-                    35u,
-                    24,
-                    6,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 35u,
+                    resultSize: 24,
+                    vectorSize: 6,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetLTDMobilityClass(uint vectorID)
             {
                 RequestBuilder.ReadVectorElement(
-                    7u,
-                    35u,
-                    24,
-                    vectorID,
-                    6,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 35u,
+                    resultSize: 24,
+                    vectorID: vectorID,
+                    vectorSize: 6,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetLTDNfcRequests()
             {
                 RequestBuilder.ReadScalar(
-                    7u,
-                    54u,
-                    24,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 54u,
+                    resultSize: 24,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetLTDOverallTime()
             {
                 RequestBuilder.ReadScalar(
-                    7u,
-                    0u,
-                    24,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 0u,
+                    resultSize: 24,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetLTDRfLinkIdle()
             {
                 RequestBuilder.ReadScalar(
-                    7u,
-                    40u,
-                    24,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 40u,
+                    resultSize: 24,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetLTDRfOff()
             {
                 RequestBuilder.ReadScalar(
-                    7u,
-                    41u,
-                    24,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 41u,
+                    resultSize: 24,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetLTDRfReboot()
             {
                 RequestBuilder.ReadScalar(
-                    7u,
-                    44u,
-                    24,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 44u,
+                    resultSize: 24,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetLTDScChanges()
             {
                 RequestBuilder.ReadScalar(
-                    7u,
-                    3u,
-                    14,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 3u,
+                    resultSize: 14,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetLTDSlkRequests()
             {
                 RequestBuilder.ReadScalar(
-                    7u,
-                    55u,
-                    24,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 55u,
+                    resultSize: 24,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetLTDTime()
             {
                 RequestBuilder.ReadVector(
-                    7u,
-                    4u,
-                    24,
-                    36,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 4u,
+                    resultSize: 24,
+                    vectorSize: 36,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetLTDTime(uint vectorID)
             {
                 RequestBuilder.ReadVectorElement(
-                    7u,
-                    4u,
-                    24,
-                    vectorID,
-                    36,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 4u,
+                    resultSize: 24,
+                    vectorID: vectorID,
+                    vectorSize: 36,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetLTDTVStreamerCount()
             {
                 RequestBuilder.ReadScalar(
-                    7u,
-                    63u,
-                    24,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 63u,
+                    resultSize: 24,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetLTDTVStreamerPairingSuccessful()
             {
                 RequestBuilder.ReadScalar(
-                    7u,
-                    47u,
-                    24,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 47u,
+                    resultSize: 24,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetLTDTVStreamerRequestsFailed()
             {
                 RequestBuilder.ReadScalar(
-                    7u,
-                    61u,
-                    24,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 61u,
+                    resultSize: 24,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetLTDTVStreamerRequestsSuccessful()
             {
                 RequestBuilder.ReadScalar(
-                    7u,
-                    31u,
-                    24,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 31u,
+                    resultSize: 24,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetLTDTVStreamingTime()
             {
                 RequestBuilder.ReadScalar(
-                    7u,
-                    62u,
-                    24,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 62u,
+                    resultSize: 24,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetLTDVcChanges()
             {
                 RequestBuilder.ReadScalar(
-                    7u,
-                    2u,
-                    14,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 2u,
+                    resultSize: 14,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
@@ -731,20 +731,20 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // 18 bits wide, so an unsigned value tops out at 262143.
                 RequestBuilder.ReadScalar(
-                    7u,
-                    43u,
-                    18,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 43u,
+                    resultSize: 18,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetSNDClasses()
             {
                 RequestBuilder.ReadScalar(
-                    7u,
-                    24u,
-                    24,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 24u,
+                    resultSize: 24,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
@@ -752,30 +752,30 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // 21 bits wide, unlike the neighbouring 24-bit SND values.
                 RequestBuilder.ReadScalar(
-                    7u,
-                    27u,
-                    21,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 27u,
+                    resultSize: 21,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetSNDLevel()
             {
                 RequestBuilder.ReadScalar(
-                    7u,
-                    25u,
-                    16,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 25u,
+                    resultSize: 16,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetSNDMobilityClass()
             {
                 RequestBuilder.ReadScalar(
-                    7u,
-                    21u,
-                    3,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 21u,
+                    resultSize: 3,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
@@ -783,50 +783,50 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The three beam region values at payloads 37 to 39 are each 5 bits wide.
                 RequestBuilder.ReadScalar(
-                    7u,
-                    37u,
-                    5,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 37u,
+                    resultSize: 5,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetSNDRegionBeamFrontal()
             {
                 RequestBuilder.ReadScalar(
-                    7u,
-                    38u,
-                    5,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 38u,
+                    resultSize: 5,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetSNDRegionBeamLateral()
             {
                 RequestBuilder.ReadScalar(
-                    7u,
-                    39u,
-                    5,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 39u,
+                    resultSize: 5,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetSNDStepCounter()
             {
                 RequestBuilder.ReadScalar(
-                    7u,
-                    50u,
-                    24,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 50u,
+                    resultSize: 24,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetSNDWindActivity()
             {
                 RequestBuilder.ReadScalar(
-                    7u,
-                    22u,
-                    4,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 22u,
+                    resultSize: 4,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
@@ -835,23 +835,23 @@ namespace FapiAccessLayer.ProductFapiService
                 // The STD vectors below all hold 15 elements, but their element widths differ: 24,
                 // 3, 16, 4 and 24 bits. Only vectorSize is shared between them.
                 RequestBuilder.ReadVector(
-                    7u,
-                    18u,
-                    24,
-                    15,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 18u,
+                    resultSize: 24,
+                    vectorSize: 15,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetSTDClasses(uint vectorID)
             {
                 RequestBuilder.ReadVectorElement(
-                    7u,
-                    18u,
-                    24,
-                    vectorID,
-                    15,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 18u,
+                    resultSize: 24,
+                    vectorID: vectorID,
+                    vectorSize: 15,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
@@ -860,23 +860,23 @@ namespace FapiAccessLayer.ProductFapiService
                 // 15 elements, each only 3 bits wide, which gives values 0 to 7 per element when
                 // the element is an unsigned integer.
                 RequestBuilder.ReadVector(
-                    7u,
-                    14u,
-                    3,
-                    15,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 14u,
+                    resultSize: 3,
+                    vectorSize: 15,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetSTDHp(uint vectorID)
             {
                 RequestBuilder.ReadVectorElement(
-                    7u,
-                    14u,
-                    3,
-                    vectorID,
-                    15,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 14u,
+                    resultSize: 3,
+                    vectorID: vectorID,
+                    vectorSize: 15,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
@@ -884,20 +884,20 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Read as a single 32-bit scalar.
                 RequestBuilder.ReadScalar(
-                    7u,
-                    6u,
-                    32,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 6u,
+                    resultSize: 32,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetSTDLatest()
             {
                 RequestBuilder.ReadScalar(
-                    7u,
-                    12u,
-                    24,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 12u,
+                    resultSize: 24,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
@@ -905,10 +905,10 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // A 4-bit value, 0 to 15 if unsigned.
                 RequestBuilder.ReadScalar(
-                    7u,
-                    9u,
-                    4,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 9u,
+                    resultSize: 4,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
@@ -916,46 +916,46 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // 15 elements of 16 bits each.
                 RequestBuilder.ReadVector(
-                    7u,
-                    19u,
-                    16,
-                    15,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 19u,
+                    resultSize: 16,
+                    vectorSize: 15,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetSTDLevels(uint vectorID)
             {
                 RequestBuilder.ReadVectorElement(
-                    7u,
-                    19u,
-                    16,
-                    vectorID,
-                    15,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 19u,
+                    resultSize: 16,
+                    vectorID: vectorID,
+                    vectorSize: 15,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetSTDMobilityClass()
             {
                 RequestBuilder.ReadVector(
-                    7u,
-                    15u,
-                    3,
-                    15,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 15u,
+                    resultSize: 3,
+                    vectorSize: 15,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetSTDMobilityClass(uint vectorID)
             {
                 RequestBuilder.ReadVectorElement(
-                    7u,
-                    15u,
-                    3,
-                    vectorID,
-                    15,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 15u,
+                    resultSize: 3,
+                    vectorID: vectorID,
+                    vectorSize: 15,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
@@ -963,10 +963,10 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // An 8-bit value, 0 to 255 if unsigned.
                 RequestBuilder.ReadScalar(
-                    7u,
-                    13u,
-                    8,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 13u,
+                    resultSize: 8,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
@@ -974,46 +974,46 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // 15 elements of 4 bits each.
                 RequestBuilder.ReadVector(
-                    7u,
-                    17u,
-                    4,
-                    15,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 17u,
+                    resultSize: 4,
+                    vectorSize: 15,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetSTDOwnVoice(uint vectorID)
             {
                 RequestBuilder.ReadVectorElement(
-                    7u,
-                    17u,
-                    4,
-                    vectorID,
-                    15,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 17u,
+                    resultSize: 4,
+                    vectorID: vectorID,
+                    vectorSize: 15,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetSTDStepCounter()
             {
                 RequestBuilder.ReadVector(
-                    7u,
-                    7u,
-                    24,
-                    15,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 7u,
+                    resultSize: 24,
+                    vectorSize: 15,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetSTDStepCounter(uint vectorID)
             {
                 RequestBuilder.ReadVectorElement(
-                    7u,
-                    7u,
-                    24,
-                    vectorID,
-                    15,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 7u,
+                    resultSize: 24,
+                    vectorID: vectorID,
+                    vectorSize: 15,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
@@ -1022,23 +1022,23 @@ namespace FapiAccessLayer.ProductFapiService
                 // 15 elements of 4 bits each, at payload 16. GetSNDWindActivity reads a separate
                 // 4-bit scalar at payload 22.
                 RequestBuilder.ReadVector(
-                    7u,
-                    16u,
-                    4,
-                    15,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 16u,
+                    resultSize: 4,
+                    vectorSize: 15,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
             public virtual Datalogging.Communication_17_0 GetSTDWindActivity(uint vectorID)
             {
                 RequestBuilder.ReadVectorElement(
-                    7u,
-                    16u,
-                    4,
-                    vectorID,
-                    15,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 7u,
+                    payloadID: 16u,
+                    resultSize: 4,
+                    vectorID: vectorID,
+                    vectorSize: 15,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
             
@@ -1048,11 +1048,11 @@ namespace FapiAccessLayer.ProductFapiService
                 // ClientInput payload 5. GetLTDLevel uses payload 5 too, but under
                 // ClientOutputStatus, with 36 elements of 24 bits.
                 RequestBuilder.ReadVector(
-                    7u,
-                    5u,
-                    8,
-                    16,
-                    FapiParameterType.ClientInput);
+                    serviceID: 7u,
+                    payloadID: 5u,
+                    resultSize: 8,
+                    vectorSize: 16,
+                    parameterType: FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -1060,12 +1060,12 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // A single element, selected by vectorID, out of the 16 bytes of the identifier.
                 RequestBuilder.ReadVectorElement(
-                    7u,
-                    5u,
-                    8,
-                    vectorID,
-                    16,
-                    FapiParameterType.ClientInput);
+                    serviceID: 7u,
+                    payloadID: 5u,
+                    resultSize: 8,
+                    vectorID: vectorID,
+                    vectorSize: 16,
+                    parameterType: FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -1075,10 +1075,10 @@ namespace FapiAccessLayer.ProductFapiService
                 // sequence given. Each element is ufix<8,0>, so values run from 0 to 255. Sixteen
                 // elements make up the full identifier read by GetUniquePatientId.
                 RequestBuilder.WriteVector(
-                    7u,
-                    5u,
-                    8,
-                    FapiParameterType.ClientInput,
+                    serviceID: 7u,
+                    payloadID: 5u,
+                    resultSize: 8,
+                    parameterType: FapiParameterType.ClientInput,
                     new FormatParameter("ufix<8,0>"),
                     uniquePatientId);
                 return this;
@@ -1089,12 +1089,12 @@ namespace FapiAccessLayer.ProductFapiService
                 // vectorID selects one of the 16 elements, which are indexed 0 to 15 if the
                 // indexing is zero-based. vectorSize 16 must match the read overloads.
                 RequestBuilder.WriteVectorElement(
-                    7u,
-                    5u,
-                    8,
-                    vectorID,
-                    16,
-                    FapiParameterType.ClientInput,
+                    serviceID: 7u,
+                    payloadID: 5u,
+                    resultSize: 8,
+                    vectorID: vectorID,
+                    vectorSize: 16,
+                    parameterType: FapiParameterType.ClientInput,
                     new FormatParameter("ufix<8,0>"),
                     uniquePatientId);
                 return this;
@@ -1105,10 +1105,10 @@ namespace FapiAccessLayer.ProductFapiService
                 // Raw counterpart of SetUniquePatientId. Each uint is sent as an 8-bit element
                 // without format conversion, and the count comes from the sequence.
                 RequestBuilder.WriteRawVector(
-                    7u,
-                    5u,
-                    8,
-                    FapiParameterType.ClientInput,
+                    serviceID: 7u,
+                    payloadID: 5u,
+                    resultSize: 8,
+                    parameterType: FapiParameterType.ClientInput,
                     uniquePatientId);
                 return this;
             }
@@ -1118,12 +1118,12 @@ namespace FapiAccessLayer.ProductFapiService
                 // Single raw element write. vectorSize 16 and resultSize 8 must stay equal to the
                 // formatted overload.
                 RequestBuilder.WriteRawVectorElement(
-                    7u,
-                    5u,
-                    8,
-                    vectorID,
-                    16,
-                    FapiParameterType.ClientInput,
+                    serviceID: 7u,
+                    payloadID: 5u,
+                    resultSize: 8,
+                    vectorID: vectorID,
+                    vectorSize: 16,
+                    parameterType: FapiParameterType.ClientInput,
                     uniquePatientId);
                 return this;
             }
@@ -1133,8 +1133,8 @@ namespace FapiAccessLayer.ProductFapiService
                 // Commands are addressed by commandID within service 7, apart from payload IDs.
                 // Commands 0, 1, 3 and 5 take no arguments, so an empty parameter set is sent.
                 RequestBuilder.SendCommand(
-                    7u,
-                    0u,
+                    serviceID: 7u,
+                    commandID: 0u,
                     new FapiCommandParameters());
                 return this;
             }
@@ -1144,8 +1144,8 @@ namespace FapiAccessLayer.ProductFapiService
                 // commandID 1 is distinct from commandID 0 in SendLTDResetCommand. Swapping the
                 // IDs would reset the other set of statistics.
                 RequestBuilder.SendCommand(
-                    7u,
-                    1u,
+                    serviceID: 7u,
+                    commandID: 1u,
                     new FapiCommandParameters());
                 return this;
             }
@@ -1157,8 +1157,8 @@ namespace FapiAccessLayer.ProductFapiService
                 // 300. The BinaryArgument width 24 must equal the format's bit count, or the
                 // argument and its encoding disagree.
                 RequestBuilder.SendCommand(
-                    7u,
-                    2u,
+                    serviceID: 7u,
+                    commandID: 2u,
                     new FapiCommandParameters(
                         new BinaryArgument(new FormatParameter("ufix<24,0>").ConvertDoubleToRawValue(packetNumberOffset), 24)
                     ));
@@ -1169,8 +1169,8 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Command 3 sends an empty parameter set.
                 RequestBuilder.SendCommand(
-                    7u,
-                    3u,
+                    serviceID: 7u,
+                    commandID: 3u,
                     new FapiCommandParameters());
                 return this;
             }
@@ -1180,8 +1180,8 @@ namespace FapiAccessLayer.ProductFapiService
                 // Command 4 carries a 12-bit argument, so the charge cycle count fits in 0 to
                 // 4095. The format width and the BinaryArgument width must both stay 12.
                 RequestBuilder.SendCommand(
-                    7u,
-                    4u,
+                    serviceID: 7u,
+                    commandID: 4u,
                     new FapiCommandParameters(
                         new BinaryArgument(new FormatParameter("ufix<12,0>").ConvertDoubleToRawValue(initialChargeCycleCount), 12)
                     ));
@@ -1193,8 +1193,8 @@ namespace FapiAccessLayer.ProductFapiService
                 // Command 5 takes no arguments, unlike command 2, which needs a packet number
                 // offset.
                 RequestBuilder.SendCommand(
-                    7u,
-                    5u,
+                    serviceID: 7u,
+                    commandID: 5u,
                     new FapiCommandParameters());
                 return this;
             }

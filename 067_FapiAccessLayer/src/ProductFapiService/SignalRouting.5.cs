@@ -5,7 +5,7 @@ namespace FapiAccessLayer.ProductFapiService
 {
     public partial class SignalRouting : ProductFapiConfiguration.SignalRouting
     {
-        [ImplementsService(Name = "SignalRouting", ID = 29, Version = "11.0", IsReleased = false)]
+        [DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Realization.ImplementsService(Name = "SignalRouting", ID = 29, Version = "11.0", IsReleased = false)]
         [Obsolete("This is not the most recent FAPI service version, please update your feature implementation!")]
         public partial class SettingViewer_11_0 : FapiSettingViewer
         {

@@ -57,9 +57,9 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_3 GetActiveFirmwareMode()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000014,
-                    0x03,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000014,
+                    formatWordSize: 0x03,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -70,9 +70,9 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_3 GetDianaChipRevision()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000007,
-                    0x05,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000007,
+                    formatWordSize: 0x05,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -83,9 +83,9 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_3 GetDianaChipSubversion()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000012,
-                    0x05,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000012,
+                    formatWordSize: 0x05,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -97,9 +97,9 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_3 GetFapiRulesetBuildNumber()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000010,
-                    0x10,
-                    FapiParameterType.ClientOutput);
+                    serviceID: 0x2, parameterID: 0x00000010,
+                    formatWordSize: 0x10,
+                    parameterType: FapiParameterType.ClientOutput);
                 return this;
             }
 
@@ -110,27 +110,27 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_3 GetFapiRulesetMajorNumber()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x0000000E,
-                    0x08,
-                    FapiParameterType.ClientOutput);
+                    serviceID: 0x2, parameterID: 0x0000000E,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutput);
                 return this;
             }
 
             public virtual Communication_2_3 GetFapiRulesetMinorNumber()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x0000000F,
-                    0x08,
-                    FapiParameterType.ClientOutput);
+                    serviceID: 0x2, parameterID: 0x0000000F,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutput);
                 return this;
             }
 
             public virtual Communication_2_3 GetFapiRulesetRevisionNumber()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000011,
-                    0x08,
-                    FapiParameterType.ClientOutput);
+                    serviceID: 0x2, parameterID: 0x00000011,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutput);
                 return this;
             }
 
@@ -141,9 +141,9 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_3 GetFapiRulesetType()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000013,
-                    0x02,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000013,
+                    formatWordSize: 0x02,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -155,9 +155,9 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_3 GetFelixChipRevision()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000006,
-                    0x03,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000006,
+                    formatWordSize: 0x03,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -168,18 +168,18 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_3 GetFirmwareApiVersionMajor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000004,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000004,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_2_3 GetFirmwareApiVersionMinor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000005,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000005,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -190,27 +190,27 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_3 GetFirmwareBootloaderVersionMajor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x0000000C,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x0000000C,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_2_3 GetFirmwareBootloaderVersionMinor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x0000000D,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x0000000D,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_2_3 GetFirmwareVersionBranch()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000002,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000002,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -221,9 +221,9 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_3 GetFirmwareVersionBuild()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000003,
-                    0x0C,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000003,
+                    formatWordSize: 0x0C,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -235,18 +235,18 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_3 GetFirmwareVersionMajor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000000,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000000,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_2_3 GetFirmwareVersionMinor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000001,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000001,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -258,9 +258,9 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_3 GetFittingVersion()
             {
                 RequestBuilder.ReadVector(
-                    0x2, 0x00000000,
-                    0x08, 0x03,
-                    FapiParameterType.ClientInput);
+                    serviceID: 0x2, parameterID: 0x00000000,
+                    formatWordSize: 0x08, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -271,9 +271,9 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_3 GetFittingVersion(uint vectorID)
             {
                 RequestBuilder.ReadVectorElement(
-                    0x2, 0x00000000,
-                    0x08, vectorID, 0x03,
-                    FapiParameterType.ClientInput);
+                    serviceID: 0x2, parameterID: 0x00000000,
+                    formatWordSize: 0x08, vectorID: vectorID, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -286,10 +286,10 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_3 SetFittingVersion(IEnumerable<double> fittingVersion)
             {
                 RequestBuilder.WriteVector(
-                    0x2, 0x00000000,
-                    0x08,
-                    FapiParameterType.ClientInput,
-                    new FormatParameter("ufix<8,0>"), fittingVersion);
+                    serviceID: 0x2, parameterID: 0x00000000,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientInput,
+                    format: new FormatParameter("ufix<8,0>"), values: fittingVersion);
                 return this;
             }
 
@@ -300,10 +300,10 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_3 SetFittingVersion(uint vectorID, double fittingVersion)
             {
                 RequestBuilder.WriteVectorElement(
-                    0x2, 0x00000000,
-                    0x08, vectorID, 0x03,
-                    FapiParameterType.ClientInput,
-                    new FormatParameter("ufix<8,0>"), fittingVersion);
+                    serviceID: 0x2, parameterID: 0x00000000,
+                    formatWordSize: 0x08, vectorID: vectorID, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput,
+                    format: new FormatParameter("ufix<8,0>"), value: fittingVersion);
                 return this;
             }
 
@@ -314,10 +314,10 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_3 SetRawFittingVersion(IEnumerable<uint> fittingVersion)
             {
                 RequestBuilder.WriteRawVector(
-                    0x2, 0x00000000,
-                    0x08,
-                    FapiParameterType.ClientInput,
-                    fittingVersion);
+                    serviceID: 0x2, parameterID: 0x00000000,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientInput,
+                    values: fittingVersion);
                 return this;
             }
 
@@ -328,10 +328,10 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_3 SetRawFittingVersion(uint vectorID, uint fittingVersion)
             {
                 RequestBuilder.WriteRawVectorElement(
-                    0x2, 0x00000000,
-                    0x08, vectorID, 0x03,
-                    FapiParameterType.ClientInput,
-                    fittingVersion);
+                    serviceID: 0x2, parameterID: 0x00000000,
+                    formatWordSize: 0x08, vectorID: vectorID, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput,
+                    value: fittingVersion);
                 return this;
             }
 
@@ -342,9 +342,9 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_3 GetGattConfigVersion()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x0000000B,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x0000000B,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -355,18 +355,18 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_3 GetHiDbVersion()
             {
                 RequestBuilder.ReadVector(
-                    0x2, 0x00000001,
-                    0x08, 0x03,
-                    FapiParameterType.ClientInput);
+                    serviceID: 0x2, parameterID: 0x00000001,
+                    formatWordSize: 0x08, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual Communication_2_3 GetHiDbVersion(uint vectorID)
             {
                 RequestBuilder.ReadVectorElement(
-                    0x2, 0x00000001,
-                    0x08, vectorID, 0x03,
-                    FapiParameterType.ClientInput);
+                    serviceID: 0x2, parameterID: 0x00000001,
+                    formatWordSize: 0x08, vectorID: vectorID, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -377,20 +377,20 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_3 SetHiDbVersion(IEnumerable<double> hiDbVersion)
             {
                 RequestBuilder.WriteVector(
-                    0x2, 0x00000001,
-                    0x08,
-                    FapiParameterType.ClientInput,
-                    new FormatParameter("ufix<8,0>"), hiDbVersion);
+                    serviceID: 0x2, parameterID: 0x00000001,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientInput,
+                    format: new FormatParameter("ufix<8,0>"), values: hiDbVersion);
                 return this;
             }
 
             public virtual Communication_2_3 SetHiDbVersion(uint vectorID, double hiDbVersion)
             {
                 RequestBuilder.WriteVectorElement(
-                    0x2, 0x00000001,
-                    0x08, vectorID, 0x03,
-                    FapiParameterType.ClientInput,
-                    new FormatParameter("ufix<8,0>"), hiDbVersion);
+                    serviceID: 0x2, parameterID: 0x00000001,
+                    formatWordSize: 0x08, vectorID: vectorID, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput,
+                    format: new FormatParameter("ufix<8,0>"), value: hiDbVersion);
                 return this;
             }
 
@@ -400,20 +400,20 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_3 SetRawHiDbVersion(IEnumerable<uint> hiDbVersion)
             {
                 RequestBuilder.WriteRawVector(
-                    0x2, 0x00000001,
-                    0x08,
-                    FapiParameterType.ClientInput,
-                    hiDbVersion);
+                    serviceID: 0x2, parameterID: 0x00000001,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientInput,
+                    values: hiDbVersion);
                 return this;
             }
 
             public virtual Communication_2_3 SetRawHiDbVersion(uint vectorID, uint hiDbVersion)
             {
                 RequestBuilder.WriteRawVectorElement(
-                    0x2, 0x00000001,
-                    0x08, vectorID, 0x03,
-                    FapiParameterType.ClientInput,
-                    hiDbVersion);
+                    serviceID: 0x2, parameterID: 0x00000001,
+                    formatWordSize: 0x08, vectorID: vectorID, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput,
+                    value: hiDbVersion);
                 return this;
             }
 
@@ -423,9 +423,9 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_3 GetRfFirmwareVersionBuild()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x0000000A,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x0000000A,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -436,18 +436,18 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_3 GetRfFirmwareVersionMajor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000008,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000008,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_2_3 GetRfFirmwareVersionMinor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000009,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000009,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
         }
@@ -608,278 +608,278 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_4 GetActiveFirmwareMode()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000014,
-                    0x03,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000014,
+                    formatWordSize: 0x03,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_2_4 GetDianaChipRevision()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000007,
-                    0x05,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000007,
+                    formatWordSize: 0x05,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_2_4 GetDianaChipSubversion()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000012,
-                    0x05,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000012,
+                    formatWordSize: 0x05,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_2_4 GetFapiRulesetBuildNumber()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000010,
-                    0x10,
-                    FapiParameterType.ClientOutput);
+                    serviceID: 0x2, parameterID: 0x00000010,
+                    formatWordSize: 0x10,
+                    parameterType: FapiParameterType.ClientOutput);
                 return this;
             }
 
             public virtual Communication_2_4 GetFapiRulesetMajorNumber()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x0000000E,
-                    0x08,
-                    FapiParameterType.ClientOutput);
+                    serviceID: 0x2, parameterID: 0x0000000E,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutput);
                 return this;
             }
 
             public virtual Communication_2_4 GetFapiRulesetMinorNumber()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x0000000F,
-                    0x08,
-                    FapiParameterType.ClientOutput);
+                    serviceID: 0x2, parameterID: 0x0000000F,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutput);
                 return this;
             }
 
             public virtual Communication_2_4 GetFapiRulesetRevisionNumber()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000011,
-                    0x08,
-                    FapiParameterType.ClientOutput);
+                    serviceID: 0x2, parameterID: 0x00000011,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutput);
                 return this;
             }
 
             public virtual Communication_2_4 GetFapiRulesetType()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000013,
-                    0x02,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000013,
+                    formatWordSize: 0x02,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_2_4 GetFelixChipRevision()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000006,
-                    0x03,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000006,
+                    formatWordSize: 0x03,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_2_4 GetFirmwareApiVersionMajor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000004,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000004,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_2_4 GetFirmwareApiVersionMinor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000005,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000005,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_2_4 GetFirmwareBootloaderVersionMajor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x0000000C,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x0000000C,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_2_4 GetFirmwareBootloaderVersionMinor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x0000000D,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x0000000D,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_2_4 GetFirmwareVersionBranch()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000002,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000002,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_2_4 GetFirmwareVersionBuild()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000003,
-                    0x0C,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000003,
+                    formatWordSize: 0x0C,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_2_4 GetFirmwareVersionMajor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000000,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000000,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_2_4 GetFirmwareVersionMinor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000001,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000001,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_2_4 GetFittingVersion()
             {
                 RequestBuilder.ReadVector(
-                    0x2, 0x00000000,
-                    0x08, 0x03,
-                    FapiParameterType.ClientInput);
+                    serviceID: 0x2, parameterID: 0x00000000,
+                    formatWordSize: 0x08, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual Communication_2_4 GetFittingVersion(uint vectorID)
             {
                 RequestBuilder.ReadVectorElement(
-                    0x2, 0x00000000,
-                    0x08, vectorID, 0x03,
-                    FapiParameterType.ClientInput);
+                    serviceID: 0x2, parameterID: 0x00000000,
+                    formatWordSize: 0x08, vectorID: vectorID, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual Communication_2_4 SetFittingVersion(IEnumerable<double> fittingVersion)
             {
                 RequestBuilder.WriteVector(
-                    0x2, 0x00000000,
-                    0x08,
-                    FapiParameterType.ClientInput,
-                    new FormatParameter("ufix<8,0>"), fittingVersion);
+                    serviceID: 0x2, parameterID: 0x00000000,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientInput,
+                    format: new FormatParameter("ufix<8,0>"), values: fittingVersion);
                 return this;
             }
 
             public virtual Communication_2_4 SetFittingVersion(uint vectorID, double fittingVersion)
             {
                 RequestBuilder.WriteVectorElement(
-                    0x2, 0x00000000,
-                    0x08, vectorID, 0x03,
-                    FapiParameterType.ClientInput,
-                    new FormatParameter("ufix<8,0>"), fittingVersion);
+                    serviceID: 0x2, parameterID: 0x00000000,
+                    formatWordSize: 0x08, vectorID: vectorID, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput,
+                    format: new FormatParameter("ufix<8,0>"), value: fittingVersion);
                 return this;
             }
 
             public virtual Communication_2_4 SetRawFittingVersion(IEnumerable<uint> fittingVersion)
             {
                 RequestBuilder.WriteRawVector(
-                    0x2, 0x00000000,
-                    0x08,
-                    FapiParameterType.ClientInput,
-                    fittingVersion);
+                    serviceID: 0x2, parameterID: 0x00000000,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientInput,
+                    values: fittingVersion);
                 return this;
             }
 
             public virtual Communication_2_4 SetRawFittingVersion(uint vectorID, uint fittingVersion)
             {
                 RequestBuilder.WriteRawVectorElement(
-                    0x2, 0x00000000,
-                    0x08, vectorID, 0x03,
-                    FapiParameterType.ClientInput,
-                    fittingVersion);
+                    serviceID: 0x2, parameterID: 0x00000000,
+                    formatWordSize: 0x08, vectorID: vectorID, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput,
+                    value: fittingVersion);
                 return this;
             }
 
             public virtual Communication_2_4 GetGattConfigVersion()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x0000000B,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x0000000B,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_2_4 GetHiDbVersion()
             {
                 RequestBuilder.ReadVector(
-                    0x2, 0x00000001,
-                    0x08, 0x03,
-                    FapiParameterType.ClientInput);
+                    serviceID: 0x2, parameterID: 0x00000001,
+                    formatWordSize: 0x08, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual Communication_2_4 GetHiDbVersion(uint vectorID)
             {
                 RequestBuilder.ReadVectorElement(
-                    0x2, 0x00000001,
-                    0x08, vectorID, 0x03,
-                    FapiParameterType.ClientInput);
+                    serviceID: 0x2, parameterID: 0x00000001,
+                    formatWordSize: 0x08, vectorID: vectorID, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual Communication_2_4 SetHiDbVersion(IEnumerable<double> hiDbVersion)
             {
                 RequestBuilder.WriteVector(
-                    0x2, 0x00000001,
-                    0x08,
-                    FapiParameterType.ClientInput,
-                    new FormatParameter("ufix<8,0>"), hiDbVersion);
+                    serviceID: 0x2, parameterID: 0x00000001,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientInput,
+                    format: new FormatParameter("ufix<8,0>"), values: hiDbVersion);
                 return this;
             }
 
             public virtual Communication_2_4 SetHiDbVersion(uint vectorID, double hiDbVersion)
             {
                 RequestBuilder.WriteVectorElement(
-                    0x2, 0x00000001,
-                    0x08, vectorID, 0x03,
-                    FapiParameterType.ClientInput,
-                    new FormatParameter("ufix<8,0>"), hiDbVersion);
+                    serviceID: 0x2, parameterID: 0x00000001,
+                    formatWordSize: 0x08, vectorID: vectorID, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput,
+                    format: new FormatParameter("ufix<8,0>"), value: hiDbVersion);
                 return this;
             }
 
             public virtual Communication_2_4 SetRawHiDbVersion(IEnumerable<uint> hiDbVersion)
             {
                 RequestBuilder.WriteRawVector(
-                    0x2, 0x00000001,
-                    0x08,
-                    FapiParameterType.ClientInput,
-                    hiDbVersion);
+                    serviceID: 0x2, parameterID: 0x00000001,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientInput,
+                    values: hiDbVersion);
                 return this;
             }
 
             public virtual Communication_2_4 SetRawHiDbVersion(uint vectorID, uint hiDbVersion)
             {
                 RequestBuilder.WriteRawVectorElement(
-                    0x2, 0x00000001,
-                    0x08, vectorID, 0x03,
-                    FapiParameterType.ClientInput,
-                    hiDbVersion);
+                    serviceID: 0x2, parameterID: 0x00000001,
+                    formatWordSize: 0x08, vectorID: vectorID, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput,
+                    value: hiDbVersion);
                 return this;
             }
 
@@ -889,36 +889,36 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_4 GetRfChipVersion()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000015,
-                    0x20,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000015,
+                    formatWordSize: 0x20,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_2_4 GetRfFirmwareVersionBuild()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x0000000A,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x0000000A,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_2_4 GetRfFirmwareVersionMajor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000008,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000008,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_2_4 GetRfFirmwareVersionMinor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000009,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000009,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
         }
@@ -1074,269 +1074,269 @@ namespace FapiAccessLayer.ProductFapiService
                 // GattConfigVersion, which 3.1 no longer has. The word stays 3 bits, up to 8
                 // codes, decoded through ActiveFirmwareModeStep_3_1.Steps.
                 RequestBuilder.ReadScalar(
-                    0x2, 0x0000000B,
-                    0x03,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x0000000B,
+                    formatWordSize: 0x03,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_3_1 GetDianaChipRevision()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000007,
-                    0x05,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000007,
+                    formatWordSize: 0x05,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_3_1 GetDianaChipSubversion()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000012,
-                    0x05,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000012,
+                    formatWordSize: 0x05,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_3_1 GetFapiRulesetBuildNumber()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000010,
-                    0x10,
-                    FapiParameterType.ClientOutput);
+                    serviceID: 0x2, parameterID: 0x00000010,
+                    formatWordSize: 0x10,
+                    parameterType: FapiParameterType.ClientOutput);
                 return this;
             }
 
             public virtual Communication_3_1 GetFapiRulesetMajorNumber()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x0000000E,
-                    0x08,
-                    FapiParameterType.ClientOutput);
+                    serviceID: 0x2, parameterID: 0x0000000E,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutput);
                 return this;
             }
 
             public virtual Communication_3_1 GetFapiRulesetMinorNumber()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x0000000F,
-                    0x08,
-                    FapiParameterType.ClientOutput);
+                    serviceID: 0x2, parameterID: 0x0000000F,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutput);
                 return this;
             }
 
             public virtual Communication_3_1 GetFapiRulesetRevisionNumber()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000011,
-                    0x08,
-                    FapiParameterType.ClientOutput);
+                    serviceID: 0x2, parameterID: 0x00000011,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutput);
                 return this;
             }
 
             public virtual Communication_3_1 GetFapiRulesetType()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000013,
-                    0x02,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000013,
+                    formatWordSize: 0x02,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_3_1 GetFelixChipRevision()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000006,
-                    0x03,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000006,
+                    formatWordSize: 0x03,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_3_1 GetFirmwareApiVersionMajor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000004,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000004,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_3_1 GetFirmwareApiVersionMinor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000005,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000005,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_3_1 GetFirmwareBootloaderVersionMajor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x0000000C,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x0000000C,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_3_1 GetFirmwareBootloaderVersionMinor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x0000000D,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x0000000D,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_3_1 GetFirmwareVersionBranch()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000002,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000002,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_3_1 GetFirmwareVersionBuild()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000003,
-                    0x0C,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000003,
+                    formatWordSize: 0x0C,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_3_1 GetFirmwareVersionMajor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000000,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000000,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_3_1 GetFirmwareVersionMinor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000001,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000001,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_3_1 GetFittingVersion()
             {
                 RequestBuilder.ReadVector(
-                    0x2, 0x00000000,
-                    0x08, 0x03,
-                    FapiParameterType.ClientInput);
+                    serviceID: 0x2, parameterID: 0x00000000,
+                    formatWordSize: 0x08, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual Communication_3_1 GetFittingVersion(uint vectorID)
             {
                 RequestBuilder.ReadVectorElement(
-                    0x2, 0x00000000,
-                    0x08, vectorID, 0x03,
-                    FapiParameterType.ClientInput);
+                    serviceID: 0x2, parameterID: 0x00000000,
+                    formatWordSize: 0x08, vectorID: vectorID, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual Communication_3_1 SetFittingVersion(IEnumerable<double> fittingVersion)
             {
                 RequestBuilder.WriteVector(
-                    0x2, 0x00000000,
-                    0x08,
-                    FapiParameterType.ClientInput,
-                    new FormatParameter("ufix<8,0>"), fittingVersion);
+                    serviceID: 0x2, parameterID: 0x00000000,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientInput,
+                    format: new FormatParameter("ufix<8,0>"), values: fittingVersion);
                 return this;
             }
 
             public virtual Communication_3_1 SetFittingVersion(uint vectorID, double fittingVersion)
             {
                 RequestBuilder.WriteVectorElement(
-                    0x2, 0x00000000,
-                    0x08, vectorID, 0x03,
-                    FapiParameterType.ClientInput,
-                    new FormatParameter("ufix<8,0>"), fittingVersion);
+                    serviceID: 0x2, parameterID: 0x00000000,
+                    formatWordSize: 0x08, vectorID: vectorID, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput,
+                    format: new FormatParameter("ufix<8,0>"), value: fittingVersion);
                 return this;
             }
 
             public virtual Communication_3_1 SetRawFittingVersion(IEnumerable<uint> fittingVersion)
             {
                 RequestBuilder.WriteRawVector(
-                    0x2, 0x00000000,
-                    0x08,
-                    FapiParameterType.ClientInput,
-                    fittingVersion);
+                    serviceID: 0x2, parameterID: 0x00000000,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientInput,
+                    values: fittingVersion);
                 return this;
             }
 
             public virtual Communication_3_1 SetRawFittingVersion(uint vectorID, uint fittingVersion)
             {
                 RequestBuilder.WriteRawVectorElement(
-                    0x2, 0x00000000,
-                    0x08, vectorID, 0x03,
-                    FapiParameterType.ClientInput,
-                    fittingVersion);
+                    serviceID: 0x2, parameterID: 0x00000000,
+                    formatWordSize: 0x08, vectorID: vectorID, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput,
+                    value: fittingVersion);
                 return this;
             }
 
             public virtual Communication_3_1 GetHiDbVersion()
             {
                 RequestBuilder.ReadVector(
-                    0x2, 0x00000001,
-                    0x08, 0x03,
-                    FapiParameterType.ClientInput);
+                    serviceID: 0x2, parameterID: 0x00000001,
+                    formatWordSize: 0x08, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual Communication_3_1 GetHiDbVersion(uint vectorID)
             {
                 RequestBuilder.ReadVectorElement(
-                    0x2, 0x00000001,
-                    0x08, vectorID, 0x03,
-                    FapiParameterType.ClientInput);
+                    serviceID: 0x2, parameterID: 0x00000001,
+                    formatWordSize: 0x08, vectorID: vectorID, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual Communication_3_1 SetHiDbVersion(IEnumerable<double> hiDbVersion)
             {
                 RequestBuilder.WriteVector(
-                    0x2, 0x00000001,
-                    0x08,
-                    FapiParameterType.ClientInput,
-                    new FormatParameter("ufix<8,0>"), hiDbVersion);
+                    serviceID: 0x2, parameterID: 0x00000001,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientInput,
+                    format: new FormatParameter("ufix<8,0>"), values: hiDbVersion);
                 return this;
             }
 
             public virtual Communication_3_1 SetHiDbVersion(uint vectorID, double hiDbVersion)
             {
                 RequestBuilder.WriteVectorElement(
-                    0x2, 0x00000001,
-                    0x08, vectorID, 0x03,
-                    FapiParameterType.ClientInput,
-                    new FormatParameter("ufix<8,0>"), hiDbVersion);
+                    serviceID: 0x2, parameterID: 0x00000001,
+                    formatWordSize: 0x08, vectorID: vectorID, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput,
+                    format: new FormatParameter("ufix<8,0>"), value: hiDbVersion);
                 return this;
             }
 
             public virtual Communication_3_1 SetRawHiDbVersion(IEnumerable<uint> hiDbVersion)
             {
                 RequestBuilder.WriteRawVector(
-                    0x2, 0x00000001,
-                    0x08,
-                    FapiParameterType.ClientInput,
-                    hiDbVersion);
+                    serviceID: 0x2, parameterID: 0x00000001,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientInput,
+                    values: hiDbVersion);
                 return this;
             }
 
             public virtual Communication_3_1 SetRawHiDbVersion(uint vectorID, uint hiDbVersion)
             {
                 RequestBuilder.WriteRawVectorElement(
-                    0x2, 0x00000001,
-                    0x08, vectorID, 0x03,
-                    FapiParameterType.ClientInput,
-                    hiDbVersion);
+                    serviceID: 0x2, parameterID: 0x00000001,
+                    formatWordSize: 0x08, vectorID: vectorID, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput,
+                    value: hiDbVersion);
                 return this;
             }
 
@@ -1346,9 +1346,9 @@ namespace FapiAccessLayer.ProductFapiService
                 // ActiveFirmwareMode; in 2.4 it sat at 0x15. A 32-bit read, so the viewer's
                 // ufix<32,0> covers 0..4294967295.
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000014,
-                    0x20,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000014,
+                    formatWordSize: 0x20,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -1357,27 +1357,27 @@ namespace FapiAccessLayer.ProductFapiService
                 // From 3.1 on, the RF build is 16 bits (0x10), range 0..65535. In 2.3 and 2.4 it
                 // is 8 bits. SettingViewer_3_1 uses ufix<16,0> to match.
                 RequestBuilder.ReadScalar(
-                    0x2, 0x0000000A,
-                    0x10,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x0000000A,
+                    formatWordSize: 0x10,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_3_1 GetRfFirmwareVersionMajor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000008,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000008,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_3_1 GetRfFirmwareVersionMinor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000009,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000009,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
         }
@@ -1531,9 +1531,9 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_4_0 GetActiveFirmwareMode()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x0000000A,
-                    0x03,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x0000000A,
+                    formatWordSize: 0x03,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -1545,9 +1545,9 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_4_0 GetFapiRulesetBuildNumber()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x0000000F,
-                    0x10,
-                    FapiParameterType.ClientOutput);
+                    serviceID: 0x2, parameterID: 0x0000000F,
+                    formatWordSize: 0x10,
+                    parameterType: FapiParameterType.ClientOutput);
                 return this;
             }
 
@@ -1558,9 +1558,9 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_4_0 GetFapiRulesetDomainNumber()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x0000001A,
-                    0x04,
-                    FapiParameterType.ClientOutput);
+                    serviceID: 0x2, parameterID: 0x0000001A,
+                    formatWordSize: 0x04,
+                    parameterType: FapiParameterType.ClientOutput);
                 return this;
             }
 
@@ -1570,18 +1570,18 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_4_0 GetFapiRulesetMajorNumber()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x0000000D,
-                    0x08,
-                    FapiParameterType.ClientOutput);
+                    serviceID: 0x2, parameterID: 0x0000000D,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutput);
                 return this;
             }
 
             public virtual Communication_4_0 GetFapiRulesetMinorNumber()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x0000000E,
-                    0x08,
-                    FapiParameterType.ClientOutput);
+                    serviceID: 0x2, parameterID: 0x0000000E,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutput);
                 return this;
             }
 
@@ -1591,9 +1591,9 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_4_0 GetFapiRulesetRevisionNumber()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000010,
-                    0x08,
-                    FapiParameterType.ClientOutput);
+                    serviceID: 0x2, parameterID: 0x00000010,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutput);
                 return this;
             }
 
@@ -1605,9 +1605,9 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_4_0 GetFapiRulesetType()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000011,
-                    0x02,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000011,
+                    formatWordSize: 0x02,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -1618,36 +1618,36 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_4_0 GetFapiRulesetTypeNumber()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000019,
-                    0x04,
-                    FapiParameterType.ClientOutput);
+                    serviceID: 0x2, parameterID: 0x00000019,
+                    formatWordSize: 0x04,
+                    parameterType: FapiParameterType.ClientOutput);
                 return this;
             }
 
             public virtual Communication_4_0 GetFelixChipRevision()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000006,
-                    0x03,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000006,
+                    formatWordSize: 0x03,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_4_0 GetFirmwareApiVersionMajor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000004,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000004,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_4_0 GetFirmwareApiVersionMinor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000005,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000005,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -1657,27 +1657,27 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_4_0 GetFirmwareBootloaderVersionMajor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x0000000B,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x0000000B,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_4_0 GetFirmwareBootloaderVersionMinor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x0000000C,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x0000000C,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_4_0 GetFirmwareVersionBranch()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000002,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000002,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -1687,85 +1687,85 @@ namespace FapiAccessLayer.ProductFapiService
                 // in 2.3 to 3.1. The viewer switches from ufix<12,0> to ufix<32,0> to match, and a
                 // reader built for the older width would see only part of the value.
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000003,
-                    0x20,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000003,
+                    formatWordSize: 0x20,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_4_0 GetFirmwareVersionMajor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000000,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000000,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_4_0 GetFirmwareVersionMinor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000001,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000001,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_4_0 GetFittingVersion()
             {
                 RequestBuilder.ReadVector(
-                    0x2, 0x00000000,
-                    0x08, 0x03,
-                    FapiParameterType.ClientInput);
+                    serviceID: 0x2, parameterID: 0x00000000,
+                    formatWordSize: 0x08, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual Communication_4_0 GetFittingVersion(uint vectorID)
             {
                 RequestBuilder.ReadVectorElement(
-                    0x2, 0x00000000,
-                    0x08, vectorID, 0x03,
-                    FapiParameterType.ClientInput);
+                    serviceID: 0x2, parameterID: 0x00000000,
+                    formatWordSize: 0x08, vectorID: vectorID, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual Communication_4_0 SetFittingVersion(IEnumerable<double> fittingVersion)
             {
                 RequestBuilder.WriteVector(
-                    0x2, 0x00000000,
-                    0x08,
-                    FapiParameterType.ClientInput,
-                    new FormatParameter("ufix<8,0>"), fittingVersion);
+                    serviceID: 0x2, parameterID: 0x00000000,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientInput,
+                    format: new FormatParameter("ufix<8,0>"), values: fittingVersion);
                 return this;
             }
 
             public virtual Communication_4_0 SetFittingVersion(uint vectorID, double fittingVersion)
             {
                 RequestBuilder.WriteVectorElement(
-                    0x2, 0x00000000,
-                    0x08, vectorID, 0x03,
-                    FapiParameterType.ClientInput,
-                    new FormatParameter("ufix<8,0>"), fittingVersion);
+                    serviceID: 0x2, parameterID: 0x00000000,
+                    formatWordSize: 0x08, vectorID: vectorID, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput,
+                    format: new FormatParameter("ufix<8,0>"), value: fittingVersion);
                 return this;
             }
 
             public virtual Communication_4_0 SetRawFittingVersion(IEnumerable<uint> fittingVersion)
             {
                 RequestBuilder.WriteRawVector(
-                    0x2, 0x00000000,
-                    0x08,
-                    FapiParameterType.ClientInput,
-                    fittingVersion);
+                    serviceID: 0x2, parameterID: 0x00000000,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientInput,
+                    values: fittingVersion);
                 return this;
             }
 
             public virtual Communication_4_0 SetRawFittingVersion(uint vectorID, uint fittingVersion)
             {
                 RequestBuilder.WriteRawVectorElement(
-                    0x2, 0x00000000,
-                    0x08, vectorID, 0x03,
-                    FapiParameterType.ClientInput,
-                    fittingVersion);
+                    serviceID: 0x2, parameterID: 0x00000000,
+                    formatWordSize: 0x08, vectorID: vectorID, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput,
+                    value: fittingVersion);
                 return this;
             }
 
@@ -1777,9 +1777,9 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_4_0 GetHAFirmwarePackageVersionBuild()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000018,
-                    0x10,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000018,
+                    formatWordSize: 0x10,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -1792,9 +1792,9 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_4_0 GetHAFirmwarePackageVersionDomain()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000014,
-                    0x02,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000014,
+                    formatWordSize: 0x02,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -1804,27 +1804,27 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_4_0 GetHAFirmwarePackageVersionMajor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000015,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000015,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_4_0 GetHAFirmwarePackageVersionMinor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000016,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000016,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_4_0 GetHAFirmwarePackageVersionPatch()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000017,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000017,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -1835,67 +1835,67 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_4_0 GetHAFirmwarePackageVersionType()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000013,
-                    0x02,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000013,
+                    formatWordSize: 0x02,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_4_0 GetHiDbVersion()
             {
                 RequestBuilder.ReadVector(
-                    0x2, 0x00000001,
-                    0x08, 0x03,
-                    FapiParameterType.ClientInput);
+                    serviceID: 0x2, parameterID: 0x00000001,
+                    formatWordSize: 0x08, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual Communication_4_0 GetHiDbVersion(uint vectorID)
             {
                 RequestBuilder.ReadVectorElement(
-                    0x2, 0x00000001,
-                    0x08, vectorID, 0x03,
-                    FapiParameterType.ClientInput);
+                    serviceID: 0x2, parameterID: 0x00000001,
+                    formatWordSize: 0x08, vectorID: vectorID, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual Communication_4_0 SetHiDbVersion(IEnumerable<double> hiDbVersion)
             {
                 RequestBuilder.WriteVector(
-                    0x2, 0x00000001,
-                    0x08,
-                    FapiParameterType.ClientInput,
-                    new FormatParameter("ufix<8,0>"), hiDbVersion);
+                    serviceID: 0x2, parameterID: 0x00000001,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientInput,
+                    format: new FormatParameter("ufix<8,0>"), values: hiDbVersion);
                 return this;
             }
 
             public virtual Communication_4_0 SetHiDbVersion(uint vectorID, double hiDbVersion)
             {
                 RequestBuilder.WriteVectorElement(
-                    0x2, 0x00000001,
-                    0x08, vectorID, 0x03,
-                    FapiParameterType.ClientInput,
-                    new FormatParameter("ufix<8,0>"), hiDbVersion);
+                    serviceID: 0x2, parameterID: 0x00000001,
+                    formatWordSize: 0x08, vectorID: vectorID, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput,
+                    format: new FormatParameter("ufix<8,0>"), value: hiDbVersion);
                 return this;
             }
 
             public virtual Communication_4_0 SetRawHiDbVersion(IEnumerable<uint> hiDbVersion)
             {
                 RequestBuilder.WriteRawVector(
-                    0x2, 0x00000001,
-                    0x08,
-                    FapiParameterType.ClientInput,
-                    hiDbVersion);
+                    serviceID: 0x2, parameterID: 0x00000001,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientInput,
+                    values: hiDbVersion);
                 return this;
             }
 
             public virtual Communication_4_0 SetRawHiDbVersion(uint vectorID, uint hiDbVersion)
             {
                 RequestBuilder.WriteRawVectorElement(
-                    0x2, 0x00000001,
-                    0x08, vectorID, 0x03,
-                    FapiParameterType.ClientInput,
-                    hiDbVersion);
+                    serviceID: 0x2, parameterID: 0x00000001,
+                    formatWordSize: 0x08, vectorID: vectorID, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput,
+                    value: hiDbVersion);
                 return this;
             }
 
@@ -1906,9 +1906,9 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_4_0 GetRfChipVersion()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000012,
-                    0x20,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000012,
+                    formatWordSize: 0x20,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -1919,27 +1919,27 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_4_0 GetRfFirmwareVersionBuild()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000009,
-                    0x10,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000009,
+                    formatWordSize: 0x10,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_4_0 GetRfFirmwareVersionMajor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000007,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000007,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_4_0 GetRfFirmwareVersionMinor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000008,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000008,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
         }
@@ -2122,9 +2122,9 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_0 GetActiveFirmwareMode()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x0000000A,
-                    0x03,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x0000000A,
+                    formatWordSize: 0x03,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -2135,27 +2135,27 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_0 GetFapiRulesetBuildNumber()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x0000000F,
-                    0x10,
-                    FapiParameterType.ClientOutput);
+                    serviceID: 0x2, parameterID: 0x0000000F,
+                    formatWordSize: 0x10,
+                    parameterType: FapiParameterType.ClientOutput);
                 return this;
             }
 
             public virtual Communication_5_0 GetFapiRulesetMajorNumber()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x0000000D,
-                    0x08,
-                    FapiParameterType.ClientOutput);
+                    serviceID: 0x2, parameterID: 0x0000000D,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutput);
                 return this;
             }
 
             public virtual Communication_5_0 GetFapiRulesetMinorNumber()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x0000000E,
-                    0x08,
-                    FapiParameterType.ClientOutput);
+                    serviceID: 0x2, parameterID: 0x0000000E,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutput);
                 return this;
             }
 
@@ -2167,9 +2167,9 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_0 GetFapiRulesetPlatformNumber()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000010,
-                    0x08,
-                    FapiParameterType.ClientOutput);
+                    serviceID: 0x2, parameterID: 0x00000010,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutput);
                 return this;
             }
 
@@ -2180,63 +2180,63 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_0 GetFapiRulesetType()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000011,
-                    0x02,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000011,
+                    formatWordSize: 0x02,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_5_0 GetFelixChipRevision()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000006,
-                    0x03,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000006,
+                    formatWordSize: 0x03,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_5_0 GetFirmwareApiVersionMajor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000004,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000004,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_5_0 GetFirmwareApiVersionMinor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000005,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000005,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_5_0 GetFirmwareBootloaderVersionMajor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x0000000B,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x0000000B,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_5_0 GetFirmwareBootloaderVersionMinor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x0000000C,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x0000000C,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_5_0 GetFirmwareVersionBranch()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000002,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000002,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -2246,143 +2246,143 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_0 GetFirmwareVersionBuild()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000003,
-                    0x20,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000003,
+                    formatWordSize: 0x20,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_5_0 GetFirmwareVersionMajor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000000,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000000,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_5_0 GetFirmwareVersionMinor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000001,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000001,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_5_0 GetFittingVersion()
             {
                 RequestBuilder.ReadVector(
-                    0x2, 0x00000000,
-                    0x08, 0x03,
-                    FapiParameterType.ClientInput);
+                    serviceID: 0x2, parameterID: 0x00000000,
+                    formatWordSize: 0x08, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual Communication_5_0 GetFittingVersion(uint vectorID)
             {
                 RequestBuilder.ReadVectorElement(
-                    0x2, 0x00000000,
-                    0x08, vectorID, 0x03,
-                    FapiParameterType.ClientInput);
+                    serviceID: 0x2, parameterID: 0x00000000,
+                    formatWordSize: 0x08, vectorID: vectorID, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual Communication_5_0 SetFittingVersion(IEnumerable<double> fittingVersion)
             {
                 RequestBuilder.WriteVector(
-                    0x2, 0x00000000,
-                    0x08,
-                    FapiParameterType.ClientInput,
-                    new FormatParameter("ufix<8,0>"), fittingVersion);
+                    serviceID: 0x2, parameterID: 0x00000000,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientInput,
+                    format: new FormatParameter("ufix<8,0>"), values: fittingVersion);
                 return this;
             }
 
             public virtual Communication_5_0 SetFittingVersion(uint vectorID, double fittingVersion)
             {
                 RequestBuilder.WriteVectorElement(
-                    0x2, 0x00000000,
-                    0x08, vectorID, 0x03,
-                    FapiParameterType.ClientInput,
-                    new FormatParameter("ufix<8,0>"), fittingVersion);
+                    serviceID: 0x2, parameterID: 0x00000000,
+                    formatWordSize: 0x08, vectorID: vectorID, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput,
+                    format: new FormatParameter("ufix<8,0>"), value: fittingVersion);
                 return this;
             }
 
             public virtual Communication_5_0 SetRawFittingVersion(IEnumerable<uint> fittingVersion)
             {
                 RequestBuilder.WriteRawVector(
-                    0x2, 0x00000000,
-                    0x08,
-                    FapiParameterType.ClientInput,
-                    fittingVersion);
+                    serviceID: 0x2, parameterID: 0x00000000,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientInput,
+                    values: fittingVersion);
                 return this;
             }
 
             public virtual Communication_5_0 SetRawFittingVersion(uint vectorID, uint fittingVersion)
             {
                 RequestBuilder.WriteRawVectorElement(
-                    0x2, 0x00000000,
-                    0x08, vectorID, 0x03,
-                    FapiParameterType.ClientInput,
-                    fittingVersion);
+                    serviceID: 0x2, parameterID: 0x00000000,
+                    formatWordSize: 0x08, vectorID: vectorID, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput,
+                    value: fittingVersion);
                 return this;
             }
 
             public virtual Communication_5_0 GetHiDbVersion()
             {
                 RequestBuilder.ReadVector(
-                    0x2, 0x00000001,
-                    0x08, 0x03,
-                    FapiParameterType.ClientInput);
+                    serviceID: 0x2, parameterID: 0x00000001,
+                    formatWordSize: 0x08, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual Communication_5_0 GetHiDbVersion(uint vectorID)
             {
                 RequestBuilder.ReadVectorElement(
-                    0x2, 0x00000001,
-                    0x08, vectorID, 0x03,
-                    FapiParameterType.ClientInput);
+                    serviceID: 0x2, parameterID: 0x00000001,
+                    formatWordSize: 0x08, vectorID: vectorID, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual Communication_5_0 SetHiDbVersion(IEnumerable<double> hiDbVersion)
             {
                 RequestBuilder.WriteVector(
-                    0x2, 0x00000001,
-                    0x08,
-                    FapiParameterType.ClientInput,
-                    new FormatParameter("ufix<8,0>"), hiDbVersion);
+                    serviceID: 0x2, parameterID: 0x00000001,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientInput,
+                    format: new FormatParameter("ufix<8,0>"), values: hiDbVersion);
                 return this;
             }
 
             public virtual Communication_5_0 SetHiDbVersion(uint vectorID, double hiDbVersion)
             {
                 RequestBuilder.WriteVectorElement(
-                    0x2, 0x00000001,
-                    0x08, vectorID, 0x03,
-                    FapiParameterType.ClientInput,
-                    new FormatParameter("ufix<8,0>"), hiDbVersion);
+                    serviceID: 0x2, parameterID: 0x00000001,
+                    formatWordSize: 0x08, vectorID: vectorID, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput,
+                    format: new FormatParameter("ufix<8,0>"), value: hiDbVersion);
                 return this;
             }
 
             public virtual Communication_5_0 SetRawHiDbVersion(IEnumerable<uint> hiDbVersion)
             {
                 RequestBuilder.WriteRawVector(
-                    0x2, 0x00000001,
-                    0x08,
-                    FapiParameterType.ClientInput,
-                    hiDbVersion);
+                    serviceID: 0x2, parameterID: 0x00000001,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientInput,
+                    values: hiDbVersion);
                 return this;
             }
 
             public virtual Communication_5_0 SetRawHiDbVersion(uint vectorID, uint hiDbVersion)
             {
                 RequestBuilder.WriteRawVectorElement(
-                    0x2, 0x00000001,
-                    0x08, vectorID, 0x03,
-                    FapiParameterType.ClientInput,
-                    hiDbVersion);
+                    serviceID: 0x2, parameterID: 0x00000001,
+                    formatWordSize: 0x08, vectorID: vectorID, vectorSize: 0x03,
+                    parameterType: FapiParameterType.ClientInput,
+                    value: hiDbVersion);
                 return this;
             }
 
@@ -2392,36 +2392,36 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_0 GetRfChipVersion()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000012,
-                    0x20,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000012,
+                    formatWordSize: 0x20,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_5_0 GetRfFirmwareVersionBuild()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000009,
-                    0x10,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000009,
+                    formatWordSize: 0x10,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_5_0 GetRfFirmwareVersionMajor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000007,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000007,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Communication_5_0 GetRfFirmwareVersionMinor()
             {
                 RequestBuilder.ReadScalar(
-                    0x2, 0x00000008,
-                    0x08,
-                    FapiParameterType.ClientOutputStatus);
+                    serviceID: 0x2, parameterID: 0x00000008,
+                    formatWordSize: 0x08,
+                    parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
         }

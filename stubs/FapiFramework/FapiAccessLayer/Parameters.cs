@@ -86,7 +86,7 @@ namespace FapiAccessLayer
 
     /// <summary>Marks the generated class that implements one version of a FAPI service.</summary>
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true, Inherited = false)]
-    public sealed class ImplementsServiceAttribute : Attribute
+    public class ImplementsServiceAttribute : Attribute
     {
         public ImplementsServiceAttribute()
         {
@@ -283,14 +283,14 @@ namespace FapiAccessLayer
     /// <summary>One command argument: a raw value sent in the given number of bits.</summary>
     public sealed class BinaryArgument
     {
-        public BinaryArgument(long value, uint bitLength)
+        public BinaryArgument(long argument, uint bitLength)
         {
-            if (value < 0 || value > uint.MaxValue || (bitLength < 32 && value > FormatParameter.Mask((int)bitLength)))
+            if (argument < 0 || argument > uint.MaxValue || (bitLength < 32 && argument > FormatParameter.Mask((int)bitLength)))
             {
-                throw new ArgumentOutOfRangeException(nameof(value), value, $"{value} does not fit {bitLength} bits.");
+                throw new ArgumentOutOfRangeException(nameof(argument), argument, $"{argument} does not fit {bitLength} bits.");
             }
 
-            Value = (uint)value;
+            Value = (uint)argument;
             BitLength = bitLength;
         }
 
@@ -348,5 +348,13 @@ namespace FapiAccessLayer
 
             return values;
         }
+    }
+}
+
+namespace DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Realization
+{
+    /// <summary>The service attribute under the name some generated files write.</summary>
+    public sealed class ImplementsServiceAttribute : FapiAccessLayer.ImplementsServiceAttribute
+    {
     }
 }

@@ -16,7 +16,7 @@ namespace FapiAccessLayer
 
         void Write(NumericFapiParameterID id, uint bitLength, int? program, uint? vectorIndex, uint vectorLength, IEnumerable<uint> rawValues);
 
-        void SendCommand(uint serviceId, uint commandId, FapiCommandParameters parameters);
+        void SendCommand(uint serviceID, uint commandID, FapiCommandParameters commandParameters);
     }
 
     internal sealed class FapiRequestBuilder : IFapiRequestBuilder
@@ -42,8 +42,8 @@ namespace FapiAccessLayer
             Request.Add(new FapiRequestEntry { Operation = FapiOperation.Write, ParameterID = id, BitLength = (int)bitLength, Program = program, VectorIndex = vectorIndex, VectorLength = vectorLength, Values = values });
         }
 
-        public void SendCommand(uint serviceId, uint commandId, FapiCommandParameters parameters) =>
-            Request.Add(new FapiRequestEntry { Operation = FapiOperation.Command, ParameterID = new NumericFapiParameterID(serviceId, commandId, FapiParameterType.Command), Arguments = parameters.ToBytes() });
+        public void SendCommand(uint serviceID, uint commandID, FapiCommandParameters commandParameters) =>
+            Request.Add(new FapiRequestEntry { Operation = FapiOperation.Command, ParameterID = new NumericFapiParameterID(serviceID, commandID, FapiParameterType.Command), Arguments = commandParameters.ToBytes() });
     }
 
     /// <summary>
@@ -100,14 +100,8 @@ namespace FapiAccessLayer
         public static void WriteVector(this IFapiRequestBuilder builder, uint serviceId, uint parameter, uint parameterLibraryID, FapiParameterType parameterType, FormatParameter format, IEnumerable<double> values) =>
             builder.WriteRawVector(serviceId, parameter, parameterLibraryID, parameterType, null, values.Select(format.ConvertDoubleToRawValue));
 
-        public static void WriteVector(this IFapiRequestBuilder builder, uint serviceId, uint parameter, uint parameterLibraryID, FapiParameterType parameterType, FormatParameter format, int program, IEnumerable<double> values) =>
-            builder.WriteRawVector(serviceId, parameter, parameterLibraryID, parameterType, program, values.Select(format.ConvertDoubleToRawValue));
-
         public static void WriteVector(this IFapiRequestBuilder builder, uint serviceId, uint parameter, uint parameterLibraryID, FapiParameterType parameterType, FormatParameter format, FormulaParameter formula, IEnumerable<double> values) =>
             builder.WriteRawVector(serviceId, parameter, parameterLibraryID, parameterType, null, values.Select(v => format.ConvertDoubleToRawValue(formula.Evaluate(v))));
-
-        public static void WriteVector(this IFapiRequestBuilder builder, uint serviceId, uint parameter, uint parameterLibraryID, FapiParameterType parameterType, FormatParameter format, FormulaParameter formula, int program, IEnumerable<double> values) =>
-            builder.WriteRawVector(serviceId, parameter, parameterLibraryID, parameterType, program, values.Select(v => format.ConvertDoubleToRawValue(formula.Evaluate(v))));
 
         public static void WriteRawVectorElement(this IFapiRequestBuilder builder, uint serviceId, uint parameter, uint parameterLibraryID, uint vectorIndex, uint parameterMaxSize, FapiParameterType parameterType, uint value) =>
             builder.WriteRawVectorElement(serviceId, parameter, parameterLibraryID, vectorIndex, parameterMaxSize, parameterType, null, value);
@@ -124,14 +118,8 @@ namespace FapiAccessLayer
         public static void WriteVectorElement(this IFapiRequestBuilder builder, uint serviceId, uint parameter, uint parameterLibraryID, uint vectorIndex, uint parameterMaxSize, FapiParameterType parameterType, FormatParameter format, double value) =>
             builder.WriteRawVectorElement(serviceId, parameter, parameterLibraryID, vectorIndex, parameterMaxSize, parameterType, null, format.ConvertDoubleToRawValue(value));
 
-        public static void WriteVectorElement(this IFapiRequestBuilder builder, uint serviceId, uint parameter, uint parameterLibraryID, uint vectorIndex, uint parameterMaxSize, FapiParameterType parameterType, FormatParameter format, int program, double value) =>
-            builder.WriteRawVectorElement(serviceId, parameter, parameterLibraryID, vectorIndex, parameterMaxSize, parameterType, program, format.ConvertDoubleToRawValue(value));
-
         public static void WriteVectorElement(this IFapiRequestBuilder builder, uint serviceId, uint parameter, uint parameterLibraryID, uint vectorIndex, uint parameterMaxSize, FapiParameterType parameterType, FormatParameter format, FormulaParameter formula, double value) =>
             builder.WriteRawVectorElement(serviceId, parameter, parameterLibraryID, vectorIndex, parameterMaxSize, parameterType, null, format.ConvertDoubleToRawValue(formula.Evaluate(value)));
-
-        public static void WriteVectorElement(this IFapiRequestBuilder builder, uint serviceId, uint parameter, uint parameterLibraryID, uint vectorIndex, uint parameterMaxSize, FapiParameterType parameterType, FormatParameter format, FormulaParameter formula, int program, double value) =>
-            builder.WriteRawVectorElement(serviceId, parameter, parameterLibraryID, vectorIndex, parameterMaxSize, parameterType, program, format.ConvertDoubleToRawValue(formula.Evaluate(value)));
 
         private static uint Raw(Step step) =>
             step.ID >= 0 ? (uint)step.ID : throw new ArgumentException($"The step '{step.Name}' cannot be written.", nameof(step));
