@@ -352,90 +352,90 @@ namespace FapiAccessLayer.ProductFapiService
             /// used by the 5.8 viewer above. When one side changes, the other must be checked too,
             /// or the two versions stop describing the same parameter.
             /// </summary>
-            public static readonly FapiParameter AcceptableBerMaster;
-            public static readonly FapiParameter AcceptableBerSlave;
+            public static readonly FapiParameter AcceptableBerMaster = new NumericFapiParameter( 38u, 22u, FapiParameterType.ProductInput, new FormatParameter("ufix<24,23>"));
+            public static readonly FapiParameter AcceptableBerSlave = new NumericFapiParameter( 38u, 14u, FapiParameterType.ProductInput, new FormatParameter("ufix<24,23>"));
             /// <summary>
             /// Step-valued entries such as this one are declared without a FormatParameter. Only
             /// numeric and vector values carry a format, and the step values come from the step
             /// types named in the viewer.
             /// </summary>
-            public static readonly FapiParameter DynamicAdvertisingEnable;
-            public static readonly FapiParameter E2eLightModeAvailable;
-            public static readonly FapiParameter E2eLightModeEnable;
-            public static readonly FapiParameter E2eLightModeIsActive;
+            public static readonly FapiParameter DynamicAdvertisingEnable = new NumericFapiParameter( 38u, 32u, FapiParameterType.ClientInput);
+            public static readonly FapiParameter E2eLightModeAvailable = new NumericFapiParameter( 38u, 33u, FapiParameterType.ProductInput);
+            public static readonly FapiParameter E2eLightModeEnable = new NumericFapiParameter( 38u, 19u, FapiParameterType.ClientInput);
+            public static readonly FapiParameter E2eLightModeIsActive = new NumericFapiParameter( 38u, 9u, FapiParameterType.ClientOutput);
             /// <summary>
             /// Signed, like the viewer's entry: −32..31.
             /// </summary>
-            public static readonly FapiParameter FelixWirelessFrTrimOffset;
-            public static readonly FapiParameter IsRfAvailable;
-            public static readonly FapiParameter IsWlsTrimmed;
-            public static readonly FapiParameter MiBerTestLocalBer;
-            public static readonly FapiParameter MiBerTestRemoteBer;
-            public static readonly FapiParameter MiBerTestResult;
+            public static readonly FapiParameter FelixWirelessFrTrimOffset = new NumericFapiParameter( 38u, 16u, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"));
+            public static readonly FapiParameter IsRfAvailable = new NumericFapiParameter( 38u, 1u, FapiParameterType.ClientOutput);
+            public static readonly FapiParameter IsWlsTrimmed = new NumericFapiParameter( 38u, 15u, FapiParameterType.ClientInput);
+            public static readonly FapiParameter MiBerTestLocalBer = new NumericFapiParameter( 38u, 11u, FapiParameterType.ClientOutputStatus, new FormatParameter("ufix<24,23>"));
+            public static readonly FapiParameter MiBerTestRemoteBer = new NumericFapiParameter( 38u, 10u, FapiParameterType.ClientOutputStatus, new FormatParameter("ufix<24,23>"));
+            public static readonly FapiParameter MiBerTestResult = new NumericFapiParameter( 38u, 12u, FapiParameterType.ClientOutputStatus);
             /// <summary>
             /// Widths differ within the trim group: 9 bits here, 6 bits for Fm and Fp.
             /// </summary>
-            public static readonly FapiParameter MiBerTestTrimValueF0;
-            public static readonly FapiParameter MiBerTestTrimValueFm;
-            public static readonly FapiParameter MiBerTestTrimValueFp;
-            public static readonly FapiParameter MiWlsReceiverFilterCoeff;
-            public static readonly FapiParameter MiWlsTransmitterFilterCoeff;
-            public static readonly FapiParameter RafBank0TxPower;
-            public static readonly FapiParameter RafBank1TxPower;
-            public static readonly FapiParameter RafBank2TxPower;
-            public static readonly FapiParameter RafTxPowerLevelAble2WayStream;
-            public static readonly FapiParameter RafTxPowerLevelAshaStream;
-            public static readonly FapiParameter RafTxPowerLevelConnection;
-            public static readonly FapiParameter RafTxPowerLevelNonPairing;
-            public static readonly FapiParameter RafTxPowerLevelPairing;
+            public static readonly FapiParameter MiBerTestTrimValueF0 = new NumericFapiParameter( 38u, 15u, FapiParameterType.ClientOutputStatus, new FormatParameter("ufix<9,0>"));
+            public static readonly FapiParameter MiBerTestTrimValueFm = new NumericFapiParameter( 38u, 13u, FapiParameterType.ClientOutputStatus, new FormatParameter("ufix<6,0>"));
+            public static readonly FapiParameter MiBerTestTrimValueFp = new NumericFapiParameter( 38u, 14u, FapiParameterType.ClientOutputStatus, new FormatParameter("ufix<6,0>"));
+            public static readonly FapiParameter MiWlsReceiverFilterCoeff = new NumericFapiParameter( 38u, 21u, FapiParameterType.ProductInput, new FormatParameter("ufix<8,0>"));
+            public static readonly FapiParameter MiWlsTransmitterFilterCoeff = new NumericFapiParameter( 38u, 20u, FapiParameterType.ProductInput, new FormatParameter("ufix<8,0>"));
+            public static readonly FapiParameter RafBank0TxPower = new NumericFapiParameter( 38u, 23u, FapiParameterType.ProductInput, new FormatParameter("ufix<4,0>"));
+            public static readonly FapiParameter RafBank1TxPower = new NumericFapiParameter( 38u, 24u, FapiParameterType.ProductInput, new FormatParameter("ufix<4,0>"));
+            public static readonly FapiParameter RafBank2TxPower = new NumericFapiParameter( 38u, 25u, FapiParameterType.ProductInput, new FormatParameter("ufix<4,0>"));
+            public static readonly FapiParameter RafTxPowerLevelAble2WayStream = new NumericFapiParameter( 38u, 36u, FapiParameterType.ProductInput, new FormatParameter("ufix<4,0>"));
+            public static readonly FapiParameter RafTxPowerLevelAshaStream = new NumericFapiParameter( 38u, 26u, FapiParameterType.ProductInput, new FormatParameter("ufix<4,0>"));
+            public static readonly FapiParameter RafTxPowerLevelConnection = new NumericFapiParameter( 38u, 27u, FapiParameterType.ProductInput, new FormatParameter("ufix<4,0>"));
+            public static readonly FapiParameter RafTxPowerLevelNonPairing = new NumericFapiParameter( 38u, 28u, FapiParameterType.ProductInput, new FormatParameter("ufix<4,0>"));
+            public static readonly FapiParameter RafTxPowerLevelPairing = new NumericFapiParameter( 38u, 29u, FapiParameterType.ProductInput, new FormatParameter("ufix<4,0>"));
             /// <summary>
             /// Signed 8-bit, unlike the other transmit power entries, which are all 0..15.
             /// </summary>
-            public static readonly FapiParameter RafTxPowerLevelPairingInAdData;
-            public static readonly FapiParameter RafTxPowerLevelScan;
+            public static readonly FapiParameter RafTxPowerLevelPairingInAdData = new NumericFapiParameter( 38u, 31u, FapiParameterType.ProductInput, new FormatParameter("fix<8,0>"));
+            public static readonly FapiParameter RafTxPowerLevelScan = new NumericFapiParameter( 38u, 30u, FapiParameterType.ProductInput, new FormatParameter("ufix<4,0>"));
             /// <summary>
             /// Index 12 is also MiBerTestResult as a ClientOutputStatus. The type is what separates
             /// them.
             /// </summary>
-            public static readonly FapiParameter ResonanceCircuitQuality;
-            public static readonly FapiParameter RfAshaAllowed;
-            public static readonly FapiParameter RfAshaAvailable;
-            public static readonly FapiParameter RfAvailable;
-            public static readonly FapiParameter RfBootState;
-            public static readonly FapiParameter RfDeviceNameString;
-            public static readonly FapiParameter RfHiIdOverride;
+            public static readonly FapiParameter ResonanceCircuitQuality = new NumericFapiParameter( 38u, 12u, FapiParameterType.ProductInput);
+            public static readonly FapiParameter RfAshaAllowed = new NumericFapiParameter( 38u, 35u, FapiParameterType.ProductInput);
+            public static readonly FapiParameter RfAshaAvailable = new NumericFapiParameter( 38u, 17u, FapiParameterType.ClientOutput);
+            public static readonly FapiParameter RfAvailable = new NumericFapiParameter( 38u, 2u, FapiParameterType.ProductInput);
+            public static readonly FapiParameter RfBootState = new NumericFapiParameter( 38u, 5u, FapiParameterType.ClientOutputStatus);
+            public static readonly FapiParameter RfDeviceNameString = new NumericFapiParameter( 38u, 9u, FapiParameterType.ClientInput, new FormatParameter("ufix<16,0>"));
+            public static readonly FapiParameter RfHiIdOverride = new NumericFapiParameter( 38u, 8u, FapiParameterType.ClientInput, new FormatParameter("ufix<24,0>"));
             /// <summary>
             /// Two 24-bit halves, 48 bits in total, defined as separate parameters.
             /// </summary>
-            public static readonly FapiParameter RfMacAddressHigh;
-            public static readonly FapiParameter RfMacAddressLow;
-            public static readonly FapiParameter RfManufacturerString;
-            public static readonly FapiParameter RfMfiAndRfAccessoriesAllowed;
-            public static readonly FapiParameter RfMfiAndRfAccessoriesAvailable;
-            public static readonly FapiParameter RfMfiOneDeviceOnly;
-            public static readonly FapiParameter RfModelNumberString;
-            public static readonly FapiParameter RfOperatingMode;
-            public static readonly FapiParameter RfPartnerId;
+            public static readonly FapiParameter RfMacAddressHigh = new NumericFapiParameter( 38u, 2u, FapiParameterType.ClientOutputStatus, new FormatParameter("ufix<24,0>"));
+            public static readonly FapiParameter RfMacAddressLow = new NumericFapiParameter( 38u, 3u, FapiParameterType.ClientOutputStatus, new FormatParameter("ufix<24,0>"));
+            public static readonly FapiParameter RfManufacturerString = new NumericFapiParameter( 38u, 10u, FapiParameterType.ClientInput, new FormatParameter("ufix<8,0>"));
+            public static readonly FapiParameter RfMfiAndRfAccessoriesAllowed = new NumericFapiParameter( 38u, 34u, FapiParameterType.ProductInput);
+            public static readonly FapiParameter RfMfiAndRfAccessoriesAvailable = new NumericFapiParameter( 38u, 16u, FapiParameterType.ClientOutput);
+            public static readonly FapiParameter RfMfiOneDeviceOnly = new NumericFapiParameter( 38u, 37u, FapiParameterType.ClientInput);
+            public static readonly FapiParameter RfModelNumberString = new NumericFapiParameter( 38u, 18u, FapiParameterType.ClientInput, new FormatParameter("ufix<16,0>"));
+            public static readonly FapiParameter RfOperatingMode = new NumericFapiParameter( 38u, 4u, FapiParameterType.ClientOutputStatus);
+            public static readonly FapiParameter RfPartnerId = new NumericFapiParameter( 38u, 7u, FapiParameterType.ClientInput, new FormatParameter("ufix<24,0>"));
             /// <summary>
             /// Widest value in this class, 0..4,294,967,295.
             /// </summary>
-            public static readonly FapiParameter RfProductionTestOutput;
-            public static readonly FapiParameter RfProductionTestStatus;
-            public static readonly FapiParameter SyncPulseTreshold;
-            public static readonly FapiParameter TinnitusVcBinauralSynchronization;
-            public static readonly FapiParameter VcBinauralSynchronization;
-            public static readonly FapiParameter WirelessEnable;
+            public static readonly FapiParameter RfProductionTestOutput = new NumericFapiParameter( 38u, 6u, FapiParameterType.ClientOutputStatus, new FormatParameter("ufix<32,0>"));
+            public static readonly FapiParameter RfProductionTestStatus = new NumericFapiParameter( 38u, 7u, FapiParameterType.ClientOutputStatus);
+            public static readonly FapiParameter SyncPulseTreshold = new NumericFapiParameter( 38u, 13u, FapiParameterType.ProductInput);
+            public static readonly FapiParameter TinnitusVcBinauralSynchronization = new NumericFapiParameter( 38u, 5u, FapiParameterType.ClientInput);
+            public static readonly FapiParameter VcBinauralSynchronization = new NumericFapiParameter( 38u, 4u, FapiParameterType.ClientInput);
+            public static readonly FapiParameter WirelessEnable = new NumericFapiParameter( 38u, 0u, FapiParameterType.ClientInput);
             /// <summary>
             /// Same index 0 as WirelessEnable, told apart only by ClientOutputStatus versus
             /// ClientInput.
             /// </summary>
-            public static readonly FapiParameter WirelessMiSyncState;
-            public static readonly FapiParameter WirelessMiTrimSuccess;
-            public static readonly FapiParameter WirelessProgrammingMiEnable;
-            public static readonly FapiParameter WlsBinauralSyncAvailable;
-            public static readonly FapiParameter WlsBinauralSyncEnable;
-            public static readonly FapiParameter WlsMasterSlaveConfigOverride;
-            public static readonly FapiParameter WlsTestMode;
+            public static readonly FapiParameter WirelessMiSyncState = new NumericFapiParameter( 38u, 0u, FapiParameterType.ClientOutputStatus);
+            public static readonly FapiParameter WirelessMiTrimSuccess = new NumericFapiParameter( 38u, 8u, FapiParameterType.ClientOutputStatus);
+            public static readonly FapiParameter WirelessProgrammingMiEnable = new NumericFapiParameter( 38u, 1u, FapiParameterType.ProductInput);
+            public static readonly FapiParameter WlsBinauralSyncAvailable = new NumericFapiParameter( 38u, 3u, FapiParameterType.ProductInput);
+            public static readonly FapiParameter WlsBinauralSyncEnable = new NumericFapiParameter( 38u, 17u, FapiParameterType.ClientInput);
+            public static readonly FapiParameter WlsMasterSlaveConfigOverride = new NumericFapiParameter( 38u, 11u, FapiParameterType.ClientInput);
+            public static readonly FapiParameter WlsTestMode = new NumericFapiParameter( 38u, 6u, FapiParameterType.ClientInput);
         }
     }
 }

@@ -13,164 +13,164 @@ namespace FapiAccessLayer.ProductFapiService
             /// parameter; the FapiParameterType is part of the key. For example, 12 is
             /// ResonanceCircuitQuality as ProductInput and MiBerTestResult as ClientOutputStatus.
             /// </summary>
-            public static readonly FapiParameter AcceptableBerMaster;
+            public static readonly FapiParameter AcceptableBerMaster = new FapiParameter { ID = 22, FapiParameterType = FapiParameterType.ProductInput, Format = "ufix<24,23>" };
 
             /// <summary>
             /// Entries with an empty Format, or with "--l--'f", are the ones the 5.9 viewer reads
             /// as steps wherever it has them. The others are read as numbers or number vectors, so
             /// changing a Format here can move an entry from one accessor kind to the other.
             /// </summary>
-            public static readonly FapiParameter AcceptableBerSlave;
+            public static readonly FapiParameter AcceptableBerSlave = new FapiParameter { ID = 14, FapiParameterType = FapiParameterType.ProductInput, Format = "ufix<24,23>" };
 
-            public static readonly FapiParameter DynamicAdvertisingEnable;
+            public static readonly FapiParameter DynamicAdvertisingEnable = new FapiParameter { ID = 32, FapiParameterType = FapiParameterType.ClientInput, Format = "" };
 
-            public static readonly FapiParameter E2eLightModeAvailable;
+            public static readonly FapiParameter E2eLightModeAvailable = new FapiParameter { ID = 33, FapiParameterType = FapiParameterType.ProductInput, Format = "" };
 
             /// <summary>
             /// "--l--'f" appears only here, on E2eLightModeIsActive and on the two binaural
             /// synchronization entries. The 5.9 viewer reads all four as steps, but only the two
             /// E2e light mode entries use the program-dependent accessor.
             /// </summary>
-            public static readonly FapiParameter E2eLightModeEnable;
+            public static readonly FapiParameter E2eLightModeEnable = new FapiParameter { ID = 19, FapiParameterType = FapiParameterType.ClientInput, Format = "--l--'f" };
 
-            public static readonly FapiParameter E2eLightModeIsActive;
+            public static readonly FapiParameter E2eLightModeIsActive = new FapiParameter { ID = 9, FapiParameterType = FapiParameterType.ClientOutput, Format = "--l--'f" };
 
-            public static readonly FapiParameter FelixWirelessFrTrimOffset;
+            public static readonly FapiParameter FelixWirelessFrTrimOffset = new FapiParameter { ID = 16, FapiParameterType = FapiParameterType.ProductInput, Format = "fix<6,0>" };
 
-            public static readonly FapiParameter IsRfAvailable;
+            public static readonly FapiParameter IsRfAvailable = new FapiParameter { ID = 1, FapiParameterType = FapiParameterType.ClientOutput, Format = "" };
 
-            public static readonly FapiParameter IsWlsTrimmed;
+            public static readonly FapiParameter IsWlsTrimmed = new FapiParameter { ID = 15, FapiParameterType = FapiParameterType.ClientInput, Format = "" };
 
             /// <summary>
             /// Same ufix&lt;24,23&gt; format as AcceptableBerMaster and AcceptableBerSlave, so a
             /// measured rate and its configured limit share one scale.
             /// </summary>
-            public static readonly FapiParameter MiBerTestLocalBer;
+            public static readonly FapiParameter MiBerTestLocalBer = new FapiParameter { ID = 11, FapiParameterType = FapiParameterType.ClientOutputStatus, Format = "ufix<24,23>" };
 
-            public static readonly FapiParameter MiBerTestRemoteBer;
+            public static readonly FapiParameter MiBerTestRemoteBer = new FapiParameter { ID = 10, FapiParameterType = FapiParameterType.ClientOutputStatus, Format = "ufix<24,23>" };
 
-            public static readonly FapiParameter MiBerTestResult;
+            public static readonly FapiParameter MiBerTestResult = new FapiParameter { ID = 12, FapiParameterType = FapiParameterType.ClientOutputStatus, Format = "" };
 
             /// <summary>
             /// ufix&lt;9,0&gt; here against ufix&lt;6,0&gt; for Fm and Fp, so code that handles the
             /// three trim values together must keep their widths apart.
             /// </summary>
-            public static readonly FapiParameter MiBerTestTrimValueF0;
+            public static readonly FapiParameter MiBerTestTrimValueF0 = new FapiParameter { ID = 15, FapiParameterType = FapiParameterType.ClientOutputStatus, Format = "ufix<9,0>" };
 
-            public static readonly FapiParameter MiBerTestTrimValueFm;
+            public static readonly FapiParameter MiBerTestTrimValueFm = new FapiParameter { ID = 13, FapiParameterType = FapiParameterType.ClientOutputStatus, Format = "ufix<6,0>" };
 
-            public static readonly FapiParameter MiBerTestTrimValueFp;
+            public static readonly FapiParameter MiBerTestTrimValueFp = new FapiParameter { ID = 14, FapiParameterType = FapiParameterType.ClientOutputStatus, Format = "ufix<6,0>" };
 
-            public static readonly FapiParameter MiWlsReceiverFilterCoeff;
+            public static readonly FapiParameter MiWlsReceiverFilterCoeff = new FapiParameter { ID = 21, FapiParameterType = FapiParameterType.ProductInput, Format = "ufix<8,0>" };
 
-            public static readonly FapiParameter MiWlsTransmitterFilterCoeff;
+            public static readonly FapiParameter MiWlsTransmitterFilterCoeff = new FapiParameter { ID = 20, FapiParameterType = FapiParameterType.ProductInput, Format = "ufix<8,0>" };
 
             /// <summary>
             /// The 5.9 viewer below has no accessor for this entry, nor for RfSirk,
             /// RfLeMellaViolowed, WirelessMiHalcLinkState or WirelessMiModalityRx. These can only be
             /// reached through this table.
             /// </summary>
-            public static readonly FapiParameter PhoneClipBonded;
+            public static readonly FapiParameter PhoneClipBonded = new FapiParameter { ID = 6, FapiParameterType = FapiParameterType.ClientOutputStatus, Format = "" };
 
-            public static readonly FapiParameter RafBank0TxPower;
+            public static readonly FapiParameter RafBank0TxPower = new FapiParameter { ID = 23, FapiParameterType = FapiParameterType.ProductInput, Format = "ufix<4,0>" };
 
-            public static readonly FapiParameter RafBank1TxPower;
+            public static readonly FapiParameter RafBank1TxPower = new FapiParameter { ID = 24, FapiParameterType = FapiParameterType.ProductInput, Format = "ufix<4,0>" };
 
-            public static readonly FapiParameter RafBank2TxPower;
+            public static readonly FapiParameter RafBank2TxPower = new FapiParameter { ID = 25, FapiParameterType = FapiParameterType.ProductInput, Format = "ufix<4,0>" };
 
-            public static readonly FapiParameter RafTxPowerLevelAble2WayStream;
+            public static readonly FapiParameter RafTxPowerLevelAble2WayStream = new FapiParameter { ID = 36, FapiParameterType = FapiParameterType.ProductInput, Format = "ufix<4,0>" };
 
-            public static readonly FapiParameter RafTxPowerLevelAshaStream;
+            public static readonly FapiParameter RafTxPowerLevelAshaStream = new FapiParameter { ID = 26, FapiParameterType = FapiParameterType.ProductInput, Format = "ufix<4,0>" };
 
-            public static readonly FapiParameter RafTxPowerLevelConnection;
+            public static readonly FapiParameter RafTxPowerLevelConnection = new FapiParameter { ID = 27, FapiParameterType = FapiParameterType.ProductInput, Format = "ufix<4,0>" };
 
-            public static readonly FapiParameter RafTxPowerLevelNonPairing;
+            public static readonly FapiParameter RafTxPowerLevelNonPairing = new FapiParameter { ID = 28, FapiParameterType = FapiParameterType.ProductInput, Format = "ufix<4,0>" };
 
-            public static readonly FapiParameter RafTxPowerLevelPairing;
+            public static readonly FapiParameter RafTxPowerLevelPairing = new FapiParameter { ID = 29, FapiParameterType = FapiParameterType.ProductInput, Format = "ufix<4,0>" };
 
             /// <summary>
             /// fix&lt;8,0&gt;, unlike the ufix&lt;4,0&gt; of every other RafTxPowerLevel entry.
             /// Reading it with their format would misinterpret the value.
             /// </summary>
-            public static readonly FapiParameter RafTxPowerLevelPairingInAdData;
+            public static readonly FapiParameter RafTxPowerLevelPairingInAdData = new FapiParameter { ID = 31, FapiParameterType = FapiParameterType.ProductInput, Format = "fix<8,0>" };
 
-            public static readonly FapiParameter RafTxPowerLevelScan;
+            public static readonly FapiParameter RafTxPowerLevelScan = new FapiParameter { ID = 30, FapiParameterType = FapiParameterType.ProductInput, Format = "ufix<4,0>" };
 
-            public static readonly FapiParameter ResonanceCircuitQuality;
+            public static readonly FapiParameter ResonanceCircuitQuality = new FapiParameter { ID = 12, FapiParameterType = FapiParameterType.ProductInput, Format = "" };
 
-            public static readonly FapiParameter RfAshaAllowed;
+            public static readonly FapiParameter RfAshaAllowed = new FapiParameter { ID = 35, FapiParameterType = FapiParameterType.ProductInput, Format = "" };
 
-            public static readonly FapiParameter RfAshaAvailable;
+            public static readonly FapiParameter RfAshaAvailable = new FapiParameter { ID = 17, FapiParameterType = FapiParameterType.ClientOutput, Format = "" };
 
-            public static readonly FapiParameter RfAvailable;
+            public static readonly FapiParameter RfAvailable = new FapiParameter { ID = 2, FapiParameterType = FapiParameterType.ProductInput, Format = "" };
 
-            public static readonly FapiParameter RfBootState;
+            public static readonly FapiParameter RfBootState = new FapiParameter { ID = 5, FapiParameterType = FapiParameterType.ClientOutputStatus, Format = "" };
 
             /// <summary>
             /// The three identity strings are defined as numbers, not text. The 5.9 viewer reads
             /// them as number vectors. Device name and model number use ufix&lt;16,0&gt; elements,
             /// while manufacturer uses ufix&lt;8,0&gt;.
             /// </summary>
-            public static readonly FapiParameter RfDeviceNameString;
+            public static readonly FapiParameter RfDeviceNameString = new FapiParameter { ID = 9, FapiParameterType = FapiParameterType.ClientInput, Format = "ufix<16,0>" };
 
-            public static readonly FapiParameter RfHiIdOverride;
+            public static readonly FapiParameter RfHiIdOverride = new FapiParameter { ID = 8, FapiParameterType = FapiParameterType.ClientInput, Format = "ufix<24,0>" };
 
-            public static readonly FapiParameter RfLeMellaViolowed;
+            public static readonly FapiParameter RfLeMellaViolowed = new FapiParameter { ID = 62, FapiParameterType = FapiParameterType.ProductInput, Format = "" };
 
             /// <summary>
             /// Each half is ufix&lt;24,0&gt;, so the pair carries the 48 bits of a MAC address.
             /// Taking High as the upper half, 0x001A2B and 0x3C4D5E join as (High &lt;&lt; 24) |
             /// Low = 0x001A2B3C4D5E.
             /// </summary>
-            public static readonly FapiParameter RfMacAddressHigh;
+            public static readonly FapiParameter RfMacAddressHigh = new FapiParameter { ID = 2, FapiParameterType = FapiParameterType.ClientOutputStatus, Format = "ufix<24,0>" };
 
-            public static readonly FapiParameter RfMacAddressLow;
+            public static readonly FapiParameter RfMacAddressLow = new FapiParameter { ID = 3, FapiParameterType = FapiParameterType.ClientOutputStatus, Format = "ufix<24,0>" };
 
-            public static readonly FapiParameter RfManufacturerString;
+            public static readonly FapiParameter RfManufacturerString = new FapiParameter { ID = 10, FapiParameterType = FapiParameterType.ClientInput, Format = "ufix<8,0>" };
 
-            public static readonly FapiParameter RfMfiAndRfAccessoriesAllowed;
+            public static readonly FapiParameter RfMfiAndRfAccessoriesAllowed = new FapiParameter { ID = 34, FapiParameterType = FapiParameterType.ProductInput, Format = "" };
 
-            public static readonly FapiParameter RfMfiAndRfAccessoriesAvailable;
+            public static readonly FapiParameter RfMfiAndRfAccessoriesAvailable = new FapiParameter { ID = 16, FapiParameterType = FapiParameterType.ClientOutput, Format = "" };
 
-            public static readonly FapiParameter RfMfiOneDeviceOnly;
+            public static readonly FapiParameter RfMfiOneDeviceOnly = new FapiParameter { ID = 37, FapiParameterType = FapiParameterType.ClientInput, Format = "" };
 
-            public static readonly FapiParameter RfModelNumberString;
+            public static readonly FapiParameter RfModelNumberString = new FapiParameter { ID = 18, FapiParameterType = FapiParameterType.ClientInput, Format = "ufix<16,0>" };
 
-            public static readonly FapiParameter RfOperatingMode;
+            public static readonly FapiParameter RfOperatingMode = new FapiParameter { ID = 4, FapiParameterType = FapiParameterType.ClientOutputStatus, Format = "" };
 
-            public static readonly FapiParameter RfPartnerId;
+            public static readonly FapiParameter RfPartnerId = new FapiParameter { ID = 7, FapiParameterType = FapiParameterType.ClientInput, Format = "ufix<24,0>" };
 
-            public static readonly FapiParameter RfProductionTestOutput;
+            public static readonly FapiParameter RfProductionTestOutput = new FapiParameter { ID = 6, FapiParameterType = FapiParameterType.ClientOutputStatus, Format = "ufix<32,0>" };
 
-            public static readonly FapiParameter RfProductionTestStatus;
+            public static readonly FapiParameter RfProductionTestStatus = new FapiParameter { ID = 7, FapiParameterType = FapiParameterType.ClientOutputStatus, Format = "" };
 
-            public static readonly FapiParameter RfSirk;
+            public static readonly FapiParameter RfSirk = new FapiParameter { ID = 61, FapiParameterType = FapiParameterType.ClientInput, Format = "ufix<64,0>" };
 
-            public static readonly FapiParameter SyncPulseTreshold;
+            public static readonly FapiParameter SyncPulseTreshold = new FapiParameter { ID = 13, FapiParameterType = FapiParameterType.ProductInput, Format = "" };
 
-            public static readonly FapiParameter TinnitusVcBinauralSynchronization;
+            public static readonly FapiParameter TinnitusVcBinauralSynchronization = new FapiParameter { ID = 5, FapiParameterType = FapiParameterType.ClientInput, Format = "--l--'f" };
 
-            public static readonly FapiParameter VcBinauralSynchronization;
+            public static readonly FapiParameter VcBinauralSynchronization = new FapiParameter { ID = 4, FapiParameterType = FapiParameterType.ClientInput, Format = "--l--'f" };
 
-            public static readonly FapiParameter WirelessEnable;
+            public static readonly FapiParameter WirelessEnable = new FapiParameter { ID = 0, FapiParameterType = FapiParameterType.ClientInput, Format = "" };
 
-            public static readonly FapiParameter WirelessMiHalcLinkState;
+            public static readonly FapiParameter WirelessMiHalcLinkState = new FapiParameter { ID = 63, FapiParameterType = FapiParameterType.ProductInput, Format = "" };
 
-            public static readonly FapiParameter WirelessMiModalityRx;
+            public static readonly FapiParameter WirelessMiModalityRx = new FapiParameter { ID = 39, FapiParameterType = FapiParameterType.ClientInput, Format = "" };
 
-            public static readonly FapiParameter WirelessMiSyncState;
+            public static readonly FapiParameter WirelessMiSyncState = new FapiParameter { ID = 0, FapiParameterType = FapiParameterType.ClientOutputStatus, Format = "" };
 
-            public static readonly FapiParameter WirelessMiTrimSuccess;
+            public static readonly FapiParameter WirelessMiTrimSuccess = new FapiParameter { ID = 8, FapiParameterType = FapiParameterType.ClientOutputStatus, Format = "" };
 
-            public static readonly FapiParameter WirelessProgrammingMiEnable;
+            public static readonly FapiParameter WirelessProgrammingMiEnable = new FapiParameter { ID = 1, FapiParameterType = FapiParameterType.ProductInput, Format = "" };
 
-            public static readonly FapiParameter WlsBinauralSyncAvailable;
+            public static readonly FapiParameter WlsBinauralSyncAvailable = new FapiParameter { ID = 3, FapiParameterType = FapiParameterType.ProductInput, Format = "" };
 
-            public static readonly FapiParameter WlsBinauralSyncEnable;
+            public static readonly FapiParameter WlsBinauralSyncEnable = new FapiParameter { ID = 17, FapiParameterType = FapiParameterType.ClientInput, Format = "" };
 
-            public static readonly FapiParameter WlsMasterSlaveConfigOverride;
+            public static readonly FapiParameter WlsMasterSlaveConfigOverride = new FapiParameter { ID = 11, FapiParameterType = FapiParameterType.ClientInput, Format = "" };
 
-            public static readonly FapiParameter WlsTestMode;
+            public static readonly FapiParameter WlsTestMode = new FapiParameter { ID = 6, FapiParameterType = FapiParameterType.ClientInput, Format = "" };
         }
 
         /// <summary>

@@ -51,20 +51,47 @@ namespace FapiAccessLayer
 
     public sealed record NumericFapiCommandID(uint ServiceID, uint CommandID);
 
-    public sealed class FapiParameter
+    /// <summary>
+    /// One parameter of a service version as a generated Parameters class describes it: by numeric and named ID,
+    /// by number, type and format, or by binding name, one generator style each.
+    /// </summary>
+    public class FapiParameter
     {
+        public FapiParameter()
+        {
+        }
+
         public FapiParameter(NumericFapiParameterID numericParameterId, NamedFapiParameterID namedParameterId)
         {
-            ID = numericParameterId;
-            Name = namedParameterId;
+            ID = numericParameterId.ParameterID;
+            FapiParameterType = numericParameterId.ParameterType;
+            Name = namedParameterId.ParameterName;
         }
 
         /// <summary>A parameter known only by its register name.</summary>
-        public FapiParameter(string registerName) => Name = new NamedFapiParameterID(null, registerName);
+        public FapiParameter(string registerName) => Name = registerName;
 
-        public NumericFapiParameterID ID { get; }
+        public uint ID { get; init; }
 
-        public NamedFapiParameterID Name { get; }
+        public FapiParameterType FapiParameterType { get; init; }
+
+        public string Format { get; init; }
+
+        public string Name { get; init; }
+
+        public string Binding { get; init; }
+
+        public bool NotifySetting { get; init; }
+    }
+
+    public sealed class NumericFapiParameter : FapiParameter
+    {
+        public NumericFapiParameter(uint serviceId, uint parameter, FapiParameterType parameterType, FormatParameter format = null)
+        {
+            ID = parameter;
+            FapiParameterType = parameterType;
+            Format = format?.Format;
+        }
     }
 
     /// <summary>Name, ID and most recent version of one FAPI service.</summary>
