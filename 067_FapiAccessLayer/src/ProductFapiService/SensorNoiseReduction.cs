@@ -7,7 +7,7 @@ namespace FapiAccessLayer.ProductFapiService;
 
 public class SensorNoiseReduction : ProductFapiConfiguration.SensorNoiseReduction
 {
-    public static readonly FapiServiceVersion Service = new(name: "SensorNoiseReduction", id: 28, version: new Version("5.0"));
+    public static readonly FapiServiceVersion Service = new(name: "SensorNoiseReduction", id: 28, serviceVersion: new Version("5.0"));
 
     #region Version 1.0
     public static class Parameters_1_0

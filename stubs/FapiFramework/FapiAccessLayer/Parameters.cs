@@ -97,11 +97,11 @@ namespace FapiAccessLayer
     /// <summary>Name, ID and most recent version of one FAPI service.</summary>
     public sealed class FapiServiceVersion
     {
-        public FapiServiceVersion(string name, uint id, Version version)
+        public FapiServiceVersion(string name, uint id, Version serviceVersion)
         {
             Name = name;
             Id = id;
-            Version = version;
+            Version = serviceVersion;
         }
 
         public string Name { get; }
