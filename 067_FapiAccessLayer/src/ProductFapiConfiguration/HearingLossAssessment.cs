@@ -1,6 +1,8 @@
-// Generated-style step tables of HearingLossAssessment 4.3 to 6.0, written from 058's calls: only the command arguments it
-// sends. The first commit holds no table for them, so the IDs are chosen to be those of the app's HlaaSequence (0 to 9) and
-// HlaaFrequency (0 to 3) models, which 058 casts into these steps.
+// Generated-style step tables of HearingLossAssessment 4.3 to 6.0 that the first commit does not hold, written from their
+// callers: the command arguments 058 sends, with the IDs of the app's HlaaSequence (0 to 9) and HlaaFrequency (0 to 3) models,
+// which 058 casts into these steps; and the 6.0 tone frequencies, one level for each value of the 4-bit field, named by its number.
+using System.Linq;
+
 namespace FapiAccessLayer.ProductFapiConfiguration
 {
     public class HearingLossAssessment
@@ -123,6 +125,16 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             private CommandInput_FrequencyIndexStep_6_0(int id, string name) : base(id, name) { }
 
             public static explicit operator CommandInput_FrequencyIndexStep_6_0(int id) => Steps.GetStepByID(id);
+        }
+
+        public sealed class HlaToneFrequenciesStep_6_0 : Step
+        {
+            public static readonly HlaToneFrequenciesStep_6_0 UnknownStepValue = new(-1, "UnknownStepValue - HearingLossAssessment 6.0 - HlaToneFrequencies");
+
+            /// <summary>One level for each value of the 4-bit field, named by its number.</summary>
+            public static readonly Steps<HlaToneFrequenciesStep_6_0> Steps = new(UnknownStepValue, Enumerable.Range(0, 16).Select(id => new HlaToneFrequenciesStep_6_0(id, id.ToString())));
+
+            private HlaToneFrequenciesStep_6_0(int id, string name) : base(id, name) { }
         }
     }
 }

@@ -1,6 +1,4 @@
 #nullable disable
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts;
-using FapiSerializer.Contracts;
 namespace FapiAccessLayer.ProductFapiService
 {
     public partial class EasyFit : ProductFapiConfiguration.EasyFit

@@ -1,11 +1,4 @@
-using Framework;
-using Framework.Fitting;
-using Framework.FittingDevices;
-using Framework.FittingExtensions;
 using FapiAccessLayer.ProductFapiConfiguration;
-using static Framework.FrameworkServicesCore;
-using static Framework.FittingDevices.CommonConstants;
-using static Framework.FittingDevices.CoreSteps;
 
 namespace FapiAccessLayer.ProductFapiService
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using FapiAccessLayer.ProductFapiConfiguration;
 using static FapiAccessLayer.ProductFapiConfiguration.EasyFit;
-using static FapiAccessLayer.ProductFapiConfiguration.Shared;
 
 namespace FapiAccessLayer.ProductFapiService
 {

@@ -82,6 +82,8 @@ namespace FapiAccessLayer
         public string Binding { get; init; }
 
         public bool NotifySetting { get; init; }
+
+        public bool SkipNotify { get; init; }
     }
 
     public sealed class NumericFapiParameter : FapiParameter

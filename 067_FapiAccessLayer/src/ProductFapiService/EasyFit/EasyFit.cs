@@ -1,6 +1,7 @@
 // Generated-style FAPI access for EasyFit 1.0, 1.2 and 1.4 to 1.9 (service 30), written from 058's calls: only the members
-// it uses. The parameter numbers are those of the 1.8 and 1.9 request builders kept beside this folder
-// (EasyFit_1_8Service.cs, Communication_1_9.cs): EasyFitCluster ClientInput 0 (3 bits), EasyFitCoupling ClientInput 1
+// it uses and the first commit's 1.7 to 1.9 pieces (EasyFit.cs, EasyFit.2.cs, EasyFit_1_8Service.cs, Communication_1_9.cs)
+// do not hold: versions 1.0 to 1.6, the constructors, the commands and the viewers' accessors. The parameter numbers are
+// those of the first commit's 1.8 and 1.9 request builders: EasyFitCluster ClientInput 0 (3 bits), EasyFitCoupling ClientInput 1
 // (2 bits), CurrentEasyFitMasterGainPosition ClientOutputStatus 0 (4 bits). Chosen, as the first commit holds no command
 // numbers: command SetEasyFitMasterGain 0 (one fix<4,0> argument, the gain -8 to 7) and SetEasyFitCtrlsToDefault 1 (no
 // argument); the master gain position is read as fix<4,0> too. 1.0 has no master gain and no defaults.
@@ -402,7 +403,7 @@ namespace FapiAccessLayer.ProductFapiService
         }
 
         [ImplementsService(Name = "EasyFit", ID = 30, Version = "1.7", IsReleased = true)]
-        public class SettingViewer_1_7 : FapiSettingViewer
+        public partial class SettingViewer_1_7 : FapiSettingViewer
         {
             public SettingViewer_1_7(IUnknownStepCallback unknownStepCallback, FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
             {
@@ -418,47 +419,13 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ReadOnlyStepParameterAccessor<EasyFitCouplingStep_1_7> EasyFitCoupling { get; }
 
             public virtual ReadOnlyNumberParameterAccessor CurrentEasyFitMasterGainPosition { get; }
-
-            public virtual ReadOnlyNumberCommandParameterAccessor SetEasyFitMasterGain { get; }
-
-            public virtual ReadOnlyNumberCommandParameterAccessor SetEasyFitCtrlsToDefault { get; }
         }
 
         [ImplementsService(Name = "EasyFit", ID = 30, Version = "1.8", IsReleased = true)]
-        public class Communication_1_8 : FapiRequestGenerator
+        public partial class Communication_1_8 : FapiRequestGenerator
         {
             public Communication_1_8(IFapiRequestBuilder fapiRequestBuilder) : base(fapiRequestBuilder)
             {
-            }
-
-            public virtual EasyFit.Communication_1_8 GetEasyFitCluster()
-            {
-                RequestBuilder.ReadScalar(30, 0, 3, FapiParameterType.ClientInput);
-                return this;
-            }
-
-            public virtual EasyFit.Communication_1_8 SetEasyFitCluster(EasyFitClusterStep_1_8 easyFitCluster)
-            {
-                RequestBuilder.WriteScalar(30, 0, 3, FapiParameterType.ClientInput, easyFitCluster);
-                return this;
-            }
-
-            public virtual EasyFit.Communication_1_8 GetEasyFitCoupling()
-            {
-                RequestBuilder.ReadScalar(30, 1, 2, FapiParameterType.ClientInput);
-                return this;
-            }
-
-            public virtual EasyFit.Communication_1_8 SetEasyFitCoupling(EasyFitCouplingStep_1_8 easyFitCoupling)
-            {
-                RequestBuilder.WriteScalar(30, 1, 2, FapiParameterType.ClientInput, easyFitCoupling);
-                return this;
-            }
-
-            public virtual EasyFit.Communication_1_8 GetCurrentEasyFitMasterGainPosition()
-            {
-                RequestBuilder.ReadScalar(30, 0, 4, FapiParameterType.ClientOutputStatus);
-                return this;
             }
 
             public virtual EasyFit.Communication_1_8 SendSetEasyFitMasterGainCommand(double easyFitMasterGain)
@@ -498,40 +465,10 @@ namespace FapiAccessLayer.ProductFapiService
         }
 
         [ImplementsService(Name = "EasyFit", ID = 30, Version = "1.9", IsReleased = true)]
-        public class Communication_1_9 : FapiRequestGenerator
+        public partial class Communication_1_9 : FapiRequestGenerator
         {
             public Communication_1_9(IFapiRequestBuilder fapiRequestBuilder) : base(fapiRequestBuilder)
             {
-            }
-
-            public virtual EasyFit.Communication_1_9 GetEasyFitCluster()
-            {
-                RequestBuilder.ReadScalar(30, 0, 3, FapiParameterType.ClientInput);
-                return this;
-            }
-
-            public virtual EasyFit.Communication_1_9 SetEasyFitCluster(EasyFitClusterStep_1_9 easyFitCluster)
-            {
-                RequestBuilder.WriteScalar(30, 0, 3, FapiParameterType.ClientInput, easyFitCluster);
-                return this;
-            }
-
-            public virtual EasyFit.Communication_1_9 GetEasyFitCoupling()
-            {
-                RequestBuilder.ReadScalar(30, 1, 2, FapiParameterType.ClientInput);
-                return this;
-            }
-
-            public virtual EasyFit.Communication_1_9 SetEasyFitCoupling(EasyFitCouplingStep_1_9 easyFitCoupling)
-            {
-                RequestBuilder.WriteScalar(30, 1, 2, FapiParameterType.ClientInput, easyFitCoupling);
-                return this;
-            }
-
-            public virtual EasyFit.Communication_1_9 GetCurrentEasyFitMasterGainPosition()
-            {
-                RequestBuilder.ReadScalar(30, 0, 4, FapiParameterType.ClientOutputStatus);
-                return this;
             }
 
             public virtual EasyFit.Communication_1_9 SendSetEasyFitMasterGainCommand(double easyFitMasterGain)
@@ -548,7 +485,7 @@ namespace FapiAccessLayer.ProductFapiService
         }
 
         [ImplementsService(Name = "EasyFit", ID = 30, Version = "1.9", IsReleased = true)]
-        public class SettingViewer_1_9 : FapiSettingViewer
+        public partial class SettingViewer_1_9 : FapiSettingViewer
         {
             public SettingViewer_1_9(IUnknownStepCallback unknownStepCallback, FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
             {
@@ -558,16 +495,6 @@ namespace FapiAccessLayer.ProductFapiService
                 SetEasyFitMasterGain = new ReadOnlyNumberCommandParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(30, 0, FapiParameterType.Command)));
                 SetEasyFitCtrlsToDefault = new ReadOnlyNumberCommandParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(30, 1, FapiParameterType.Command)));
             }
-
-            public virtual ReadOnlyStepParameterAccessor<EasyFitClusterStep_1_9> EasyFitCluster { get; }
-
-            public virtual ReadOnlyStepParameterAccessor<EasyFitCouplingStep_1_9> EasyFitCoupling { get; }
-
-            public virtual ReadOnlyNumberParameterAccessor CurrentEasyFitMasterGainPosition { get; }
-
-            public virtual ReadOnlyNumberCommandParameterAccessor SetEasyFitMasterGain { get; }
-
-            public virtual ReadOnlyNumberCommandParameterAccessor SetEasyFitCtrlsToDefault { get; }
         }
     }
 }

@@ -1,5 +1,5 @@
-// Generated-style FAPI access for HearingLossAssessment 4.3, 4.4 and 6.0 (service 41, the number of the 6.0 request builder
-// kept beside this folder in HearingLossAssessment.cs), written from 058's calls: only the commands it sends. The step
+// Generated-style FAPI access for HearingLossAssessment 4.3, 4.4 and 6.0 (service 41, the number of the first commit's 6.0
+// request builder in HearingLossAssessment.cs, whose other half this is), written from 058's calls: only the commands it sends. The step
 // tables are in ProductFapiConfiguration/HearingLossAssessment.cs. The first commit holds no command numbers, so these are
 // chosen: HlaaEnterMode 0, HlaaExitMode 1, HlaaKeepAlive 2 (no arguments), HlaaPlaySequence 3 (one 4-bit sequence number),
 // HlaaSetFrequency 4 (one 2-bit frequency index).
@@ -135,7 +135,7 @@ namespace FapiAccessLayer.ProductFapiService
         }
 
         [ImplementsService(Name = "HearingLossAssessment", ID = 41, Version = "6.0", IsReleased = true)]
-        public class Communication_6_0 : FapiRequestGenerator
+        public partial class Communication_6_0 : FapiRequestGenerator
         {
             public Communication_6_0(IFapiRequestBuilder fapiRequestBuilder) : base(fapiRequestBuilder)
             {
