@@ -38,13 +38,7 @@ namespace FapiAccessLayer
 
     public sealed record NamedFapiParameterID
     {
-        public NamedFapiParameterID(string FapiServiceName, string parameterName)
-        {
-            ServiceName = FapiServiceName;
-            ParameterName = parameterName;
-        }
-
-        public string ServiceName { get; }
+        public NamedFapiParameterID(string FapiServiceName, string parameterName) => ParameterName = parameterName;
 
         public string ParameterName { get; }
     }
