@@ -1,0 +1,16 @@
+namespace Component.Wellbeing.NormeVan.Helper;
+
+/// <summary>
+/// The wellbeing categories of the dashboards and history charts. The charts name physical
+/// activity and steps PhysicalActivity and Steps, the history legend Physical and StepCounter:
+/// the legend's names are the same values.
+/// </summary>
+public enum NormeVanCategory
+{
+    PhysicalActivity,
+    Social,
+    Hearing,
+    Steps,
+    Physical = PhysicalActivity,
+    StepCounter = Steps
+}

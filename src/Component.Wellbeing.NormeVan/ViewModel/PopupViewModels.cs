@@ -1,0 +1,90 @@
+using System.Windows.Input;
+using Component.Contracts;
+using Component.Wellbeing.Contracts;
+using Component.Wellbeing.NormeVan.Helper;
+
+namespace Component.Wellbeing.NormeVan.ViewModel;
+
+/// <summary>
+/// The info popup of a tile: the category's explanation, or the one of the average data.
+/// </summary>
+public class InfoPopupViewModel : BaseViewModel
+{
+    private readonly IPopupNavigationService _popupNavigationService;
+
+    public InfoPopupViewModel(IPopupNavigationService popupNavigationService)
+    {
+        _popupNavigationService = popupNavigationService;
+        CloseActivityInfoPopupCommand = new Command.AsyncCommand(_ => _popupNavigationService.RemovePopupAsync());
+    }
+
+    public string Title { get; set; }
+
+    public string Content { get; set; }
+
+    public ICommand CloseActivityInfoPopupCommand { get; }
+
+    /// <summary>
+    /// The command of a tile's info icon; its parameter is the InfoPopupType.
+    /// </summary>
+    public static ICommand CreateShowCommand(NormeVanCategory category, IPopupNavigationService popupNavigationService, ILocalizationService localizationService) =>
+        new Command.AsyncCommand(parameter =>
+        {
+            var key = parameter is InfoPopupType.AverageDataPopupView ? "AverageData" : category.ToString();
+            return popupNavigationService.ShowPopupAsync(NavigationPaths.InfoPopup, new InfoPopupViewModel(popupNavigationService)
+            {
+                Title = localizationService?.GetLocalizedString($"Wellbeing_InfoPopup_{key}_Title"),
+                Content = localizationService?.GetLocalizedString($"Wellbeing_InfoPopup_{key}_Content")
+            });
+        });
+}
+
+/// <summary>
+/// The popup that tells that the data is being read out of the hearing aids.
+/// </summary>
+public class DataUpdatePopupViewModel : BaseViewModel
+{
+    public DataUpdatePopupViewModel(IPopupNavigationService popupNavigationService)
+    {
+        ClosePopupCommand = new Command.AsyncCommand(_ => popupNavigationService.RemovePopupAsync());
+    }
+
+    public ICommand ClosePopupCommand { get; }
+}
+
+/// <summary>
+/// The welcome shown on the first visit; closing it goes back to the menu.
+/// </summary>
+public class WelcomePopupViewModel : BaseViewModel
+{
+    public WelcomePopupViewModel(INavigationService navigationService)
+    {
+        CloseWelcomePopupCommand = new Command.AsyncCommand(_ => navigationService.GoBackAsync());
+    }
+
+    public ICommand CloseWelcomePopupCommand { get; }
+}
+
+/// <summary>
+/// The debug menu: buttons that open the wellbeing data debug pages (035).
+/// </summary>
+public class DebugMenuViewModel : BaseViewModel
+{
+    public DebugMenuViewModel(INavigationService navigationService)
+    {
+        DebugMenuEntries = new[]
+        {
+            new DebugMenuEntry("Raw data", new Command.AsyncCommand(_ => navigationService.NavigateAsync(NavigationPaths.RawDataPage))),
+            new DebugMenuEntry("Fit packets", new Command.AsyncCommand(_ => navigationService.NavigateAsync(NavigationPaths.FitbitPackagePage))),
+            new DebugMenuEntry("Sync reminder", new Command.AsyncCommand(_ => navigationService.NavigateAsync(NavigationPaths.SyncReminderDebugPage))),
+            new DebugMenuEntry("Long-term activity", new Command.AsyncCommand(_ => navigationService.NavigateAsync(NavigationPaths.LongTermActivityDebugPage)))
+        };
+        CloseDebugMenuCommand = new Command.AsyncCommand(_ => navigationService.GoBackAsync());
+    }
+
+    public IReadOnlyList<DebugMenuEntry> DebugMenuEntries { get; }
+
+    public ICommand CloseDebugMenuCommand { get; }
+}
+
+public record DebugMenuEntry(string Label, ICommand Command);
