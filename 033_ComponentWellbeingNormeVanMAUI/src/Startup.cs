@@ -1,7 +1,6 @@
 using System;
 using Component.Branding.Abstractions;
 using Component.Contracts;
-using Component.Wellbeing.Abstractions.Extensions;
 using Component.Wellbeing.Abstractions.Interfaces;
 using Component.Wellbeing.Abstractions.Models;
 using Component.Wellbeing.NormeVan.MAUI.Resources.Themes;

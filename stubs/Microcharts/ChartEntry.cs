@@ -15,5 +15,9 @@ namespace Microcharts
         public string ValueLabel { get; set; }
 
         public SKColor Color { get; set; } = SKColors.Black;
+
+        public string Label { get; set; }
+
+        public SKColor TextColor { get; set; } = SKColors.Gray;
     }
 }

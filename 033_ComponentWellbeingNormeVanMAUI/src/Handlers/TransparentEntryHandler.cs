@@ -1,7 +1,9 @@
+extern alias android;
 using Android.Graphics.Drawables;
 using Android.Text;
 using AndroidX.AppCompat.Widget;
 using Microsoft.Maui.Handlers;
+using EntryHandler = android::Microsoft.Maui.Handlers.EntryHandler;
 
 namespace Component.Wellbeing.NormeVan.MAUI.Handlers;
 public class TransparentEntryHandler : EntryHandler

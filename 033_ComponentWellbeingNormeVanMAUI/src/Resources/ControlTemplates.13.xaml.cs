@@ -6,9 +6,6 @@ using Microsoft.Maui.Controls.Xaml;
 
 namespace Component.Wellbeing.NormeVan.MAUI.Resources
 {
-	[global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-	[global::Microsoft.Maui.Controls.Xaml.XamlFilePathAttribute("Resources/ControlTemplates.xaml")]
-	[global::Microsoft.Maui.Controls.Xaml.XamlCompilationAttribute(global::Microsoft.Maui.Controls.Xaml.XamlCompilationOptions.Compile)]
 	public partial class ControlTemplates : global::Microsoft.Maui.Controls.ResourceDictionary
 	{
 		private const string LegendIconGlyph = "\uE909";

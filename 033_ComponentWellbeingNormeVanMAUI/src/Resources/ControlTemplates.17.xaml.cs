@@ -4,13 +4,9 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace Component.Wellbeing.NormeVan.MAUI.Resources
 {
-    [ExcludeFromCodeCoverage]
     public partial class ControlTemplates : ResourceDictionary
     {
-        public ControlTemplates()
-        {
-            InitializeComponent();
-        }
+        // The constructor stands in ControlTemplates.4.xaml.cs.
 
         /// <summary>
         /// Builds the tile in code; every color, size and style is a dynamic resource, so a theme

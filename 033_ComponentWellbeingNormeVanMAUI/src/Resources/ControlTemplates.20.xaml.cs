@@ -9,9 +9,6 @@ using Microsoft.Maui.Controls.Xaml;
 
 namespace Component.Wellbeing.NormeVan.MAUI.Resources;
 
-[XamlCompilation(XamlCompilationOptions.Compile)]
-[global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-[global::Microsoft.Maui.Controls.Xaml.XamlFilePathAttribute("Resources/ControlTemplates.xaml")]
 public partial class ControlTemplates :
     global::Microsoft.Maui.Controls.ResourceDictionary
 {

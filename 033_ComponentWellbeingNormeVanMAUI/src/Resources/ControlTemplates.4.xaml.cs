@@ -22,6 +22,7 @@ namespace Component.Wellbeing.NormeVan.MAUI.Resources
         {
             // Loads the template resources; nothing here is usable before this call.
             InitializeComponent();
+            InitializeTemplates();
         }
     }
 }

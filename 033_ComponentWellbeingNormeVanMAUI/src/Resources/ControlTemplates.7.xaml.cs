@@ -4,7 +4,6 @@ using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
 
 namespace Component.Wellbeing.NormeVan.MAUI.Resources;
-[XamlCompilation(XamlCompilationOptions.Compile)]
 public partial class ControlTemplates : ResourceDictionary
 {
 	/// <summary>

@@ -4,7 +4,6 @@ using Microsoft.Maui.Controls.Xaml;
 
 namespace Component.Wellbeing.NormeVan.MAUI.Views;
 
-[XamlFilePath("Views/WelcomePopup.xaml")]
 [XamlCompilation(XamlCompilationOptions.Compile)]
 public partial class WelcomePopup : ContentView
 {

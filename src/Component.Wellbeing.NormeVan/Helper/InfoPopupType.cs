@@ -7,5 +7,12 @@ namespace Component.Wellbeing.NormeVan.Helper;
 public enum InfoPopupType
 {
     DefaultPopupView,
-    AverageDataPopupView
+    AverageDataPopupView,
+    Activity,
+    ActivityModerateInformation,
+    ActivityFastInformation,
+    DistanceWalked,
+    CaloriesBurned,
+    BasicHealthVitalsTile,
+    InfoPopupTypeActivityInfoCommand
 }

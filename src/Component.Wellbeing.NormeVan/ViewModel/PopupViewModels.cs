@@ -30,7 +30,7 @@ public class InfoPopupViewModel : BaseViewModel
     public static ICommand CreateShowCommand(NormeVanCategory category, IPopupNavigationService popupNavigationService, ILocalizationService localizationService) =>
         new Command.AsyncCommand(parameter =>
         {
-            var key = parameter is InfoPopupType.AverageDataPopupView ? "AverageData" : category.ToString();
+            var key = parameter is InfoPopupType type && type != InfoPopupType.DefaultPopupView ? type.ToString() : category.ToString();
             return popupNavigationService.ShowPopupAsync(NavigationPaths.InfoPopup, new InfoPopupViewModel(popupNavigationService)
             {
                 Title = localizationService?.GetLocalizedString($"Wellbeing_InfoPopup_{key}_Title"),

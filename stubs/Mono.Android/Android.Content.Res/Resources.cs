@@ -5,5 +5,7 @@ namespace Android.Content.Res
     public class Resources
     {
         public int GetIdentifier(string name, string defType, string defPackage) => 0;
+
+        public Android.Util.DisplayMetrics DisplayMetrics { get; } = new();
     }
 }

@@ -49,5 +49,9 @@ namespace Android.Views
         public int BackgroundResource { get; private set; }
 
         public void SetBackgroundResource(int resId) => BackgroundResource = resId;
+
+        public ViewGroup.LayoutParams LayoutParameters { get; set; }
+
+        public void SetBackgroundColor(Android.Graphics.Color color) => Background = new Android.Graphics.Drawables.ColorDrawable(color);
     }
 }

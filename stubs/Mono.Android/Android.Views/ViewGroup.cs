@@ -5,5 +5,28 @@ namespace Android.Views
 
     public class ViewGroup : View
     {
+        private readonly List<View> _children = new();
+
+        public int ChildCount => _children.Count;
+
+        public void AddView(View child) => _children.Add(child);
+
+        public View GetChildAt(int index) => index >= 0 && index < _children.Count ? _children[index] : null;
+
+        public class LayoutParams
+        {
+            public const int MatchParent = -1;
+            public const int WrapContent = -2;
+
+            public LayoutParams(int width, int height)
+            {
+                Width = width;
+                Height = height;
+            }
+
+            public int Width { get; set; }
+
+            public int Height { get; set; }
+        }
     }
 }

@@ -6,6 +6,8 @@ namespace Android.Widget
     {
         public string Text { get; set; } = string.Empty;
 
+        public Android.Text.InputTypes InputType { get; set; } = Android.Text.InputTypes.ClassText;
+
         public int SelectionStart { get; private set; }
 
         public Android.Views.ActionMode.ICallback CustomSelectionActionModeCallback { get; set; }

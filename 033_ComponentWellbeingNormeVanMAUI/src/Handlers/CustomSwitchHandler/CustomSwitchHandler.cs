@@ -1,6 +1,8 @@
+extern alias android;
 using AndroidX.AppCompat.Widget;
 using Component.Wellbeing.NormeVan.MAUI.Views.CustomView;
 using Microsoft.Maui.Handlers;
+using SwitchHandler = android::Microsoft.Maui.Handlers.SwitchHandler;
 using Task = System.Threading.Tasks.Task;
 using Timer = System.Timers.Timer;
 

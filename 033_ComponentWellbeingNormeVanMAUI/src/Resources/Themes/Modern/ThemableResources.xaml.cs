@@ -6,7 +6,6 @@ using Microsoft.Maui.Graphics;
 
 namespace Component.Wellbeing.NormeVan.MAUI.Resources.Themes.Modern;
 
-[XamlCompilation(XamlCompilationOptions.Compile)]
 public partial class ThemableResources : ResourceDictionary
 {
     /// <summary>
