@@ -11,6 +11,8 @@ using Microsoft.Maui.Handlers;
 namespace Component.Wellbeing.NormeVan.MAUI.Handlers;
 public class TargetSettingPickerHandler : ViewHandler<TargetSettingPicker, LinearLayout>
 {
+    private static Android.Content.Context Context => Android.App.Application.Context;
+
     public TargetSettingPickerHandler() : base(new PropertyMapper<TargetSettingPicker, TargetSettingPickerHandler>())
     {
     }

@@ -2,6 +2,7 @@
 
 namespace Component.Wellbeing.NormeVan.MAUI.Resources
 {
+    [global::Microsoft.Maui.Controls.Xaml.XamlFilePathAttribute("Resources/ControlTemplates.xaml")]
     [global::Microsoft.Maui.Controls.Xaml.XamlCompilationAttribute(global::Microsoft.Maui.Controls.Xaml.XamlCompilationOptions.Compile)]
     [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute]
     public partial class ControlTemplates : global::Microsoft.Maui.Controls.ResourceDictionary
@@ -12,7 +13,7 @@ namespace Component.Wellbeing.NormeVan.MAUI.Resources
         /// lookups.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Maui.Controls.SourceGen", "1.0.0.0")]
-        private void InitializeTemplates()
+        private void InitializeComponent()
         {
             var invertConverter = new global::Component.Wellbeing.NormeVan.MAUI.Converters.InvertBooleanConverter();
             var physicalActivityTemplate = new global::Microsoft.Maui.Controls.ControlTemplate(CreatePhysicalActivityTemplate);

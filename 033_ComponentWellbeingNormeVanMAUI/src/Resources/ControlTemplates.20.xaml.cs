@@ -70,7 +70,7 @@ public partial class ControlTemplates :
             LineBreakMode = LineBreakMode.TailTruncation,
             HorizontalOptions = LayoutOptions.Start
         };
-        nameScope.RegisterName("ActivityTileHeader", headerLabel);
+        ((INameScope)nameScope).RegisterName("ActivityTileHeader", headerLabel);
         // The StyleId defaults to the registered name only when none has been set.
         if (headerLabel.StyleId == null)
             headerLabel.StyleId = "ActivityTileHeader";

@@ -22,7 +22,6 @@ namespace Component.Wellbeing.NormeVan.MAUI.Resources
         {
             // Loads the template resources; nothing here is usable before this call.
             InitializeComponent();
-            InitializeTemplates();
         }
     }
 }

@@ -52,6 +52,10 @@ namespace Android.Views
 
         public ViewGroup.LayoutParams LayoutParameters { get; set; }
 
+        public Android.Graphics.Color OutlineAmbientShadowColor { get; private set; }
+
+        public void SetOutlineAmbientShadowColor(Android.Graphics.Color color) => OutlineAmbientShadowColor = color;
+
         public void SetBackgroundColor(Android.Graphics.Color color) => Background = new Android.Graphics.Drawables.ColorDrawable(color);
     }
 }

@@ -13,6 +13,8 @@ namespace AndroidX.AppCompat.Widget
 
         public Drawable ThumbDrawable { get; set; } = new();
 
+        public Drawable TrackDrawable { get; set; } = new();
+
         public ColorStateList TrackTintList { get; set; }
     }
 }
