@@ -39,7 +39,7 @@ namespace Component.Wellbeing.NormeVan.MAUI
             builder.ConfigureMauiHandlers(handlers =>
             {
                 handlers.AddHandler(typeof(TransparentEntry), typeof(TransparentEntryHandler));
-                handlers.AddHandler(typeof(CustomSwitch), typeof(CustomSwitchHandler.CustomSwitchHandler));
+                handlers.AddHandler(typeof(CustomSwitch), typeof(Handlers.CustomSwitchHandler.CustomSwitchHandler));
                 handlers.AddHandler(typeof(TargetSettingPicker), typeof(TargetSettingPickerHandler));
             });
 
