@@ -385,8 +385,7 @@ public class WellbeingBaseChart : PointChart
 
     protected SKRect[] MeasureLabels(string[] labels)
     {
-        using var paint = new SKPaint();
-        paint.TextSize = LabelTextSize;
+        using var font = new SKFont { Size = LabelTextSize };
         return labels.Select(text =>
             {
                 if (string.IsNullOrEmpty(text))
@@ -395,7 +394,7 @@ public class WellbeingBaseChart : PointChart
                 }
 
                 SKRect result = default;
-                paint.MeasureText(text, ref result);
+                font.MeasureText(text, out result);
                 return result;
             }).ToArray();
     }
@@ -450,12 +449,11 @@ public class WellbeingBaseChart : PointChart
                 {
                     using var paint = new SKPaint
                     {
-                        TextSize = LabelTextSize,
                         IsAntialias = true,
                         Color = colors[i],
-                        IsStroke = false,
-                        Typeface = Typeface
+                        IsStroke = false
                     };
+                    using var font = new SKFont(Typeface ?? SKTypeface.Default, LabelTextSize);
 
                     var rect = sizes[i];
                     var text = texts[i];
@@ -480,13 +478,13 @@ public class WellbeingBaseChart : PointChart
                         if (rect.Width > itemSize.Width)
                         {
                             text = text[..Math.Min(3, text.Length)];
-                            paint.MeasureText(text, ref rect);
+                            font.MeasureText(text, out rect);
                         }
 
                         if (rect.Width > itemSize.Width)
                         {
                             text = text[..Math.Min(1, text.Length)];
-                            paint.MeasureText(text, ref rect);
+                            font.MeasureText(text, out rect);
                         }
 
                         var offset = point.Y;
@@ -498,7 +496,7 @@ public class WellbeingBaseChart : PointChart
                         canvas.Translate(point.X - (rect.Width / 2), offset);
                     }
 
-                    canvas.DrawText(text, 0, 0, paint);
+                    canvas.DrawText(text, 0, 0, font, paint);
                 }
             }
         }

@@ -250,9 +250,8 @@ namespace Component.Wellbeing.NormeVan.MAUI.Charts
         /// </summary>
         protected SKRect[] MeasureLabels(string[] labels)
         {
-            using (var paint = new SKPaint())
+            using (var font = new SKFont { Size = LabelTextSize })
             {
-                paint.TextSize = LabelTextSize;
 
                 return labels.Select(text =>
                 {
@@ -260,7 +259,7 @@ namespace Component.Wellbeing.NormeVan.MAUI.Charts
                         return SKRect.Empty;
 
                     var textBounds = new SKRect();
-                    paint.MeasureText(text, ref textBounds);
+                    font.MeasureText(text, out textBounds);
                     return textBounds;
                 }).ToArray();
             }

@@ -2,8 +2,8 @@ namespace Component.Wellbeing.NormeVan.Helper;
 
 /// <summary>
 /// The wellbeing categories of the dashboards and history charts. The charts name physical
-/// activity and steps PhysicalActivity and Steps, the history legend Physical and StepCounter:
-/// the legend's names are the same values.
+/// activity and steps PhysicalActivity and Steps, the history legend Physical and StepCounter, the
+/// target settings hearing Listen: these names are the same values.
 /// </summary>
 public enum NormeVanCategory
 {
@@ -12,5 +12,6 @@ public enum NormeVanCategory
     Hearing,
     Steps,
     Physical = PhysicalActivity,
-    StepCounter = Steps
+    StepCounter = Steps,
+    Listen = Hearing
 }
