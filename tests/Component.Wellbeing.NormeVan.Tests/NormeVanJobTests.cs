@@ -1,166 +1,86 @@
 using Component.Contracts;
-using Component.Core.MAUI.Services;
-using Component.Core.Services;
-using Component.FitPacketReadout.Events;
-using Component.FitPacketReadout.Interfaces;
-using Component.HearingAidConnection.Abstractions;
-using Component.HearingAidSimulation;
-using Component.HearingAidSimulation.Abstraction.Entities;
-using Component.HearingAidSimulation.Abstraction.Persistency;
-using Component.HearingAidSimulation.Persistency;
-using Component.HearingAidSimulation.Wellbeing;
-using Component.HearingAidSimulation.Wellbeing.Interfaces;
-using Component.Wellbeing.NormeVan.Services;
+using Component.Wellbeing.Contracts;
+using Component.Wellbeing.Contracts.Models;
+using Component.Wellbeing.NormeVan.Helper;
+using Component.Wellbeing.NormeVan.Interfaces;
+using Component.Wellbeing.NormeVan.MAUI.Charts;
+using Component.Wellbeing.NormeVan.MAUI.Views;
+using Component.Wellbeing.NormeVan.MAUI.Views.PhysicalActivity;
+using Component.Wellbeing.NormeVan.MAUI.Views.StepCounter;
 using Component.Wellbeing.NormeVan.ViewModel;
 using Component.Wellbeing.NormeVan.ViewModel.PhysicalActivity;
-using DryIoc;
-using RENBEVIA.Foundation.Bluetooth.Abstractions;
-using RENBEVIA.Foundation.Bluetooth.Wellbeing.Abstractions;
-using RENBEVIA.Foundation.Bluetooth.Wellbeing.Abstractions.Models;
-using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using Component.Wellbeing.NormeVan.ViewModel.StepCounter;
+using Mopups.Services;
 
 namespace Component.Wellbeing.NormeVan.Tests;
 
-/// <summary>
-/// The NormeVan view models on the wellbeing data of 017's simulated hearing system: its stored fit
-/// packets are read through the simulated aids' wellbeing extension and handed on as 013's read-out does.
-/// </summary>
+/// <summary>033's pages with their view models on the simulated aids' wellbeing data.</summary>
 public sealed class NormeVanJobTests : IDisposable
 {
-    private readonly IContainer _container = new Container();
-    private readonly string _fakes = Path.Combine(Path.GetTempPath(), $"nv-fakes-{Guid.NewGuid():N}.db");
-    private readonly string _app = Path.Combine(Path.GetTempPath(), $"nv-app-{Guid.NewGuid():N}.db");
-    private readonly HearingSystemEntity _entity = new() { Id = 1 };
-    private readonly Readout _readout = new();
-    private readonly Popups _popups = new();
-    private readonly ConfigurationService _configuration = new(new InMemoryPreferences());
-    private readonly IHearingSystem _hearingSystem;
-    private readonly WellbeingDataService _data;
-
-    public NormeVanJobTests()
-    {
-        _container.AddFakesDatabase(_fakes).AddRepositories().AddEntityCreators();
-        _container.AddHearingAidSimulation().AddWellbeingSimulation();
-        _hearingSystem = new FakeBleHearingSystem(_container, _entity);
-        _data = new WellbeingDataService(_readout, new DatabaseStorageService(new SQLite.SQLiteAsyncConnection(_app)), new Provider(_hearingSystem));
-    }
+    private readonly NormeVanApp _app = new();
 
     [Fact]
     public async Task MainMenu_ShowsTodaysProgressPerCategory()
     {
-        await ReadOutSimulatedPackets();
-        var menu = new MainMenuViewModel(_data, new TargetService(_configuration), new DateTimeProvider(), null, _popups, new Provider(_hearingSystem), null);
+        await _app.ReadOutSimulatedPacketAsync();
+        var menu = _app.Get<MainMenu>();
 
-        await menu.Initialize();
+        await menu.Setup();
 
-        Assert.Equal(1500, menu.StepsCounterTileViewModel.DailyProgressViewModel.ActivityDisplayViewModel.Value);
-        Assert.Equal(25, menu.StepsCounterTileViewModel.DailyProgressViewModel.Progress);
-        Assert.Equal(15, menu.MovementTileViewModel.DailyProgressViewModel.ActivityDisplayViewModel.Value);
-        Assert.Equal(15, menu.HearingTileViewModel.DailyProgressViewModel.ActivityDisplayViewModel.Value);
-        Assert.Equal(5, menu.SocialTileViewModel.DailyProgressViewModel.ActivityDisplayViewModel.Value);
-        Assert.True(menu.ShowStepCounter && menu.ShouldShowSocialActivity);
+        var vm = Assert.IsType<MainMenuViewModel>(menu.BindingContext);
+        Assert.Equal(1500, vm.StepsCounterTileViewModel.DailyProgressViewModel.ActivityDisplayViewModel.Value);
+        Assert.Equal(25, vm.StepsCounterTileViewModel.DailyProgressViewModel.Progress);
+        Assert.Equal(15, vm.MovementTileViewModel.DailyProgressViewModel.ActivityDisplayViewModel.Value);
+        Assert.Equal(15, vm.HearingTileViewModel.DailyProgressViewModel.ActivityDisplayViewModel.Value);
+        Assert.Equal(5, vm.SocialTileViewModel.DailyProgressViewModel.ActivityDisplayViewModel.Value);
+        Assert.True(vm.ShowStepCounter && vm.ShouldShowSocialActivity);
+        // The step tile's card shows today's steps.
+        Assert.Contains("1,500", Descendants(menu).OfType<Label>().SelectMany(l => l.FormattedText?.Spans.Select(span => span.Text) ?? new[] { l.Text }));
+        vm.MovementTileViewModel.NavigateToDashboardCommand.Execute(null);
+        Assert.Equal(NavigationPaths.PhysicalActivityDashboard, _app.Navigation.Opened.Last());
     }
 
     [Fact]
     public async Task Goal_IsChangedInThePopupAndKept()
     {
-        var dashboard = new PhysicalActivityDashboardViewModel(_data, new TargetService(_configuration), new DateTimeProvider(), _configuration, null, _popups, null, null);
-        await dashboard.Initialize();
+        var dashboard = _app.Get<PhysicalActivityDashboard>();
+        var vm = Assert.IsType<PhysicalActivityDashboardViewModel>(dashboard.BindingContext);
+        await vm.Initialize();
 
-        dashboard.TargetSettingsViewModel.EditTargetSettingsCommand.Execute(null);
-        var popup = Assert.IsType<TargetSettingsPopupViewModel>(_popups.Shown);
-        popup.SelectedItem = "1h 15min";
-        popup.SaveCommand.Execute(null);
+        vm.TargetSettingsViewModel.EditTargetSettingsCommand.Execute(null);
+        var popup = Assert.IsType<TargetSettingsPopup>(MopupService.Instance.PopupStack.Last());
+        var popupVm = Assert.IsType<TargetSettingsPopupViewModel>(popup.BindingContext);
+        popupVm.SelectedItem = "1h 15min";
+        popupVm.SaveCommand.Execute(null);
+        await Task.Delay(100);
 
-        Assert.Equal(75, await new TargetService(_configuration).GetTarget(Helper.NormeVanCategory.PhysicalActivity));
-        Assert.Equal(75, dashboard.TargetSettingsViewModel.ActivityTargetDisplayViewModel.Value);
-        Assert.True(_popups.Removed);
+        Assert.Empty(MopupService.Instance.PopupStack);
+        Assert.Equal(75, await _app.Get<ITargetService>().GetTarget(NormeVanCategory.PhysicalActivity));
+        Assert.Equal(75, vm.TargetSettingsViewModel.ActivityTargetDisplayViewModel.Value);
+        Assert.Equal(75, await _app.Get<IConfigurationService>().GetConfiguration(ConfigurationKeys.PhysicalActivityTarget));
     }
 
     [Fact]
-    public async Task ActivityHistory_ShowsTheDayInParts()
+    public async Task StepCounterAndActivityDashboards_ShowTheDaysHistory()
     {
-        await ReadOutSimulatedPackets();
-        var dashboard = new PhysicalActivityDashboardViewModel(_data, new TargetService(_configuration), new DateTimeProvider(), _configuration, null, _popups, null, null);
+        await _app.ReadOutSimulatedPacketAsync();
+        var steps = _app.Get<StepCounterDashboard>();
+        var activity = _app.Get<PhysicalActivityDashboard>();
 
-        await dashboard.Initialize();
+        await ((StepCounterDashboardViewModel)steps.BindingContext).Initialize();
+        await ((PhysicalActivityDashboardViewModel)activity.BindingContext).Initialize();
 
-        var history = dashboard.HistoryViewModel;
-        Assert.Equal(4, history.PrimaryChartEntries.Count);
-        Assert.Equal(15 / 60f, history.PrimaryChartEntries.Sum(e => e.Value), 3);
+        var stepChart = Assert.IsType<WellbeingStepCounterHistoryChart>(Descendants(steps).OfType<WellbeingChartView>().Single().Chart);
+        Assert.Equal(HistoricPeriod.Day, stepChart.CurrentHistorySelection);
+        Assert.Equal(1500f, stepChart.Entries.Sum(e => e.Value ?? 0));
+        Assert.Equal(4, stepChart.Entries.Count());
+        var activityChart = Assert.IsType<WellbeingPhysicalActivityHistoryChart>(Descendants(activity).OfType<WellbeingChartView>().Single().Chart);
+        Assert.Equal(0.25f, activityChart.Entries.Sum(e => e.Value ?? 0), 3);
+        Assert.Equal(0f, activityChart.FastMovementEntries.Sum(e => e.Value ?? 0));
     }
 
-    /// <summary>
-    /// One fit packet in the simulation: 15 minutes of 100 steps, more active, worn, the own voice in 5 of them.
-    /// </summary>
-    private async Task ReadOutSimulatedPackets()
-    {
-        foreach (var factory in _container.Resolve<IEnumerable<IEntityFactory>>())
-        {
-            await factory.CreateEntityTable();
-            await factory.CreateEntity(_entity);
-        }
+    private static IEnumerable<Element> Descendants(Element element) =>
+        ((IVisualTreeElement)element).GetVisualChildren().OfType<Element>().SelectMany(child => Descendants(child).Prepend(child));
 
-        var packet = new FitPacketDto();
-        var i = 0;
-        foreach (var package in packet.FitPackages)
-        {
-            package.StepCounter = 100;
-            package.MobilityClass = 3;
-            package.Classes = 60;
-            package.OwnVoice = i++ < 5 ? 20u : 0u;
-        }
-
-        await _container.Resolve<IWellbeingRepository>(new object[] { _entity }).AddFitPacketsAsync(new List<FitPacketDto> { packet });
-        var read = await _hearingSystem.Wellbeing().GetFitPacketAsync(Side.Left, CancellationToken.None);
-        var now = DateTime.Now;
-        var readoutStart = (now.Minute < 15 ? now.AddMinutes(15 - now.Minute) : now).ToUniversalTime();
-        _readout.Raise(new FitPacketEventArgs(new List<FitPacketDto> { read }, Side.Left, readoutStart));
-        await Task.Delay(200);
-    }
-
-    public void Dispose()
-    {
-        _container.Dispose();
-        File.Delete(_fakes);
-    }
-
-    private sealed class Readout : IFitPacketReadoutService
-    {
-        public event EventHandler<FitPacketEventArgs> NewFitPacket;
-        public event EventHandler<FitPacketEventArgs> NewFitMinute;
-        public Task Start(List<Side> sides) => Task.CompletedTask;
-        public void Stop() { }
-        public void Raise(FitPacketEventArgs e) => NewFitPacket?.Invoke(this, e);
-    }
-
-    private sealed class Provider(IHearingSystem hearingSystem) : IBleHearingSystemProvider
-    {
-        public event EventHandler<BleHearingSystemChangedEventArgs> BleHearingSystemChanged;
-        public IHearingSystem BleHearingSystem => hearingSystem;
-    }
-
-    private sealed class Popups : IPopupNavigationService
-    {
-        public object Shown { get; private set; }
-        public bool Removed { get; private set; }
-        public event EventHandler<global::Component.Contracts.Models.PopupNavigationEventArgs> Pushed;
-        public event EventHandler<global::Component.Contracts.Models.PopupNavigationEventArgs> Popped;
-        public Task ShowPopupAsync(string viewPath, object viewModel = null, bool animate = true) { Shown = viewModel; return Task.CompletedTask; }
-        public Task RemovePopupAsync() { Removed = true; return Task.CompletedTask; }
-        public Task RemovePopupAsync(bool animate) => RemovePopupAsync();
-        public Task RemovePopupAsync(global::Component.Contracts.Models.IPopupPage popupPage) => RemovePopupAsync();
-        public Task RemovePopupAsync(global::Component.Contracts.Models.IPopupPage popupPage, bool animate) => RemovePopupAsync();
-        public Task RemoveAllPopupAsync(bool animate = true) => RemovePopupAsync();
-    }
-
-    private sealed class InMemoryPreferences : Microsoft.Maui.Storage.IPreferences
-    {
-        private readonly Dictionary<string, object> _values = new();
-        public bool ContainsKey(string key, string sharedName = null) => _values.ContainsKey(key);
-        public void Remove(string key, string sharedName = null) => _values.Remove(key);
-        public void Clear(string sharedName = null) => _values.Clear();
-        public void Set<T>(string key, T value, string sharedName = null) => _values[key] = value;
-        public T Get<T>(string key, T defaultValue, string sharedName = null) => _values.TryGetValue(key, out var v) ? (T)v : defaultValue;
-    }
+    public void Dispose() => _app.Dispose();
 }

@@ -11,13 +11,17 @@ public partial class ControlTemplates
 {
     /// <summary>
     /// ControlTemplates.xaml holds only this card (ActivityHeaderView) and names no class, so it is
-    /// read from the assembly's resources when the card is first built.
+    /// read from the assembly's resources into this dictionary when the card is first built.
     /// </summary>
     private object CreatePhysicalActivityTemplate()
     {
-        using var stream = typeof(ControlTemplates).Assembly.GetManifestResourceStream("ControlTemplates.xaml");
-        var dictionary = new ResourceDictionary().LoadFromXaml(new StreamReader(stream).ReadToEnd());
-        return ((ControlTemplate)dictionary["ActivityHeaderView"]).CreateContent();
+        if (!ContainsKey("ActivityHeaderView"))
+        {
+            using var stream = typeof(ControlTemplates).Assembly.GetManifestResourceStream("ControlTemplates.xaml");
+            this.LoadFromXaml(new StreamReader(stream).ReadToEnd());
+        }
+
+        return ((ControlTemplate)this["ActivityHeaderView"]).CreateContent();
     }
 
     private object CreateSocialActivityTemplate() => new m().LoadDataTemplate();
