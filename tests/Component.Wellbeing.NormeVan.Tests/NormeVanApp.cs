@@ -45,6 +45,7 @@ public sealed class NormeVanApp : IDisposable
     public NormeVanApp()
     {
         DispatcherProvider.SetCurrent(new InlineDispatcher());
+        DependencyService.RegisterSingleton<Microsoft.Maui.Controls.Internals.IFontNamedSizeService>(new NamedFontSizes());
         _simulation.AddFakesDatabase(_fakes).AddRepositories().AddEntityCreators();
         _simulation.AddHearingAidSimulation().AddWellbeingSimulation();
         HearingSystem = new FakeBleHearingSystem(_simulation, _entity);
@@ -196,6 +197,19 @@ public sealed class NormeVanApp : IDisposable
         public void Clear(string sharedName = null) => _values.Clear();
         public void Set<T>(string key, T value, string sharedName = null) => _values[key] = value;
         public T Get<T>(string key, T defaultValue, string sharedName = null) => _values.TryGetValue(key, out var v) ? (T)v : defaultValue;
+    }
+
+    /// <summary>The phone's named font sizes (Large and the like), which MAUI takes from the platform.</summary>
+    private sealed class NamedFontSizes : Microsoft.Maui.Controls.Internals.IFontNamedSizeService
+    {
+        public double GetNamedSize(NamedSize size, Type targetElementType, bool useOldSizes) => size switch
+        {
+            NamedSize.Large => 22,
+            NamedSize.Medium => 17,
+            NamedSize.Small => 14,
+            NamedSize.Micro => 12,
+            _ => 16
+        };
     }
 
     private sealed class InlineDispatcher : IDispatcher, IDispatcherProvider

@@ -6,6 +6,8 @@ using Component.Wellbeing.NormeVan.Interfaces;
 using Component.Wellbeing.NormeVan.MAUI.Charts;
 using Component.Wellbeing.NormeVan.MAUI.Views;
 using Component.Wellbeing.NormeVan.MAUI.Views.PhysicalActivity;
+using Component.Wellbeing.NormeVan.MAUI.Views.Settings;
+using Component.Wellbeing.NormeVan.ViewModel.Settings;
 using Component.Wellbeing.NormeVan.MAUI.Views.StepCounter;
 using Component.Wellbeing.NormeVan.ViewModel;
 using Component.Wellbeing.NormeVan.ViewModel.PhysicalActivity;
@@ -77,6 +79,47 @@ public sealed class NormeVanJobTests : IDisposable
         var activityChart = Assert.IsType<WellbeingPhysicalActivityHistoryChart>(Descendants(activity).OfType<WellbeingChartView>().Single().Chart);
         Assert.Equal(0.25f, activityChart.Entries.Sum(e => e.Value ?? 0), 3);
         Assert.Equal(0f, activityChart.FastMovementEntries.Sum(e => e.Value ?? 0));
+    }
+
+    [Fact]
+    public async Task CalorieSettings_StoreHeightAndWeightForDistanceAndCalories()
+    {
+        await _app.ReadOutSimulatedPacketAsync();
+        var page = _app.Get<CalorieCalculationSettingsPage>();
+        var vm = Assert.IsType<CalorieCalculationSettingsViewModel>(page.BindingContext);
+        await vm.Initialize();
+
+        vm.HeightSettingsViewModel.PreferredUnit = Units.FeetAndInches;
+        vm.HeightSettingsViewModel.DisplayHeightInFeet = "6";
+        vm.HeightSettingsViewModel.DisplayHeightInInches = "0";
+        vm.HeightSettingsViewModel.HeightInFeetAndInchesUnfocusedCommand.Execute(null);
+        vm.WeightSettingsViewModel.DisplayWeightInKg = "80";
+        vm.WeightSettingsViewModel.WeightInKgUnfocusedCommand.Execute(null);
+        Assert.True(vm.CanStoreUserValues);
+        vm.StoreUserValuesCommand.Execute(null);
+        var steps = (StepCounterDashboardViewModel)_app.Get<StepCounterDashboard>().BindingContext;
+        await steps.Initialize();
+
+        Assert.Equal(182.9, await _app.Get<IConfigurationService>().GetConfiguration(ConfigurationKeys.HeightInCm));
+        Assert.True(steps.DistanceAndCalories.IsTileVisible);
+        Assert.Equal("1.1", steps.DistanceAndCalories.TileContentViewModel.DistanceWalked);
+        Assert.Equal("60", steps.DistanceAndCalories.TileContentViewModel.CaloriesBurned);
+        vm.ResetUserValuesCommand.Execute(null);
+        await steps.Initialize();
+        Assert.False(steps.DistanceAndCalories.IsTileVisible);
+    }
+
+    [Fact]
+    public async Task EveryRoute_BuildsItsView()
+    {
+        var repository = _app.Get<IViewRepository>();
+        foreach (var path in new[] { NavigationPaths.MainMenu, NavigationPaths.PhysicalActivityDashboard, NavigationPaths.SocialActivityDashboard,
+                     NavigationPaths.HearingActivityDashboard, NavigationPaths.StepCounterDashboard, NavigationPaths.InfoPopup, NavigationPaths.DataUpdatePopup,
+                     NavigationPaths.TargetSettingsPopup, NavigationPaths.DebugMenuView, NavigationPaths.Onboarding, NavigationPaths.CalorieConfigurationSettingsPage,
+                     NavigationPaths.WelcomePopup, NavigationPaths.AboutPage })
+        {
+            Assert.NotNull(await repository.Retrieve<VisualElement>(path));
+        }
     }
 
     private static IEnumerable<Element> Descendants(Element element) =>
