@@ -9,138 +9,84 @@ namespace Component.Wellbeing.NormeVan.MAUI.Resources.Themes.Flat;
 /// </summary>
 public partial class ThemableResources
 {
-    /// <summary>
-    /// Builds the icon of one image resource: a label in the theme's icon font with the glyph, its
-    /// size resource and its colour resource (the target icons take the target's colour).
-    /// </summary>
-    private abstract class ImageTemplate
-    {
-        private readonly string _glyph;
-        private readonly string _sizeKey;
-        private readonly string _colorKey;
-
-        internal ThemableResources root;
-        internal object[] parentValues;
-
-        protected ImageTemplate(string glyph, string sizeKey, string colorKey)
-        {
-            _glyph = glyph;
-            _sizeKey = sizeKey;
-            _colorKey = colorKey;
-        }
-
-        internal object LoadDataTemplate()
-        {
-            var label = new Label { Text = _glyph };
-            label.SetDynamicResource(VisualElement.StyleProperty, "Wellbeing.ThemedFontIconStyle");
-            label.SetDynamicResource(Label.FontSizeProperty, "Wellbeing." + _sizeKey);
-            if (_colorKey == null)
-            {
-                label.SetBinding(Label.TextColorProperty, new TemplateBinding("BindingContext.TargetSettingsColor"));
-            }
-            else
-            {
-                label.SetDynamicResource(Label.TextColorProperty, "Wellbeing." + _colorKey);
-            }
-
-            return label;
-        }
-    }
-
-
-    private sealed class ba : ImageTemplate
+    private sealed class ba : ThemeImageTemplate
     {
         public ba() : base(FlatWellbeingFontIcons.Steps, "MainMenuStepsImageSize", "Steps_MenuTile_PrimaryTextColor") { }
     }
 
-
-    private sealed class bb : ImageTemplate
+    private sealed class bb : ThemeImageTemplate
     {
         public bb() : base(FlatWellbeingFontIcons.MovementModerate, "MainMenuMovementImageSize", "Movement_MenuTile_PrimaryTextColor") { }
     }
 
-
-    private sealed class bc : ImageTemplate
+    private sealed class bc : ThemeImageTemplate
     {
         public bc() : base(FlatWellbeingFontIcons.Listen, "MainMenuHearingImageSize", "Hearing_MenuTile_PrimaryTextColor") { }
     }
 
-
-    private sealed class bd : ImageTemplate
+    private sealed class bd : ThemeImageTemplate
     {
         public bd() : base(FlatWellbeingFontIcons.Conversations, "MainMenuConversationsImageSize", "TalkTime_MenuTile_PrimaryTextColor") { }
     }
 
-
-    private sealed class be : ImageTemplate
+    private sealed class be : ThemeImageTemplate
     {
         public be() : base(FlatWellbeingFontIcons.MovementModerate, "ActivityTileMovementImageSize", "Movement_MenuTile_PrimaryTextColor") { }
     }
 
-
-    private sealed class bf : ImageTemplate
+    private sealed class bf : ThemeImageTemplate
     {
         public bf() : base(FlatWellbeingFontIcons.MovementModerate, "DetailedPhysicalActivityImageSize", "FastActivity_Tile_PrimaryTextColor") { }
     }
 
-
-    private sealed class bg : ImageTemplate
+    private sealed class bg : ThemeImageTemplate
     {
         public bg() : base(FlatWellbeingFontIcons.MovementFast, "DetailedPhysicalActivityImageSize", "FastActivity_Tile_PrimaryTextColor") { }
     }
 
-
-    private sealed class bh : ImageTemplate
+    private sealed class bh : ThemeImageTemplate
     {
         public bh() : base(FlatWellbeingFontIcons.Conversations, "ActivityTileTalkTimeImageSize", "TalkTime_Tile_IconColor") { }
     }
 
-
-    private sealed class bi : ImageTemplate
+    private sealed class bi : ThemeImageTemplate
     {
         public bi() : base(FlatWellbeingFontIcons.Listen, "ActivityTileHearingImageSize", "Hearing_Tile_PrimaryTextColor") { }
     }
 
-
-    private sealed class bj : ImageTemplate
+    private sealed class bj : ThemeImageTemplate
     {
         public bj() : base(FlatWellbeingFontIcons.Steps, "MainMenuStepsImageSize", "StepsDetails_PrimaryTextColor") { }
     }
 
-
-    private sealed class bk : ImageTemplate
+    private sealed class bk : ThemeImageTemplate
     {
         public bk() : base(null, null, null) { }
 
-        internal new object LoadDataTemplate() => root.LoadDataTemplate();
+        internal new object LoadDataTemplate() => ((ThemableResources)root).LoadDataTemplate();
     }
 
-
-    private sealed class bl : ImageTemplate
+    private sealed class bl : ThemeImageTemplate
     {
         public bl() : base(FlatWellbeingFontIcons.MovementModerate, "TargetSettingsMovementImageSize", null) { }
     }
 
-
-    private sealed class bm : ImageTemplate
+    private sealed class bm : ThemeImageTemplate
     {
         public bm() : base(FlatWellbeingFontIcons.ListenGoal, "TargetSettingsListenImageSize", null) { }
     }
 
-
-    private sealed class bn : ImageTemplate
+    private sealed class bn : ThemeImageTemplate
     {
         public bn() : base(FlatWellbeingFontIcons.DistanceWalked, "DistanceWalkedImageSize", "StepsDetails_PrimaryTextColor") { }
     }
 
-
-    private sealed class bo : ImageTemplate
+    private sealed class bo : ThemeImageTemplate
     {
         public bo() : base(FlatWellbeingFontIcons.CaloriesBurned, "CaloriesBurnedImageSize", "StepsDetails_PrimaryTextColor") { }
     }
 
-
-    private sealed partial class bp : ImageTemplate
+    private sealed partial class bp : ThemeImageTemplate
     {
         internal readonly NameScope _scope0 = new();
         internal readonly NameScope _scope69 = new();

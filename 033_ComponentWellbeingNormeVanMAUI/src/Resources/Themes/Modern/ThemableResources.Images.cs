@@ -6,138 +6,84 @@ namespace Component.Wellbeing.NormeVan.MAUI.Resources.Themes.Modern;
 /// </summary>
 public partial class ThemableResources
 {
-    /// <summary>
-    /// Builds the icon of one image resource: a label in the theme's icon font with the glyph, its
-    /// size resource and its colour resource (the target icons take the target's colour).
-    /// </summary>
-    private abstract class ImageTemplate
-    {
-        private readonly string _glyph;
-        private readonly string _sizeKey;
-        private readonly string _colorKey;
-
-        internal ThemableResources root;
-        internal object[] parentValues;
-
-        protected ImageTemplate(string glyph, string sizeKey, string colorKey)
-        {
-            _glyph = glyph;
-            _sizeKey = sizeKey;
-            _colorKey = colorKey;
-        }
-
-        internal object LoadDataTemplate()
-        {
-            var label = new Label { Text = _glyph };
-            label.SetDynamicResource(VisualElement.StyleProperty, "Wellbeing.ThemedFontIconStyle");
-            label.SetDynamicResource(Label.FontSizeProperty, "Wellbeing." + _sizeKey);
-            if (_colorKey == null)
-            {
-                label.SetBinding(Label.TextColorProperty, new TemplateBinding("BindingContext.TargetSettingsColor"));
-            }
-            else
-            {
-                label.SetDynamicResource(Label.TextColorProperty, "Wellbeing." + _colorKey);
-            }
-
-            return label;
-        }
-    }
-
-
-    private sealed class MainMenuStepsImageTemplate : ImageTemplate
+    private sealed class MainMenuStepsImageTemplate : ThemeImageTemplate
     {
         public MainMenuStepsImageTemplate() : base(ModernWellbeingFontIcons.Steps, "MainMenuStepsImageSize", "Steps_MenuTile_PrimaryTextColor") { }
     }
 
-
-    private sealed class MainMenuMovementImageTemplate : ImageTemplate
+    private sealed class MainMenuMovementImageTemplate : ThemeImageTemplate
     {
         public MainMenuMovementImageTemplate() : base(ModernWellbeingFontIcons.MovementModerate, "MainMenuMovementImageSize", "Movement_MenuTile_PrimaryTextColor") { }
     }
 
-
-    private sealed class MainMenuHearingImageTemplate : ImageTemplate
+    private sealed class MainMenuHearingImageTemplate : ThemeImageTemplate
     {
         public MainMenuHearingImageTemplate() : base(ModernWellbeingFontIcons.Listen, "MainMenuHearingImageSize", "Hearing_MenuTile_PrimaryTextColor") { }
     }
 
-
-    private sealed class MainMenuConversationsImageTemplate : ImageTemplate
+    private sealed class MainMenuConversationsImageTemplate : ThemeImageTemplate
     {
         public MainMenuConversationsImageTemplate() : base(ModernWellbeingFontIcons.Conversations, "MainMenuConversationsImageSize", "TalkTime_MenuTile_PrimaryTextColor") { }
     }
 
-
-    private sealed class ActivityTileMovementImageTemplate : ImageTemplate
+    private sealed class ActivityTileMovementImageTemplate : ThemeImageTemplate
     {
         public ActivityTileMovementImageTemplate() : base(ModernWellbeingFontIcons.MovementModerate, "ActivityTileMovementImageSize", "Movement_MenuTile_PrimaryTextColor") { }
     }
 
-
-    private sealed class ActivityTileModerateMovementImageTemplate : ImageTemplate
+    private sealed class ActivityTileModerateMovementImageTemplate : ThemeImageTemplate
     {
         public ActivityTileModerateMovementImageTemplate() : base(ModernWellbeingFontIcons.MovementModerate, "DetailedPhysicalActivityImageSize", "FastActivity_Tile_PrimaryTextColor") { }
     }
 
-
-    private sealed class ActivityTileFastMovementImageTemplate : ImageTemplate
+    private sealed class ActivityTileFastMovementImageTemplate : ThemeImageTemplate
     {
         public ActivityTileFastMovementImageTemplate() : base(ModernWellbeingFontIcons.MovementFast, "DetailedPhysicalActivityImageSize", "FastActivity_Tile_PrimaryTextColor") { }
     }
 
-
-    private sealed class ActivityTileTalkTimeImageTemplate : ImageTemplate
+    private sealed class ActivityTileTalkTimeImageTemplate : ThemeImageTemplate
     {
         public ActivityTileTalkTimeImageTemplate() : base(null, null, null) { }
 
         internal new object LoadDataTemplate() => CreateTalkTimeTileIconTemplate().CreateContent();
     }
 
-
-    private sealed class ActivityTileHearingImageTemplate : ImageTemplate
+    private sealed class ActivityTileHearingImageTemplate : ThemeImageTemplate
     {
         public ActivityTileHearingImageTemplate() : base(ModernWellbeingFontIcons.Listen, "ActivityTileHearingImageSize", "Hearing_Tile_PrimaryTextColor") { }
     }
 
-
-    private sealed class ActivityTileStepsImageTemplate : ImageTemplate
+    private sealed class ActivityTileStepsImageTemplate : ThemeImageTemplate
     {
         public ActivityTileStepsImageTemplate() : base(ModernWellbeingFontIcons.Steps, "MainMenuStepsImageSize", "StepsDetails_PrimaryTextColor") { }
     }
 
-
-    private sealed class TargetSettingsStepsImageTemplate : ImageTemplate
+    private sealed class TargetSettingsStepsImageTemplate : ThemeImageTemplate
     {
         public TargetSettingsStepsImageTemplate() : base(ModernWellbeingFontIcons.StepGoals, "TargetSettingsStepsImageSize", null) { }
     }
 
-
-    private sealed class TargetSettingsMovementImageTemplate : ImageTemplate
+    private sealed class TargetSettingsMovementImageTemplate : ThemeImageTemplate
     {
         public TargetSettingsMovementImageTemplate() : base(ModernWellbeingFontIcons.MovementModerate, "TargetSettingsMovementImageSize", null) { }
     }
 
-
-    private sealed class TargetSettingsListenImageTemplate : ImageTemplate
+    private sealed class TargetSettingsListenImageTemplate : ThemeImageTemplate
     {
         public TargetSettingsListenImageTemplate() : base(ModernWellbeingFontIcons.Listen, "TargetSettingsListenImageSize", null) { }
     }
 
-
-    private sealed class DistanceWalkedImageTemplate : ImageTemplate
+    private sealed class DistanceWalkedImageTemplate : ThemeImageTemplate
     {
         public DistanceWalkedImageTemplate() : base(ModernWellbeingFontIcons.DistanceWalked, "DistanceWalkedImageSize", "StepsDetails_PrimaryTextColor") { }
     }
 
-
-    private sealed class CaloriesBurnedImageTemplate : ImageTemplate
+    private sealed class CaloriesBurnedImageTemplate : ThemeImageTemplate
     {
         public CaloriesBurnedImageTemplate() : base(ModernWellbeingFontIcons.CaloriesBurned, "CaloriesBurnedImageSize", "StepsDetails_PrimaryTextColor") { }
     }
 
-
-    private sealed class WelcomeImageTemplate : ImageTemplate
+    private sealed class WelcomeImageTemplate : ThemeImageTemplate
     {
         public WelcomeImageTemplate() : base(null, null, null) { }
 
