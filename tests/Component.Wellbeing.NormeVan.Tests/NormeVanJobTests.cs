@@ -17,6 +17,7 @@ using Mopups.Services;
 namespace Component.Wellbeing.NormeVan.Tests;
 
 /// <summary>033's pages with their view models on the simulated aids' wellbeing data.</summary>
+[Collection(nameof(NormeVanApp))]
 public sealed class NormeVanJobTests : IDisposable
 {
     private readonly NormeVanApp _app = new();
