@@ -6,8 +6,8 @@ using Component.Wellbeing.NormeVan.Interfaces;
 namespace Component.Wellbeing.NormeVan.Services;
 
 /// <summary>
-/// Keeps the targets under the NormeVan configuration keys. The social dashboard shows levels,
-/// not a target: its level 3 is reached with the movement target's minutes (see SocialActivityLevel).
+/// Keeps the targets under the NormeVan configuration keys (steps, movement and wearing time; the
+/// social tiles show levels instead, see WellbeingValues).
 /// </summary>
 public class TargetService : ITargetService
 {

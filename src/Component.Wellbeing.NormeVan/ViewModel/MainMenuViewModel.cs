@@ -71,11 +71,12 @@ public class MainMenuViewModel : DashboardViewModelBase
     protected override async Task Refresh()
     {
         var today = await GetToday();
-        foreach (var tile in new[] { StepsCounterTileViewModel, MovementTileViewModel, HearingTileViewModel, SocialTileViewModel })
+        foreach (var tile in new[] { StepsCounterTileViewModel, MovementTileViewModel, HearingTileViewModel })
         {
-            var category = tile.Category == NormeVanCategory.Social ? NormeVanCategory.PhysicalActivity : tile.Category;
-            tile.Update(today, await TargetService.GetTarget(category), await TargetService.IsTargetEnabled(category));
+            tile.Update(today, await TargetService.GetTarget(tile.Category), await TargetService.IsTargetEnabled(tile.Category));
         }
+
+        SocialTileViewModel.Update(today, WellbeingValues.SocialLevelMinutes[^1], true);
 
         var hearingSystem = _hearingSystemProvider.BleHearingSystem;
         if (hearingSystem != null)
