@@ -1,7 +1,6 @@
 using System;
 using Component.Branding.Abstractions;
 using Component.Contracts;
-using Component.Wellbeing.Abstractions.Extensions;
 using Component.Wellbeing.Abstractions.Interfaces;
 using Component.Wellbeing.Abstractions.Models;
 using Component.Wellbeing.NormeVan.MAUI.Resources.Themes;
@@ -40,7 +39,7 @@ namespace Component.Wellbeing.NormeVan.MAUI
             builder.ConfigureMauiHandlers(handlers =>
             {
                 handlers.AddHandler(typeof(TransparentEntry), typeof(TransparentEntryHandler));
-                handlers.AddHandler(typeof(CustomSwitch), typeof(CustomSwitchHandler.CustomSwitchHandler));
+                handlers.AddHandler(typeof(CustomSwitch), typeof(Handlers.CustomSwitchHandler.CustomSwitchHandler));
                 handlers.AddHandler(typeof(TargetSettingPicker), typeof(TargetSettingPickerHandler));
             });
 

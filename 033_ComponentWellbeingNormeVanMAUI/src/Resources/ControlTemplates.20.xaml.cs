@@ -9,9 +9,6 @@ using Microsoft.Maui.Controls.Xaml;
 
 namespace Component.Wellbeing.NormeVan.MAUI.Resources;
 
-[XamlCompilation(XamlCompilationOptions.Compile)]
-[global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-[global::Microsoft.Maui.Controls.Xaml.XamlFilePathAttribute("Resources/ControlTemplates.xaml")]
 public partial class ControlTemplates :
     global::Microsoft.Maui.Controls.ResourceDictionary
 {
@@ -73,7 +70,7 @@ public partial class ControlTemplates :
             LineBreakMode = LineBreakMode.TailTruncation,
             HorizontalOptions = LayoutOptions.Start
         };
-        nameScope.RegisterName("ActivityTileHeader", headerLabel);
+        ((INameScope)nameScope).RegisterName("ActivityTileHeader", headerLabel);
         // The StyleId defaults to the registered name only when none has been set.
         if (headerLabel.StyleId == null)
             headerLabel.StyleId = "ActivityTileHeader";

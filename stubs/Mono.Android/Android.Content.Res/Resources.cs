@@ -44,5 +44,7 @@ namespace Android.Content.Res
             {
             }
         }
+
+        public Android.Util.DisplayMetrics DisplayMetrics { get; } = new();
     }
 }

@@ -6,6 +6,8 @@ namespace Android.Widget
     {
         public string Text { get; set; } = string.Empty;
 
+        public Android.Text.InputTypes InputType { get; set; } = Android.Text.InputTypes.ClassText;
+
         public Android.Views.ActionMode.ICallback CustomSelectionActionModeCallback { get; set; }
 
         public Android.Views.ActionMode.ICallback CustomInsertionActionModeCallback { get; set; }
