@@ -92,6 +92,9 @@ namespace Component.Branding.Abstractions.Enums
 
         // Machine ids the brand definitions name; this build's own numbers.
         Telriria = 41,
-        AmMf = 42
+        AmMf = 42,
+
+        // No brand stored yet (the bootstrapper's check); this build's own number.
+        None = -1
     }
 }

@@ -1,0 +1,7 @@
+namespace DRALADEX.Core.Services.DBUpdate
+{
+    public interface IDbUpdateService
+    {
+        void Update();
+    }
+}

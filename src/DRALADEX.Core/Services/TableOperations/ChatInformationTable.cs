@@ -1,0 +1,11 @@
+using SQLite;
+
+namespace DRALADEX.Core.Services.TableOperations
+{
+    public class ChatInformationTable : KeyValueTable
+    {
+        public ChatInformationTable(SQLiteConnection connection) : base(connection)
+        {
+        }
+    }
+}

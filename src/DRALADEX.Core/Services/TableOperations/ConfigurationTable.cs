@@ -1,0 +1,11 @@
+using SQLite;
+
+namespace DRALADEX.Core.Services.TableOperations
+{
+    public class ConfigurationTable : KeyValueTable
+    {
+        public ConfigurationTable(SQLiteConnection connection) : base(connection)
+        {
+        }
+    }
+}

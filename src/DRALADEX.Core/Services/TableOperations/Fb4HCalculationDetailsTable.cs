@@ -1,0 +1,11 @@
+using SQLite;
+
+namespace DRALADEX.Core.Services.TableOperations
+{
+    public class Fb4HCalculationDetailsTable : KeyValueTable
+    {
+        public Fb4HCalculationDetailsTable(SQLiteConnection connection) : base(connection)
+        {
+        }
+    }
+}

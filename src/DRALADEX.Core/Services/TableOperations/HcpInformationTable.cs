@@ -1,0 +1,11 @@
+using SQLite;
+
+namespace DRALADEX.Core.Services.TableOperations
+{
+    public class HcpInformationTable : KeyValueTable
+    {
+        public HcpInformationTable(SQLiteConnection connection) : base(connection)
+        {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using SQLite;
+
+namespace DRALADEX.Core.Services.TableOperations
+{
+    public class HearingProductRawTable : KeyValueTable
+    {
+        public HearingProductRawTable(SQLiteConnection connection) : base(connection)
+        {
+        }
+    }
+}

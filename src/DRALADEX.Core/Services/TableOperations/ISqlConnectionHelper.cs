@@ -1,0 +1,6 @@
+namespace DRALADEX.Core.Services.TableOperations
+{
+    public interface ISqlConnectionHelper<T>
+    {
+    }
+}

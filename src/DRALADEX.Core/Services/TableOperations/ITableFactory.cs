@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace DRALADEX.Core.Services.TableOperations
+{
+    public interface ITableFactory
+    {
+        IEnumerable<KeyValueTable> GetTables();
+    }
+}

@@ -1,0 +1,11 @@
+using SQLite;
+
+namespace DRALADEX.Core.Services.TableOperations
+{
+    public class ProgramTable : KeyValueTable
+    {
+        public ProgramTable(SQLiteConnection connection) : base(connection)
+        {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using SQLite;
+
+namespace DRALADEX.Core.Services.TableOperations
+{
+    public class UserCredentialsTable : KeyValueTable
+    {
+        public UserCredentialsTable(SQLiteConnection connection) : base(connection)
+        {
+        }
+    }
+}
