@@ -1,0 +1,6 @@
+namespace DRALADEX.Core.Interfaces.Services.Managers
+{
+    public interface IResetAppStateHandler
+    {
+    }
+}

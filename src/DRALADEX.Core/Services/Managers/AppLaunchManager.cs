@@ -1,0 +1,61 @@
+using System.Linq;
+using System.Threading.Tasks;
+using Component.Contracts;
+using DRALADEX.Core.Interfaces.Services.Managers;
+using DRALADEX.Core.Services.Helpers;
+using DRALADEX.Navigation.Contracts;
+using DRALADEX.Navigation.MainDrawer;
+
+namespace DRALADEX.Core.Services.Managers
+{
+    /// <summary>
+    /// Picks the first page from what is stored: the setup selection while no hearing aids are
+    /// paired, otherwise the home page in the main drawer.
+    /// </summary>
+    public class AppLaunchManager : IAppLaunchManager
+    {
+        private const string AlphaWarningTitle = "Alpha version";
+        private const string AlphaWarningMessage = "This is an alpha version of the app, meant for testing only.";
+        private const string AlphaWarningAccept = "OK";
+
+        private readonly IAppSetupStateHandler _appSetupStateHandler;
+        private readonly ISetHomepageHelperService _setHomepageHelperService;
+        private readonly INavigationService _navigationService;
+
+        public AppLaunchManager(
+            IAppSetupStateHandler appSetupStateHandler,
+            ISetHomepageHelperService setHomepageHelperService,
+            INavigationService navigationService)
+        {
+            _appSetupStateHandler = appSetupStateHandler;
+            _setHomepageHelperService = setHomepageHelperService;
+            _navigationService = navigationService;
+        }
+
+        public Task InitiateLaunchSequence()
+        {
+            return _appSetupStateHandler.IsAppSetupCompleted
+                ? _setHomepageHelperService.SetHomePage()
+                : _navigationService.SetRootView(DraladexViewPaths.SetupSelectionPage);
+        }
+
+        public Task ShowAlphaWarning()
+        {
+            var page = Application.Current?.MainPage;
+            return RTAppData.IsAlphaBuild && page != null
+                ? page.DisplayAlert(AlphaWarningTitle, AlphaWarningMessage, AlphaWarningAccept)
+                : Task.CompletedTask;
+        }
+
+        public async Task SetCurrentDetailPage(string pageTitle, bool resetNavigation)
+        {
+            await _setHomepageHelperService.SetHomePage();
+
+            if (Application.Current?.MainPage is MainDrawerPage { BindingContext: MainDrawerPageViewModel drawerViewModel }
+                && drawerViewModel.MasterPageViewModel?.MasterPageItems?.FirstOrDefault(item => item.Title == pageTitle) is { } item)
+            {
+                drawerViewModel.MasterPageViewModel.SelectedItem = item;
+            }
+        }
+    }
+}
