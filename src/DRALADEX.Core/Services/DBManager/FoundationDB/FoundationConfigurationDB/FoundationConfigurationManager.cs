@@ -1,6 +1,7 @@
 using System;
 using Component.Branding.Abstractions.Enums;
 using Component.Contracts.Models;
+using DRALADEX.Core.EnumTypes;
 
 namespace DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB
 {
@@ -45,6 +46,12 @@ namespace DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationD
         {
             get => GetEnum(nameof(PairingType), PairingType.None);
             set => _repository.Set(nameof(PairingType), value.ToString());
+        }
+
+        public Languages Language
+        {
+            get => GetEnum(nameof(Language), Languages.EN);
+            set => _repository.Set(nameof(Language), value.ToString());
         }
 
         private T GetEnum<T>(string key, T defaultValue) where T : struct, Enum

@@ -1,5 +1,6 @@
 using Component.Branding.Abstractions.Enums;
 using Component.Contracts.Models;
+using DRALADEX.Core.EnumTypes;
 
 namespace DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB
 {
@@ -23,5 +24,10 @@ namespace DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationD
         /// How the hearing aids are paired; None until a pairing is stored.
         /// </summary>
         PairingType PairingType { get; set; }
+
+        /// <summary>
+        /// The app language last taken from the phone.
+        /// </summary>
+        Languages Language { get; set; }
     }
 }
