@@ -1,0 +1,68 @@
+using System;
+using Component.Contracts;
+using Component.Core.MAUI.Repositories;
+using Component.Core.MAUI.Services;
+using Component.Core.MAUI.Wrappers.SecureStorageWrapper;
+using Component.Core.Services;
+using DRALADEX.Core.Components.Contracts.Services;
+using DRALADEX.Core.Services.Managers;
+using Microsoft.Extensions.DependencyInjection;
+
+namespace DRALADEX.Core.Components
+{
+    /// <summary>
+    /// Registers the components the app core joins (consent, digital assistant, fit-packet
+    /// readout, HTTP, UI elements, data collection, telecare core, hearing-aid connection) and
+    /// the app services they rely on: navigation, configuration, lifecycle, branding, culture.
+    /// </summary>
+    public static class ComponentsStartup
+    {
+        public static void ConfigureServices(IServiceCollection services)
+        {
+            services.AddSingleton<IViewRepository, ViewRepository>();
+            services.AddSingleton<INavigationService, NavigationService>();
+            services.AddSingleton<IUiThreadService, UiThreadService>();
+            services.AddSingleton<ITaskService, TaskService>();
+            services.AddSingleton<ISecureStorageWrapper, SecureStorageWrapper>();
+            services.AddSingleton<ISecureConfigurationService, SecureConfigurationService>();
+            services.AddSingleton<IInternetConnectivityWatchdog>(_ => new InternetConnectivityWatchdog(Connectivity.Current));
+            services.AddSingleton<IAppPermissions, AppPermissions>();
+            services.AddSingleton<IDeviceInformationService, DeviceInformationService>();
+            services.AddSingleton<ApplicationLifecycle>();
+            services.AddSingleton<IApplicationLifecycle>(sp => sp.GetRequiredService<ApplicationLifecycle>());
+            services.AddSingleton<Component.Branding.Abstractions.IBrandingService, BrandingService>();
+            services.AddSingleton<ICultureInfoService, CultureInfoService>();
+
+            Component.Consent.Maui.Startup.ConfigureServices(services);
+            Component.DigitalAssistant.MAUI.Startup.ConfigureServices(services);
+            Component.FitPacketReadout.Startup.ConfigureServices(services);
+            Component.Http.Startup.ConfigureServices(services);
+            Component.UI.Elements.MAUI.Startup.ConfigureServices(services);
+            Component.DataCollection.Startup.ConfigureServices(services);
+            Component.Telecare.Core.MAUI.Startup.ConfigureServices(services);
+            Component.HearingAidConnection.MAUI.Startup.ConfigureServices(services);
+        }
+
+        public static MauiAppBuilder ConfigureComponentsServices(MauiAppBuilder builder)
+        {
+            return Component.Onboarding.MAUI.Startup.AddOnboarding(builder);
+        }
+
+        public static void Configure(IServiceProvider serviceProvider)
+        {
+            Component.Consent.Maui.Startup.Configure(serviceProvider);
+            Component.DigitalAssistant.MAUI.Startup.Configure(serviceProvider);
+            Component.Http.Startup.Configure(serviceProvider);
+            Component.UI.Elements.MAUI.Startup.Configure(serviceProvider);
+            Component.Telecare.Core.MAUI.Startup.Configure(serviceProvider);
+            Component.HearingAidConnection.MAUI.Startup.Configure(serviceProvider);
+        }
+
+        /// <summary>
+        /// The components of the core bring their resources in their own Configure steps.
+        /// </summary>
+        public static void RegisterResourceDictionary(DryIoc.IContainer container, ResourceDictionary resources)
+        {
+        }
+    }
+}
