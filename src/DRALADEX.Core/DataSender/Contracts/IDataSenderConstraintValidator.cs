@@ -1,0 +1,6 @@
+namespace DRALADEX.Core.DataSender.Contracts
+{
+    public interface IDataSenderConstraintValidator
+    {
+    }
+}

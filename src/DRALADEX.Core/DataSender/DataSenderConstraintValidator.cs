@@ -1,0 +1,6 @@
+namespace DRALADEX.Core.DataSender
+{
+    public class DataSenderConstraintValidator : DRALADEX.Core.DataSender.Contracts.IDataSenderConstraintValidator
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DRALADEX.Core.Services.ActivitiyIndicatorFactory
+{
+    public class ActivityIndicatorFactory : IActivityIndicatorFactory
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DRALADEX.Core.Services.ActivitiyIndicatorFactory
+{
+    public interface IActivityIndicatorFactory
+    {
+    }
+}

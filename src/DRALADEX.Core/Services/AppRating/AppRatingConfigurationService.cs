@@ -1,0 +1,6 @@
+namespace DRALADEX.Core.Services.AppRating
+{
+    public class AppRatingConfigurationService : IAppRatingConfigurationService
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DRALADEX.Core.Services.AppRating
+{
+    public interface IAppRatingConfigurationService
+    {
+    }
+}

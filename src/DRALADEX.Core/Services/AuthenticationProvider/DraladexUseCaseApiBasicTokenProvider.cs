@@ -1,0 +1,6 @@
+namespace DRALADEX.Core.Services.AuthenticationProvider
+{
+    public class DraladexUseCaseApiBasicTokenProvider : Component.Contracts.IAuthenticationTokenProvider
+    {
+    }
+}

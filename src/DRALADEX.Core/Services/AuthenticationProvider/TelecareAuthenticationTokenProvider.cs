@@ -1,0 +1,6 @@
+namespace DRALADEX.Core.Services.AuthenticationProvider
+{
+    public class TelecareAuthenticationTokenProvider : Component.Contracts.IAuthenticationTokenProvider
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DRALADEX.Core.Services.Branding
+{
+    public interface IBrandConverter
+    {
+    }
+}

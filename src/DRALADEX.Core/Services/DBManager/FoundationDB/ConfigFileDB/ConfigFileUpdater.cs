@@ -1,0 +1,6 @@
+namespace DRALADEX.Core.Services.DBManager.FoundationDB.ConfigFileDB
+{
+    public class ConfigFileUpdater : IConfigFileUpdater
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DRALADEX.Core.Services.DBManager.FoundationDB.FitBitForHearingDB
+{
+    public interface IFb4HDataManager
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DRALADEX.Core.Services.DBManager.Migration
+{
+    public class FoundationPersistencyMigration : IFoundationPersistencyMigration
+    {
+    }
+}

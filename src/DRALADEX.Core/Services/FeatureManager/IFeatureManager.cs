@@ -1,0 +1,6 @@
+namespace DRALADEX.Core.Services.FeatureManager
+{
+    public interface IFeatureManager
+    {
+    }
+}

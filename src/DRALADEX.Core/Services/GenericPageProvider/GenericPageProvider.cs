@@ -1,0 +1,6 @@
+namespace DRALADEX.Core.Services.GenericPageProvider
+{
+    public class GenericPageProvider : IGenericPageProvider
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DRALADEX.Core.Services.GenericPageProvider
+{
+    public interface IGenericPageProvider
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DRALADEX.Core.Services.Localization
+{
+    public class TextService : ITextService
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DRALADEX.Core.Services.MetaInformation
+{
+    public class MetaDataService : IMetaDataService
+    {
+    }
+}

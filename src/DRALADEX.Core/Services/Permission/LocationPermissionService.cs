@@ -1,0 +1,6 @@
+namespace DRALADEX.Core.Services.Permission
+{
+    public class LocationPermissionService : ILocationPermissionService
+    {
+    }
+}

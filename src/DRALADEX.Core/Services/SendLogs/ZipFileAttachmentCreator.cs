@@ -1,0 +1,6 @@
+namespace DRALADEX.Core.Services.SendLogs
+{
+    public class ZipFileAttachmentCreator : IAttachmentCreator
+    {
+    }
+}

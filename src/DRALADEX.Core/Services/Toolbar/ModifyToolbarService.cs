@@ -1,0 +1,6 @@
+namespace DRALADEX.Core.Services.Toolbar
+{
+    public class ModifyToolbarService : IModifyToolbarService
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DRALADEX.Core.Services.Tracking
+{
+    public interface ITrackingService
+    {
+    }
+}
