@@ -1,0 +1,11 @@
+using System.Threading.Tasks;
+
+namespace DRALADEX.Core.Interfaces.Services
+{
+    public interface IHearingAidContextProvider
+    {
+        IHearingAidContext HearingAidContext { get; }
+
+        Task InitializeHearingAidContextAsync();
+    }
+}

@@ -1,0 +1,9 @@
+using System.Threading.Tasks;
+
+namespace DRALADEX.Core.Services.AppRating
+{
+    public interface INativeAppRatingPopupService
+    {
+        Task RequestReview();
+    }
+}

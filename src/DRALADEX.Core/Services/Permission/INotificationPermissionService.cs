@@ -1,0 +1,13 @@
+using System.Threading.Tasks;
+
+namespace DRALADEX.Core.Services.Permission
+{
+    public interface INotificationPermissionService
+    {
+        Task RequestNotificationPermission();
+
+        Task DisplayNotificationPermissionNotGrantedAlert();
+
+        Task DisplayUserToEnableNotificationPermissionInSettingsAlert();
+    }
+}

@@ -1,0 +1,9 @@
+using System.Threading.Tasks;
+
+namespace DRALADEX.Core.Services.RateTheApp
+{
+    public interface IUpdateInfoService
+    {
+        Task<bool> IsUpdateAvailable();
+    }
+}

@@ -1,0 +1,7 @@
+namespace DRALADEX.Core.Services.Utilities
+{
+    public interface ICurrentPageProvider
+    {
+        ContentPage CurrentPage { get; set; }
+    }
+}

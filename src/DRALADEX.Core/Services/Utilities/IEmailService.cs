@@ -1,0 +1,9 @@
+using System.Threading.Tasks;
+
+namespace DRALADEX.Core.Services.Utilities
+{
+    public interface IEmailService
+    {
+        Task ComposeWithoutSplitScreen(EmailMessage email);
+    }
+}
