@@ -1,0 +1,10 @@
+namespace Component.Permission.Abstractions.Enums
+{
+    public enum PermissionType
+    {
+        Location,
+        Storage,
+        Bluetooth,
+        Notifications
+    }
+}
