@@ -1,0 +1,6 @@
+namespace DRALADEX.Core.Services.DBManager.FoundationDB.ProgramDB
+{
+    public class ProgramRepository : IProgramRepository
+    {
+    }
+}
