@@ -1,0 +1,6 @@
+namespace DRALADEX.Core
+{
+    public class AppStatus
+    {
+    }
+}

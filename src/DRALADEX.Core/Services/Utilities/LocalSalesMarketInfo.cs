@@ -1,0 +1,6 @@
+namespace DRALADEX.Core.Services.Utilities
+{
+    public class LocalSalesMarketInfo
+    {
+    }
+}
