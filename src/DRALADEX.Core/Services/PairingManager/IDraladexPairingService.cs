@@ -1,0 +1,15 @@
+using System.Threading;
+using System.Threading.Tasks;
+using RENBEVIA.Foundation.Bluetooth.Abstractions;
+
+namespace DRALADEX.Core.Services.PairingManager
+{
+    public interface IDraladexPairingService
+    {
+        /// <summary>
+        /// Bonds and connects the aids; true when the pairing is stored and the hearing system is
+        /// the app's current one.
+        /// </summary>
+        Task<bool> PairAsync(IHearingSystem hearingSystem, CancellationToken cancellationToken);
+    }
+}
