@@ -12,9 +12,13 @@ public interface IProgramExtension : IExtension
 
     ValueTask<ProgramId> GetAsync(Side side, CancellationToken cancellationToken = default);
 
+    ValueTask<ProgramNameLabel> GetNameLabelAsync(Side side, ProgramId programId, CancellationToken cancellationToken);
+
     ValueTask<int> GetNumberOfProgramsAsync(Side side, CancellationToken cancellationToken);
 
     ValueTask<bool> HasProgramAsync(Side side, ProgramId programId, CancellationToken cancellationToken);
+
+    ValueTask<bool> IsSelectableAsync(Side side, ProgramId programId, CancellationToken cancellationToken);
 
     Task<bool> WriteAsync(ProgramId programId, CancellationToken cancellationToken, ReceiverSide receiverSide);
 }

@@ -7,6 +7,9 @@ using DRALADEX.Core.RemoteControl.HearingSystemProvider;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.HearingSystem;
 using DRALADEX.Core.Services.PairingManager;
+using DRALADEX.Core.Services.ProgramManager;
+using Component.RemoteControl.Contracts;
+using Component.Telecare.Chat.Services;
 using DryIoc;
 using DryIoc.Microsoft.DependencyInjection;
 using Microsoft.Extensions.DependencyInjection;
@@ -55,6 +58,10 @@ internal sealed class App
         services.AddSingleton<IDraladexUnpairingService, DraladexUnpairingService>();
         services.AddTransient<IPairingFacade, PairingFacade>();
         services.AddTransient<IHearingSystemPersistenceService, HearingSystemPersistenceService>();
+        services.AddSingleton<IProgramNameToPnlTranslator, ProgramNameToPnlTranslator>();
+        services.AddTransient<IProgramClientHelper, ProgramClientHelper>();
+        services.AddSingleton<IWriteProgramService, WriteProgramService>();
+        services.AddSingleton<IProgramFacade, ProgramFacade>();
         services.AddSingleton<HearingSystemProvider>();
         services.AddSingleton<IHearingSystemProvider>(x => x.GetRequiredService<HearingSystemProvider>());
         services.AddSingleton<IArcHearingSystemProvider>(x => x.GetRequiredService<HearingSystemProvider>());
@@ -93,7 +100,7 @@ internal sealed class HearingAid
     private const string Letters = "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZ ";
     private static int _count;
 
-    public HearingAid(RENBEVIA.Foundation.Shared.Abstractions.Models.Side side, int binauralId, bool withServices = true)
+    public HearingAid(RENBEVIA.Foundation.Shared.Abstractions.Models.Side side, int binauralId, bool withServices = true, byte[]? configuration = null)
     {
         var number = Interlocked.Increment(ref _count);
         var address = $"00:11:22:33:55:{number:X2}";
@@ -111,6 +118,21 @@ internal sealed class HearingAid
         var hi = Radio.AddService(Guid.Parse("c8f777d0-21b2-45b8-87f8-bd49a13eff49"));
         BasicControl = hi.AddCharacteristic(Guid.Parse("c8f747ac-21b2-45b8-87f8-bd49a13eff49"), CharacteristicPropertyType.Write);
         Radio.AddService(Guid.Parse("0a23ae62-c4c2-43d1-87b1-e8c83839a063"));
+        if (configuration == null) return;
+        // The configuration file: its checksum to read, and its 75 bytes sent in frames of 19 on
+        // request (0x27 0x08 0 0 frame on the advanced control command).
+        hi.AddCharacteristic(Guid.Parse("00000000-0000-4000-8000-000000010005"), CharacteristicPropertyType.Read,
+            [0, configuration[2], configuration[1], configuration[0]]);
+        var file = hi.AddCharacteristic(Guid.Parse("00000000-0000-4000-8000-000000010008"), CharacteristicPropertyType.Notify);
+        // Active program info, version 2 (20 bytes): program 1 is on.
+        hi.AddCharacteristic(Guid.Parse("c8f7fac0-21b2-45b8-87f8-bd49a13eff49"), CharacteristicPropertyType.Read | CharacteristicPropertyType.Notify, new byte[20]);
+        var advanced = hi.AddCharacteristic(Guid.Parse("00000000-0000-4000-8000-000000010007"), CharacteristicPropertyType.Write);
+        advanced.OnWrite = command =>
+        {
+            if (command is [0x27, 0x08, 0, 0, var frame])
+                file.Notify([frame, .. configuration.Skip(frame * 19).Take(frame == 3 ? 18 : 19)]);
+            return null;
+        };
     }
 
     public RENBEVIA.Plugin.BLE.Device Radio { get; }

@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+using Component.RemoteControl.Models;
+
+namespace DRALADEX.Core.Services.ProgramManager
+{
+    public interface IProgramFacade
+    {
+        /// <summary>
+        /// The programs last read from the paired aids.
+        /// </summary>
+        IReadOnlyList<Program> Programs { get; }
+
+        /// <summary>
+        /// Reads the programs of the paired Bluetooth aids (master side): slot, name label and
+        /// whether the user can select it.
+        /// </summary>
+        Task<IReadOnlyList<Program>> ReadProgramsAsync(CancellationToken cancellationToken);
+    }
+}

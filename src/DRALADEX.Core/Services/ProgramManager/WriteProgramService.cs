@@ -1,0 +1,27 @@
+using System.Threading;
+using System.Threading.Tasks;
+using Component.Telecare.Chat.Services;
+using DRALADEX.Core.RemoteControl.HearingSystemProvider;
+using RENBEVIA.Foundation.Bluetooth.Abstractions;
+using RENBEVIA.Foundation.Shared.Abstractions.Models;
+
+namespace DRALADEX.Core.Services.ProgramManager
+{
+    /// <summary>
+    /// Switches both paired aids to a program through 058's program extension.
+    /// </summary>
+    public class WriteProgramService : IWriteProgramService
+    {
+        private readonly IHearingSystemProvider _hearingSystemProvider;
+
+        public WriteProgramService(IHearingSystemProvider hearingSystemProvider)
+        {
+            _hearingSystemProvider = hearingSystemProvider;
+        }
+
+        public Task<bool> WriteProgramAsync(ProgramId programId, CancellationToken cancellationToken = default)
+        {
+            return _hearingSystemProvider.BleHearingSystem.Program().WriteAsync(programId, cancellationToken, ReceiverSide.Both);
+        }
+    }
+}
