@@ -1,0 +1,108 @@
+using System.Collections.ObjectModel;
+using AsyncAwaitBestPractices;
+using Component.Command;
+using Component.Contracts;
+using Component.Contracts.Commands;
+using Component.Contracts.Models;
+using Component.Core.Navigation;
+using DRALADEX.Core.Services.PairingManager;
+using DRALADEX.Navigation.Contracts;
+using DRALADEX.Navigation.MVVM;
+using RENBEVIA.Foundation.Bluetooth.Abstractions;
+using RENBEVIA.Foundation.Logger;
+
+namespace DRALADEX.Core.ViewModels.PairingSetup.BLE
+{
+    /// <summary>
+    /// Lists the hearing systems the search finds while the page is shown; selecting one stops
+    /// the search and pairs it.
+    /// </summary>
+    public class DiscoveredDevicesPageViewModel : PropertyChangedHandlerBase, INavigableTo, INavigableFrom
+    {
+        public const string DiscoveryResultKey = "DiscoveryResult";
+
+        private readonly IPairingFacade _pairingFacade;
+        private readonly INavigationService _navigationService;
+        private readonly IUiThreadService _uiThreadService;
+        private CancellationTokenSource _scanCancellationTokenSource;
+        private bool _isScanning;
+
+        public DiscoveredDevicesPageViewModel(IPairingFacade pairingFacade, INavigationService navigationService, IUiThreadService uiThreadService)
+        {
+            _pairingFacade = pairingFacade;
+            _navigationService = navigationService;
+            _uiThreadService = uiThreadService;
+            SelectCommand = new AsyncCommand<IDiscoveryResult>(SelectAsync, result => result?.IsComplete == true);
+        }
+
+        public ObservableCollection<IDiscoveryResult> DiscoveredDevices { get; } = new();
+
+        public bool IsScanning
+        {
+            get => _isScanning;
+            private set => SetProperty(ref _isScanning, value);
+        }
+
+        public IAsyncCommand<IDiscoveryResult> SelectCommand { get; }
+
+        public Task OnNavigatedTo(INavigationParameters parameters)
+        {
+            DiscoverAsync().SafeFireAndForget();
+            return Task.CompletedTask;
+        }
+
+        public Task OnNavigatedFrom(INavigationParameters parameters)
+        {
+            _scanCancellationTokenSource?.Cancel();
+            return Task.CompletedTask;
+        }
+
+        private async Task DiscoverAsync()
+        {
+            _scanCancellationTokenSource?.Cancel();
+            _scanCancellationTokenSource = new CancellationTokenSource();
+            await _uiThreadService.ExecuteOnUiThread(() => DiscoveredDevices.Clear());
+            IsScanning = true;
+            try
+            {
+                await _pairingFacade.DiscoverAsync(OnDiscoveryResultChanged, _scanCancellationTokenSource.Token);
+            }
+            catch (OperationCanceledException)
+            {
+            }
+            catch (Exception exception)
+            {
+                Log.Exception(exception);
+            }
+            finally
+            {
+                IsScanning = false;
+            }
+        }
+
+        private void OnDiscoveryResultChanged(IDiscoveryResult discoveryResult)
+        {
+            // A known id replaces its entry; an empty result only removes it.
+            _uiThreadService.ExecuteOnUiThread(() =>
+            {
+                var previous = DiscoveredDevices.FirstOrDefault(result => result.Id == discoveryResult.Id);
+                if (previous != null)
+                {
+                    DiscoveredDevices.Remove(previous);
+                }
+
+                if (!discoveryResult.IsEmpty)
+                {
+                    DiscoveredDevices.Add(discoveryResult);
+                }
+            }).SafeFireAndForget();
+        }
+
+        private Task SelectAsync(IDiscoveryResult discoveryResult)
+        {
+            _scanCancellationTokenSource?.Cancel();
+            return _navigationService.NavigateAsync(DraladexViewPaths.BLEPairingPage,
+                new NavigationParameters { { DiscoveryResultKey, discoveryResult } });
+        }
+    }
+}

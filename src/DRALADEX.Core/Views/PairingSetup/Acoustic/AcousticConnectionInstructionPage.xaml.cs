@@ -1,0 +1,15 @@
+using DRALADEX.Core.ViewModels.PairingSetup.Acoustic;
+
+namespace DRALADEX.Core.Views.PairingSetup.Acoustic
+{
+    public partial class AcousticConnectionInstructionPage
+    {
+        public AcousticConnectionInstructionPage(AcousticConnectionInstructionViewModel viewModel)
+        {
+            // Set before InitializeComponent so the compiled bindings resolve against the view
+            // model at once.
+            BindingContext = viewModel;
+            InitializeComponent();
+        }
+    }
+}

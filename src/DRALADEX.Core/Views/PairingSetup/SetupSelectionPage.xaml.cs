@@ -1,0 +1,15 @@
+using DRALADEX.Core.ViewModels.PairingSetup;
+
+namespace DRALADEX.Core.Views.PairingSetup
+{
+    public partial class SetupSelectionPage
+    {
+        public SetupSelectionPage(SetupSelectionViewModel viewModel)
+        {
+            // Set before InitializeComponent so the compiled bindings resolve against the view
+            // model at once.
+            BindingContext = viewModel;
+            InitializeComponent();
+        }
+    }
+}
