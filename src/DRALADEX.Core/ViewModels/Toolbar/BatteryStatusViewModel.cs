@@ -8,7 +8,7 @@ namespace DRALADEX.Core.ViewModels.Toolbar
 {
     /// <summary>
     /// The battery level of each paired Bluetooth aid in percent (null when the side is absent or
-    /// not read yet), read again whenever the aids connect.
+    /// not read yet), read when aids are paired and again whenever they connect.
     /// </summary>
     public class BatteryStatusViewModel : PropertyChangedHandlerBase
     {
@@ -19,9 +19,11 @@ namespace DRALADEX.Core.ViewModels.Toolbar
         public BatteryStatusViewModel(IBleHearingSystemProvider hearingSystemProvider, IConnectionStateProvider connectionStateProvider)
         {
             _hearingSystemProvider = hearingSystemProvider;
+            // The provider tells of new aids before it holds them, so they are read from the event.
+            hearingSystemProvider.BleHearingSystemChanged += async (_, args) => await RefreshAsync(args.NewHearingSystem);
             connectionStateProvider.ConnectionStateChanged += async (_, args) =>
             {
-                if (args.ConnectionState == ConnectionState.Connected)
+                if (args.ConnectionState == ConnectionState.Connected && hearingSystemProvider.BleHearingSystem != null)
                 {
                     await RefreshAsync();
                 }
@@ -40,9 +42,10 @@ namespace DRALADEX.Core.ViewModels.Toolbar
             private set => SetProperty(ref _rightLevel, value);
         }
 
-        public async Task RefreshAsync()
+        public Task RefreshAsync() => RefreshAsync(_hearingSystemProvider.BleHearingSystem);
+
+        private async Task RefreshAsync(IHearingSystem hearingSystem)
         {
-            var hearingSystem = _hearingSystemProvider.BleHearingSystem;
             try
             {
                 LeftLevel = await ReadAsync(hearingSystem, Side.Left);

@@ -1,0 +1,37 @@
+using DRALADEX.Core.ViewModels.ControlCenter;
+using DRALADEX.Core.ViewModels.PairingSetup;
+using DRALADEX.Core.ViewModels.Toolbar;
+using DRALADEX.Core.Views.ControlCenter;
+using Mopups.Services;
+using RENBEVIA.Foundation.Shared.Abstractions.Models;
+
+namespace DRALADEX.Core.Screens.Tests;
+
+public class ControlCenterTests
+{
+    [Fact]
+    public async Task TheToolbarAndTheControlCenterShowTheConnectionAndBatteryStateOfThePairedAids()
+    {
+        var app = App.Current;
+        await app.StartAsync();
+        var toolbar = app.Get<RTAppToolbarViewModel>();
+        Assert.False(toolbar.ConnectionStatus.IsConnected);
+
+        var id = Screens.NextBinauralId();
+        await Screens.PairAsync(new HearingAid(Side.Left, id), new HearingAid(Side.Right, id));
+        await App.Shown<ConnectionSuccessViewModel>().ContinueCommand.ExecuteAsync(null);
+
+        Assert.True(toolbar.ConnectionStatus.IsConnected);
+        await Screens.WaitForAsync(() => toolbar.BatteryStatus.RightLevel is 80 ? "read" : null);
+        Assert.Equal(80, toolbar.BatteryStatus.LeftLevel);
+
+        toolbar.ToolbarItems.Single().Command.Execute(null);
+        var view = Assert.IsType<ControlCenterView>(await Screens.WaitForAsync(() => MopupService.Instance.PopupStack.LastOrDefault()?.Content));
+        var controlCenter = Assert.IsType<ControlCenterViewModel>(view.BindingContext);
+        Assert.True(controlCenter.ConnectionStatus.IsConnected);
+        await controlCenter.RefreshCommand.ExecuteAsync(null);
+        Assert.Equal((80, 80), (controlCenter.BatteryItem.BatteryStatus.LeftLevel, controlCenter.BatteryItem.BatteryStatus.RightLevel));
+        await controlCenter.CloseCommand.ExecuteAsync(null);
+        Assert.Empty(MopupService.Instance.PopupStack);
+    }
+}
