@@ -1,8 +1,7 @@
 namespace DRALADEX.Core.Interfaces.Native
 {
     /// <summary>
-    /// Starts and stops the foreground service that keeps the hearing aids' link alive (045's
-    /// MainActivity); each returns whether the request went through.
+    /// Starts and stops the foreground service that keeps the hearing-aid link alive.
     /// </summary>
     public interface IForegroundServiceAgent
     {
