@@ -8,6 +8,10 @@ using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.HearingSystem;
 using DRALADEX.Core.Services.PairingManager;
 using DRALADEX.Core.Services.ProgramManager;
+using DRALADEX.Core.Services.RemoteFitting;
+using DRALADEX.Core.Services.Backend;
+using Component.CloudProMobile.CloudProgrammer.Contracts;
+using Component.CloudProMobile.SignalRClient.Services;
 using Component.RemoteControl.Contracts;
 using Component.Telecare.Chat.Services;
 using DryIoc;
@@ -35,6 +39,7 @@ internal sealed class App
     public readonly Container Container;
     public readonly DryIocLocatorAdapter Locator;
     public readonly Phone Phone = new();
+    public readonly Hub Hub = new();
 
     private static readonly Lazy<App> Instance = new(() => new App());
 
@@ -51,6 +56,8 @@ internal sealed class App
         RENBEVIA.Foundation.Bluetooth.Droid.Bluetooth.Init(Locator, Locator);
 
         var services = new ServiceCollection().AddLogging();
+        // The components' startups, as Core's ComponentsStartup runs them.
+        Component.CloudProMobile.CloudProgrammer.Startup.ConfigureServices(services);
         services.AddSingleton<IPreferences>(Phone);
         services.AddSingleton<IConfigurationService>(sp => new ConfigurationService(sp.GetRequiredService<IPreferences>()));
         services.AddSingleton<IFoundationConfigurationManager>(Phone);
@@ -62,11 +69,15 @@ internal sealed class App
         services.AddTransient<IProgramClientHelper, ProgramClientHelper>();
         services.AddSingleton<IWriteProgramService, WriteProgramService>();
         services.AddSingleton<IProgramFacade, ProgramFacade>();
+        services.AddSingleton<IRemoteFittingService, RemoteFittingService>();
+        services.AddSingleton<IPushNotificationService, PushNotificationService>();
+        services.AddSingleton<DirectRemoteFittingService>();
         services.AddSingleton<HearingSystemProvider>();
         services.AddSingleton<IHearingSystemProvider>(x => x.GetRequiredService<HearingSystemProvider>());
         services.AddSingleton<IArcHearingSystemProvider>(x => x.GetRequiredService<HearingSystemProvider>());
         services.AddSingleton<IBleHearingSystemProvider>(x => x.GetRequiredService<HearingSystemProvider>());
         Container.Populate(services);
+        Container.RegisterInstance<IHubConnectionWrapperFactory>(Hub);
         foreach (var listener in Locator.GetAllOnInitializedListener())
             listener(Locator);
     }

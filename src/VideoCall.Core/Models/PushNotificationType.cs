@@ -5,6 +5,12 @@ namespace VideoCall.Core.Models
     /// </summary>
     public enum PushNotificationType
     {
-        Incoming
+        Incoming,
+        Undefined,
+        Voip,
+        Chat,
+        LessonsNotification,
+        RemoteFittingNotification,
+        VideoCall
     }
 }
