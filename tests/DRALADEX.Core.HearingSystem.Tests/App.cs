@@ -58,6 +58,9 @@ internal sealed class App
         var services = new ServiceCollection().AddLogging();
         // The components' startups, as Core's ComponentsStartup runs them.
         Component.CloudProMobile.CloudProgrammer.Startup.ConfigureServices(services);
+        // The Android Bootstrapper's native services: the call screen's host and 002.
+        Component.AudioVideoCall.Maui.Startup.ConfigureServices(services);
+        Component.AudioVideoCall.Droid.Startup.ConfigureServices(services);
         services.AddSingleton<IPreferences>(Phone);
         services.AddSingleton<IConfigurationService>(sp => new ConfigurationService(sp.GetRequiredService<IPreferences>()));
         services.AddSingleton<IFoundationConfigurationManager>(Phone);

@@ -1,0 +1,55 @@
+using System;
+using Component.AudioVideoCall.Services.VideoCall;
+using Component.Contracts;
+using RENBEVIA.Foundation.TaskExtension;
+
+namespace DRALADEX.Core.Services.VideoCall
+{
+    /// <summary>
+    /// The call screen's texts and dialogs, from the app's localization and alerts.
+    /// </summary>
+    public class VideoCallAdapter : IVideoCallAdapter
+    {
+        private readonly ILocalizationService _localizationService;
+        private readonly IAlertService _alertService;
+        private bool _isDialogBoxShown;
+
+        public VideoCallAdapter(ILocalizationService localizationService, IAlertService alertService)
+        {
+            _localizationService = localizationService;
+            _alertService = alertService;
+        }
+
+        public string GetLocalizedString(string key, params string[] args)
+        {
+            return _localizationService.GetLocalizedString(key, args);
+        }
+
+        public void ShowDialogBox(string title, string message, string okButtonText, string cancelButtonText, Action okAction)
+        {
+            _isDialogBoxShown = true;
+            ShowDialogBoxAsync().AsFireAndForget();
+
+            async System.Threading.Tasks.Task ShowDialogBoxAsync()
+            {
+                var accepted = await _alertService.CreateAlert(message, title, okButtonText, cancelButtonText);
+                if (_isDialogBoxShown && accepted)
+                {
+                    okAction?.Invoke();
+                }
+
+                _isDialogBoxShown = false;
+            }
+        }
+
+        public void CloseDialogBox()
+        {
+            _isDialogBoxShown = false;
+        }
+
+        public bool IsDialogBoxShown()
+        {
+            return _isDialogBoxShown;
+        }
+    }
+}
