@@ -3,7 +3,10 @@ using Component.Contracts;
 using Component.Contracts.Models;
 using Component.Core.MAUI.Services;
 using Component.HearingAidConnection.Abstractions;
+using DRALADEX.Core.Adapters;
 using DRALADEX.Core.RemoteControl.HearingSystemProvider;
+using Component.DigitalAssistant.Abstractions.Interfaces;
+using Component.Telecare.DailySatisfaction.Services.Interfaces;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.HearingSystem;
 using DRALADEX.Core.Services.PairingManager;
@@ -64,6 +67,10 @@ internal sealed class App
         services.AddSingleton<IPreferences>(Phone);
         services.AddSingleton<IConfigurationService>(sp => new ConfigurationService(sp.GetRequiredService<IPreferences>()));
         services.AddSingleton<IFoundationConfigurationManager>(Phone);
+        services.AddSingleton<INavigationService>(Phone);
+        services.AddSingleton<DigitalAssistantNavigator>();
+        services.AddSingleton<IDigitalAssistantNavigator>(sp => sp.GetRequiredService<DigitalAssistantNavigator>());
+        services.AddSingleton<IDigitalAssistantHelper>(sp => sp.GetRequiredService<DigitalAssistantNavigator>());
         services.AddSingleton<IDraladexPairingService, DraladexPairingService>();
         services.AddSingleton<IDraladexUnpairingService, DraladexUnpairingService>();
         services.AddTransient<IPairingFacade, PairingFacade>();
@@ -91,11 +98,16 @@ internal sealed class App
 }
 
 /// <summary>
-/// The phone's key-value store, and (until part 1's FoundationConfigurationManager joins this
+/// The phone's screen (the pages opened, by path), its key-value store, and (until part 1's FoundationConfigurationManager joins this
 /// branch) the stored pairing type.
 /// </summary>
-internal sealed class Phone : IPreferences, IFoundationConfigurationManager
+internal sealed class Phone : IPreferences, IFoundationConfigurationManager, INavigationService
 {
+    public readonly List<string> Pages = new();
+    public Task NavigateAsync(string viewPath, INavigationParameters? parameters = null) { Pages.Add(viewPath); return Task.CompletedTask; }
+    public Task SetRootView(string viewPath, INavigationParameters? parameters = null) => NavigateAsync(viewPath, parameters);
+    public Task GoBackAsync() => Task.CompletedTask;
+    public Task PopToRootAsync() => Task.CompletedTask;
     private readonly ConcurrentDictionary<string, object?> _values = new();
     public PairingType PairingType { get; set; }
     public bool ContainsKey(string key, string? sharedName = null) => _values.ContainsKey(key);
