@@ -3,11 +3,18 @@ using Component.Contracts;
 using Component.Contracts.Models;
 using Component.Core.MAUI.Services;
 using Component.HearingAidConnection.Abstractions;
+using DRALADEX.Core.Adapters;
 using DRALADEX.Core.RemoteControl.HearingSystemProvider;
+using Component.DigitalAssistant.Abstractions.Interfaces;
+using Component.Telecare.DailySatisfaction.Services.Interfaces;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.HearingSystem;
 using DRALADEX.Core.Services.PairingManager;
 using DRALADEX.Core.Services.ProgramManager;
+using DRALADEX.Core.Services.RemoteFitting;
+using DRALADEX.Core.Services.Backend;
+using Component.CloudProMobile.CloudProgrammer.Contracts;
+using Component.CloudProMobile.SignalRClient.Services;
 using Component.RemoteControl.Contracts;
 using Component.Telecare.Chat.Services;
 using DryIoc;
@@ -35,6 +42,7 @@ internal sealed class App
     public readonly Container Container;
     public readonly DryIocLocatorAdapter Locator;
     public readonly Phone Phone = new();
+    public readonly Hub Hub = new();
 
     private static readonly Lazy<App> Instance = new(() => new App());
 
@@ -51,9 +59,18 @@ internal sealed class App
         RENBEVIA.Foundation.Bluetooth.Droid.Bluetooth.Init(Locator, Locator);
 
         var services = new ServiceCollection().AddLogging();
+        // The components' startups, as Core's ComponentsStartup runs them.
+        Component.CloudProMobile.CloudProgrammer.Startup.ConfigureServices(services);
+        // The Android Bootstrapper's native services: the call screen's host and 002.
+        Component.AudioVideoCall.Maui.Startup.ConfigureServices(services);
+        Component.AudioVideoCall.Droid.Startup.ConfigureServices(services);
         services.AddSingleton<IPreferences>(Phone);
         services.AddSingleton<IConfigurationService>(sp => new ConfigurationService(sp.GetRequiredService<IPreferences>()));
         services.AddSingleton<IFoundationConfigurationManager>(Phone);
+        services.AddSingleton<INavigationService>(Phone);
+        services.AddSingleton<DigitalAssistantNavigator>();
+        services.AddSingleton<IDigitalAssistantNavigator>(sp => sp.GetRequiredService<DigitalAssistantNavigator>());
+        services.AddSingleton<IDigitalAssistantHelper>(sp => sp.GetRequiredService<DigitalAssistantNavigator>());
         services.AddSingleton<IDraladexPairingService, DraladexPairingService>();
         services.AddSingleton<IDraladexUnpairingService, DraladexUnpairingService>();
         services.AddTransient<IPairingFacade, PairingFacade>();
@@ -62,11 +79,15 @@ internal sealed class App
         services.AddTransient<IProgramClientHelper, ProgramClientHelper>();
         services.AddSingleton<IWriteProgramService, WriteProgramService>();
         services.AddSingleton<IProgramFacade, ProgramFacade>();
+        services.AddSingleton<IRemoteFittingService, RemoteFittingService>();
+        services.AddSingleton<IPushNotificationService, PushNotificationService>();
+        services.AddSingleton<DirectRemoteFittingService>();
         services.AddSingleton<HearingSystemProvider>();
         services.AddSingleton<IHearingSystemProvider>(x => x.GetRequiredService<HearingSystemProvider>());
         services.AddSingleton<IArcHearingSystemProvider>(x => x.GetRequiredService<HearingSystemProvider>());
         services.AddSingleton<IBleHearingSystemProvider>(x => x.GetRequiredService<HearingSystemProvider>());
         Container.Populate(services);
+        Container.RegisterInstance<IHubConnectionWrapperFactory>(Hub);
         foreach (var listener in Locator.GetAllOnInitializedListener())
             listener(Locator);
     }
@@ -77,11 +98,16 @@ internal sealed class App
 }
 
 /// <summary>
-/// The phone's key-value store, and (until part 1's FoundationConfigurationManager joins this
+/// The phone's screen (the pages opened, by path), its key-value store, and (until part 1's FoundationConfigurationManager joins this
 /// branch) the stored pairing type.
 /// </summary>
-internal sealed class Phone : IPreferences, IFoundationConfigurationManager
+internal sealed class Phone : IPreferences, IFoundationConfigurationManager, INavigationService
 {
+    public readonly List<string> Pages = new();
+    public Task NavigateAsync(string viewPath, INavigationParameters? parameters = null) { Pages.Add(viewPath); return Task.CompletedTask; }
+    public Task SetRootView(string viewPath, INavigationParameters? parameters = null) => NavigateAsync(viewPath, parameters);
+    public Task GoBackAsync() => Task.CompletedTask;
+    public Task PopToRootAsync() => Task.CompletedTask;
     private readonly ConcurrentDictionary<string, object?> _values = new();
     public PairingType PairingType { get; set; }
     public bool ContainsKey(string key, string? sharedName = null) => _values.ContainsKey(key);
