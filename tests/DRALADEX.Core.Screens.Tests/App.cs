@@ -20,6 +20,7 @@ using DRALADEX.Core.ViewModels.Home;
 using DRALADEX.Core.ViewModels.PairingSetup;
 using DRALADEX.Core.ViewModels.PairingSetup.Acoustic;
 using DRALADEX.Core.ViewModels.PairingSetup.BLE;
+using DRALADEX.Core.ViewModels.PairingSetup.QRCode;
 using DRALADEX.Core.ViewModels.ProgramSetup;
 using DRALADEX.Core.ViewModels.Toolbar;
 using DRALADEX.Core.Views;
@@ -27,6 +28,7 @@ using DRALADEX.Core.Views.ControlCenter;
 using DRALADEX.Core.Views.PairingSetup;
 using DRALADEX.Core.Views.PairingSetup.Acoustic;
 using DRALADEX.Core.Views.PairingSetup.BLE;
+using DRALADEX.Core.Views.PairingSetup.QRCode;
 using DRALADEX.Core.Views.ProgramSetup;
 using DRALADEX.Navigation.Contracts;
 using DRALADEX.Navigation.MainDrawer;
@@ -50,7 +52,7 @@ namespace DRALADEX.Core.Screens.Tests;
 
 /// <summary>
 /// The app as 045's bootstrapper joins it, for the screens under test: the DryIoc container with
-/// the app's rules, 058's Bluetooth.Init and 054's Acoustic.Init, BootstrapperBase's
+/// the app's rules, 058's Bluetooth.Init, 054's Acoustic.Init and 075's QrCode.Init, BootstrapperBase's
 /// registrations of these pages, view models and services, the Core's navigation, and
 /// InitializeViewRepository's paths. Only the phone (preferences, UI thread, radio, speaker) and
 /// the aids are stand-ins.
@@ -74,6 +76,7 @@ internal sealed class App
         BasicLocator.Initialize(Locator);
         RENBEVIA.Foundation.Bluetooth.Droid.Bluetooth.Init(Locator, Locator);
         RENBEVIA.Foundation.Acoustic.Droid.Acoustic.Init(Locator, Locator, OutputStream.Media);
+        RENBEVIA.Foundation.QrCode.QrCode.Init(Locator, Locator);
 
         var services = new ServiceCollection().AddLogging();
         // The phone.
@@ -95,6 +98,8 @@ internal sealed class App
         services.AddTransient<AcousticConnectionConfirmationViewModel>();
         services.AddTransient<ConnectionSuccessViewModel>();
         services.AddTransient<ProgramSelectorViewModel>();
+        services.AddTransient<QRCodeScanFailureViewModel>();
+        services.AddTransient<QRCodeScanningViewModel>();
         services.AddTransient<ProgramConfigurationViewModel>();
         services.AddSingleton<HomeViewModel>();
         // BootstrapperBase.RegisterViews.
@@ -108,6 +113,8 @@ internal sealed class App
         services.AddTransient<AcousticConnectionConfirmationPage>();
         services.AddTransient<ConnectionSuccessPage>();
         services.AddTransient<ProgramSelectorPage>();
+        services.AddTransient<QRCodeScanFailurePage>();
+        services.AddTransient<QRCodeScanningPage>();
         services.AddTransient<ProgramConfigurationPage>();
         services.AddTransient<HomePage>();
         services.AddTransient<ControlCenterView>();
@@ -126,6 +133,7 @@ internal sealed class App
         services.AddSingleton<AppSetupStateHandler>();
         services.AddSingleton<IAppSetupStateHandler>(sp => sp.GetRequiredService<AppSetupStateHandler>());
         services.AddSingleton<IDraladexPairingService, DraladexPairingService>();
+        services.AddSingleton<IDraladexUnpairingService, DraladexUnpairingService>();
         services.AddTransient<IPairingFacade, PairingFacade>();
         services.AddTransient<IHearingSystemPersistenceService, HearingSystemPersistenceService>();
         services.AddSingleton<IProgramNameToPnlTranslator, ProgramNameToPnlTranslator>();
@@ -158,6 +166,8 @@ internal sealed class App
         views.Register<AcousticConnectionConfirmationPage>(DraladexViewPaths.AcousticConnectionConfirmationPage);
         views.Register<ConnectionSuccessPage>(DraladexViewPaths.ConnectionSuccessPage);
         views.Register<ProgramSelectorPage>(DraladexViewPaths.ProgramSelectorPage);
+        views.Register<QRCodeScanFailurePage>(DraladexViewPaths.QRCodeScanFailurePage);
+        views.Register<QRCodeScanningPage>(DraladexViewPaths.QRCodeScanningPage);
         views.Register<ProgramConfigurationPage>(DraladexViewPaths.ProgramConfigurationPage);
         views.Register<HomePage>(DraladexViewPaths.HomePage);
         views.Register<ControlCenterView>(DraladexViewPaths.ControlCenterPopup);
@@ -171,8 +181,8 @@ internal sealed class App
     public async Task StartAsync()
     {
         ((IApplication)new Application { MainPage = new NavigationPage(new ContentPage()) }).CreateWindow(null);
-        Phone.PairingType = PairingType.None;
-        Get<HearingSystemProvider>().BleHearingSystem = null;
+        // The aids of an earlier test are released as the app releases them.
+        await Get<IDraladexUnpairingService>().UnpairAsync(default);
         Get<HearingSystemProvider>().ArcHearingSystem = null;
         await Get<IAppLaunchManager>().InitiateLaunchSequence();
     }
@@ -225,15 +235,15 @@ internal sealed class Phone : IPreferences, IFoundationConfigurationManager, IUi
 /// <summary>
 /// A D13 hearing aid as the radio sees it: an advertisement with its side and the binaural id it
 /// shares with its partner, the hearing-aid service with its basic control command, and its
-/// active program info (version 2: battery level code 5, 80 %). With a configuration file, the
-/// aid also sends it on request.
+/// active program info (version 2: battery level code 5, 80 %); or, without services, an aid that
+/// cannot be paired. With a configuration file, the aid also sends it on request.
 /// </summary>
 internal sealed class HearingAid
 {
     private const string Letters = "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZ ";
     private static int _count;
 
-    public HearingAid(RENBEVIA.Foundation.Shared.Abstractions.Models.Side side, int binauralId, byte[]? configuration = null)
+    public HearingAid(RENBEVIA.Foundation.Shared.Abstractions.Models.Side side, int binauralId, byte[]? configuration = null, bool withServices = true)
     {
         var number = Interlocked.Increment(ref _count);
         byte[] id = [.. new byte[10], 0x00, 0x11, 0x22, 0x33, 0x66, (byte)number];
@@ -243,6 +253,7 @@ internal sealed class HearingAid
         Radio = new RENBEVIA.Plugin.BLE.Device(new Guid(id), "HA",
             new AdvertisementRecord(AdvertisementRecordType.ManufacturerSpecificData, manufacturerData),
             new AdvertisementRecord(AdvertisementRecordType.CompleteLocalName, "HA"u8.ToArray()));
+        if (!withServices) return;
         var hi = Radio.AddService(Guid.Parse("c8f777d0-21b2-45b8-87f8-bd49a13eff49"));
         BasicControl = hi.AddCharacteristic(Guid.Parse("c8f747ac-21b2-45b8-87f8-bd49a13eff49"), CharacteristicPropertyType.Write);
         var activeProgramInfo = new byte[20];
@@ -263,5 +274,5 @@ internal sealed class HearingAid
     }
 
     public RENBEVIA.Plugin.BLE.Device Radio { get; }
-    public Characteristic BasicControl { get; }
+    public Characteristic? BasicControl { get; }
 }

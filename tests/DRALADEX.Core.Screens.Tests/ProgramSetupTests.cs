@@ -1,7 +1,9 @@
 using Component.Contracts;
+using Component.HearingAidConnection.Abstractions;
 using DRALADEX.Core.ViewModels.PairingSetup;
 using DRALADEX.Core.ViewModels.ProgramSetup;
 using DRALADEX.Navigation.Contracts;
+using RENBEVIA.Foundation.Bluetooth.Abstractions;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
 
 namespace DRALADEX.Core.Screens.Tests;
@@ -22,6 +24,9 @@ public class ProgramSetupTests
         var aid = new HearingAid(Side.Right, 0, configuration);
         await Screens.PairAsync(aid);
         await App.Shown<ConnectionSuccessViewModel>().ContinueCommand.ExecuteAsync(null);
+        // Toolbars of earlier tests read the battery of newly paired aids; 058's configuration
+        // readout fails when it overlaps that read, so the program list is read after it.
+        await app.Get<IBleHearingSystemProvider>().BleHearingSystem.Battery().GetBatteryLevelAsync(Side.Right);
 
         await app.Get<INavigationService>().NavigateAsync(DraladexViewPaths.ProgramSelectorPage);
         var selector = App.Shown<ProgramSelectorViewModel>();
@@ -30,7 +35,7 @@ public class ProgramSetupTests
 
         await selector.SelectProgramCommand.ExecuteAsync(selector.Programs[1]);
 
-        Assert.Equal(new byte[] { 5, 1 }, aid.BasicControl.Written.Last());
+        Assert.Equal(new byte[] { 5, 1 }, aid.BasicControl!.Written.Last());
         Assert.Equal("Music", App.Shown<ProgramConfigurationViewModel>().Program.UserDefinedName);
     }
 }
