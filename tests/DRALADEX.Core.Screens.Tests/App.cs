@@ -235,15 +235,15 @@ internal sealed class Phone : IPreferences, IFoundationConfigurationManager, IUi
 /// <summary>
 /// A D13 hearing aid as the radio sees it: an advertisement with its side and the binaural id it
 /// shares with its partner, the hearing-aid service with its basic control command, and its
-/// active program info (version 2: battery level code 5, 80 %); or, without services, an aid that
-/// cannot be paired. With a configuration file, the aid also sends it on request.
+/// active program info (version 2: battery level code 5, 80 %). With a configuration file, the
+/// aid also sends it on request.
 /// </summary>
 internal sealed class HearingAid
 {
     private const string Letters = "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZ ";
     private static int _count;
 
-    public HearingAid(RENBEVIA.Foundation.Shared.Abstractions.Models.Side side, int binauralId, byte[]? configuration = null, bool withServices = true)
+    public HearingAid(RENBEVIA.Foundation.Shared.Abstractions.Models.Side side, int binauralId, byte[]? configuration = null)
     {
         var number = Interlocked.Increment(ref _count);
         byte[] id = [.. new byte[10], 0x00, 0x11, 0x22, 0x33, 0x66, (byte)number];
@@ -253,7 +253,6 @@ internal sealed class HearingAid
         Radio = new RENBEVIA.Plugin.BLE.Device(new Guid(id), "HA",
             new AdvertisementRecord(AdvertisementRecordType.ManufacturerSpecificData, manufacturerData),
             new AdvertisementRecord(AdvertisementRecordType.CompleteLocalName, "HA"u8.ToArray()));
-        if (!withServices) return;
         var hi = Radio.AddService(Guid.Parse("c8f777d0-21b2-45b8-87f8-bd49a13eff49"));
         BasicControl = hi.AddCharacteristic(Guid.Parse("c8f747ac-21b2-45b8-87f8-bd49a13eff49"), CharacteristicPropertyType.Write);
         var activeProgramInfo = new byte[20];
@@ -274,5 +273,5 @@ internal sealed class HearingAid
     }
 
     public RENBEVIA.Plugin.BLE.Device Radio { get; }
-    public Characteristic? BasicControl { get; }
+    public Characteristic BasicControl { get; }
 }

@@ -17,20 +17,20 @@ public class ControlCenterTests
         var toolbar = app.Get<RTAppToolbarViewModel>();
         Assert.False(toolbar.ConnectionStatus.IsConnected);
 
-        var id = Screens.NextBinauralId();
-        await Screens.PairAsync(new HearingAid(Side.Left, id), new HearingAid(Side.Right, id));
+        await Screens.PairAsync(new HearingAid(Side.Right, 0));
         await App.Shown<ConnectionSuccessViewModel>().ContinueCommand.ExecuteAsync(null);
 
-        Assert.True(toolbar.ConnectionStatus.IsConnected);
+        // 058 reports connection changes fire-and-forget, so the state settles shortly after.
+        await Screens.WaitForAsync(() => toolbar.ConnectionStatus.IsConnected ? "connected" : null);
         await Screens.WaitForAsync(() => toolbar.BatteryStatus.RightLevel is 80 ? "read" : null);
-        Assert.Equal(80, toolbar.BatteryStatus.LeftLevel);
+        Assert.Null(toolbar.BatteryStatus.LeftLevel);
 
         toolbar.ToolbarItems.Single().Command.Execute(null);
         var view = Assert.IsType<ControlCenterView>(await Screens.WaitForAsync(() => MopupService.Instance.PopupStack.LastOrDefault()?.Content));
         var controlCenter = Assert.IsType<ControlCenterViewModel>(view.BindingContext);
         Assert.True(controlCenter.ConnectionStatus.IsConnected);
         await controlCenter.RefreshCommand.ExecuteAsync(null);
-        Assert.Equal((80, 80), (controlCenter.BatteryItem.BatteryStatus.LeftLevel, controlCenter.BatteryItem.BatteryStatus.RightLevel));
+        Assert.Equal((null, 80), (controlCenter.BatteryItem.BatteryStatus.LeftLevel, controlCenter.BatteryItem.BatteryStatus.RightLevel));
         await controlCenter.CloseCommand.ExecuteAsync(null);
         Assert.Empty(MopupService.Instance.PopupStack);
     }

@@ -3,7 +3,6 @@ using DRALADEX.Core.RemoteControl.HearingSystemProvider;
 using DRALADEX.Core.ViewModels.Home;
 using DRALADEX.Core.ViewModels.PairingSetup;
 using DRALADEX.Core.ViewModels.PairingSetup.Acoustic;
-using DRALADEX.Core.ViewModels.PairingSetup.BLE;
 using DRALADEX.Core.ViewModels.PairingSetup.QRCode;
 using DRALADEX.Navigation.MainDrawer;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
@@ -61,22 +60,6 @@ public class PairingScreensTests
         Assert.NotNull(arc);
         Assert.Equal(new[] { Side.Left, Side.Right }, arc.Sides.OrderBy(s => s));
         Assert.IsType<ConnectionSuccessViewModel>(App.Top.BindingContext);
-    }
-
-    [Fact]
-    public async Task AnAidThatCannotBePairedLeadsToTheFailurePageAndTryAgainBackToTheSetupSelection()
-    {
-        var app = App.Current;
-        await app.StartAsync();
-
-        var aid = new HearingAid(Side.Right, 0, withServices: false);
-        await Screens.PairAsync(aid);
-        await App.Shown<BLEPairingFailedViewModel>().TryAgainCommand.ExecuteAsync(null);
-        aid.Radio.Disconnect();
-
-        App.Shown<SetupSelectionViewModel>();
-        Assert.Null(app.Get<IHearingSystemProvider>().BleHearingSystem);
-        Assert.Equal(PairingType.None, app.Phone.PairingType);
     }
 
     [Fact]

@@ -35,7 +35,7 @@ public class ProgramSetupTests
 
         await selector.SelectProgramCommand.ExecuteAsync(selector.Programs[1]);
 
-        Assert.Equal(new byte[] { 5, 1 }, aid.BasicControl!.Written.Last());
+        Assert.Equal(new byte[] { 5, 1 }, aid.BasicControl.Written.Last());
         Assert.Equal("Music", App.Shown<ProgramConfigurationViewModel>().Program.UserDefinedName);
     }
 }
