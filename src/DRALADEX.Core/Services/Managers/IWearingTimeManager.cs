@@ -1,0 +1,9 @@
+using System.Threading.Tasks;
+
+namespace DRALADEX.Core.Services.Managers
+{
+    public interface IWearingTimeManager
+    {
+        Task NavigateToWearingTimeConsentPage();
+    }
+}

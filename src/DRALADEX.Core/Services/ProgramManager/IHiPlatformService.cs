@@ -1,0 +1,7 @@
+namespace DRALADEX.Core.Services.ProgramManager
+{
+    public interface IHiPlatformService
+    {
+        bool IsPlatformHigherThanD10();
+    }
+}
