@@ -1,0 +1,46 @@
+using System.Threading;
+using System.Threading.Tasks;
+using RENBEVIA.Foundation.Bluetooth.Abstractions;
+using RENBEVIA.Foundation.Logger;
+using HearingSystemProvider = DRALADEX.Core.RemoteControl.HearingSystemProvider.HearingSystemProvider;
+
+namespace DRALADEX.Core.Services.HearingSystem
+{
+    /// <summary>
+    /// Finds the stored aids among the phone's bonded devices (058) and selects them again.
+    /// </summary>
+    public class HearingSystemInitializationService : IHearingSystemInitializationService
+    {
+        private readonly IHearingSystemPersistenceService _hearingSystemPersistenceService;
+        private readonly IDiscovery _discovery;
+        private readonly HearingSystemProvider _hearingSystemProvider;
+
+        public HearingSystemInitializationService(IHearingSystemPersistenceService hearingSystemPersistenceService, IDiscovery discovery,
+            HearingSystemProvider hearingSystemProvider)
+        {
+            _hearingSystemPersistenceService = hearingSystemPersistenceService;
+            _discovery = discovery;
+            _hearingSystemProvider = hearingSystemProvider;
+        }
+
+        public async Task<bool> InitializeAsync(CancellationToken cancellationToken)
+        {
+            var storedIds = await _hearingSystemPersistenceService.GetStoredIds();
+            if (storedIds.Count == 0)
+            {
+                return false;
+            }
+
+            var hearingSystem = _hearingSystemProvider.BleHearingSystem
+                                ?? await _discovery.GetBondedHearingSystemsAsync(storedIds, cancellationToken);
+            if (hearingSystem == null || !await hearingSystem.SelectAsync(cancellationToken))
+            {
+                Log.Warning("[HearingSystemInitializationService] The paired hearing system could not be connected.");
+                return false;
+            }
+
+            _hearingSystemProvider.BleHearingSystem = hearingSystem;
+            return true;
+        }
+    }
+}
