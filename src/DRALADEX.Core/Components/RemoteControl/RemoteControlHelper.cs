@@ -1,0 +1,95 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Component.Contracts;
+using Component.DigitalAssistant.Abstractions.Interfaces;
+using Component.RemoteControl.Helpers.EventArgs;
+using DRALADEX.Core.RemoteControl.HearingSystemProvider;
+using DRALADEX.Core.Services.ProgramManager;
+using DRALADEX.Navigation.Contracts;
+using RENBEVIA.Foundation.Audio.Abstractions.Exception;
+using RENBEVIA.Foundation.Bluetooth.Abstractions;
+using RENBEVIA.Foundation.TaskExtension;
+using HiPlatform = RENBEVIA.Foundation.Shared.Abstractions.Models.Platform;
+
+namespace DRALADEX.Core.Components.RemoteControl
+{
+    /// <summary>
+    /// The app's side of the remote control: tone errors as alerts, the program bar when there is a
+    /// program to switch to, the aids' platform, the debug, assistant and wellbeing pages, and the
+    /// assistant's button whenever another hearing system is paired.
+    /// </summary>
+    public class RemoteControlHelper : IRemoteControlHelper
+    {
+        private readonly IAlertService _alertService;
+        private readonly INavigationService _navigationService;
+        private readonly IProgramFacade _programFacade;
+        private readonly IHearingSystemProvider _hearingSystemProvider;
+        private readonly IDigitalAssistantNavigator _digitalAssistantNavigator;
+        private readonly IDigitalAssistantComponentStateHandler _digitalAssistantComponentStateHandler;
+
+        public RemoteControlHelper(IAlertService alertService, INavigationService navigationService, IProgramFacade programFacade,
+            IHearingSystemProvider hearingSystemProvider, IDigitalAssistantNavigator digitalAssistantNavigator,
+            IDigitalAssistantComponentStateHandler digitalAssistantComponentStateHandler)
+        {
+            _alertService = alertService;
+            _navigationService = navigationService;
+            _programFacade = programFacade;
+            _hearingSystemProvider = hearingSystemProvider;
+            _digitalAssistantNavigator = digitalAssistantNavigator;
+            _digitalAssistantComponentStateHandler = digitalAssistantComponentStateHandler;
+            _hearingSystemProvider.BleHearingSystemChanged += (_, _) => NotifyDigitalAssistantVisibilityAsync().AsFireAndForget();
+        }
+
+        public event EventHandler<DigitalAssistantEventArgs> NotifyDigitalAssistantVisibility;
+
+        // No run-device family is named in the tree, so no paired aid is one.
+        public bool IsRunDevice => false;
+
+        public HiPlatform HaPlatform
+        {
+            get
+            {
+                var hearingSystem = _hearingSystemProvider.BleHearingSystem;
+                return hearingSystem == null
+                    ? HiPlatform.Unknown
+                    : hearingSystem.Platform().GetAsync(hearingSystem.MasterSide).AsTask().GetAwaiter().GetResult();
+            }
+        }
+
+        public Task DisplayToneStatusErrorAsync(ToneStatusException toneStatusException)
+        {
+            return _alertService.CreateAlert(toneStatusException.Message);
+        }
+
+        public Task<bool> IsProgramBarVisible()
+        {
+            return Task.FromResult(_programFacade.Programs.Count(program => program.IsSelectable) > 1);
+        }
+
+        public Task OpenDebugPage()
+        {
+            return _navigationService.NavigateAsync(DraladexViewPaths.DebugPage);
+        }
+
+        public Task<bool> IsDigitalAssistantSupported()
+        {
+            return _digitalAssistantComponentStateHandler.IsDigitalAssistantSupported();
+        }
+
+        public Task OpenDigitalAssistantAsync()
+        {
+            return _digitalAssistantNavigator.NavigateToDigitalAssistant(true);
+        }
+
+        public Task OpenNormeVanAsync()
+        {
+            return _navigationService.NavigateAsync(DraladexViewPaths.NormeVanPage);
+        }
+
+        private async Task NotifyDigitalAssistantVisibilityAsync()
+        {
+            NotifyDigitalAssistantVisibility?.Invoke(this, new DigitalAssistantEventArgs(await IsDigitalAssistantSupported()));
+        }
+    }
+}
