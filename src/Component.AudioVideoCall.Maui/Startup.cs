@@ -1,4 +1,5 @@
 using Component.AudioVideoCall.Core;
+using Component.AudioVideoCall.Services.Ble;
 using Component.AudioVideoCall.Services.RemoteFitting;
 using Component.AudioVideoCall.Services.VideoCall;
 using Component.CloudProMobile.CloudProgrammer.Contracts;
@@ -10,7 +11,7 @@ namespace Component.AudioVideoCall.Maui
     public static class Startup
     {
         /// <summary>
-        /// The call screen's host services: the call timing, the LiveSwitch call and the remote
+        /// The call screen's host services: the call timing, the LiveSwitch call, the aids' state and tracking, and the remote
         /// fitting that runs during a call (the app's one remote-fitting service).
         /// </summary>
         public static void ConfigureServices(IServiceCollection services)
@@ -18,6 +19,8 @@ namespace Component.AudioVideoCall.Maui
             services.AddSingleton<IVideoCallConfigurationService, VideoCallConfigurationService>();
             services.AddSingleton<LiveSwitchVideoCallStrategy>();
             services.AddSingleton<IVideoCallContext, VideoCallContext>();
+            services.AddSingleton<IVideoCallBleService, VideoCallBleService>();
+            services.AddSingleton<IVideoCallDataTrackingService, VideoCallDataTrackingService>();
             services.AddSingleton<IVideoRemoteFittingComponent>(sp => (IVideoRemoteFittingComponent)sp.GetRequiredService<IRemoteFittingService>());
         }
     }

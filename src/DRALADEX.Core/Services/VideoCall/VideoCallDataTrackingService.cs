@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using Component.AudioVideoCall.Services.VideoCall;
+using RENBEVIA.Foundation.Logger;
+
+namespace DRALADEX.Core.Services.VideoCall
+{
+    /// <summary>
+    /// Tracks the user muting the microphone or the camera during a call.
+    /// </summary>
+    public class VideoCallDataTrackingService : IVideoCallDataTrackingService
+    {
+        private readonly IAppCenterTracker _appCenterTracker;
+
+        public VideoCallDataTrackingService(IAppCenterTracker appCenterTracker)
+        {
+            _appCenterTracker = appCenterTracker;
+        }
+
+        public void TrackAudioState(bool isAudioMuted)
+        {
+            _appCenterTracker.TrackEvents("VideoCall", new Dictionary<string, string> { ["AudioMuted"] = isAudioMuted.ToString() });
+        }
+
+        public void TrackVideoState(bool isVideoMuted)
+        {
+            _appCenterTracker.TrackEvents("VideoCall", new Dictionary<string, string> { ["VideoMuted"] = isVideoMuted.ToString() });
+        }
+    }
+}
