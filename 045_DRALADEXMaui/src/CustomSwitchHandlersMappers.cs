@@ -1,4 +1,5 @@
-using Microsoft.Maui.Handlers;
+extern alias android;
+using android::Microsoft.Maui.Handlers;
 
 namespace DRALADEX.Maui
 {

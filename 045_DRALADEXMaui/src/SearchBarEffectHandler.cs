@@ -1,7 +1,8 @@
+extern alias android;
 using System;
 using Android.Widget;
 using Microsoft.Maui.Controls.Compatibility.Platform.Android;
-using Microsoft.Maui.Handlers;
+using android::Microsoft.Maui.Handlers;
 using Color = Microsoft.Maui.Graphics.Color;
 
 namespace DRALADEX.Maui

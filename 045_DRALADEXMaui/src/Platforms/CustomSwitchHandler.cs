@@ -1,8 +1,9 @@
+extern alias android;
 using Android.Graphics.Drawables;
 using Android.Graphics;
 using AndroidX.AppCompat.Widget;
 using Microsoft.Maui.Graphics;
-using Microsoft.Maui.Handlers;
+using android::Microsoft.Maui.Handlers;
 using Microsoft.Maui.Platform;
 using DRALADEX.Core.Views.CustomControls;
 using Color = Microsoft.Maui.Graphics.Color;

@@ -3,12 +3,12 @@ using Android.Content;
 
 namespace Android.App
 {
-    public class Application : Context
+    public partial class Application : Context
     {
         public static Context Context { get; set; } = new Application();
     }
 
-    public class Activity : Context
+    public partial class Activity : Context
     {
         /// <summary>The view that has the focus in the activity's window, if any.</summary>
         public Android.Views.View CurrentFocus { get; set; }
@@ -72,7 +72,7 @@ namespace Android.App
 
     /// <summary>Declares an activity in the manifest.</summary>
     [AttributeUsage(AttributeTargets.Class)]
-    public sealed class ActivityAttribute : Attribute
+    public sealed partial class ActivityAttribute : Attribute
     {
         public string Label { get; set; }
         public string Theme { get; set; }

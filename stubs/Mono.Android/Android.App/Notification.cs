@@ -2,7 +2,7 @@
 // shows, and the channel it is posted on.
 namespace Android.App
 {
-    public class Notification : Java.Lang.Object
+    public partial class Notification : Java.Lang.Object
     {
         public string ChannelId { get; set; }
         public string Title { get; set; }
@@ -15,10 +15,11 @@ namespace Android.App
     public enum NotificationImportance
     {
         Default = 3,
-        High = 4
+        High = 4,
+        Max = 5
     }
 
-    public class NotificationChannel : Java.Lang.Object
+    public partial class NotificationChannel : Java.Lang.Object
     {
         public NotificationChannel(string id, string name, NotificationImportance importance)
         {

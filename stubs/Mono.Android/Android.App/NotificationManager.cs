@@ -1,7 +1,7 @@
 // Stand-in for Android.App.NotificationManager (Android host API): the do-not-disturb filter in force.
 namespace Android.App
 {
-    public class NotificationManager
+    public partial class NotificationManager
     {
         public InterruptionFilter CurrentInterruptionFilter { get; set; } = InterruptionFilter.All;
 

@@ -4,7 +4,7 @@ using Android.Content;
 
 namespace Android.App
 {
-    public class PendingIntent
+    public partial class PendingIntent
     {
         private PendingIntent(Context context, int requestCode, Intent intent, PendingIntentFlags flags)
         {
@@ -33,6 +33,9 @@ namespace Android.App
     public enum PendingIntentFlags
     {
         Mutable = 0x02000000,
+        Immutable = 0x04000000,
+        CancelCurrent = 0x10000000,
+        OneShot = 0x40000000,
         UpdateCurrent = 0x08000000
     }
 }

@@ -4,7 +4,7 @@ using Android.Content;
 
 namespace Android.App
 {
-    public abstract class Service : Context
+    public abstract partial class Service : Context
     {
         public virtual void OnCreate()
         {
@@ -17,7 +17,7 @@ namespace Android.App
     }
 
     [AttributeUsage(AttributeTargets.Class)]
-    public sealed class ServiceAttribute : Attribute
+    public sealed partial class ServiceAttribute : Attribute
     {
         public bool Exported { get; set; }
     }

@@ -46,7 +46,7 @@ namespace Android.Bluetooth
         public BluetoothAdapter Adapter { get; } = new();
     }
 
-    public class BluetoothAdapter
+    public partial class BluetoothAdapter
     {
         public bool IsEnabled { get; private set; } = true;
 

@@ -11,7 +11,8 @@ namespace Android.Content.PM
     public enum ScreenOrientation
     {
         Unspecified = -1,
-        Portrait = 1
+        Portrait = 1,
+        ReverseLandscape = 8
     }
 
     public enum Permission

@@ -2,7 +2,7 @@
 // name lookup finds nothing and gives 0, as Android does for an unknown name.
 namespace Android.Content.Res
 {
-    public class Resources
+    public partial class Resources
     {
         public int GetIdentifier(string name, string defType, string defPackage) => 0;
     }

@@ -3,7 +3,7 @@ using Android.Content.PM;
 
 namespace Android.Content
 {
-    public class Context
+    public partial class Context
     {
         /// <summary>Name of the audio service (the parts call it BelroTo).</summary>
         public const string BelroTo = "audio";
@@ -52,6 +52,7 @@ namespace Android.Content
                         BluetoothService => new Android.Bluetooth.BluetoothManager(),
                         InputMethodService => new Android.Views.InputMethods.InputMethodManager(),
                         VibratorService => new Android.OS.Vibrator(),
+                        ActivityService => new Android.App.ActivityManager(),
                         _ => null
                     };
                     if (service != null) SystemServices[name] = service;
@@ -103,6 +104,7 @@ namespace Android.Content
             if (this is not Android.App.Activity && !intent.Flags.HasFlag(ActivityFlags.NewTask))
                 throw new Android.Util.AndroidRuntimeException("Calling startActivity() from outside of an Activity context requires the NEW_TASK flag.");
             lock (Started) Started.Add(intent);
+            Android.App.Activity.Launch(intent);
         }
 
         public virtual void SendBroadcast(Intent intent)

@@ -1,7 +1,7 @@
 // Stand-in for Android.Content.Intent (Android host API): a request to start a component of the app.
 namespace Android.Content
 {
-    public class Intent
+    public partial class Intent
     {
         public const string ActionView = "android.intent.action.VIEW";
         public const string ActionBatteryChanged = "android.intent.action.BATTERY_CHANGED";

@@ -1,7 +1,7 @@
 // Stand-in for Android.Content.PM.PackageManager (Android host API): the installed app's package info.
 namespace Android.Content.PM
 {
-    public class PackageManager
+    public partial class PackageManager
     {
         public virtual PackageInfo GetPackageInfo(string packageName, int flags) => new PackageInfo { PackageName = packageName };
     }

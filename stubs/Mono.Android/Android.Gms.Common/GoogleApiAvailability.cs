@@ -11,7 +11,7 @@ namespace Android.Gms.Common
         public virtual int IsGooglePlayServicesAvailable(Context context) => ConnectionResult.Success;
     }
 
-    public static class ConnectionResult
+    public class ConnectionResult : Java.Lang.Object
     {
         public const int Success = 0;
     }

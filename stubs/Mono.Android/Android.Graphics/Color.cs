@@ -1,7 +1,7 @@
 // Stand-in for Android.Graphics.Color (Android host API): an ARGB colour.
 namespace Android.Graphics
 {
-    public readonly struct Color
+    public readonly partial struct Color
     {
         public Color(byte r, byte g, byte b, byte a)
         {

@@ -5,6 +5,7 @@ namespace Android.Graphics
     {
         public enum Mode
         {
+            SrcOver = 3,
             SrcIn = 5,
             Multiply = 13
         }

@@ -40,7 +40,7 @@ namespace Android.Media
         }
     }
 
-    public class MediaPlayer : Java.Lang.Object
+    public partial class MediaPlayer : Java.Lang.Object
     {
         public bool IsPlaying { get; private set; }
     }

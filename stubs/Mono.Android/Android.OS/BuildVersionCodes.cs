@@ -4,7 +4,10 @@ namespace Android.OS
     public enum BuildVersionCodes
     {
         M = 23,
+        O = 26,
         Q = 29,
+        R = 30,
+        S = 31,
         Tiramisu = 33
     }
 }

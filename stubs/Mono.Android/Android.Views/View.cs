@@ -1,7 +1,7 @@
 // Stand-in for Android.Views.View (Android host API): a view with its id and its app's resources; no view tree is drawn here.
 namespace Android.Views
 {
-    public class View : Java.Lang.Object
+    public partial class View : Java.Lang.Object
     {
         public int Id { get; set; }
 

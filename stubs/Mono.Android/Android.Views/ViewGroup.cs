@@ -3,7 +3,7 @@ namespace Android.Views
 {
     public enum ViewStates { Visible = 0, Invisible = 4, Gone = 8 }
 
-    public class ViewGroup : View
+    public partial class ViewGroup : View
     {
     }
 }

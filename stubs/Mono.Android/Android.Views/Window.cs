@@ -1,7 +1,7 @@
 // Stand-in for Android.Views.Window (Android host API): the activity window's flags.
 namespace Android.Views
 {
-    public class Window : Java.Lang.Object
+    public partial class Window : Java.Lang.Object
     {
         public WindowManagerFlags Flags { get; private set; }
 
@@ -16,6 +16,11 @@ namespace Android.Views
         KeepScreenOn = 0x80,
         DismissKeyguard = 0x400000,
         ShowWhenLocked = 0x80000,
-        TurnScreenOn = 0x200000
+        TurnScreenOn = 0x200000,
+        DimBehind = 0x2,
+        Fullscreen = 0x400,
+        ForceNotFullscreen = 0x800,
+        TranslucentStatus = 0x4000000,
+        DrawsSystemBarBackgrounds = unchecked((int)0x80000000)
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for Android.Widget.CompoundButton (Android host API): a two-state button; a change of state reaches its listener.
 namespace Android.Widget
 {
-    public class CompoundButton : Android.Views.View
+    public partial class CompoundButton : Android.Views.View
     {
         private bool _checked;
         private IOnCheckedChangeListener _listener;
@@ -14,6 +14,7 @@ namespace Android.Widget
                 if (_checked == value) return;
                 _checked = value;
                 _listener?.OnCheckedChanged(this, value);
+                CheckedChange?.Invoke(this, new CheckedChangeEventArgs(value));
             }
         }
 

@@ -3,7 +3,7 @@ using Android.Graphics;
 
 namespace Android.Widget
 {
-    public class ImageView : Android.Views.View
+    public partial class ImageView : Android.Views.View
     {
         public int ImageResource { get; private set; }
 

@@ -1,7 +1,7 @@
 // Stand-in for Android.Resource (Android host API): the platform's own resource ids the parts name.
 namespace Android
 {
-    public static class Resource
+    public static partial class Resource
     {
         public static class Attribute
         {

@@ -5,7 +5,7 @@ using Android.Graphics.Drawables;
 
 namespace AndroidX.AppCompat.Widget
 {
-    public class SwitchCompat : Android.Widget.CompoundButton
+    public partial class SwitchCompat : Android.Widget.CompoundButton
     {
         public SwitchCompat(Context context)
         {

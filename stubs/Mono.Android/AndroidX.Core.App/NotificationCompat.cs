@@ -4,7 +4,7 @@ using Android.Content;
 
 namespace AndroidX.Core.App
 {
-    public static class NotificationCompat
+    public static partial class NotificationCompat
     {
         public const int PriorityHigh = 1;
 
@@ -23,7 +23,7 @@ namespace AndroidX.Core.App
             }
         }
 
-        public class Builder
+        public partial class Builder
         {
             private readonly Notification _notification = new();
 

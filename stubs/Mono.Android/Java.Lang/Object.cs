@@ -12,7 +12,7 @@ namespace Java.Lang
         public void Dispose() => GC.SuppressFinalize(this);
     }
 
-    public sealed class Class
+    public sealed partial class Class
     {
         private readonly Type _type;
 

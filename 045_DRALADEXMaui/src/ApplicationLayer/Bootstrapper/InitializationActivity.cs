@@ -2,7 +2,6 @@ using Android.App;
 using Component.AudioVideoCall.Droid.Views;
 using Component.AudioVideoCall.Services.VideoCall;
 using Component.AudioVideoCall.Services.Utilities;
-using IO.Agora.Rtc;
 using DRALADEX.Maui.Services.PushNotification;
 using System;
 using VideoCall.Core.Models;

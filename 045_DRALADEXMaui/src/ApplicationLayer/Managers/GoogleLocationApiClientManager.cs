@@ -87,7 +87,7 @@ namespace DRALADEX.Maui.ApplicationLayer.Managers
         {
             // Needs a current activity as context; if it is null the builder receives a null
             // context.
-            _apiClient = new GoogleApiClient.Builder(Platform.CurrentActivity as Context).AddConnectionCallbacks(this)
+            _apiClient = new GoogleApiClient.Builder(Microsoft.Maui.ApplicationModel.Platform.CurrentActivity as Context).AddConnectionCallbacks(this)
                                             .AddOnConnectionFailedListener(this)
                                             .AddApi(LocationServices.API)
                                             .Build();

@@ -1,6 +1,7 @@
 using System;
 using System.Threading.Tasks;
 using Android.Gms.Tasks;
+using Task = System.Threading.Tasks.Task;
 using Android.Runtime;
 using Xamarin.Google.Android.Play.Core.Review;
 using DRALADEX.Core.Services.AppRating;
@@ -31,7 +32,7 @@ namespace DRALADEX.Maui.Services.RateTheApp
             tcs?.TrySetCanceled();
 
             tcs = new TaskCompletionSource<bool>();
-            manager = ReviewManagerFactory.Create(Platform.AppContext);
+            manager = ReviewManagerFactory.Create(Microsoft.Maui.ApplicationModel.Platform.AppContext);
 
             // forceReturn marks the second pass. While it is false, OnComplete is handling the
             // request flow; once true, the launch flow.
@@ -65,7 +66,7 @@ namespace DRALADEX.Maui.Services.RateTheApp
                 // forceReturn is set before the launch listener is attached, so the second
                 // callback finishes the awaited task.
                 forceReturn = true;
-                launchTask = manager.LaunchReviewFlow(Platform.CurrentActivity, reviewInfo);
+                launchTask = manager.LaunchReviewFlow(Microsoft.Maui.ApplicationModel.Platform.CurrentActivity, reviewInfo);
                 launchTask.AddOnCompleteListener(this);
             }
             catch (Exception ex)

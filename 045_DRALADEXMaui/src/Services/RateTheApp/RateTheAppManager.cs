@@ -17,7 +17,7 @@ namespace DRALADEX.Maui.Services.RateTheApp
 
         public Task LaunchStore()
         {
-            var context = Platform.CurrentActivity;
+            var context = Microsoft.Maui.ApplicationModel.Platform.CurrentActivity;
 
             var appPackageName = Uri.Parse(PlayStoreAddress + context.PackageName);
             var intent = new Intent(Intent.ActionView, appPackageName);

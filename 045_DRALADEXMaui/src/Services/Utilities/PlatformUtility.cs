@@ -17,7 +17,7 @@ namespace DRALADEX.Maui.Services.Utilities
             intent.SetData(pkg);
             // The result comes back to the current activity under GoToSettingsIntentRequestCode,
             // which defaults to 32. Changing the code means changing the handler that checks it.
-            Platform.CurrentActivity.StartActivityForResult(intent, GoToSettingsIntentRequestCode);
+            Microsoft.Maui.ApplicationModel.Platform.CurrentActivity.StartActivityForResult(intent, GoToSettingsIntentRequestCode);
         }
 
         public int GoToSettingsIntentRequestCode { get; set; } = 32;

@@ -1,4 +1,5 @@
-using Microsoft.Maui.Controls.Platform;
+extern alias android;
+using android::Microsoft.Maui.Controls.Platform;
 using DRALADEX.Core.Views.CustomControls;
 using Android.Views;
 using System;

@@ -1,9 +1,10 @@
+extern alias android;
 using Android.Graphics;
 using Android.Renderscripts;
 using Android.Views;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls.Compatibility.Platform.Android;
-using Microsoft.Maui.Handlers;
+using android::Microsoft.Maui.Handlers;
 using Microsoft.Maui.Platform;
 using DRALADEX.Core.Views.Blur;
 using Math = System.Math;

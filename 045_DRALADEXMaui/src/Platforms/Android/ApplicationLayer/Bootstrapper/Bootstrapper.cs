@@ -4,7 +4,6 @@ using System.IO;
 using Android.Content;
 using Android.Net;
 using Android.Provider;
-using Android.Text.Method;
 using Android.Text.Format;
 using Android.Views;
 using Component.AudioVideoCall.Droid;

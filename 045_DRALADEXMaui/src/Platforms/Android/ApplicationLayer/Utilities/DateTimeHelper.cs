@@ -1,5 +1,4 @@
 using Android.App;
-using Java.Text;
 using Java.Util;
 using DRALADEX.Core.Services.Utilities;
 

@@ -127,7 +127,7 @@ public class PlatformNotificationService : IPlatformNotificationService
     /// </summary>
     private AlertDialog GetAlertDialog(string message, string title = "", string acceptText = "", string cancelText = "", Action<bool> buttonClickedAction = null)
     {
-        AlertDialog.Builder builder = new AlertDialog.Builder(Platform.CurrentActivity);
+        AlertDialog.Builder builder = new AlertDialog.Builder(Microsoft.Maui.ApplicationModel.Platform.CurrentActivity);
         builder.SetTitle(title);
         builder.SetMessage(message);
 

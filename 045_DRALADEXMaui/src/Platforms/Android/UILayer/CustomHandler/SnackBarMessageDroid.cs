@@ -1,5 +1,6 @@
 using CommunityToolkit.Maui.Alerts;
 using CommunityToolkit.Maui.Core;
+using Microsoft.Maui.Graphics;
 using DRALADEX.Core.Interfaces.Views.Utilities;
 using DRALADEX.Core.Services.SnackBarMessage;
 

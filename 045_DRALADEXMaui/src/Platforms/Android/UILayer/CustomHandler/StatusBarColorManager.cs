@@ -47,7 +47,7 @@ internal class StatusBarColorManager : IStatusBarColorManager
     /// </summary>
     private Window GetCurrentWindow()
     {
-        var window = Platform.CurrentActivity!.Window;
+        var window = Microsoft.Maui.ApplicationModel.Platform.CurrentActivity!.Window;
         window?.ClearFlags(WindowManagerFlags.TranslucentStatus);
         window?.AddFlags(WindowManagerFlags.DrawsSystemBarBackgrounds);
         return window;

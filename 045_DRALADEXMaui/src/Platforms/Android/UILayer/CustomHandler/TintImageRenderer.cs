@@ -1,5 +1,6 @@
+extern alias android;
 using Android.Widget;
-using Microsoft.Maui.Handlers;
+using android::Microsoft.Maui.Handlers;
 using Microsoft.Maui.Platform;
 using DRALADEX.Navigation.Controls;
 

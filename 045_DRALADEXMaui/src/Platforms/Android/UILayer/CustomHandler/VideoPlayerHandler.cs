@@ -1,3 +1,4 @@
+extern alias android;
 using System;
 using Android.Content;
 using Android.Graphics;
@@ -5,7 +6,7 @@ using Android.Media;
 using Android.OS;
 using Android.Widget;
 using Microsoft.Maui;
-using Microsoft.Maui.Handlers;
+using android::Microsoft.Maui.Handlers;
 using Component.DigitalAssistant.MAUI.Views.VideoPage;
 using Microsoft.Maui.Platform;
 using GravityFlags = Android.Views.GravityFlags;

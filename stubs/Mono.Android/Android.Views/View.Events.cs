@@ -1,0 +1,143 @@
+// Stand-in for the Android.Views.View and ViewGroup members the app head uses (Android host API): a view's context,
+// its clicks (PerformClick stands in for a tap), children and layout parameters. Nothing is drawn here.
+namespace Android.Views
+{
+    public partial class View
+    {
+        private readonly Android.Content.Context _context;
+
+        public View()
+        {
+        }
+
+        public View(Android.Content.Context context) => _context = context;
+
+        public Android.Content.Context Context => _context ?? Android.App.Application.Context;
+
+        public event EventHandler Click;
+
+        public event EventHandler<LongClickEventArgs> LongClick;
+
+        public bool Clickable { get; set; }
+
+        public ViewGroup.LayoutParams LayoutParameters { get; set; }
+
+        public int BackgroundColor { get; private set; }
+
+        public StatusBarVisibility SystemUiVisibility { get; set; }
+
+        /// <summary>The view's last drawn image; nothing is drawn here, so there is none.</summary>
+        public Android.Graphics.Bitmap DrawingCache => null;
+
+        public void SetBackgroundColor(Android.Graphics.Color color) => BackgroundColor = color;
+
+        public void BuildDrawingCache()
+        {
+        }
+
+        public void Invalidate()
+        {
+        }
+
+        public virtual void Draw(Android.Graphics.Canvas canvas) => OnDraw(canvas);
+
+        protected virtual void OnDraw(Android.Graphics.Canvas canvas)
+        {
+        }
+
+        public bool PerformClick()
+        {
+            Click?.Invoke(this, EventArgs.Empty);
+            return Click != null;
+        }
+
+        public bool PerformLongClick()
+        {
+            var args = new LongClickEventArgs(true);
+            LongClick?.Invoke(this, args);
+            return LongClick != null && args.Handled;
+        }
+
+        public class LongClickEventArgs : EventArgs
+        {
+            public LongClickEventArgs(bool handled) => Handled = handled;
+
+            public bool Handled { get; set; }
+        }
+    }
+
+    public partial class ViewGroup
+    {
+        private readonly List<View> _children = new();
+
+        public ViewGroup()
+        {
+        }
+
+        public ViewGroup(Android.Content.Context context) : base(context)
+        {
+        }
+
+        public int ChildCount => _children.Count;
+
+        public void AddView(View child) => _children.Add(child);
+
+        public View GetChildAt(int index) => index >= 0 && index < _children.Count ? _children[index] : null;
+
+        protected virtual void DispatchDraw(Android.Graphics.Canvas canvas)
+        {
+            foreach (var child in _children) child.Draw(canvas);
+        }
+
+        public class LayoutParams : Java.Lang.Object
+        {
+            public const int MatchParent = -1;
+            public const int WrapContent = -2;
+
+            public LayoutParams(int width, int height)
+            {
+                Width = width;
+                Height = height;
+            }
+
+            public int Width { get; set; }
+
+            public int Height { get; set; }
+        }
+
+        public class MarginLayoutParams : LayoutParams
+        {
+            public MarginLayoutParams(int width, int height) : base(width, height)
+            {
+            }
+
+            public int LeftMargin { get; set; }
+            public int TopMargin { get; set; }
+            public int RightMargin { get; set; }
+            public int BottomMargin { get; set; }
+        }
+    }
+
+    [Flags]
+    public enum StatusBarVisibility
+    {
+        Visible = 0
+    }
+
+    [Flags]
+    public enum SystemUiFlags
+    {
+        LightStatusBar = 0x2000
+    }
+
+    public enum WindowFeatures
+    {
+        NoTitle = 1
+    }
+
+    [Flags]
+    public enum GravityFlags
+    {
+        Center = 0x11
+    }
+}
