@@ -1,8 +1,9 @@
 // Stand-in for Firebase Cloud Messaging on the phone (Xamarin.Firebase.Messaging): the registration token, made here
 // and kept until it is deleted, and the delivery of a message to the app's messaging service. Firebase's server is not
-// reachable: whoever plays it (the start program or a test) hands a message to Deliver, which reaches the service's
-// OnMessageReceived as the phone's Firebase SDK does.
+// reachable: whoever plays it (the start program or a test) hands a message to Deliver, and the phone's Firebase SDK
+// passes it to the service the manifest names for MESSAGING_EVENT, whose OnMessageReceived gets it.
 using System.Reflection;
+using Android.App;
 using Android.Content;
 using Android.Gms.Tasks;
 using Task = Android.Gms.Tasks.Task;
@@ -12,6 +13,10 @@ namespace Firebase.Messaging
 {
     public class FirebaseMessaging : Java.Lang.Object
     {
+        internal const string MessagingEvent = "com.google.firebase.MESSAGING_EVENT";
+        internal const string NewTokenEvent = "com.google.firebase.messaging.NEW_TOKEN";
+        internal const string Extra = "payload";
+
         private string _token;
 
         private FirebaseMessaging()
@@ -20,7 +25,7 @@ namespace Firebase.Messaging
 
         public static FirebaseMessaging Instance { get; } = new();
 
-        /// <summary>The current token; a new one is made when there is none, and the messaging service hears it.</summary>
+        /// <summary>The current token; a new one is made when there is none, and the messaging service hears of it.</summary>
         public Task GetToken()
         {
             string token;
@@ -35,7 +40,7 @@ namespace Firebase.Messaging
                 }
                 token = _token;
             }
-            if (isNew) Service()?.OnNewToken(token);
+            if (isNew) StartMessagingService(NewTokenEvent, token);
             var source = new TaskCompletionSource();
             source.SetResult(new Java.Lang.String(token));
             return source.Task;
@@ -50,34 +55,22 @@ namespace Firebase.Messaging
         }
 
         /// <summary>A message from Firebase's server reaches the app's messaging service.</summary>
-        public static void Deliver(RemoteMessage message) => Service()?.OnMessageReceived(message);
+        public static void Deliver(RemoteMessage message) => StartMessagingService(MessagingEvent, message);
 
-        /// <summary>The app's messaging service (the one its manifest names for MESSAGING_EVENT), started on first use.</summary>
-        private static FirebaseMessagingService Service()
+        private static void StartMessagingService(string action, object extra)
         {
-            var type = AppDomain.CurrentDomain.GetAssemblies()
+            var service = AppDomain.CurrentDomain.GetAssemblies()
                 .Where(a => !a.IsDynamic)
                 .SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null); } })
-                .FirstOrDefault(t => typeof(FirebaseMessagingService).IsAssignableFrom(t) && !t.IsAbstract);
-            if (type == null) return null;
-            var intent = new Intent(Android.App.Application.Context, type).SetAction("com.google.firebase.MESSAGING_EVENT");
-            Android.App.Application.Context.BindService(intent, new NoConnection(), Bind.AutoCreate);
-            return (FirebaseMessagingService)Android.App.Service.GetRunning(type);
-        }
-
-        private sealed class NoConnection : Java.Lang.Object, IServiceConnection
-        {
-            public void OnServiceConnected(ComponentName name, Android.OS.IBinder service)
-            {
-            }
-
-            public void OnServiceDisconnected(ComponentName name)
-            {
-            }
+                .FirstOrDefault(t => typeof(FirebaseMessagingService).IsAssignableFrom(t) && !t.IsAbstract
+                                     && t.GetCustomAttributes<IntentFilterAttribute>().Any(f => f.Actions.Contains(MessagingEvent)));
+            if (service == null) return;
+            var context = Application.Context;
+            context.StartService(new Intent(context, service).SetAction(action).PutExtra(Extra, extra));
         }
     }
 
-    public abstract class FirebaseMessagingService : Android.App.Service
+    public abstract class FirebaseMessagingService : Service
     {
         public virtual void OnMessageReceived(RemoteMessage message)
         {
@@ -85,6 +78,16 @@ namespace Firebase.Messaging
 
         public virtual void OnNewToken(string token)
         {
+        }
+
+        /// <summary>Firebase's intents reach the service as start commands; each is handed to its callback.</summary>
+        public override StartCommandResult OnStartCommand(Intent intent, StartCommandFlags flags, int startId)
+        {
+            if (intent?.Action == FirebaseMessaging.MessagingEvent)
+                OnMessageReceived((RemoteMessage)intent.GetParcelableExtra(FirebaseMessaging.Extra));
+            else if (intent?.Action == FirebaseMessaging.NewTokenEvent)
+                OnNewToken(intent.GetStringExtra(FirebaseMessaging.Extra));
+            return StartCommandResult.NotSticky;
         }
     }
 

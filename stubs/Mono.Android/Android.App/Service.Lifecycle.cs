@@ -46,7 +46,13 @@ namespace Android.App
             _foregroundId = 0;
         }
 
+        /// <summary>The service stops; while a client is bound to it, it lives on, as on a phone.</summary>
         public void StopSelf()
+        {
+            if (_bindings == 0) Destroy();
+        }
+
+        private void Destroy()
         {
             lock (Running)
             {
@@ -73,8 +79,17 @@ namespace Android.App
         }
 
         private int _startId;
+        private int _bindings;
+        private IBinder _binder;
 
         internal void Start(Intent intent) => OnStartCommand(intent, 0, Interlocked.Increment(ref _startId));
+
+        /// <summary>The binder is made on the first bind and handed to every later client.</summary>
+        internal IBinder Bind(Intent intent)
+        {
+            _bindings++;
+            return _binder ??= OnBind(intent);
+        }
     }
 
     public sealed partial class ServiceAttribute

@@ -6,6 +6,8 @@ namespace Android.Content
     {
         public const string ActivityService = "activity";
 
+        public ComponentName StartService(Intent service) => StartForegroundService(service);
+
         public ComponentName StartForegroundService(Intent service)
         {
             Android.App.Service.Obtain(service).Start(service);
@@ -16,7 +18,7 @@ namespace Android.Content
         {
             var running = flags.HasFlag(Bind.AutoCreate) ? Android.App.Service.Obtain(service) : Android.App.Service.GetRunning(service.Component);
             if (running == null) return false;
-            connection.OnServiceConnected(new ComponentName(PackageName, service.Component.FullName), running.OnBind(service));
+            connection.OnServiceConnected(new ComponentName(PackageName, service.Component.FullName), running.Bind(service));
             return true;
         }
 

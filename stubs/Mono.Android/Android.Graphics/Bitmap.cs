@@ -27,7 +27,8 @@ namespace Android.Graphics
 
     public static class BitmapFactory
     {
-        public static Bitmap DecodeResource(Android.Content.Res.Resources res, int id) => Bitmap.Of(1, 1);
+        /// <summary>An unknown resource (id 0) gives no bitmap, as on a phone.</summary>
+        public static Bitmap DecodeResource(Android.Content.Res.Resources res, int id) => id == 0 ? null : Bitmap.Of(1, 1);
 
         public static Bitmap DecodeByteArray(byte[] data, int offset, int length) => length > 0 ? Bitmap.Of(1, 1) : null;
     }
