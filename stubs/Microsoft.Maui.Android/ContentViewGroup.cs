@@ -1,5 +1,5 @@
-// Stand-in for Microsoft.Maui.Platform.ContentViewGroup and ColorExtensions.ToPlatform (MAUI's Android build): the
-// Android view that holds a content view's child, and MAUI colours as Android colours.
+// Stand-in for Microsoft.Maui.Platform.ContentViewGroup (MAUI's Android build): the Android view that holds a content
+// view's child.
 namespace Microsoft.Maui.Platform
 {
     public class ContentViewGroup : Android.Views.ViewGroup
@@ -7,11 +7,5 @@ namespace Microsoft.Maui.Platform
         public ContentViewGroup(Android.Content.Context context) : base(context)
         {
         }
-    }
-
-    public static class ColorExtensions
-    {
-        public static Android.Graphics.Color ToPlatform(this Microsoft.Maui.Graphics.Color self) =>
-            new((byte)(self.Red * 255), (byte)(self.Green * 255), (byte)(self.Blue * 255), (byte)(self.Alpha * 255));
     }
 }

@@ -23,9 +23,11 @@ namespace Android.App
 
         public Android.Views.IWindowManager WindowManager { get; } = new Android.Views.WindowManager();
 
+        private bool _finished;
+
         public void Finish()
         {
-            IsFinishing = true;
+            _finished = true;
             lock (Running) Running.Remove(this);
         }
 
@@ -111,7 +113,7 @@ namespace Android.App
             var activity = (Activity)Activator.CreateInstance(intent.Component);
             activity.Intent = intent;
             activity.PerformCreate(null);
-            if (activity.IsFinishing) return;
+            if (activity._finished) return;
             activity.PerformStart();
             activity.PerformResume();
         }

@@ -6,7 +6,7 @@ namespace Android.App
     {
         public IList<RunningAppProcessInfo> RunningAppProcesses => new List<RunningAppProcessInfo>
         {
-            new(Application.Context.PackageName, Activity.RunningActivities.Any(a => !a.IsFinishing) ? Importance.Foreground : Importance.Background)
+            new(Application.Context.PackageName, Activity.RunningActivities.Count > 0 ? Importance.Foreground : Importance.Background)
         };
 
         public class RunningAppProcessInfo : Java.Lang.Object

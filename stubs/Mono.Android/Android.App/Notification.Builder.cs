@@ -108,7 +108,13 @@ namespace Android.App
 
     public partial class PendingIntent
     {
-        /// <summary>Sends the intent as the app would: an activity intent opens its activity.</summary>
-        public void Send() => (Context ?? Application.Context).StartActivity(Intent.Flags.HasFlag(ActivityFlags.NewTask) || Context is Activity ? Intent : Intent.AddFlags(ActivityFlags.NewTask));
+        /// <summary>Sends the intent as the OS does: an activity's intent opens the activity, in a new task if needed.</summary>
+        public void Send()
+        {
+            if (_service)
+                Send(null, 0, null);
+            else
+                Application.Context.StartActivity(Intent.AddFlags(ActivityFlags.NewTask));
+        }
     }
 }

@@ -10,14 +10,11 @@ namespace Android.Content.PM
 
     public enum ScreenOrientation
     {
-        Unspecified = -1,
         Portrait = 1,
         ReverseLandscape = 8
     }
 
     public enum Permission
     {
-        Denied = -1,
-        Granted = 0
     }
 }

@@ -8,13 +8,11 @@ namespace Android.Content
 
         public Intent(Context packageContext, Type type)
         {
-            PackageContext = packageContext;
             Component = type;
         }
 
         public Intent(Context packageContext, Java.Lang.Class type)
         {
-            PackageContext = packageContext;
             Component = type.Type;
         }
 
@@ -63,7 +61,7 @@ namespace Android.Content
             return this;
         }
 
-        private readonly Dictionary<string, object> _extras = new();
+        private Dictionary<string, object> _extras = new();
 
         public Intent PutExtra(string name, object value)
         {
@@ -79,7 +77,15 @@ namespace Android.Content
 
         public int GetIntExtra(string name, int defaultValue) => _extras.TryGetValue(name, out var value) && value is int i ? i : defaultValue;
 
-        public Context PackageContext { get; }
+        /// <summary>A copy of this intent with the extras of another added.</summary>
+        internal Intent FillIn(Intent other)
+        {
+            var copy = (Intent)MemberwiseClone();
+            copy._extras = new Dictionary<string, object>(_extras);
+            foreach (var (name, value) in other?._extras ?? new())
+                copy._extras[name] = value;
+            return copy;
+        }
 
         public Type Component { get; }
     }

@@ -1,11 +1,10 @@
-// Stand-in for the resource ids that the Android build (aapt) generates from 045's Resources/ (incoming call layout and
-// its drawables, the notification icons); aapt is not on this machine, so the ids are written here in aapt's numbering,
-// after 002's.
-namespace _Microsoft.Android.Resource.Designer
+namespace DRALADEX.Maui
 {
+    // The resource ids the Android build generates from Resources/ (aapt): the incoming call layout, its drawables and
+    // the notification icons, written out here in aapt's numbering after 002's.
     public partial class Resource
     {
-        public partial class Drawable
+        public static class Drawable
         {
             public const int connexx_incoming_call_icon = 0x7f020008;
             public const int foregroundservicenotification = 0x7f020009;
@@ -15,7 +14,7 @@ namespace _Microsoft.Android.Resource.Designer
             public const int next = 0x7f02000d;
         }
 
-        public partial class Id
+        public static class Id
         {
             public const int HcpImageView = 0x7f030010;
             public const int TextCallAccept = 0x7f030011;
@@ -26,7 +25,7 @@ namespace _Microsoft.Android.Resource.Designer
             public const int decline_call_id = 0x7f030016;
         }
 
-        public partial class Layout
+        public static class Layout
         {
             public const int incoming_call = 0x7f040001;
         }
