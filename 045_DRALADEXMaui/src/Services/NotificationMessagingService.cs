@@ -6,6 +6,7 @@ using Component.Contracts.Models;
 using Component.Http.Services.Contracts;
 using Component.Permission.Abstractions.Bluetooth;
 using Component.Permission.Abstractions.Enums;
+using PermissionStatus = Component.Permission.Abstractions.Enums.PermissionStatus;
 using Firebase.Messaging;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
