@@ -26,13 +26,11 @@ namespace Android.App
 
         public Android.Views.Window Window { get; } = new();
 
-        /// <summary>The view the activity shows; the stand-in inflates no layout, the host sets the view.</summary>
+        /// <summary>The view the activity shows.</summary>
         public Android.Views.View ContentView { get; set; }
 
-        // With no screen here, no layout is inflated and no window closes.
-        public void SetContentView(int layoutResId)
-        {
-        }
+        /// <summary>The layout is inflated when its app ships it (an embedded layout/NAME.xml); otherwise the host sets the view.</summary>
+        public void SetContentView(int layoutResId) => ContentView = Android.Views.LayoutInflater.Inflate(this, layoutResId) ?? ContentView;
 
         public Android.Views.View FindViewById(int id) => ContentView?.FindViewById(id);
 

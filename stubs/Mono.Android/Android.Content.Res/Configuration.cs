@@ -1,5 +1,5 @@
 // Stand-in for Android.Content.Res.Configuration and the Resources members the app head uses (Android host API):
-// the device configuration and display metrics, one set for the process.
+// the device configuration and display metrics, one set for the process, and the names of resource ids.
 namespace Android.Content.Res
 {
     public class Configuration : Java.Lang.Object
@@ -15,5 +15,11 @@ namespace Android.Content.Res
         public Configuration Configuration => SharedConfiguration;
 
         public Android.Util.DisplayMetrics DisplayMetrics => SharedMetrics;
+
+        /// <summary>The name of a resource id of that type in the table, or null.</summary>
+        internal static string NameOf(int id, string type) =>
+            Table(platform: false).Select(r => r.GetNestedType(type, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.IgnoreCase))
+                .Where(t => t != null).SelectMany(t => t.GetFields())
+                .FirstOrDefault(f => f.IsLiteral && (int)f.GetRawConstantValue() == id)?.Name;
     }
 }

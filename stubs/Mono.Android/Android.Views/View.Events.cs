@@ -84,6 +84,8 @@ namespace Android.Views
 
         public View GetChildAt(int index) => index >= 0 && index < _children.Count ? _children[index] : null;
 
+        internal View FindInChildren(int id) => _children.Select(c => c.FindViewById(id)).FirstOrDefault(v => v != null);
+
         protected virtual void DispatchDraw(Android.Graphics.Canvas canvas)
         {
             foreach (var child in _children) child.Draw(canvas);

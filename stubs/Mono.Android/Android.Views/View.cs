@@ -7,8 +7,8 @@ namespace Android.Views
 
         public Android.Content.Res.Resources Resources { get; } = new();
 
-        /// <summary>A view without children finds only itself.</summary>
-        public View FindViewById(int id) => Id == id ? this : null;
+        /// <summary>A view finds itself or, in a view group, one of its descendants.</summary>
+        public View FindViewById(int id) => Id == id ? this : (this as ViewGroup)?.FindInChildren(id);
 
         public T FindViewById<T>(int id) where T : View => FindViewById(id) as T;
 
