@@ -38,43 +38,66 @@ namespace FapiAccessLayer
 
     public sealed record NamedFapiParameterID
     {
-        public NamedFapiParameterID(string FapiServiceName, string parameterName)
-        {
-            ServiceName = FapiServiceName;
-            ParameterName = parameterName;
-        }
-
-        public string ServiceName { get; }
+        public NamedFapiParameterID(string FapiServiceName, string parameterName) => ParameterName = parameterName;
 
         public string ParameterName { get; }
     }
 
     public sealed record NumericFapiCommandID(uint ServiceID, uint CommandID);
 
-    public sealed class FapiParameter
+    /// <summary>
+    /// One parameter of a service version as a generated Parameters class describes it: by numeric and named ID,
+    /// by number, type and format, or by binding name, one generator style each.
+    /// </summary>
+    public class FapiParameter
     {
+        public FapiParameter()
+        {
+        }
+
         public FapiParameter(NumericFapiParameterID numericParameterId, NamedFapiParameterID namedParameterId)
         {
-            ID = numericParameterId;
-            Name = namedParameterId;
+            ID = numericParameterId.ParameterID;
+            FapiParameterType = numericParameterId.ParameterType;
+            Name = namedParameterId.ParameterName;
         }
 
         /// <summary>A parameter known only by its register name.</summary>
-        public FapiParameter(string registerName) => Name = new NamedFapiParameterID(null, registerName);
+        public FapiParameter(string registerName) => Name = registerName;
 
-        public NumericFapiParameterID ID { get; }
+        public uint ID { get; init; }
 
-        public NamedFapiParameterID Name { get; }
+        public FapiParameterType FapiParameterType { get; init; }
+
+        public string Format { get; init; }
+
+        public string Name { get; init; }
+
+        public string Binding { get; init; }
+
+        public bool NotifySetting { get; init; }
+
+        public bool SkipNotify { get; init; }
+    }
+
+    public sealed class NumericFapiParameter : FapiParameter
+    {
+        public NumericFapiParameter(uint serviceId, uint parameter, FapiParameterType parameterType, FormatParameter format = null)
+        {
+            ID = parameter;
+            FapiParameterType = parameterType;
+            Format = format?.Format;
+        }
     }
 
     /// <summary>Name, ID and most recent version of one FAPI service.</summary>
     public sealed class FapiServiceVersion
     {
-        public FapiServiceVersion(string name, uint id, Version version)
+        public FapiServiceVersion(string name, uint id, Version serviceVersion)
         {
             Name = name;
             Id = id;
-            Version = version;
+            Version = serviceVersion;
         }
 
         public string Name { get; }
@@ -86,7 +109,7 @@ namespace FapiAccessLayer
 
     /// <summary>Marks the generated class that implements one version of a FAPI service.</summary>
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true, Inherited = false)]
-    public sealed class ImplementsServiceAttribute : Attribute
+    public class ImplementsServiceAttribute : Attribute
     {
         public ImplementsServiceAttribute()
         {
@@ -283,14 +306,14 @@ namespace FapiAccessLayer
     /// <summary>One command argument: a raw value sent in the given number of bits.</summary>
     public sealed class BinaryArgument
     {
-        public BinaryArgument(long value, uint bitLength)
+        public BinaryArgument(long argument, uint bitLength)
         {
-            if (value < 0 || value > uint.MaxValue || (bitLength < 32 && value > FormatParameter.Mask((int)bitLength)))
+            if (argument < 0 || argument > uint.MaxValue || (bitLength < 32 && argument > FormatParameter.Mask((int)bitLength)))
             {
-                throw new ArgumentOutOfRangeException(nameof(value), value, $"{value} does not fit {bitLength} bits.");
+                throw new ArgumentOutOfRangeException(nameof(argument), argument, $"{argument} does not fit {bitLength} bits.");
             }
 
-            Value = (uint)value;
+            Value = (uint)argument;
             BitLength = bitLength;
         }
 
@@ -348,5 +371,13 @@ namespace FapiAccessLayer
 
             return values;
         }
+    }
+}
+
+namespace DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Realization
+{
+    /// <summary>The service attribute under the name some generated files write.</summary>
+    public sealed class ImplementsServiceAttribute : FapiAccessLayer.ImplementsServiceAttribute
+    {
     }
 }

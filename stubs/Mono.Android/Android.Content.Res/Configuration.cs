@@ -1,5 +1,5 @@
 // Stand-in for Android.Content.Res.Configuration and the Resources members the app head uses (Android host API):
-// the device configuration and display metrics, one set for the process, and the names of resource ids.
+// the device configuration, one for the process, and the names of resource ids.
 namespace Android.Content.Res
 {
     public class Configuration : Java.Lang.Object
@@ -10,11 +10,8 @@ namespace Android.Content.Res
     public partial class Resources
     {
         private static readonly Configuration SharedConfiguration = new();
-        private static readonly Android.Util.DisplayMetrics SharedMetrics = new();
 
         public Configuration Configuration => SharedConfiguration;
-
-        public Android.Util.DisplayMetrics DisplayMetrics => SharedMetrics;
 
         /// <summary>The name of a resource id of that type in the table, or null.</summary>
         internal static string NameOf(int id, string type) =>

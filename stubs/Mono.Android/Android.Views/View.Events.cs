@@ -1,5 +1,5 @@
 // Stand-in for the Android.Views.View and ViewGroup members the app head uses (Android host API): a view's context,
-// its clicks (PerformClick stands in for a tap), children and layout parameters. Nothing is drawn here.
+// its clicks (PerformClick stands in for a tap), a view group's constructors, descendants and margins. Nothing is drawn here.
 namespace Android.Views
 {
     public partial class View
@@ -20,16 +20,10 @@ namespace Android.Views
 
         public bool Clickable { get; set; }
 
-        public ViewGroup.LayoutParams LayoutParameters { get; set; }
-
-        public int BackgroundColor { get; private set; }
-
         public StatusBarVisibility SystemUiVisibility { get; set; }
 
         /// <summary>The view's last drawn image; nothing is drawn here, so there is none.</summary>
         public Android.Graphics.Bitmap DrawingCache => null;
-
-        public void SetBackgroundColor(Android.Graphics.Color color) => BackgroundColor = color;
 
         public void BuildDrawingCache()
         {
@@ -68,8 +62,6 @@ namespace Android.Views
 
     public partial class ViewGroup
     {
-        private readonly List<View> _children = new();
-
         public ViewGroup()
         {
         }
@@ -78,33 +70,11 @@ namespace Android.Views
         {
         }
 
-        public int ChildCount => _children.Count;
-
-        public void AddView(View child) => _children.Add(child);
-
-        public View GetChildAt(int index) => index >= 0 && index < _children.Count ? _children[index] : null;
-
         internal View FindInChildren(int id) => _children.Select(c => c.FindViewById(id)).FirstOrDefault(v => v != null);
 
         protected virtual void DispatchDraw(Android.Graphics.Canvas canvas)
         {
             foreach (var child in _children) child.Draw(canvas);
-        }
-
-        public class LayoutParams : Java.Lang.Object
-        {
-            public const int MatchParent = -1;
-            public const int WrapContent = -2;
-
-            public LayoutParams(int width, int height)
-            {
-                Width = width;
-                Height = height;
-            }
-
-            public int Width { get; set; }
-
-            public int Height { get; set; }
         }
 
         public class MarginLayoutParams : LayoutParams

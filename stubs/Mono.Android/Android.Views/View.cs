@@ -42,5 +42,13 @@ namespace Android.Views
 
         /// <summary>The drawable of the resource table becomes the background; 0 removes it.</summary>
         public void SetBackgroundResource(int resId) => Background = resId == 0 ? null : Android.App.Application.Context.GetDrawable(resId);
+
+        public ViewGroup.LayoutParams LayoutParameters { get; set; }
+
+        public Android.Graphics.Color OutlineAmbientShadowColor { get; private set; }
+
+        public void SetOutlineAmbientShadowColor(Android.Graphics.Color color) => OutlineAmbientShadowColor = color;
+
+        public void SetBackgroundColor(Android.Graphics.Color color) => Background = new Android.Graphics.Drawables.ColorDrawable(color);
     }
 }

@@ -131,9 +131,4 @@ namespace AndroidX.AppCompat.Widget
         {
         }
     }
-
-    public partial class SwitchCompat
-    {
-        public Android.Graphics.Drawables.Drawable TrackDrawable { get; set; } = new();
-    }
 }
