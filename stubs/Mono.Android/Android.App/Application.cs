@@ -3,12 +3,12 @@ using Android.Content;
 
 namespace Android.App
 {
-    public class Application : Context
+    public partial class Application : Context
     {
         public static Context Context { get; set; } = new Application();
     }
 
-    public class Activity : Context
+    public partial class Activity : Context
     {
         /// <summary>The view that has the focus in the activity's window, if any.</summary>
         public Android.Views.View CurrentFocus { get; set; }
@@ -26,21 +26,17 @@ namespace Android.App
 
         public Android.Views.Window Window { get; } = new();
 
-        /// <summary>The view the activity shows; the stand-in inflates no layout, the host sets the view.</summary>
+        /// <summary>The view the activity shows.</summary>
         public Android.Views.View ContentView { get; set; }
 
-        // With no screen here, no layout is inflated and no window closes.
-        public void SetContentView(int layoutResId)
-        {
-        }
+        /// <summary>The layout is inflated when its app ships it (an embedded layout/NAME.xml); otherwise the host sets the view.</summary>
+        public void SetContentView(int layoutResId) => ContentView = Android.Views.LayoutInflater.Inflate(this, layoutResId) ?? ContentView;
 
         public Android.Views.View FindViewById(int id) => ContentView?.FindViewById(id);
 
         public T FindViewById<T>(int id) where T : Android.Views.View => FindViewById(id) as T;
 
-        public void FinishAndRemoveTask()
-        {
-        }
+        public void FinishAndRemoveTask() => Finish();
 
         protected virtual void OnCreate(Android.OS.Bundle savedInstanceState)
         {
@@ -71,7 +67,7 @@ namespace Android.App
 
     /// <summary>Declares an activity in the manifest.</summary>
     [AttributeUsage(AttributeTargets.Class)]
-    public sealed class ActivityAttribute : Attribute
+    public sealed partial class ActivityAttribute : Attribute
     {
         public string Label { get; set; }
         public string Theme { get; set; }

@@ -2,7 +2,7 @@
 // notifications shown; as from Android 8, a notification whose channel was not created is not shown.
 namespace Android.App
 {
-    public class NotificationManager
+    public partial class NotificationManager
     {
         public InterruptionFilter CurrentInterruptionFilter { get; set; } = InterruptionFilter.All;
 

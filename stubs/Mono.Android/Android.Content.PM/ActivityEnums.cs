@@ -10,7 +10,8 @@ namespace Android.Content.PM
 
     public enum ScreenOrientation
     {
-        Portrait = 1
+        Portrait = 1,
+        ReverseLandscape = 8
     }
 
     public enum Permission

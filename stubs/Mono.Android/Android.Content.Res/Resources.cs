@@ -5,7 +5,7 @@ using System.Reflection;
 
 namespace Android.Content.Res
 {
-    public class Resources
+    public partial class Resources
     {
         /// <summary>Looks a resource up by "package:type/name", "type/name" or a name with its type.</summary>
         public int GetIdentifier(string name, string defType, string defPackage)

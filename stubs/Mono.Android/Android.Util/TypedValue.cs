@@ -14,6 +14,12 @@ namespace Android.Util
         public float Density { get; set; } = 1f;
 
         public float ScaledDensity { get; set; } = 1f;
+
+        public void SetTo(DisplayMetrics o)
+        {
+            Density = o.Density;
+            ScaledDensity = o.ScaledDensity;
+        }
     }
 
     public static class TypedValue

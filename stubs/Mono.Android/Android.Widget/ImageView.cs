@@ -3,7 +3,7 @@ using Android.Graphics;
 
 namespace Android.Widget
 {
-    public class ImageView : Android.Views.View
+    public partial class ImageView : Android.Views.View
     {
         /// <summary>The image is loaded from the resource table (an unknown id is not found); nothing is drawn here.</summary>
         public void SetImageResource(int resId) => Android.App.Application.Context.GetDrawable(resId);
