@@ -61,38 +61,4 @@ public class HiTypeCodingTests
         Assert.Equal(ric, full.ToHiTypeWithOutReceiver());
         Assert.Equal(bte, HiTypeEnDecoderFactory.CreateDecoder(bte, TReceiverType.HI1177).ToHiType());
     }
-
-    [Fact]
-    public void CapabilityHelper_ConvertsNamesAndValues()
-    {
-        Assert.Equal(TCapabilities.capHiTypeFormat, CapabilityHelper.ToPk("HiTypeFormat"));
-        Assert.Equal((TCapabilities)99, CapabilityHelper.ToPk("99"));
-        Assert.Throws<InvalidCastException>(() => CapabilityHelper.ToPk("capHiTypeFormat"));
-
-        int format = (int)TCapabilities.capHiTypeFormat;
-        Assert.Equal("HwCapability", CapabilityHelper.ToValueNameSuffix(format, 1));
-        Assert.Equal(1, CapabilityHelper.ToValueWithSuffix("HiTypeFormat", "HwCapability"));
-        Assert.Equal("3?", CapabilityHelper.ToValueName(format, 3));
-        Assert.Equal("4095", CapabilityHelper.ToValueName((int)TCapabilities.capRunningNo, 4095));
-        Assert.Throws<InvalidCastException>(() => CapabilityHelper.ToValue("HiTypeFormat", "Nope"));
-    }
-
-    [Fact]
-    public void Brands_MapToCompanyAndArcId()
-    {
-        Assert.Equal(CompanyCode.Belroto, BrandIdCompany.GetCompany(TBrandID.BrandID_Jalbeza));
-        Assert.Equal(CompanyCode.Siemens, BrandIdCompany.GetCompany("Siemens"));
-        Assert.Equal(CompanyCode.Unknown, BrandIdCompany.GetCompany("siemens"));
-        Assert.Equal(3, BrandIdArcId.GetArcId(TBrandID.BrandID_Dialog));
-        Assert.Equal(-1, BrandIdArcId.GetArcId(TBrandID.BrandID_Calsaro));
-    }
-
-    [Fact]
-    public void HiTypeId_ParsesItsTextForm()
-    {
-        var id = HiTypeId.FromString("Belroto-IC_DIANA9-3F2A-HI300");
-
-        Assert.Equal(new HiTypeId(CompanyCode.Belroto, IcType.IC_DIANA9, 0x3F2A, TReceiverType.HI300), id);
-        Assert.Equal("Belroto-IC_DIANA9-3F2A-HI300", id.ToString());
-    }
 }

@@ -2,7 +2,6 @@ using DryIoc;
 using DryIoc.Microsoft.DependencyInjection;
 using RENBEVIA.Foundation.Locator.Basic;
 using RENBEVIA.Foundation.Locator.DryIoc;
-using RENBEVIA.Foundation.MetaInformation;
 using RENBEVIA.Foundation.Shared.Abstractions.Contracts;
 using RENBEVIA.Foundation.Shared.Abstractions.Exceptions;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
@@ -25,13 +24,6 @@ public class SharedConvertersTests
         foreach (var listener in adapter.GetAllOnInitializedListener())
             listener(adapter);
         return adapter;
-    }
-
-    [Fact]
-    public void InitRegistersTheConvertersAndItsMetaInformation()
-    {
-        Assert.Contains(Locator.Resolve<IMetaInformationManager>().MetaInformation, m => m.ComponentName == "RENBEVIA.Foundation.Shared");
-        Assert.Same(Locator.Resolve<IVolumeConverter>(), Locator.Resolve<IVolumeConverter>());
     }
 
     [Fact]

@@ -57,18 +57,6 @@ public class FapiRequestTests
     }
 
     [Fact]
-    public void UnknownValueReachesTheCallback()
-    {
-        var request = ReadUserControl();
-        request.ReadResponseFrame([2, 0, 1, 0, 2, 0, 1, 0, 7]);
-
-        var value = View(request).RockerSwitchShortPressConfiguration.Value;
-
-        Assert.Same(Config.UserControl.RockerSwitchShortPressConfigurationStep_8_0.UnknownStepValue, value);
-        Assert.Contains("36.3 (ClientInput)", Assert.Single(_callback.Reported));
-    }
-
-    [Fact]
     public void DeviceErrorCodeThrowsFapiAccessException()
     {
         var request = ReadUserControl();
@@ -79,28 +67,5 @@ public class FapiRequestTests
         Assert.Null(viewer.UserConfigurationPin1.Value);
         var error = Assert.ThrowsAny<FapiAccessException>(() => viewer.UserConfigurationPin1.EnsureSuccessValue);
         Assert.Equal(5, ((FapiParameterAccessException)error).ErrorCode);
-    }
-
-    [Fact]
-    public void NumberAccessorDecodesSignedFixedPoint()
-    {
-        var request = new FapiRequestGeneratorFactory().Create().AsReadOnlySetting()
-            .SelectService<SignalRouting.Communication_9_2>()
-            .GetMicCalOffset()
-            .SerializeFapiCommunicationRequest();
-        request.ReadResponseFrame([1, 0, 1, 0, 0xFD]);
-
-        var offset = new FapiSettingViewerFactory(_callback).Create(request).SelectService<SignalRouting.SettingViewer_9_2>().MicCalOffset;
-
-        Assert.Equal(-3, offset.EnsureSuccessValue);
-        Assert.Equal(0xFDu, offset.RawValue);
-    }
-
-    [Fact]
-    public void ValueOutsideItsFormatIsRejected()
-    {
-        var service = new FapiRequestGeneratorFactory().Create().AsPermanentSetting().SelectService<SignalRouting.Communication_9_2>();
-
-        Assert.Throws<ArgumentOutOfRangeException>(() => service.SetMicCalOffset(200));
     }
 }

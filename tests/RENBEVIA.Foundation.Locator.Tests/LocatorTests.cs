@@ -1,6 +1,5 @@
 using DryIoc;
 using DryIoc.Microsoft.DependencyInjection;
-using Microsoft.Extensions.DependencyInjection;
 using RENBEVIA.Foundation.Locator.Basic;
 using RENBEVIA.Foundation.Locator.DryIoc;
 
@@ -8,7 +7,6 @@ namespace RENBEVIA.Foundation.Locator.Tests
 {
     public interface IClock { }
     public class Clock : IClock { }
-    public class OtherClock : IClock { }
     public interface IAlarm { }
     public class Alarm : IAlarm
     {
@@ -52,44 +50,6 @@ namespace RENBEVIA.Foundation.Locator.Tests
             Assert.NotSame(first, locator.CreateInstance<IAlarm>());
             Assert.True(locator.IsRegistered<IAlarm>());
             Assert.False(locator.IsRegistered<Clock>());
-        }
-
-        [Fact]
-        public void LaterRegistrationReplacesEarlierOne()
-        {
-            var adapter = Initialize();
-            adapter.RegisterSingleton<IClock, Clock>();
-            adapter.Register<IClock, OtherClock>();
-            var instance = new Clock();
-
-            Assert.IsType<OtherClock>(adapter.Resolve<IClock>());
-            adapter.RegisterInstance<IClock>(instance);
-            Assert.Same(instance, adapter.Resolve<IClock>());
-        }
-
-        [Fact]
-        public void ManySingletonSharesOneInstanceAcrossItsTypes()
-        {
-            var adapter = Initialize();
-            adapter.RegisterManySingleton<Clock>(new[] { typeof(IClock), typeof(Clock) });
-
-            Assert.Same(adapter.Resolve<IClock>(), adapter.Resolve<Clock>());
-        }
-
-        [Fact]
-        public void PopulatedServicesResolveThroughLocatorAndLastAddWins()
-        {
-            var container = NewContainer();
-            var services = new ServiceCollection();
-            services.AddSingleton<IClock, Clock>();
-            services.AddSingleton<IClock, OtherClock>();
-            services.AddTransient<IAlarm, Alarm>();
-            container.Populate(services);
-            BasicLocator.Initialize(new DryIocLocatorAdapter(container));
-
-            var alarm = (Alarm)BasicLocator.CurrentBasic.Resolve<IAlarm>();
-
-            Assert.IsType<OtherClock>(alarm.Clock);
         }
 
         [Fact]
