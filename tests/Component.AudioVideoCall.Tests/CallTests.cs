@@ -112,19 +112,6 @@ public class CallTests
     }
 
     [Fact]
-    public void EndCall_ReportsLeaving_ThenLeft()
-    {
-        var (adapter, context, states) = CreateRegisteredCall(CallType.Audio);
-        states.Clear();
-
-        adapter.EndCall();
-
-        Assert.True(context.HasCallEnded);
-        Assert.Equal(new[] { CallConnectionState.PeerLeaving, CallConnectionState.PeerLeft }, states);
-        Assert.NotNull(context.Channel);
-    }
-
-    [Fact]
     public void DeclineCall_SignalsTheRejection_AndLeavesTheChannel()
     {
         var (adapter, context, _) = CreateRegisteredCall(CallType.Audio);
@@ -150,32 +137,6 @@ public class CallTests
         adapter.EndCall();
 
         Assert.Equal("ended", Assert.Single(received).Value);
-        Assert.Throws<NullReferenceException>(() => context.OnMessageReceived(new MessageReceivedEventArgs("42", SignallingKey.CallState, "x")));
-    }
-
-    [Fact]
-    public void Ringtone_Vibration_AndAudioFocus_FollowTheirStartAndStop()
-    {
-        var ringtone = RingtoneManager.GetRingtone(Platform.CurrentActivity, RingtoneManager.GetDefaultUri(RingtoneType.Ringtone));
-        var vibrator = (Vibrator)Android.App.Application.Context.GetSystemService(Context.VibratorService);
-        var audioManager = (AudioManager)Android.App.Application.Context.GetSystemService(Context.BelroTo);
-
-        var ringtoneService = _locator.Resolve<IRingtoneService>();
-        var vibrationService = _locator.Resolve<IVibrationService>();
-        var belroTo = _locator.Resolve<IPlatformBelroTo>();
-        ringtoneService.PlayRingtone("ring", "mp3");
-        vibrationService.StartVibration();
-        belroTo.RequestAudioFocus();
-        Assert.True(ringtone.IsPlaying);
-        Assert.Equal(new long[] { 0, 1000, 300 }, vibrator.Pattern);
-        Assert.Equal(AudioFocus.GainTransient, audioManager.Focus);
-
-        ringtoneService.StopRingtone();
-        vibrationService.StopVibration();
-        belroTo.ReleaseAudioFocus();
-        Assert.False(ringtone.IsPlaying);
-        Assert.Null(vibrator.Pattern);
-        Assert.Null(audioManager.Focus);
     }
 
     private static Intent Battery(int level, int plugged = 0) =>

@@ -5,16 +5,6 @@ using Component.Core.MAUI.Wrappers.SecureStorageWrapper;
 
 namespace Component.Core.MAUI.Tests;
 
-internal sealed class InMemoryPreferences : IPreferences
-{
-    private readonly Dictionary<string, object?> _values = new();
-    public bool ContainsKey(string key, string? sharedName = null) => _values.ContainsKey(key);
-    public void Remove(string key, string? sharedName = null) => _values.Remove(key);
-    public void Clear(string? sharedName = null) => _values.Clear();
-    public void Set<T>(string key, T value, string? sharedName = null) => _values[key] = value;
-    public T Get<T>(string key, T defaultValue, string? sharedName = null) => _values.TryGetValue(key, out var v) ? (T)v! : defaultValue;
-}
-
 internal sealed class InMemorySecureStorage : ISecureStorageWrapper
 {
     private readonly Dictionary<string, string> _values = new();

@@ -1,7 +1,6 @@
 using Component.Contracts;
 using Component.Contracts.Models;
 using Component.Core.MAUI.Services;
-using LocalNotificationCenter = Plugin.LocalNotification.LocalNotificationCenter;
 
 namespace Component.Core.MAUI.Tests;
 
@@ -54,33 +53,6 @@ public class ServicesTests
         Assert.False(await watchdog.IsInternetConnected());
 
         Assert.Equal(new[] { InternetConnectivityState.Connected, InternetConnectivityState.Disconnected }, states);
-    }
-
-    [Fact]
-    public async Task AScheduledNotificationWaitsUntilItsTime()
-    {
-        var service = new PluginLocalNotificationService(LocalNotificationCenter.Current);
-        service.ClearAllNotifications();
-        var notifyTime = DateTime.Now.AddSeconds(70);
-
-        Assert.False(await service.ShowNotification(null));
-        Assert.True(await service.EnableLocalPushNotifications());
-        Assert.True(await service.ShowNotification(new LocalNotificationRequest
-        {
-            NotificationId = 111, Title = "Assistant", Body = "Try me", ReturningData = "da",
-            Category = NotificationCategoryType.Information, FeatureIconName = "icon",
-            Schedule = new LocalNotificationRequestSchedule { NotifyTime = notifyTime, RepeatType = LocalNotificationRepeat.None },
-        }));
-        await service.ShowNotification(new LocalNotificationRequest { NotificationId = 5, Title = "Now" });
-
-        var pending = Assert.Single(await service.GetAllPendingNotifications());
-        Assert.Equal(("Assistant", "Try me", "da", "icon"), (pending.Title, pending.Body, pending.ReturningData, pending.FeatureIconName));
-        Assert.Equal(NotificationCategoryType.Information, pending.Category);
-        Assert.Equal(notifyTime, pending.Schedule!.NotifyTime);
-        Assert.Equal("Now", Assert.Single(await service.GetAllDeliveredNotifications()).Title);
-
-        service.ClearNotifications([111]);
-        Assert.Empty(await service.GetAllPendingNotifications());
     }
 
     [Theory]

@@ -176,12 +176,3 @@ public class WellbeingDataPagesTests : SimulatedHearingSystem, IDisposable
         File.Delete(_database);
     }
 }
-
-internal sealed class InlineDispatcher : IDispatcher, IDispatcherProvider
-{
-    public bool IsDispatchRequired => false;
-    public bool Dispatch(Action action) { action(); return true; }
-    public bool DispatchDelayed(TimeSpan delay, Action action) => Dispatch(action);
-    public IDispatcherTimer CreateTimer() => throw new NotSupportedException();
-    public IDispatcher? GetForCurrentThread() => this;
-}

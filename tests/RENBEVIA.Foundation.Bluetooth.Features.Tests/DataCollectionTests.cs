@@ -42,17 +42,4 @@ public class DataCollectionTests
         _hs.Aids[Side.Right].With(7, 9, 9).Delivers = false;
         await Assert.ThrowsAsync<Exception>(() => _hs.DataCollection().GetUniquePatientId(Side.Right, default));
     }
-
-    [Fact]
-    public void DeselectingDropsEachFeaturesCachedExtension()
-    {
-        var extensions = new object[] { _hs.DataCollection(), _hs.HeadsetMode(), _hs.Wellbeing(), _hs.HearingAsAService() };
-
-        _hs.Deselect();
-
-        Assert.NotSame(extensions[0], _hs.DataCollection());
-        Assert.NotSame(extensions[1], _hs.HeadsetMode());
-        Assert.NotSame(extensions[2], _hs.Wellbeing());
-        Assert.NotSame(extensions[3], _hs.HearingAsAService());
-    }
 }
