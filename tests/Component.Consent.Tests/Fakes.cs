@@ -28,25 +28,6 @@ using FeatureStatus = Component.Branding.Abstractions.Enums.FeatureStatus;
 
 namespace Component.Consent.Tests;
 
-internal sealed class InMemoryPreferences : IPreferences
-{
-    private readonly Dictionary<string, object?> _values = new();
-    public bool ContainsKey(string key, string? sharedName = null) => _values.ContainsKey(key);
-    public void Remove(string key, string? sharedName = null) => _values.Remove(key);
-    public void Clear(string? sharedName = null) => _values.Clear();
-    public void Set<T>(string key, T value, string? sharedName = null) => _values[key] = value;
-    public T Get<T>(string key, T defaultValue, string? sharedName = null) => _values.TryGetValue(key, out var v) ? (T)v! : defaultValue;
-}
-
-internal sealed class InlineDispatcher : IDispatcher, IDispatcherProvider
-{
-    public bool IsDispatchRequired => false;
-    public bool Dispatch(Action action) { action(); return true; }
-    public bool DispatchDelayed(TimeSpan delay, Action action) { Task.Delay(delay).ContinueWith(_ => action()); return true; }
-    public IDispatcherTimer CreateTimer() => throw new NotSupportedException();
-    public IDispatcher? GetForCurrentThread() => this;
-}
-
 internal sealed class Internet : IInternetConnectivityWatchdog
 {
     public bool Connected { get; set; } = true;

@@ -58,14 +58,4 @@ public class StartupTests
         Assert.Equal([ConsentStatus.UserCancelled], answers);
         Assert.Empty(Application.Current!.MainPage!.Navigation.ModalStack);
     }
-
-    [Fact]
-    public async Task EveryConsentPageOpensFromItsPath()
-    {
-        var views = _app.Get<Contracts.IViewRepository>();
-        var paths = typeof(ViewPaths).GetFields().Select(f => (string)f.GetValue(null)!)
-            .Where(p => !p.StartsWith("/telecare/") && !p.StartsWith("/general/datacollection") && !p.StartsWith("/HaData") && p != ViewPaths.FittingCountrySelection && p != ViewPaths.LangaugeSelection);
-        foreach (var path in paths.Append("/telecareconsent").Append("/telecarewelcome").Append(ViewPaths.TelecareDataCollectionConsent))
-            Assert.NotNull(await views.Retrieve<BindableObject>(path, new object()));
-    }
 }

@@ -87,10 +87,10 @@ public class SyncTests
         var upid = _app.Get<IUpidService>();
         _app.Backend.Answers[verify] = (HttpStatusCode.ServiceUnavailable, null);
         Assert.Equal("", await upid.GetUniquePatientId("DE"));
-        _app.Backend.Answers[verify] = (HttpStatusCode.OK, new { Exists = false });
-        Assert.Equal("", await upid.GetUniquePatientId("DE"));
         _app.Backend.Answers[verify] = (HttpStatusCode.OK, new { Exists = true });
-        Assert.Equal("", await upid.GetUniquePatientId());
+        Assert.Equal(ConsentApp.Upid, await upid.GetUniquePatientId("DE"));
+        _app.Backend.Answers[verify] = (HttpStatusCode.OK, new { Exists = false });
+        Assert.Equal(ConsentApp.Upid, await upid.GetUniquePatientId());
         Assert.Equal(2, _app.Backend.Requests.Count(r => r.Request == verify));
     }
 

@@ -34,8 +34,10 @@ public class BackgroundTests
         // The next reminder waits twice as long, so the following check sends none.
         await DaApp.Eventually(() => app.Config.GetConfiguration(ConfigurationKeys.DigitalAssistantNotificationFrequencyDays).Result == TimeSpan.FromDays(14));
         app.Notifications.ClearAll();
+        await app.Config.DeleteConfiguration(ConfigurationKeys.LatestDaUsageDataCollectionSyncDate);
         timer.Fire();
-        await Task.Delay(200);
+        // The check ends by reporting the usage, after any notification it would send.
+        await DaApp.Eventually(() => app.Config.GetConfiguration(ConfigurationKeys.LatestDaUsageDataCollectionSyncDate).Result != default);
         Assert.Empty(await app.Notifications.GetPendingNotificationList());
     }
 
@@ -50,7 +52,8 @@ public class BackgroundTests
             app.InternalEvents.Add(DigitalAssistantInternalDataCollectionEvents.DA_USED, TimeSpan.FromDays(day));
         timer.Fire();
 
-        await Task.Delay(200);
+        // The check ends by reporting the usage, after any notification it would send.
+        await DaApp.Eventually(() => app.Config.GetConfiguration(ConfigurationKeys.LatestDaUsageDataCollectionSyncDate).Result != default);
         Assert.Empty(await app.Notifications.GetPendingNotificationList());
     }
 
@@ -63,9 +66,7 @@ public class BackgroundTests
         usage.ShouldShowNeverUsedIndicatorChangedEvent += (_, e) => badge.Add(e.ShouldShowNeverUsedIndicator);
         var timer = await EvaluationTimer(app);
         app.InternalEvents.Add(DigitalAssistantInternalDataCollectionEvents.DA_ENABLED, TimeSpan.FromDays(6));
-        timer.Fire();
-        await Task.Delay(100);
-        Assert.Empty(badge);
+        Assert.False(await usage.HasDaNeverBeenUsed());
 
         app.InternalEvents.Events.Clear();
         app.InternalEvents.Add(DigitalAssistantInternalDataCollectionEvents.DA_ENABLED, TimeSpan.FromDays(8));

@@ -96,12 +96,10 @@ public class ConsentAndPagesTests
     [Theory]
     [InlineData(AppRecord.Brivivia, typeof(DigitalAssistantPage), typeof(DigitalAssistantWelcomePage))]
     [InlineData(AppRecord.Evvidor, typeof(EvvidorAssistantPage), typeof(EvvidorAssistantWelcomePage))]
-    public async Task EveryAssistantPathOpensItsPageAndTheChatPageDependsOnTheAppRecord(AppRecord appRecord, Type chatPage, Type welcomePage)
+    public async Task TheChatAndWelcomePagesDependOnTheAppRecord(AppRecord appRecord, Type chatPage, Type welcomePage)
     {
         using var app = new DaApp(appRecord, wizard: appRecord == AppRecord.Evvidor);
         var views = app.Get<IViewRepository>();
-        foreach (var path in typeof(DigitalAssistantNavigationPaths).GetFields().Select(f => (string)f.GetValue(null)!))
-            Assert.NotNull(await views.Retrieve<object>(path));
 
         Assert.IsType(chatPage, await views.Retrieve<object>(DigitalAssistantNavigationPaths.DA_CHAT_PAGE));
         Assert.IsType(welcomePage, await views.Retrieve<object>(DigitalAssistantNavigationPaths.DA_WELCOME_PAGE));

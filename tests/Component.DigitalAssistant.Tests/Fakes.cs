@@ -262,16 +262,6 @@ internal sealed class InternalEvents : IInternalDataCollection
     public void Add(string eventType, TimeSpan ago) => Events.Add(new InternalDataCollectionEvent { EventType = eventType, TimeStampUtc = DateTime.UtcNow - ago });
 }
 
-internal sealed class InMemoryPreferences : IPreferences
-{
-    private readonly ConcurrentDictionary<string, object?> _values = new();
-    public bool ContainsKey(string key, string? sharedName = null) => _values.ContainsKey(key);
-    public void Remove(string key, string? sharedName = null) => _values.TryRemove(key, out _);
-    public void Clear(string? sharedName = null) => _values.Clear();
-    public void Set<T>(string key, T value, string? sharedName = null) => _values[key] = value;
-    public T Get<T>(string key, T defaultValue, string? sharedName = null) => _values.TryGetValue(key, out var v) ? (T)v! : defaultValue;
-}
-
 internal sealed class ManualTimer : ITimer
 {
     public event ElapsedEventHandler? Elapsed;
@@ -281,13 +271,4 @@ internal sealed class ManualTimer : ITimer
     public void Start() => Enabled = true;
     public void Stop() => Enabled = false;
     public void Fire() => Elapsed?.Invoke(this, null!);
-}
-
-internal sealed class InlineDispatcher : IDispatcher, IDispatcherProvider
-{
-    public bool IsDispatchRequired => false;
-    public bool Dispatch(Action action) { action(); return true; }
-    public bool DispatchDelayed(TimeSpan delay, Action action) { Task.Delay(delay).ContinueWith(_ => action()); return true; }
-    public IDispatcherTimer CreateTimer() => throw new NotSupportedException();
-    public IDispatcher? GetForCurrentThread() => this;
 }

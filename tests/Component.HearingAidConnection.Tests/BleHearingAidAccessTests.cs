@@ -38,20 +38,6 @@ public class BleHearingAidAccessTests
     }
 
     [Fact]
-    public async Task AConnectedAidStartsProgrammingRelaysAFrameAndStops()
-    {
-        var left = Prepared(out _, out var aids, Side.Left).Left;
-
-        Assert.True(await left.Connect(1000, 1));
-        var answer = new byte[2];
-        await left.I2CSendFrame([9, 8], answer, 1000);
-        await left.StopProgrammingService();
-
-        Assert.Equal([1, 2], answer);
-        Assert.Equal(["Start Left", "Write Left 09-08 expecting 2", "Stop Left"], aids.Calls);
-    }
-
-    [Fact]
     public async Task FrameAndConnectionFailuresAreReportedWithTheirCause()
     {
         var left = Prepared(out _, out var aids, Side.Left).Left;

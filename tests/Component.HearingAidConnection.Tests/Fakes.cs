@@ -79,16 +79,6 @@ internal sealed class Phone : INavigationService, IAppPermissions, IUiThreadServ
         BluetoothThrows ? throw new BluetoothDisabledException() : new(true);
 }
 
-internal sealed class InMemoryPreferences : IPreferences
-{
-    private readonly ConcurrentDictionary<string, object?> _values = new();
-    public bool ContainsKey(string key, string? sharedName = null) => _values.ContainsKey(key);
-    public void Remove(string key, string? sharedName = null) => _values.TryRemove(key, out _);
-    public void Clear(string? sharedName = null) => _values.Clear();
-    public void Set<T>(string key, T value, string? sharedName = null) => _values[key] = value;
-    public T Get<T>(string key, T defaultValue, string? sharedName = null) => _values.TryGetValue(key, out var v) ? (T)v! : defaultValue;
-}
-
 internal sealed class ManualTimer : ITimer
 {
     public event ElapsedEventHandler? Elapsed;

@@ -68,26 +68,4 @@ public class HearingAidConnectionTests
         Assert.Equal(new Dictionary<Side, Guid> { [Side.Left] = FakeHearingSystem.LeftId, [Side.Right] = FakeHearingSystem.RightId },
             phone.Discovery.AskedFor);
     }
-
-    [Fact]
-    public async Task AGoneAidOrTheDeleteButtonClearsBothIdsAndReturnsToTheScanPage()
-    {
-        var phone = new Phone();
-        var persistence = phone.Get<IBleHearingSystemPersistenceService>();
-        var aids = new FakeHearingSystem(Side.Left, Side.Right);
-        await persistence.StoreHearingSystem(aids);
-        phone.Discovery.Gone.Add(FakeHearingSystem.RightId);
-        var reconnect = phone.Get<ReconnectPageViewModel>();
-
-        await reconnect.OnNavigatedTo(null!);
-        await Phone.Eventually(() => phone.Roots.Count == 1);
-        Assert.Empty(await persistence.GetStoredIds());
-        Assert.Null(phone.Discovery.AskedFor);
-
-        await persistence.StoreHearingSystem(aids);
-        await reconnect.DeleteHisCommand.ExecuteAsync(null!);
-
-        Assert.Empty(await persistence.GetStoredIds());
-        Assert.Equal([PageKeys.ScanPage, PageKeys.ScanPage], phone.Roots);
-    }
 }

@@ -10,16 +10,6 @@ using Component.Contracts.Models;
 
 namespace Component.Onboarding.Tests;
 
-internal sealed class InMemoryPreferences : IPreferences
-{
-    private readonly Dictionary<string, object?> _values = new();
-    public bool ContainsKey(string key, string? sharedName = null) => _values.ContainsKey(key);
-    public void Remove(string key, string? sharedName = null) => _values.Remove(key);
-    public void Clear(string? sharedName = null) => _values.Clear();
-    public void Set<T>(string key, T value, string? sharedName = null) => _values[key] = value;
-    public T Get<T>(string key, T defaultValue, string? sharedName = null) => _values.TryGetValue(key, out var v) ? (T)v! : defaultValue;
-}
-
 internal sealed class DefaultColors : IColorRepository
 {
     public Task<System.Drawing.Color> Retrieve(ColorKey colorKey) => Task.FromResult(colorKey.DefaultColor);
@@ -70,16 +60,4 @@ internal sealed class LocalServer : IDisposable
     }
 
     public void Dispose() => _listener.Close();
-}
-
-/// <summary>
-/// The UI thread's dispatcher: runs the work at once on the calling thread.
-/// </summary>
-internal sealed class InlineDispatcher : IDispatcher, IDispatcherProvider
-{
-    public bool IsDispatchRequired => false;
-    public bool Dispatch(Action action) { action(); return true; }
-    public bool DispatchDelayed(TimeSpan delay, Action action) { Task.Delay(delay).ContinueWith(_ => action()); return true; }
-    public IDispatcherTimer CreateTimer() => throw new NotSupportedException();
-    public IDispatcher? GetForCurrentThread() => this;
 }

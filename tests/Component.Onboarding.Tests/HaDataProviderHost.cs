@@ -29,6 +29,7 @@ internal sealed class Phone : IConnectivity, IAdapter, IBleHearingSystemProvider
     public ValueTask<bool> IsBluetoothTurnedOnAsync(CancellationToken cancellationToken = default) => ValueTask.FromResult(BluetoothIsOn);
     public IHearingSystem BleHearingSystem { get; set; }
     public bool CoachInstalled { get; set; }
+    public DisplayInfo Display { get; set; } = new(1080, 2340, 2.75, DisplayOrientation.Portrait, DisplayRotation.Rotation0);
 
     public void SetInternet(NetworkAccess access)
     {
@@ -137,7 +138,7 @@ internal static class HaDataProviderHost
             .AddSingleton<IPopupNavigationService, PopupNavigationService>()
             .AddSingleton<ILocalizationService, KeyTexts>()
             .AddSingleton<IColorRepository, DefaultColors>()
-            .AddSingleton<IDeviceInformationService>(new DeviceInformationService(() => new DisplayInfo(1080, 2340, 2.75, DisplayOrientation.Portrait, DisplayRotation.Rotation0)))
+            .AddSingleton<IDeviceInformationService>(new DeviceInformationService(() => phone.Display))
             .AddSingleton<ITimerFactory, TimerFactory>()
             .AddSingleton<Consent.Services.IToastMessageService, Consent.Maui.Services.ToastMessageService>()
             .AddSingleton(new Consent.ViewModels.ToastMessageViewModel { MessageText = "", Duration = 0 })
