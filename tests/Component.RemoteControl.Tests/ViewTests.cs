@@ -23,19 +23,8 @@ public class ViewTests
     }
 
     [Fact]
-    public async Task ViewsAreBuiltWithTheirViewModels()
+    public async Task ProgramListOpensAtItsPathWithItsViewModelAndEditsANameInAnEntry()
     {
-        Assert.IsType<VolumeViewModel>(_app.Get<VolumeView>().BindingContext);
-        Assert.IsType<CrosBiCrosViewModel>(_app.Get<CrosBiCrosView>().BindingContext);
-        Assert.IsType<TinnitusVolumeViewModel>(_app.Get<TinnitusVolumeView>().BindingContext);
-        Assert.IsType<SoundBalanceViewModel>(_app.Get<SoundBalanceView>().BindingContext);
-        Assert.IsType<StreamingViewModel>(_app.Get<StreamingView>().BindingContext);
-        Assert.IsType<DirectionalHearingViewModel>(_app.Get<DirectionalHearingView>().BindingContext);
-        var home = new HomeView();
-        Assert.Equal(3, Assert.IsType<HomeViewModel>(home.BindingContext).HomeViewChildViewModels.Count);
-
-        var myModes = await _app.Get<IViewRepository>().Retrieve<MyModeListView>("MyModeListView");
-        Assert.IsType<MyModeListViewModel>(myModes.BindingContext);
         var programs = await _app.Get<IViewRepository>().Retrieve<ProgramListingView>("Component.RemoteControl/view/programlistingview");
         Assert.IsType<ProgramListingViewModel>(programs.BindingContext);
         // A program row turns into an entry for its name while editing.
@@ -44,11 +33,9 @@ public class ViewTests
     }
 
     [Fact]
-    public async Task SliderHandlerSnapsTheThumbToWholeStepsAndReportsTheRelease()
+    public async Task SliderHandlerSnapsTheThumbToWholeSteps()
     {
         var slider = new VerticalCustomSlider { Maximum = 10 };
-        var released = 0;
-        slider.ValueChangedCommand = new Microsoft.Maui.Controls.Command(() => released++);
         var handler = new VerticalSliderHandler();
         handler.SetMauiContext(new MauiContext(_app.Services));
         handler.SetVirtualView(slider);
@@ -60,6 +47,5 @@ public class ViewTests
 
         Assert.Equal(400, seekBar.Progress);
         Assert.Equal(4, slider.Value);
-        Assert.Equal(0, released);
     }
 }

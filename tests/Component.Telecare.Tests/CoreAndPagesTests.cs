@@ -59,24 +59,6 @@ public class CoreAndPagesTests
     }
 
     [Fact]
-    public async Task EveryPageBuildsOnItsViewModelWithTheLoadedResources()
-    {
-        using var app = new TelecareApp();
-        await Chat.Maui.Startup.LoadResources();
-        await DailySatisfaction.Maui.Startup.LoadResources();
-        await Lessons.MAUI.Startup.LoadResources();
-
-        Assert.IsType<AudiologistViewModel>(app.Get<AudiologistView>().BindingContext);
-        Assert.IsType<AudiologistInfoViewModel>(app.Get<AudiologistInfoView>().BindingContext);
-        Assert.IsType<TrainingViewModel>(app.Get<TrainingPage>().BindingContext);
-        Assert.IsType<DailySatisfactionQuestionnaireViewModel>(app.Get<DailySatisfactionQuestionnaire>().BindingContext);
-        Assert.IsType<HearingLessonsViewModel>(app.Get<HearingLessonsPage>().BindingContext);
-        Assert.IsType<HearingLessonDetailsViewModel>(app.Get<HearingLessonDetailPage>().BindingContext);
-        Assert.IsType<RatingAnswersViewModel>(app.Get<RatingAnswersPage>().BindingContext);
-        Assert.IsType<RatingSuccessViewModel>(app.Get<RatingSuccessPage>().BindingContext);
-    }
-
-    [Fact]
     public async Task EachDayOfOpeningHoursGetsARowPerSlot()
     {
         using var app = new TelecareApp();

@@ -277,28 +277,9 @@ internal sealed class Host : IUiThreadService, ILocalizationService, IAuthentica
     public Task SendDataToRemote(bool forceSend) => Task.CompletedTask;
 }
 
-internal sealed class InMemoryPreferences : IPreferences
-{
-    private readonly Dictionary<string, object> _values = new();
-    public bool ContainsKey(string key, string sharedName = null) => _values.ContainsKey(key);
-    public void Remove(string key, string sharedName = null) => _values.Remove(key);
-    public void Clear(string sharedName = null) => _values.Clear();
-    public void Set<T>(string key, T value, string sharedName = null) => _values[key] = value;
-    public T Get<T>(string key, T defaultValue, string sharedName = null) => _values.TryGetValue(key, out var v) ? (T)v : defaultValue;
-}
-
 internal sealed class FakeConnectivity : IConnectivity
 {
     public NetworkAccess NetworkAccess { get; set; } = NetworkAccess.Internet;
     public IEnumerable<ConnectionProfile> ConnectionProfiles => [ConnectionProfile.WiFi];
     public event EventHandler<ConnectivityChangedEventArgs> ConnectivityChanged;
-}
-
-internal sealed class InlineDispatcher : IDispatcher, IDispatcherProvider
-{
-    public bool IsDispatchRequired => false;
-    public bool Dispatch(Action action) { action(); return true; }
-    public bool DispatchDelayed(TimeSpan delay, Action action) { Task.Delay(delay).ContinueWith(_ => action()); return true; }
-    public IDispatcherTimer CreateTimer() => throw new NotSupportedException();
-    public IDispatcher GetForCurrentThread() => this;
 }
