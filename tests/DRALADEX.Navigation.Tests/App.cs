@@ -182,16 +182,6 @@ internal sealed class StoredLogs : ILogRepository
     public void StoreEntry(LogMessage logMessage) { lock (_entries) _entries.Add(logMessage); }
 }
 
-internal sealed class InMemoryPreferences : IPreferences
-{
-    private readonly Dictionary<string, object?> _values = new();
-    public bool ContainsKey(string key, string? sharedName = null) => _values.ContainsKey(key);
-    public void Remove(string key, string? sharedName = null) => _values.Remove(key);
-    public void Clear(string? sharedName = null) => _values.Clear();
-    public void Set<T>(string key, T value, string? sharedName = null) => _values[key] = value;
-    public T Get<T>(string key, T defaultValue, string? sharedName = null) => _values.TryGetValue(key, out var v) ? (T)v! : defaultValue;
-}
-
 /// <summary>The phone's main thread, on which pages and their view models are built.</summary>
 internal sealed class MainThreadContext : SynchronizationContext
 {
@@ -199,13 +189,4 @@ internal sealed class MainThreadContext : SynchronizationContext
         ThreadPool.QueueUserWorkItem(_ => { SetSynchronizationContext(this); d(state); });
 
     public override SynchronizationContext CreateCopy() => this;
-}
-
-internal sealed class InlineDispatcher : IDispatcher, IDispatcherProvider
-{
-    public bool IsDispatchRequired => false;
-    public bool Dispatch(Action action) { action(); return true; }
-    public bool DispatchDelayed(TimeSpan delay, Action action) { Task.Delay(delay).ContinueWith(_ => action()); return true; }
-    public IDispatcherTimer CreateTimer() => throw new NotSupportedException();
-    public IDispatcher? GetForCurrentThread() => this;
 }

@@ -12,9 +12,13 @@ using DRALADEX.Core.DebugPages.Views;
 using DRALADEX.DebugPages.Contracts;
 using DRALADEX.Navigation.Contracts;
 using RENBEVIA.Foundation.Bluetooth.Abstractions;
+using RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
 using RENBEVIA.Foundation.Logger;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using Component.AudioVideoCall.Core.Models;
+using Component.AudioVideoCall.Services.VideoCall;
 using VideoCall.Core.Models;
+using VideoCall.Droid.Services;
 using VideoCall.Ui.ViewModels;
 using DebugKeys = DRALADEX.Core.DebugPages.Contracts.ConfigurationKeys;
 
@@ -126,9 +130,11 @@ public class DebugPagesTests
         Assert.Equal("Disconnected", control.SelectedConnectionStatusLeft);
         control.SelectedConnectionStatusLeft = "Connected";
         control.SelectedBatteryPercentageRight = 70;
-        Assert.Equal("Connected", control.SelectedConnectionStatusLeft);
-        Assert.Equal("Disconnected", control.SelectedConnectionStatusRight);
-        await App.Eventually(() => control.SelectedBatteryPercentageRight == 70);
+        // The selected aid itself changes, as the rest of the app reads it.
+        var aid = fake.HearingSystem;
+        Assert.Equal(ConnectionStatus.Connected, aid.DeviceState().GetConnectionStatus(Side.Left));
+        Assert.Equal(ConnectionStatus.Disconnected, aid.DeviceState().GetConnectionStatus(Side.Right));
+        await App.Eventually(() => aid.Battery().GetBatteryLevelAsync(Side.Right, CancellationToken.None).Result.Percentage == 70);
 
         fakes.FakeHearingSystemAvailable = false;
         await App.Eventually(() => FakeHearingSystems.FakeBleHearingSystems == null);
@@ -181,36 +187,33 @@ public class DebugPagesTests
         Assert.Empty(await stored.GetStoredIds());
     }
 
-    private sealed class NotificationShade : ILocalNotificationManager
+    /// <summary>The video-call settings that the app's Core (not built yet) supplies.</summary>
+    private sealed class CoreVideoCallSettings : IVideoCallConfigurationService
     {
-        public readonly List<LocalNotificationArgs> Posted = new();
-        public void ScheduleLocalNotification(LocalNotificationArgs args, out string responseMessage)
-        {
-            Posted.Add(new LocalNotificationArgs { Identifier = args.Identifier, Type = args.Type, Payload = new Dictionary<string, string>(args.Payload) });
-            responseMessage = "Notification sent!";
-        }
-
-        public void ClearAllNotifications(out string responseMessage) { Posted.Clear(); responseMessage = "Notification cleared!"; }
+        public VideoCallConfiguration VideoCallConfiguration { get; } = new();
     }
 
     [Fact]
     public void Push_debugging_posts_an_incoming_call_with_default_or_entered_payload_and_clears_notifications()
     {
-        var shade = new NotificationShade();
-        var viewModel = new PushNotificationDebugViewModel(shade, _app) { Title = "Call" };
+        // 002's notification manager, as the app's native services register it, on the phone's status bar.
+        Microsoft.Maui.ApplicationModel.Platform.CurrentActivity = new Android.App.Activity();
+        var statusBar = (Android.App.NotificationManager)Microsoft.Maui.ApplicationModel.Platform.CurrentActivity.GetSystemService(Android.Content.Context.NotificationService);
+        var viewModel = new PushNotificationDebugViewModel(new DroidLocalNotificationManager(new CoreVideoCallSettings()), _app) { Title = "Call" };
+        string Extra(string name) => statusBar.ActiveNotifications.Values.Single().ContentIntent.Intent.GetStringExtra(name);
 
         viewModel.TriggerPushCommand.Execute(null);
+        Assert.Equal("Notification sent!", viewModel.Message);
+        Assert.Equal("Call", statusBar.ActiveNotifications.Values.Single().Title);
+        Assert.Equal(nameof(PushNotificationType.Incoming), Extra(DroidLocalNotificationManager.NotificationType));
+        Assert.Equal("{\"sessionID\":\"12345\",\"callType\":\"VIDEO\",\"callerName\":\"Test HCP\"}", Extra(DroidLocalNotificationManager.NotificationPayload));
+
         viewModel.SessionId = "777";
         viewModel.TriggerPushCommand.Execute(null);
-
-        Assert.Equal("Notification sent!", viewModel.Message);
-        Assert.All(shade.Posted, p => Assert.Equal(PushNotificationType.Incoming, p.Type));
-        Assert.NotEqual(shade.Posted[0].Identifier, shade.Posted[1].Identifier);
-        Assert.Equal(new Dictionary<string, string> { ["sessionID"] = "12345", ["callType"] = "VIDEO", ["callerName"] = "Test HCP" }, shade.Posted[0].Payload);
-        Assert.Equal("777", shade.Posted[1].Payload["sessionID"]);
+        Assert.Contains("\"sessionID\":\"777\"", Extra(DroidLocalNotificationManager.NotificationPayload));
 
         viewModel.ClearNotificationsCommand.Execute(null);
-        Assert.Empty(shade.Posted);
+        Assert.Empty(statusBar.ActiveNotifications);
         Assert.Equal("Notification cleared!", viewModel.Message);
     }
 }

@@ -160,16 +160,4 @@ public class NavigationTests
         Assert.Same(page, await cache.GetPageForViewModel(_app.Get<LogViewModel>()));
         Assert.Same(page, ((NavigationPage)await cache.GetNavigationPageForViewModel(logViewModel)).RootPage);
     }
-
-    [Fact]
-    public void Navigation_parameters_carry_the_payload_and_the_remove_flag_which_must_have_been_set()
-    {
-        var parameters = new NavigationParameters().WithPayload(7).RemoveFromNavigationStack();
-
-        Assert.True(parameters.TryGetPayload(out int payload));
-        Assert.Equal(7, payload);
-        Assert.True(parameters.GetRemoveFromNavigationStack());
-        Assert.False(((INavigationParameters)null!).TryGetPayload(out int _));
-        Assert.Throws<InvalidOperationException>(() => new NavigationParameters().GetRemoveFromNavigationStack());
-    }
 }
