@@ -2,6 +2,7 @@ using Component.Contracts;
 using Component.Contracts.Models;
 using Component.Core.MAUI.Repositories;
 using Component.Core.MAUI.Services;
+using Component.Core.Navigation;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging.Abstractions;
 
@@ -31,18 +32,6 @@ public class NavigationTests
         public Task<object?> CreateViewModel(string viewPath) => Task.FromResult<object?>(viewModel);
     }
 
-    private sealed class Parameters : Dictionary<string, object>, INavigationParameters
-    {
-        public new bool Add(string key, object value) => TryAdd(key, value);
-        public T GetValue<T>(string key) => TryGetValue(key, out T value) ? value : default!;
-        public bool TryGetValue<T>(string key, out T value)
-        {
-            var found = base.TryGetValue(key, out var stored) && stored is T;
-            value = found ? (T)stored! : default!;
-            return found;
-        }
-    }
-
     private readonly DetailViewModel _viewModel = new();
     private readonly ViewRepository _repository;
     private readonly NavigationService _navigation;
@@ -65,7 +54,7 @@ public class NavigationTests
     [Fact]
     public async Task NavigateByPathPushesThePageAndHandsOnTheParameters()
     {
-        await _navigation.NavigateAsync("/detail", new Parameters { { "Id", 7 } });
+        await _navigation.NavigateAsync("/detail", new NavigationParameters { { "Id", 7 } });
         // A second tap on the same target does not push the page again.
         await _navigation.NavigateAsync("/detail");
 
@@ -90,7 +79,7 @@ public class NavigationTests
         var flyout = new FlyoutPage { Flyout = new ContentPage { Title = "menu" }, Detail = new NavigationPage(new ContentPage()) };
         Application.Current!.MainPage = flyout;
 
-        await _navigation.SetRootView("/detail", new Parameters { { "Id", 1 } });
+        await _navigation.SetRootView("/detail", new NavigationParameters { { "Id", 1 } });
 
         Assert.Same(flyout, Application.Current.MainPage);
         Assert.IsType<DetailPage>(((NavigationPage)flyout.Detail).RootPage);
