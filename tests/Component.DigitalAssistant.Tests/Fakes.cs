@@ -58,7 +58,6 @@ internal sealed class DaApp : IDisposable
     public readonly IConsentService Consent = Substitute.For<IConsentService>();
     public readonly IBrandingService Branding = Substitute.For<IBrandingService>();
     public readonly IPairingTypeService Pairing = Substitute.For<IPairingTypeService>();
-    public readonly IConnectionStateProvider Connection = Substitute.For<IConnectionStateProvider>();
     public readonly ServiceProvider Services;
 
     public DaApp(AppRecord appRecord = AppRecord.Brivivia, bool wizard = false)
@@ -94,13 +93,15 @@ internal sealed class DaApp : IDisposable
         services.AddSingleton<HearingSystemProvider>();
         services.AddSingleton<IBleHearingSystemProvider>(sp => sp.GetRequiredService<HearingSystemProvider>());
         services.AddSingleton<IDateTimeProvider, DateTimeProvider>();
+        // The connection state as 014's Startup registers it for the app (039 → 015 → 014 in 045's ComponentsStartup).
+        services.AddSingleton<IConnectionStateProvider, Component.HaDataProvider.Services.ConnectionStateProvider>();
         services.AddSingleton<ITaskService, TaskService>();
         services.AddSingleton<INotificationService>(Notifications);
         services.AddSingleton<ILocalNotificationService, PluginLocalNotificationService>();
         services.AddSingleton<IInternalDataCollection>(InternalEvents);
         services.AddSingleton(timers).AddSingleton(ui).AddSingleton(localization).AddSingleton(authentication).AddSingleton(version)
             .AddSingleton(Internet).AddSingleton(Navigation).AddSingleton(Popups).AddSingleton(Client).AddSingleton(Tracking)
-            .AddSingleton(Consent).AddSingleton(Branding).AddSingleton(Pairing).AddSingleton(Connection)
+            .AddSingleton(Consent).AddSingleton(Branding).AddSingleton(Pairing)
             .AddSingleton(Substitute.For<IConsentTextService>()).AddSingleton(Substitute.For<IConsentManagementService>())
             .AddSingleton(Substitute.For<IDialogService>()).AddSingleton(Substitute.For<IFittingCountryService>())
             .AddSingleton(Substitute.For<IDigitalAssistantNavigator>()).AddSingleton(Substitute.For<IColorRepository>())

@@ -63,6 +63,8 @@ internal sealed class TelecareApp : IDisposable
         services.AddSingleton<IInternetConnectivityWatchdog>(new InternetConnectivityWatchdog(Network));
         services.AddSingleton<IViewRepository>(sp => new ViewRepository(sp));
         services.AddSingleton<IPopupNavigationService, PopupNavigationService>();
+        // 008's device information over the phone's display.
+        services.AddSingleton<IDeviceInformationService>(new DeviceInformationService(() => new DisplayInfo(1080, 2400, 3, DisplayOrientation.Portrait, DisplayRotation.Rotation0)));
         services.AddSingleton(new SQLiteAsyncConnection(Path.Combine(Path.GetTempPath(), $"telecare-{Guid.NewGuid():N}.db")));
         services.AddSingleton<IColorPalette>(Host.Palette);
         foreach (var hostService in Host.GetType().GetInterfaces().Where(i => i != typeof(IDisposable)))
@@ -164,7 +166,7 @@ internal sealed class Host : IUiThreadService, ILocalizationService, IAuthentica
     IPlatformNotificationManager, IProgramUtilities, IWriteProgramService, ITimerFactory, ITimer, IArcHearingSystemProvider,
     IBleHearingSystemProvider, IConnectionStateProvider, IApplicationLifecycle, IBrandingService, IColorMapper, ILifeCycleManager,
     IPhoneCallService, ILaunchUrlService, ICultureInfoService, IDateTimeHelper, IDeviceInfoService, IDigitalAssistantHelper,
-    IDigitalAssistantAdapter, IPairingTypeService, IDeviceInformationService, IFeatureTrackingService
+    IDigitalAssistantAdapter, IPairingTypeService, IFeatureTrackingService
 {
     public ColorPalette Palette { get; } = new()
     {
@@ -266,11 +268,6 @@ internal sealed class Host : IUiThreadService, ILocalizationService, IAuthentica
     public Task<bool> IsConnectedToTelecare() => Task.FromResult(DaReady);
     public Task<bool> IsReadyForDaAsync() => Task.FromResult(DaReady);
     public PairingType GetPairingType() => PairingType;
-
-    public double GetDeviceMainDisplayDensity() => 3;
-    public double GetDeviceHeight() => 2400;
-    public double GetDeviceWidth() => 1080;
-    public bool IsSmallDevice() => false;
 
     public List<DataTrackingEvent> Tracked { get; } = new();
     public Task TrackEvent(DataTrackingContext dataTrackingContext, DataTrackingEvent dataTrackingEvent) { Tracked.Add(dataTrackingEvent); return Task.CompletedTask; }
