@@ -52,7 +52,6 @@ internal sealed class DaApp : IDisposable
     public readonly LocalNotificationCenter Notifications = new();
     public readonly IInternetConnectivityWatchdog Internet = Substitute.For<IInternetConnectivityWatchdog>();
     public readonly INavigationService Navigation = Substitute.For<INavigationService>();
-    public readonly IPopupNavigationService Popups = Substitute.For<IPopupNavigationService>();
     public readonly IDigitalAssistantClientAdapter Client = Substitute.For<IDigitalAssistantClientAdapter>();
     public readonly IFeatureTrackingService Tracking = Substitute.For<IFeatureTrackingService>();
     public readonly IConsentService Consent = Substitute.For<IConsentService>();
@@ -63,6 +62,8 @@ internal sealed class DaApp : IDisposable
     public DaApp(AppRecord appRecord = AppRecord.Brivivia, bool wizard = false)
     {
         DispatcherProvider.SetCurrent(new InlineDispatcher());
+        foreach (var popup in Mopups.Services.MopupService.Instance.PopupStack.ToList())
+            Mopups.Services.MopupService.Instance.RemovePageAsync(popup);
         Internet.IsInternetConnected().Returns(true);
         Branding.GetFeatureStatus(Arg.Any<string>()).Returns(Component.Branding.Abstractions.Enums.FeatureStatus.Enabled);
         Client.Language.Returns("en");
@@ -90,6 +91,7 @@ internal sealed class DaApp : IDisposable
         services.AddSingleton(new SQLiteConnection(":memory:"));
         services.AddSingleton<IConfigurationService>(new ConfigurationService(new InMemoryPreferences()));
         services.AddSingleton<IViewRepository>(sp => new ViewRepository(sp));
+        services.AddSingleton<IPopupNavigationService, PopupNavigationService>();
         services.AddSingleton<HearingSystemProvider>();
         services.AddSingleton<IBleHearingSystemProvider>(sp => sp.GetRequiredService<HearingSystemProvider>());
         services.AddSingleton<IDateTimeProvider, DateTimeProvider>();
@@ -100,7 +102,7 @@ internal sealed class DaApp : IDisposable
         services.AddSingleton<ILocalNotificationService, PluginLocalNotificationService>();
         services.AddSingleton<IInternalDataCollection>(InternalEvents);
         services.AddSingleton(timers).AddSingleton(ui).AddSingleton(localization).AddSingleton(authentication).AddSingleton(version)
-            .AddSingleton(Internet).AddSingleton(Navigation).AddSingleton(Popups).AddSingleton(Client).AddSingleton(Tracking)
+            .AddSingleton(Internet).AddSingleton(Navigation).AddSingleton(Client).AddSingleton(Tracking)
             .AddSingleton(Consent).AddSingleton(Branding).AddSingleton(Pairing)
             .AddSingleton(Substitute.For<IConsentTextService>()).AddSingleton(Substitute.For<IConsentManagementService>())
             .AddSingleton(Substitute.For<IDialogService>()).AddSingleton(Substitute.For<IFittingCountryService>())

@@ -38,10 +38,9 @@ public class SettingsAndErrorTests
         using var app = await SolutionApplied();
         app.Backend.Answers[$"POST /api/app/digital-assistant/da-modifications/revert-to-original-settings/{DaApp.DaId}"] = (HttpStatusCode.OK, null);
         app.Client.CreateAlertWithIcon(default, default, default, default, default).ReturnsForAnyArgs(true);
-        DaActionAlertViewModel menu = null;
-        await app.Popups.ShowPopupAsync(DigitalAssistantNavigationPaths.DA_ACTION_ALERT_PAGE, Arg.Do<object>(m => menu = (DaActionAlertViewModel)m), true);
 
         await app.Get<DigitalAssistantViewModel>().OpenSettingsCommand.ExecuteAsync(null);
+        var menu = (DaActionAlertViewModel)Mopups.Services.MopupService.Instance.PopupStack.Single().BindingContext;
         Assert.Equal(["DigitalAssistant_NewChatTitle", "Settings_ConsentText", "DigitalAssistant_RevertChanges"], menu.Actions.Select(a => a.LocalizedValue));
         Assert.True(menu.Actions[2].IsEnabled);
         menu.InputAsString = menu.Actions[2];
@@ -49,7 +48,7 @@ public class SettingsAndErrorTests
         await DaApp.Eventually(() => app.Backend.Received($"POST /api/app/digital-assistant/da-modifications/revert-to-original-settings/{DaApp.DaId}"));
         await app.Aids.Assistant.Received().SetActorSettingsAsync(Arg.Is<ActorSettings>(s => s.OwnVoiceStrength == "1"), Side.Left, Arg.Any<CancellationToken>());
         Assert.False(await app.Config.GetConfiguration(ConfigurationKeys.HaveThereBeenAnyDaChanges));
-        await app.Popups.Received().RemovePopupAsync();
+        Assert.Empty(Mopups.Services.MopupService.Instance.PopupStack);
     }
 
     [Fact]
