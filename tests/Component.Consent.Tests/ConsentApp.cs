@@ -9,6 +9,7 @@ using Component.Core.MAUI.Services;
 using Component.Core.Services;
 using Component.DigitalAssistant.Abstractions.Interfaces;
 using Component.HearingAidConnection.Abstractions;
+using Component.HearingAidConnection.Services;
 using DryIoc;
 using DryIoc.Microsoft.DependencyInjection;
 using Microsoft.Extensions.DependencyInjection;
@@ -48,7 +49,10 @@ internal sealed class ConsentApp
         services.AddSingleton<IPopupNavigationService, PopupNavigationService>();
         services.AddSingleton<IDateTimeProvider, DateTimeProvider>();
         services.AddSingleton<IInternetConnectivityWatchdog>(Internet);
-        foreach (var hostService in new[] { typeof(IBleHearingSystemProvider), typeof(ILocalizationService), typeof(IAuthenticationService),
+        // The current hearing system as 016's Startup registers it.
+        services.AddSingleton<HearingSystemProvider>();
+        services.AddSingleton<IBleHearingSystemProvider>(x => x.GetRequiredService<HearingSystemProvider>());
+        foreach (var hostService in new[] { typeof(ILocalizationService), typeof(IAuthenticationService),
                      typeof(IApplicationVersionService), typeof(Branding.Abstractions.IBrandingService), typeof(IDigitalAssistantComponentStateHandler),
                      typeof(IAppCenterTracker), typeof(IDataTrackingService), typeof(ITimer) })
             services.AddSingleton(hostService, Host);
@@ -60,6 +64,7 @@ internal sealed class ConsentApp
                 .With(FactoryMethod.ConstructorWithResolvableArguments))
             .WithDependencyInjectionAdapter();
         Container.Populate(services);
+        Get<HearingSystemProvider>().BleHearingSystem = Host.Aids;
         DataCollectionBase.Init(new DryIocLocatorAdapter(Container));
         Maui.Startup.Configure(Container);
     }

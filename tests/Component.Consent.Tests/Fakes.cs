@@ -85,7 +85,7 @@ internal sealed class HearingAids : IHearingSystem, IDataLoggerExtension
     public string ToString(Side side) => side.ToString();
 }
 
-internal sealed class Host : IBleHearingSystemProvider, ILocalizationService, IAuthenticationService, IApplicationVersionService,
+internal sealed class Host : ILocalizationService, IAuthenticationService, IApplicationVersionService,
     IBrandingService, IDigitalAssistantComponentStateHandler, IAppCenterTracker, IDataTrackingService, ITimer
 {
     public HearingAids Aids { get; } = new();
@@ -93,8 +93,6 @@ internal sealed class Host : IBleHearingSystemProvider, ILocalizationService, IA
     public List<(string Name, IDictionary<string, string>? Properties)> Events { get; } = new();
     public List<DataTrackingEvent> Sent { get; } = new();
 
-    public IHearingSystem BleHearingSystem => Aids;
-    public event EventHandler<BleHearingSystemChangedEventArgs>? BleHearingSystemChanged;
 
     /// <summary>Texts are their keys, so a test sees which text was asked for and in which language.</summary>
     public string GetLocalizedString(string key, params object[] formatArguments) => formatArguments.Length == 0 ? key : $"{key}({string.Join(",", formatArguments)})";
