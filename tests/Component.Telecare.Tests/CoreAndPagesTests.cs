@@ -1,3 +1,4 @@
+using Component.Contracts;
 using Component.Telecare.Chat.Maui.Views;
 using Component.Telecare.Chat.Maui.Views.Utilities;
 using Component.Telecare.Chat.Models.HCPDetails;
@@ -56,6 +57,20 @@ public class CoreAndPagesTests
         await dialogs.ShowAutoTimeoutDialog(dialogs.CreateDialog().WithTitle("Done").Build(), TimeSpan.FromMilliseconds(50));
 
         Assert.Empty(Popups);
+    }
+
+    [Fact]
+    public async Task EachTelecareScreenOpensAtThePathItsNotificationsAndMenusNameOnItsViewModel()
+    {
+        using var app = new TelecareApp();
+        await Chat.Maui.Startup.LoadResources();
+        await DailySatisfaction.Maui.Startup.LoadResources();
+        await Lessons.MAUI.Startup.LoadResources();
+        var views = app.Get<IViewRepository>();
+
+        Assert.IsType<AudiologistViewModel>((await views.Retrieve<AudiologistView>("/telecare.chat/audiologistview")).BindingContext);
+        Assert.IsType<TrainingViewModel>((await views.Retrieve<TrainingPage>("/telecare.dailysatisfaction/training")).BindingContext);
+        Assert.IsType<HearingLessonsViewModel>((await views.Retrieve<HearingLessonsPage>("/telecare.lessons/hearinglessons")).BindingContext);
     }
 
     [Fact]
