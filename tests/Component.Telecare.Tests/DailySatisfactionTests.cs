@@ -11,6 +11,8 @@ public class DailySatisfactionTests
     private static async Task<(TelecareApp App, TrainingViewModel Training)> OpenTraining()
     {
         var app = new TelecareApp();
+        // The questionnaire page's resources, which the app loads at start.
+        await DailySatisfaction.Maui.Startup.LoadResources();
         app.Backend.Answer("GET /api/app/dailysatisfaction/questions", new
         {
             InitialQuestionId = 1,
@@ -52,9 +54,8 @@ public class DailySatisfactionTests
         using var _ = app;
         var dialogs = app.AnswerDialogs(true);
         await training.EmoticonClick.ExecuteAsync(EmoticonState.Unhappy);
-        Assert.Equal(NavigationPaths.DailySatisfactionQuestionnaire, app.Host.Navigations.Last());
-        var questionnaire = app.Get<DailySatisfactionQuestionnaireViewModel>();
-        await questionnaire.OnNavigatedTo(app.Host.NavigationParameters.Last());
+        var questionnaire = await TelecareApp.Top<DailySatisfactionQuestionnaireViewModel>();
+        await TelecareApp.Until(() => questionnaire.QuestionnaireList?.Count == 1);
 
         questionnaire.SelectedItemCommand.Execute(Assert.Single(questionnaire.QuestionnaireList));
         Assert.Equal(LocalizationKeys.DailySatisfactionQuestionnaireNextButtonTitle, questionnaire.OptionsButtonText);
@@ -64,7 +65,7 @@ public class DailySatisfactionTests
         questionnaire.SelectedItemCommand.Execute(Assert.Single(questionnaire.QuestionnaireList));
         Assert.Equal(LocalizationKeys.DailySatisfactionQuestionnaireFinishButtonTitle, questionnaire.OptionsButtonText);
         await questionnaire.FinishCommand.ExecuteAsync(null);
-        await TelecareApp.Until(() => app.Host.Navigations.Last() == "back");
+        await TelecareApp.Until(() => TelecareApp.Pages.Count == 0);
 
         Assert.Equal("{\"SatisfactionRating\":2,\"IsDaEnabled\":false,\"QuestionAnswerResponses\":[{\"QuestionId\":1,\"OptionId\":10},{\"QuestionId\":2,\"OptionId\":20}]}",
             Assert.Single(app.Backend.Received("POST /api/app/dailysatisfaction/rating")));
@@ -83,7 +84,8 @@ public class DailySatisfactionTests
         await training.EmoticonClick.ExecuteAsync(EmoticonState.Unsatisfied);
         await TelecareApp.Until(() => StoredRating(app) == Rating.One);
 
-        Assert.Equal(["da"], app.Host.Navigations);
+        Assert.Equal(1, app.Host.AssistantOpened);
+        Assert.Empty(TelecareApp.Pages);
         Assert.Contains("\"SatisfactionRating\":1,\"IsDaEnabled\":true", Assert.Single(app.Backend.Received("POST /api/app/dailysatisfaction/rating")));
         Assert.Empty(dialogs);
     }

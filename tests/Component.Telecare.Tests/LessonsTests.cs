@@ -24,15 +24,16 @@ public class LessonsTests
         var lessons = app.Get<HearingLessonsViewModel>();
         await lessons.OnNavigatedTo(null);
         lessons.HearingLessonTappedCommand.Execute(lessons.HearingLessonsDataList.Single(l => l.LessonId == lessonId));
-        var details = app.Get<HearingLessonDetailsViewModel>();
-        await details.OnNavigatedTo(app.Host.NavigationParameters.Last());
-        app.Host.Navigations.Clear();
+        var details = await TelecareApp.Top<HearingLessonDetailsViewModel>();
+        await TelecareApp.Until(() => details.HearingLeftDevice != null);
         return details;
     }
 
     private static TelecareApp LessonsApp()
     {
         var app = new TelecareApp();
+        // The lesson pages' resources, which the app loads at start.
+        Task.Run(Lessons.MAUI.Startup.LoadResources).GetAwaiter().GetResult();
         app.Backend.Answer("GET /api/app/hcp", new { HcpName = "Dr Ana", IsTelecareLessonActivated = true });
         app.Backend.Answer("GET /api/app/hearing-lessons", new[] { Lesson(1, GroupType.GROUP, false), Lesson(3, GroupType.SURROUNDINGS, false), Lesson(2, GroupType.SURROUNDINGS, true) });
         app.Backend.Answer("POST /api/app/hearing-lessons/answer", new { });
@@ -57,8 +58,8 @@ public class LessonsTests
         Assert.Equal([2, 3], lessons.CurrentHearingLessons.Select(l => l.LessonId));
         Assert.Equal("SURROUNDINGS", lessons.SelectedTabCategory.Title);
         Assert.Equal(lessons.CircularProgressChartViewModel.CurrentProgress, 33);
-        Assert.Equal(NavigationPaths.LessonDetails, app.Host.Navigations.Last());
-        Assert.Equal(3, app.Host.NavigationParameters.Last().GetValue<HearingLessonDetail>(nameof(HearingLessonDetail)).LessonId);
+        var details = await TelecareApp.Top<HearingLessonDetailsViewModel>();
+        await TelecareApp.Until(() => details.HearingLessonDetail?.LessonId == 3);
     }
 
     [Fact]
@@ -68,15 +69,16 @@ public class LessonsTests
         var details = await OpenLesson(app, 3);
 
         await details.SubmitRatingCommand.ExecuteAsync(HearingLessonsConstants.Rating_GoodSound);
-        var success = app.Get<RatingSuccessViewModel>();
-        await success.OnNavigatedTo(app.Host.NavigationParameters.Last());
+        var success = await TelecareApp.Top<RatingSuccessViewModel>();
+        await TelecareApp.Until(() => success.Title == "Lesson 3");
         await success.StartNextLessonCommand.ExecuteAsync(null);
 
         Assert.Contains("\"LessonId\":3,\"OptionId\":null,\"Rating\":1,\"LeftHearingDevice\":\"Left 7\",\"RightHearingDevice\":\"Right 7\"",
             Assert.Single(app.Backend.Received("POST /api/app/hearing-lessons/answer")));
         Assert.True((await app.Get<IHearingLessonDetailLocalDataManager>().GetHearingLesson()).Single(l => l.LessonId == 3).IsRated);
-        Assert.Equal("Lesson 3", success.Title);
-        Assert.Equal([NavigationPaths.RatingSuccess, "root", NavigationPaths.HearingLessons], app.Host.Navigations);
+        // The next lesson is picked on the lessons page, which replaces the finished lesson's pages.
+        await TelecareApp.Until(() => TelecareApp.Pages.Count == 1);
+        Assert.IsType<HearingLessonsViewModel>(TelecareApp.Pages[0].BindingContext);
     }
 
     [Fact]
@@ -86,12 +88,12 @@ public class LessonsTests
         var details = await OpenLesson(app, 1);
 
         await details.SubmitRatingCommand.ExecuteAsync(HearingLessonsConstants.Rating_BadSound);
-        var answers = app.Get<RatingAnswersViewModel>();
-        await answers.OnNavigatedTo(app.Host.NavigationParameters.Last());
+        var answers = await TelecareApp.Top<RatingAnswersViewModel>();
+        await TelecareApp.Until(() => answers.RatingAnswersList?.Count == 1);
         await answers.SubmitRatingAnswerCommand.ExecuteAsync(Assert.Single(answers.RatingAnswersList).OptionId);
 
         Assert.Contains("\"LessonId\":1,\"OptionId\":7,\"Rating\":0,\"LeftHearingDevice\":\"Left 7\"", Assert.Single(app.Backend.Received("POST /api/app/hearing-lessons/answer")));
-        Assert.Equal([NavigationPaths.RatingAnswers, NavigationPaths.RatingSuccess], app.Host.Navigations);
+        await TelecareApp.Top<RatingSuccessViewModel>();
     }
 
     [Fact]

@@ -37,7 +37,7 @@ namespace Component.Telecare.Tests;
 
 /// <summary>
 /// The Telecare components as the app starts them: each Startup.ConfigureServices into one collection
-/// with the app's HTTP, configuration, connectivity and popup services, then each Startup.Configure.
+/// with the app's HTTP, configuration, connectivity, navigation and popup services, then each Startup.Configure.
 /// The backends are a local HTTP listener; the phone and the app host are <see cref="Host"/>.
 /// </summary>
 internal sealed class TelecareApp : IDisposable
@@ -52,7 +52,7 @@ internal sealed class TelecareApp : IDisposable
         DispatcherProvider.SetCurrent(new InlineDispatcher());
         foreach (var popup in MopupService.Instance.PopupStack)
             MopupService.Instance.RemovePageAsync(popup);
-        _ = new Application();
+        _ = new Application { MainPage = new NavigationPage(new ContentPage()) };
         var services = new ServiceCollection().AddLogging();
         Http.Startup.ConfigureServices(services);
         Core.MAUI.Startup.ConfigureServices(services);
@@ -62,6 +62,7 @@ internal sealed class TelecareApp : IDisposable
         services.AddSingleton<IConfigurationService>(new ConfigurationService(new InMemoryPreferences()));
         services.AddSingleton<IInternetConnectivityWatchdog>(new InternetConnectivityWatchdog(Network));
         services.AddSingleton<IViewRepository>(sp => new ViewRepository(sp));
+        services.AddSingleton<INavigationService, NavigationService>();
         services.AddSingleton<IPopupNavigationService, PopupNavigationService>();
         // 008's device information over the phone's display.
         services.AddSingleton<IDeviceInformationService>(new DeviceInformationService(() => new DisplayInfo(1080, 2400, 3, DisplayOrientation.Portrait, DisplayRotation.Rotation0)));
@@ -81,6 +82,16 @@ internal sealed class TelecareApp : IDisposable
     }
 
     public T Get<T>() => Services.GetRequiredService<T>();
+
+    /// <summary>The app's navigation stack above its first page.</summary>
+    public static IReadOnlyList<Page> Pages => Application.Current!.MainPage!.Navigation.NavigationStack.Skip(1).ToList();
+
+    /// <summary>The view model of the page on top, once a page of type T is there.</summary>
+    public static async Task<T> Top<T>()
+    {
+        await Until(() => Pages.LastOrDefault()?.BindingContext is T);
+        return (T)Pages[^1].BindingContext;
+    }
 
     /// <summary>The info popups shown from now on, answered at once with the given answer.</summary>
     public List<InfoPopupViewModel> AnswerDialogs(bool answer)
@@ -160,9 +171,9 @@ internal sealed class Backend : IDisposable
 
 /// <summary>
 /// The app host and the phone: the parts of the app that are not in this tree (hearing system, branding,
-/// program names, navigation, DA) and the platform (UI thread, launcher, dialer, clock format).
+/// program names, DA) and the platform (UI thread, launcher, dialer, clock format).
 /// </summary>
-internal sealed class Host : IUiThreadService, ILocalizationService, IAuthenticationService, ICorrelationService, INavigationService,
+internal sealed class Host : IUiThreadService, ILocalizationService, IAuthenticationService, ICorrelationService,
     IPlatformNotificationManager, IProgramUtilities, IWriteProgramService, ITimerFactory, ITimer, IArcHearingSystemProvider,
     IBleHearingSystemProvider, IConnectionStateProvider, IApplicationLifecycle, IBrandingService, IColorMapper, ILifeCycleManager,
     IPhoneCallService, ILaunchUrlService, ICultureInfoService, IDateTimeHelper, IDeviceInfoService, IDigitalAssistantHelper,
@@ -173,8 +184,7 @@ internal sealed class Host : IUiThreadService, ILocalizationService, IAuthentica
         BrandPalette = new BrandPalette { PrimaryBase = new ThemeColor("#0072E3"), PrimaryDark = new ThemeColor("#00448A"), PrimaryLight = new ThemeColor("#66AAEE") }
     };
 
-    public List<string> Navigations { get; } = new();
-    public List<INavigationParameters> NavigationParameters { get; } = new();
+    public int AssistantOpened { get; private set; }
     public List<string> Launched { get; } = new();
     public List<ProgramId> WrittenPrograms { get; } = new();
     public CultureInfo Culture { get; set; } = new("en-GB");
@@ -194,14 +204,6 @@ internal sealed class Host : IUiThreadService, ILocalizationService, IAuthentica
     public IDictionary<string, string> GetCorrelationHeader(string workflow) => GetCorrelationHeader();
     public Task ParticipateInCorrelationWorkflow(CorrelationData correlationData) => Task.CompletedTask;
 
-    public Task NavigateAsync(string viewPath, INavigationParameters parameters = null)
-    {
-        lock (Navigations) { Navigations.Add(viewPath); NavigationParameters.Add(parameters); }
-        return Task.CompletedTask;
-    }
-    public Task GoBackAsync() => NavigateAsync("back");
-    public Task SetRootView(string viewPath, INavigationParameters parameters = null) => NavigateAsync(viewPath, parameters);
-    public Task PopToRootAsync() => NavigateAsync("root");
 
     public void ClearBadgeCount() => ClearedBadges++;
     public void ClearAllAppNotifications() { }
@@ -264,7 +266,7 @@ internal sealed class Host : IUiThreadService, ILocalizationService, IAuthentica
     public bool IsTimeTwentyFourHourFormat() => TwentyFourHours;
     public DevicePlatform Platform => DevicePlatform.Android;
 
-    public Task NavigateToDa(bool fromDailySatisfaction) => NavigateAsync("da");
+    public Task NavigateToDa(bool fromDailySatisfaction) { AssistantOpened++; return Task.CompletedTask; }
     public Task<bool> IsConnectedToTelecare() => Task.FromResult(DaReady);
     public Task<bool> IsReadyForDaAsync() => Task.FromResult(DaReady);
     public PairingType GetPairingType() => PairingType;
