@@ -26,7 +26,7 @@ public class ConsentAndPagesTests
         await app.Get<DAOperationalConsentViewModel>().ConsentButtonClickedCommand.ExecuteAsync(null);
 
         await app.Consent.Received().UpdateConsent(Feature, ConsentStatus.Approved);
-        await app.Navigation.Received().NavigateAsync(DigitalAssistantNavigationPaths.DA_DC_CONSENT_PAGE, Arg.Any<INavigationParameters>());
+        await DaApp.Top<DADataCollectionConsentPage>();
     }
 
     [Fact]
@@ -34,12 +34,14 @@ public class ConsentAndPagesTests
     {
         using var app = new DaApp();
         app.Backend.Answers[$"DELETE /api/app/digital-assistant/remove-data/{DaApp.DaId}"] = (HttpStatusCode.OK, null);
+        await app.Get<INavigationService>().NavigateAsync(DigitalAssistantNavigationPaths.DA_OP_CONSENT_PAGE);
+        var consentPage = await DaApp.Top<DAOperationalConsentPage>();
 
-        await app.Get<DAOperationalConsentViewModel>().CancelButtonClickedCommand.ExecuteAsync(null);
+        await ((DAOperationalConsentViewModel)consentPage.BindingContext).CancelButtonClickedCommand.ExecuteAsync(null);
 
         Assert.True(app.Backend.Received($"DELETE /api/app/digital-assistant/remove-data/{DaApp.DaId}"));
         await app.Consent.Received().UpdateConsent(Feature, ConsentStatus.Rejected);
-        await app.Navigation.Received().PopToRootAsync();
+        Assert.Empty(DaApp.Pages);
     }
 
     [Fact]
@@ -71,7 +73,8 @@ public class ConsentAndPagesTests
 
         await viewModel.StartChatCommand.ExecuteAsync(null);
 
-        await app.Navigation.Received().NavigateAsync(expectedPage, Arg.Any<INavigationParameters>());
+        var expectedType = (await app.Get<IViewRepository>().Retrieve<object>(expectedPage)).GetType();
+        await DaApp.Eventually(() => DaApp.Pages.LastOrDefault()?.GetType() == expectedType);
         Assert.Equal(operational != ConsentStatus.Given, viewModel.ShowWelcomePage);
     }
 
@@ -80,17 +83,16 @@ public class ConsentAndPagesTests
     {
         using var app = new DaApp();
         app.Consent.GetDataCollectionConsentStatus(Feature).Returns(ConsentStatus.Accepted);
-        var viewModel = app.Get<DADataCollectionConsentAckPageViewModel>();
-        await viewModel.OnNavigatedTo(null);
-        Assert.True(viewModel.IsConsentAgreed);
+        var navigation = app.Get<INavigationService>();
+        await navigation.NavigateAsync(DigitalAssistantNavigationPaths.DA_OP_CONSENT_PAGE);
+        await navigation.NavigateAsync(DigitalAssistantNavigationPaths.DA_DC_CONSENT_ACK_PAGE);
+        var viewModel = (DADataCollectionConsentAckPageViewModel)(await DaApp.Top<DADataCollectionConsentAckPage>()).BindingContext;
+        await DaApp.Eventually(() => viewModel.IsConsentAgreed);
 
         await viewModel.StartChatAgreedButtonClickedCommand.ExecuteAsync(null);
 
-        Received.InOrder(() =>
-        {
-            app.Navigation.PopToRootAsync();
-            app.Navigation.NavigateAsync(DigitalAssistantNavigationPaths.DA_CHAT_PAGE, Arg.Any<INavigationParameters>());
-        });
+        await DaApp.Eventually(() => DaApp.Pages.Count == 1);
+        Assert.IsType<DigitalAssistantPage>(DaApp.Pages[0]);
     }
 
     [Theory]

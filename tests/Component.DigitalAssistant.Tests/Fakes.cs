@@ -38,9 +38,10 @@ namespace Component.DigitalAssistant.Tests;
 
 /// <summary>
 /// The assistant as the app starts it: 011 Startup.InitAppRecord, ConfigureServices (which calls
-/// 009's), the brand's chat handler as the app's bootstrapper registers it, then Configure. The
-/// backend is a local HTTP listener, the hearing aids a fake 059 hearing system, and the app's host
-/// services (Core, consent, phone) are substitutes.
+/// 009's), the brand's chat handler as the app's bootstrapper registers it, then Configure, with 008's
+/// navigation, popups and configuration and 014's connection state. The backend is a local HTTP
+/// listener, the hearing aids a fake 059 hearing system, and the app's host services (Core, consent,
+/// phone) are substitutes.
 /// </summary>
 internal sealed class DaApp : IDisposable
 {
@@ -51,7 +52,6 @@ internal sealed class DaApp : IDisposable
     public readonly List<ManualTimer> Timers = new();
     public readonly LocalNotificationCenter Notifications = new();
     public readonly IInternetConnectivityWatchdog Internet = Substitute.For<IInternetConnectivityWatchdog>();
-    public readonly INavigationService Navigation = Substitute.For<INavigationService>();
     public readonly IDigitalAssistantClientAdapter Client = Substitute.For<IDigitalAssistantClientAdapter>();
     public readonly IFeatureTrackingService Tracking = Substitute.For<IFeatureTrackingService>();
     public readonly IConsentService Consent = Substitute.For<IConsentService>();
@@ -91,6 +91,7 @@ internal sealed class DaApp : IDisposable
         services.AddSingleton(new SQLiteConnection(":memory:"));
         services.AddSingleton<IConfigurationService>(new ConfigurationService(new InMemoryPreferences()));
         services.AddSingleton<IViewRepository>(sp => new ViewRepository(sp));
+        services.AddSingleton<INavigationService, NavigationService>();
         services.AddSingleton<IPopupNavigationService, PopupNavigationService>();
         services.AddSingleton<HearingSystemProvider>();
         services.AddSingleton<IBleHearingSystemProvider>(sp => sp.GetRequiredService<HearingSystemProvider>());
@@ -102,7 +103,7 @@ internal sealed class DaApp : IDisposable
         services.AddSingleton<ILocalNotificationService, PluginLocalNotificationService>();
         services.AddSingleton<IInternalDataCollection>(InternalEvents);
         services.AddSingleton(timers).AddSingleton(ui).AddSingleton(localization).AddSingleton(authentication).AddSingleton(version)
-            .AddSingleton(Internet).AddSingleton(Navigation).AddSingleton(Client).AddSingleton(Tracking)
+            .AddSingleton(Internet).AddSingleton(Client).AddSingleton(Tracking)
             .AddSingleton(Consent).AddSingleton(Branding).AddSingleton(Pairing)
             .AddSingleton(Substitute.For<IConsentTextService>()).AddSingleton(Substitute.For<IConsentManagementService>())
             .AddSingleton(Substitute.For<IDialogService>()).AddSingleton(Substitute.For<IFittingCountryService>())
@@ -112,7 +113,7 @@ internal sealed class DaApp : IDisposable
         Get<HearingSystemProvider>().BleHearingSystem = Aids.HearingSystem;
         // The app's resources are the dictionary the assistant's Configure merges its resources into,
         // and the consent component's views share the app's container.
-        _ = new Application { Resources = Get<ResourceDictionary>() };
+        _ = new Application { Resources = Get<ResourceDictionary>(), MainPage = new NavigationPage(new ContentPage()) };
         Component.Consent.Maui.Startup.ServiceProvider = Services;
         MAUI.Startup.Configure(Services);
     }
@@ -120,6 +121,16 @@ internal sealed class DaApp : IDisposable
     public T Get<T>() where T : notnull => Services.GetRequiredService<T>();
 
     public IConfigurationService Config => Get<IConfigurationService>();
+
+    /// <summary>The pages the app's navigation shows above its first page.</summary>
+    public static IReadOnlyList<Page> Pages => Application.Current!.MainPage!.Navigation.NavigationStack.Skip(1).ToList();
+
+    /// <summary>The page on top, once one of type T is there.</summary>
+    public static async Task<T> Top<T>() where T : Page
+    {
+        await Eventually(() => Pages.LastOrDefault() is T);
+        return (T)Pages[^1];
+    }
 
     /// <summary>The chat as the user reads it: texts and offered choices, grouped ones included.</summary>
     public List<string> Texts() => Get<IChatContentHandler>().ChatElementsInHistory

@@ -108,7 +108,7 @@ public class RulesTests
         await (available ? viewModel.DataCollectionConsentAgreedButtonClickedCommand : viewModel.DPCPrivacyFetchSkipClickedCommand).ExecuteAsync(null);
 
         await app.Consent.Received().UpdateDataCollectionConsent("DigitalAssistant", available ? ConsentStatus.Accepted : ConsentStatus.Skipped);
-        await app.Navigation.Received().NavigateAsync("/digitalassistant/dataprivacyconsentack", Arg.Any<Component.Contracts.Models.INavigationParameters>());
+        await DaApp.Top<Component.DigitalAssistant.MAUI.Views.DADataCollectionConsentAckPage>();
     }
 
     [Fact]

@@ -164,14 +164,11 @@ public class SettingsAndErrorTests
         var video = new DigitalAssistantNode { Name = "HowTo", ContentType = "Video", ContentTitle = "Cleaning", DisplayText = ["Watch this"],
             ContentPath = "https://videos.example/clean.mp4", PreviewPath = "https://videos.example/clean.png" };
         using var app = await OpenChat(Graph(Node("Speech", "Speech", children: video)));
-        INavigationParameters parameters = null;
-        await app.Navigation.NavigateAsync(DigitalAssistantNavigationPaths.DA_VIDEO_PAGE, Arg.Do<INavigationParameters>(p => parameters = p));
 
         await app.Chips().Single().Interaction();
         await app.Get<IChatContentHandler>().ChatElementsInHistory.OfType<Chat.ChatElements.VideoChatElement>().Single().Interaction();
-        var videoViewModel = app.Get<VideoViewModel>();
-        await videoViewModel.OnNavigatedTo(parameters);
+        var videoViewModel = (VideoViewModel)(await DaApp.Top<MAUI.Views.VideoPage.VideoPage>()).BindingContext;
 
-        Assert.Equal("https://videos.example/clean.mp4", videoViewModel.VideoUri);
+        await DaApp.Eventually(() => videoViewModel.VideoUri == "https://videos.example/clean.mp4");
     }
 }
