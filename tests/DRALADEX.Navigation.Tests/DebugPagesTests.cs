@@ -134,7 +134,7 @@ public class DebugPagesTests
         var aid = fake.HearingSystem;
         Assert.Equal(ConnectionStatus.Connected, aid.DeviceState().GetConnectionStatus(Side.Left));
         Assert.Equal(ConnectionStatus.Disconnected, aid.DeviceState().GetConnectionStatus(Side.Right));
-        await App.Eventually(() => aid.Battery().GetBatteryLevelAsync(Side.Right, CancellationToken.None).Result.Percentage == 70);
+        await App.Eventually(() => Task.Run(async () => (await aid.Battery().GetBatteryLevelAsync(Side.Right, CancellationToken.None)).Percentage).Result == 70);
 
         fakes.FakeHearingSystemAvailable = false;
         await App.Eventually(() => FakeHearingSystems.FakeBleHearingSystems == null);
