@@ -28,25 +28,6 @@ using FeatureStatus = Component.Branding.Abstractions.Enums.FeatureStatus;
 
 namespace Component.Consent.Tests;
 
-internal sealed class InMemoryPreferences : IPreferences
-{
-    private readonly Dictionary<string, object?> _values = new();
-    public bool ContainsKey(string key, string? sharedName = null) => _values.ContainsKey(key);
-    public void Remove(string key, string? sharedName = null) => _values.Remove(key);
-    public void Clear(string? sharedName = null) => _values.Clear();
-    public void Set<T>(string key, T value, string? sharedName = null) => _values[key] = value;
-    public T Get<T>(string key, T defaultValue, string? sharedName = null) => _values.TryGetValue(key, out var v) ? (T)v! : defaultValue;
-}
-
-internal sealed class InlineDispatcher : IDispatcher, IDispatcherProvider
-{
-    public bool IsDispatchRequired => false;
-    public bool Dispatch(Action action) { action(); return true; }
-    public bool DispatchDelayed(TimeSpan delay, Action action) { Task.Delay(delay).ContinueWith(_ => action()); return true; }
-    public IDispatcherTimer CreateTimer() => throw new NotSupportedException();
-    public IDispatcher? GetForCurrentThread() => this;
-}
-
 internal sealed class Internet : IInternetConnectivityWatchdog
 {
     public bool Connected { get; set; } = true;
@@ -104,7 +85,7 @@ internal sealed class HearingAids : IHearingSystem, IDataLoggerExtension
     public string ToString(Side side) => side.ToString();
 }
 
-internal sealed class Host : IBleHearingSystemProvider, ILocalizationService, IAuthenticationService, IApplicationVersionService,
+internal sealed class Host : ILocalizationService, IAuthenticationService, IApplicationVersionService,
     IBrandingService, IDigitalAssistantComponentStateHandler, IAppCenterTracker, IDataTrackingService, ITimer
 {
     public HearingAids Aids { get; } = new();
@@ -112,8 +93,6 @@ internal sealed class Host : IBleHearingSystemProvider, ILocalizationService, IA
     public List<(string Name, IDictionary<string, string>? Properties)> Events { get; } = new();
     public List<DataTrackingEvent> Sent { get; } = new();
 
-    public IHearingSystem BleHearingSystem => Aids;
-    public event EventHandler<BleHearingSystemChangedEventArgs>? BleHearingSystemChanged;
 
     /// <summary>Texts are their keys, so a test sees which text was asked for and in which language.</summary>
     public string GetLocalizedString(string key, params object[] formatArguments) => formatArguments.Length == 0 ? key : $"{key}({string.Join(",", formatArguments)})";

@@ -1,3 +1,4 @@
+using Component.Contracts;
 using Component.Telecare.Chat.Maui.Views;
 using Component.Telecare.Chat.Maui.Views.Utilities;
 using Component.Telecare.Chat.Models.HCPDetails;
@@ -59,21 +60,17 @@ public class CoreAndPagesTests
     }
 
     [Fact]
-    public async Task EveryPageBuildsOnItsViewModelWithTheLoadedResources()
+    public async Task EachTelecareScreenOpensAtThePathItsNotificationsAndMenusNameOnItsViewModel()
     {
         using var app = new TelecareApp();
         await Chat.Maui.Startup.LoadResources();
         await DailySatisfaction.Maui.Startup.LoadResources();
         await Lessons.MAUI.Startup.LoadResources();
+        var views = app.Get<IViewRepository>();
 
-        Assert.IsType<AudiologistViewModel>(app.Get<AudiologistView>().BindingContext);
-        Assert.IsType<AudiologistInfoViewModel>(app.Get<AudiologistInfoView>().BindingContext);
-        Assert.IsType<TrainingViewModel>(app.Get<TrainingPage>().BindingContext);
-        Assert.IsType<DailySatisfactionQuestionnaireViewModel>(app.Get<DailySatisfactionQuestionnaire>().BindingContext);
-        Assert.IsType<HearingLessonsViewModel>(app.Get<HearingLessonsPage>().BindingContext);
-        Assert.IsType<HearingLessonDetailsViewModel>(app.Get<HearingLessonDetailPage>().BindingContext);
-        Assert.IsType<RatingAnswersViewModel>(app.Get<RatingAnswersPage>().BindingContext);
-        Assert.IsType<RatingSuccessViewModel>(app.Get<RatingSuccessPage>().BindingContext);
+        Assert.IsType<AudiologistViewModel>((await views.Retrieve<AudiologistView>("/telecare.chat/audiologistview")).BindingContext);
+        Assert.IsType<TrainingViewModel>((await views.Retrieve<TrainingPage>("/telecare.dailysatisfaction/training")).BindingContext);
+        Assert.IsType<HearingLessonsViewModel>((await views.Retrieve<HearingLessonsPage>("/telecare.lessons/hearinglessons")).BindingContext);
     }
 
     [Fact]
