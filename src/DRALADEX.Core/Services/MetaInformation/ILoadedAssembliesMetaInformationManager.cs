@@ -1,6 +1,10 @@
+using System.Collections.Generic;
+using RENBEVIA.Foundation.MetaInformation;
+
 namespace DRALADEX.Core.Services.MetaInformation
 {
     public interface ILoadedAssembliesMetaInformationManager
     {
+        IReadOnlyList<MetaInformationData> GetMetaInformation();
     }
 }

@@ -1,0 +1,10 @@
+namespace VideoCall.Ui.Views
+{
+    public partial class VideoCallDebugPage
+    {
+        public VideoCallDebugPage()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,8 @@
+using DRALADEX.Navigation.MVVM;
+
+namespace DRALADEX.Core.ViewModels.PowerOnDelays
+{
+    public class PowerOnDelayViewModel : PropertyChangedHandlerBase
+    {
+    }
+}

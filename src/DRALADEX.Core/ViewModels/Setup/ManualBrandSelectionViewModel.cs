@@ -1,0 +1,8 @@
+using DRALADEX.Navigation.MVVM;
+
+namespace DRALADEX.Core.ViewModels.Setup
+{
+    public class ManualBrandSelectionViewModel : PropertyChangedHandlerBase
+    {
+    }
+}
