@@ -137,6 +137,14 @@ internal sealed class App
         services.AddSingleton<IArcHearingSystemProvider>(x => x.GetRequiredService<HearingSystemProvider>());
         services.AddSingleton<IBleHearingSystemProvider>(x => x.GetRequiredService<HearingSystemProvider>());
         services.AddTransient<MainDrawerPageViewModel>();
+        // The drawer's other pages (BootstrapperBase.RegisterViewModels) and what they rest on; the
+        // app head's texts are stood in for.
+        services.AddSingleton<DRALADEX.Core.ViewModels.Settings.SettingsViewModel>();
+        services.AddSingleton<DRALADEX.Core.ViewModels.Help.HelpViewModel>();
+        services.AddSingleton<Component.Consent.Abstraction.Services.IConsentManagementService, Component.Consent.Services.ConsentManagementService>();
+        services.AddSingleton<ILocalizationService, AppTexts>();
+        services.AddTransient<DRALADEX.Core.Views.Settings.SettingsPage>();
+        services.AddTransient<DRALADEX.Core.Views.Help.HelpPage>();
         services.AddTransient<RTAppToolbarViewModel>();
         services.AddSingleton<ControlCenterViewModel>();
         services.AddTransient<ConnectionStatusViewModel>();
@@ -161,6 +169,15 @@ internal sealed class App
         views.Register<ProgramConfigurationPage>(DraladexViewPaths.ProgramConfigurationPage);
         views.Register<HomePage>(DraladexViewPaths.HomePage);
         views.Register<ControlCenterView>(DraladexViewPaths.ControlCenterPopup);
+        views.Register<DRALADEX.Core.Views.Settings.SettingsPage>(DraladexViewPaths.SettingsPage);
+        views.Register<DRALADEX.Core.Views.Help.HelpPage>(DraladexViewPaths.HelpPage);
+        // NavigationMapper, the drawer's pages.
+        Get<IResolveViewForViewModelService>().AddMappings(new[]
+        {
+            DRALADEX.Navigation.Utils.NavigationMapping<Type, Type>.FromTypes(typeof(HomeViewModel), typeof(HomePage)),
+            DRALADEX.Navigation.Utils.NavigationMapping<Type, Type>.FromTypes(typeof(DRALADEX.Core.ViewModels.Settings.SettingsViewModel), typeof(DRALADEX.Core.Views.Settings.SettingsPage)),
+            DRALADEX.Navigation.Utils.NavigationMapping<Type, Type>.FromTypes(typeof(DRALADEX.Core.ViewModels.Help.HelpViewModel), typeof(DRALADEX.Core.Views.Help.HelpPage)),
+        });
     }
 
     public T Get<T>() where T : class => Locator.Resolve<T>();

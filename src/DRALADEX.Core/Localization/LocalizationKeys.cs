@@ -23,6 +23,7 @@ namespace DRALADEX.Core.Localization
         public const string ForegroundServiceDetailText = nameof(ForegroundServiceDetailText);
         public const string ForegroundServiceStatusText = nameof(ForegroundServiceStatusText);
         public const string GooglePlayServicesErrorMessage = nameof(GooglePlayServicesErrorMessage);
+        public const string HelpPageTitle = nameof(HelpPageTitle);
         public const string LocationPermissionDoNotAskAgain = nameof(LocationPermissionDoNotAskAgain);
         public const string LocationPermissionDoNotAskAgainTitle = nameof(LocationPermissionDoNotAskAgainTitle);
         public const string LocationPermissionNotGranted = nameof(LocationPermissionNotGranted);
@@ -35,6 +36,7 @@ namespace DRALADEX.Core.Localization
         public const string PushNotificationTitle = nameof(PushNotificationTitle);
         public const string PushVideoText = nameof(PushVideoText);
         public const string PushVideoTitle = nameof(PushVideoTitle);
+        public const string SettingsPageTitle = nameof(SettingsPageTitle);
         public const string TitleAccept = nameof(TitleAccept);
         public const string TitleDecline = nameof(TitleDecline);
         public const string Yes = nameof(Yes);

@@ -1,8 +1,13 @@
 using System;
 using System.Threading.Tasks;
 using Component.Contracts;
+using DRALADEX.Core.Localization;
+using DRALADEX.Core.ViewModels.Help;
+using DRALADEX.Core.ViewModels.Home;
+using DRALADEX.Core.ViewModels.Settings;
 using DRALADEX.Navigation.Contracts;
 using DRALADEX.Navigation.MainDrawer;
+using DRALADEX.Navigation.MVVM;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 
@@ -29,14 +34,36 @@ namespace DRALADEX.Core.Services.Helpers
             var application = Application.Current;
             if (application != null && application.MainPage is not MainDrawerPage)
             {
-                var drawerPage = new MainDrawerPage(_serviceProvider.GetRequiredService<ILogger<MainDrawerPage>>())
-                {
-                    BindingContext = _serviceProvider.GetRequiredService<MainDrawerPageViewModel>()
-                };
+                var drawerViewModel = _serviceProvider.GetRequiredService<MainDrawerPageViewModel>();
+                drawerViewModel.InitMasterPageItems(CreateMasterPageItems());
+                var drawerPage = new MainDrawerPage(_serviceProvider.GetRequiredService<ILogger<MainDrawerPage>>());
+                drawerPage.InitFromViewModel(drawerViewModel);
                 application.MainPage = drawerPage;
             }
 
             await _navigationService.SetRootView(DraladexViewPaths.HomePage);
+        }
+
+        /// <summary>
+        /// The drawer's pages: the control (home) page first, then the settings and help. Their
+        /// view models are the app's single instances, so each page keeps its state.
+        /// </summary>
+        private MasterPageItem[] CreateMasterPageItems()
+        {
+            var localizationService = _serviceProvider.GetRequiredService<ILocalizationService>();
+            MasterPageItem Item(PropertyChangedHandlerBase viewModel, string titleKey) => new MasterPageItemBuilder()
+                .WithViewModel(viewModel)
+                .WithTitleKey(titleKey)
+                .WithTitle(localizationService.GetLocalizedString(titleKey))
+                .WithAutomationId(titleKey)
+                .Build();
+
+            return new[]
+            {
+                Item(_serviceProvider.GetRequiredService<HomeViewModel>(), LocalizationKeys.ControlPageTitle),
+                Item(_serviceProvider.GetRequiredService<SettingsViewModel>(), LocalizationKeys.SettingsPageTitle),
+                Item(_serviceProvider.GetRequiredService<HelpViewModel>(), LocalizationKeys.HelpPageTitle)
+            };
         }
     }
 }
