@@ -120,11 +120,15 @@ internal sealed class App
             .AddSingleton<IBluetoothPermissionManager>(Phone.Bluetooth).AddSingleton<INotificationsPermissionManager>(Phone.Notifications)
             .AddSingleton<ILocalNotificationManager>(Phone).AddSingleton<IVersionTracking>(Phone).AddSingleton<ILocalizationService>(Phone);
         services.AddSingleton<IBleHearingSystemProvider>(Aids);
-        services.AddSingleton(new SQLiteConnection(Path.Combine(Directory.CreateTempSubdirectory("draladex-settings-").FullName, "DRALADEX_DB.db")));
+        var database = Path.Combine(Directory.CreateTempSubdirectory("draladex-settings-").FullName, "DRALADEX_DB.db");
+        services.AddSingleton(new SQLiteConnection(database)).AddSingleton(new SQLiteAsyncConnection(database));
+        services.AddSingleton<DRALADEX.Core.Services.AppRating.INativeAppRatingPopupService>(Phone);
         // DRALADEX.Core ComponentsStartup and the consent component.
         services.AddSingleton<IConfigurationService>(sp => new ConfigurationService(sp.GetRequiredService<IPreferences>()));
         services.AddSingleton<IViewRepository, ViewRepository>().AddSingleton<INavigationService, NavigationService>();
         services.AddSingleton<IConsentManagementService, ConsentManagementService>();
+        services.AddSingleton<IRepository, Component.Core.Services.DatabaseRepository>();
+        Component.DataCollection.Startup.ConfigureServices(services);
 
         // BootstrapperBase.RegisterViewModels, RegisterViews, RegisterDebugService, RegisterEssentials
         // and RegisterAppClasses, the lines for these screens.
@@ -292,12 +296,12 @@ internal sealed class HomePage : AppBaseContentPage
 /// (each key reads as itself).
 /// </summary>
 internal sealed class Phone : IPreferences, IUiThreadService, IDispatcher, IDispatcherProvider, IPlatformUtility, ILocalNotificationManager,
-    IVersionTracking, ILocalizationService
+    IVersionTracking, ILocalizationService, DRALADEX.Core.Services.AppRating.INativeAppRatingPopupService
 {
     private readonly ConcurrentDictionary<string, object?> _values = new();
     public readonly RuntimePermission Bluetooth = new(), Notifications = new();
     public readonly List<string> Shade = new();
-    public int SettingsOpened;
+    public int SettingsOpened, ReviewsRequested;
 
     public bool ContainsKey(string key, string? sharedName = null) => _values.ContainsKey(key);
     public void Remove(string key, string? sharedName = null) => _values.TryRemove(key, out _);
@@ -312,6 +316,7 @@ internal sealed class Phone : IPreferences, IUiThreadService, IDispatcher, IDisp
     public IDispatcher? GetForCurrentThread() => this;
 
     public void GotoPlatformSettings() => SettingsOpened++;
+    public Task RequestReview() { ReviewsRequested++; return Task.CompletedTask; }
     public int GoToSettingsIntentRequestCode { get; set; } = 32;
 
     public void ScheduleLocalNotification(LocalNotificationArgs args, out string responseMessage)

@@ -27,6 +27,12 @@ public class DebugScreensTests
         {
             await option.Open();
             Assert.IsType(App.Pages[path], App.Top);
+            if (App.Top.BindingContext is DRALADEX.Core.ViewModels.RateTheApp.UserRatingRequestDebugViewModel rating)
+            {
+                await rating.RequestReviewCommand.ExecuteAsync(null);
+                Assert.Equal(1, _app.Phone.ReviewsRequested);
+            }
+
             if (App.Top.BindingContext is PushNotificationDebugViewModel push)
             {
                 push.Title = "Incoming call";

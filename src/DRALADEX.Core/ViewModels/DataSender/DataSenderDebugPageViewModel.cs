@@ -1,8 +1,42 @@
+using System.Linq;
+using System.Threading.Tasks;
+using Component.Command;
+using Component.Contracts;
+using Component.Contracts.Commands;
+using Component.Contracts.Models;
+using Component.DataCollection.Services;
 using DRALADEX.Navigation.MVVM;
 
 namespace DRALADEX.Core.ViewModels.DataSender
 {
-    public class DataSenderDebugPageViewModel : PropertyChangedHandlerBase
+    /// <summary>
+    /// The collected data still waiting in the store, and a send of it now.
+    /// </summary>
+    public class DataSenderDebugPageViewModel : PropertyChangedHandlerBase, INavigableTo
     {
+        private readonly IStorageService _storageService;
+        private int _storedDataCount;
+
+        public DataSenderDebugPageViewModel(IStorageService storageService, IDeferredDataSender deferredDataSender)
+        {
+            _storageService = storageService;
+            SendCommand = new AsyncCommand(async _ =>
+            {
+                await deferredDataSender.SendDeferredDataAsync();
+                await CountStoredDataAsync();
+            });
+        }
+
+        public int StoredDataCount
+        {
+            get => _storedDataCount;
+            private set => SetValue(ref _storedDataCount, value);
+        }
+
+        public IAsyncCommand SendCommand { get; }
+
+        public Task OnNavigatedTo(INavigationParameters parameters) => CountStoredDataAsync();
+
+        private async Task CountStoredDataAsync() => StoredDataCount = (await _storageService.GetAllAsync()).Count();
     }
 }
