@@ -166,6 +166,8 @@ internal sealed class App
         services.AddSingleton<IPermissionIntentViewModelHolder, PermissionIntentViewModelHolder>();
         services.AddTransient<IPermissionViewModelUtility, PermissionViewModelUtility>();
         services.AddTransient<MainDrawerPageViewModel>();
+        // 035's Startup, the wellbeing data menu.
+        services.AddTransient<Component.Wellbeing.Data.Processing.DebugDataPage>();
         Container!.Populate(services);
         Get<ConfigurationTable>().Create();
 
@@ -185,6 +187,8 @@ internal sealed class App
         {
             register.MakeGenericMethod(page).Invoke(views, new object[] { path });
         }
+
+        views.Register<Component.Wellbeing.Data.Processing.DebugDataPage>(Component.Wellbeing.Contracts.NavigationPaths.DataDebugPage);
 
         RegisterDebugPages();
     }

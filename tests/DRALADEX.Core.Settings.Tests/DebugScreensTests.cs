@@ -33,6 +33,13 @@ public class DebugScreensTests
                 Assert.Equal(1, _app.Phone.ReviewsRequested);
             }
 
+            if (App.Top.BindingContext is DRALADEX.Core.ViewModels.NormeVan.WellbeingDataDebugViewModel wellbeing)
+            {
+                await wellbeing.OpenDataDebugCommand.ExecuteAsync(null);
+                Assert.IsType<Component.Wellbeing.Data.Processing.DebugDataPage>(App.Top);
+                await _app.Get<INavigationService>().GoBackAsync();
+            }
+
             if (App.Top.BindingContext is PushNotificationDebugViewModel push)
             {
                 push.Title = "Incoming call";
