@@ -5,6 +5,7 @@ using DRALADEX.Core.Services.DBManager;
 using DRALADEX.Core.Services.Helpers;
 using DRALADEX.Core.ViewModels.Logs;
 using DRALADEX.Core.ViewModels.Permission;
+using DRALADEX.Core.ViewModels.Settings;
 using DRALADEX.Core.ViewModels.Settings.Version;
 using DRALADEX.Core.ViewModels.Utilities;
 using DRALADEX.Core.Views.Help;
@@ -102,6 +103,8 @@ public class SettingsScreensTests
 
         ((MainDrawerPageViewModel)drawer.BindingContext).MasterPageViewModel.SelectedItem = items[1];
         await WaitFor(() => App.Top is SettingsPage);
+        await ((SettingsViewModel)App.Top.BindingContext).NavigateCommand.ExecuteAsync(DraladexViewPaths.ImprintPage);
+        Assert.IsType<DRALADEX.Core.Views.Imprint.ImprintPage>(App.Top);
         ((MainDrawerPageViewModel)drawer.BindingContext).MasterPageViewModel.SelectedItem = items[2];
         await WaitFor(() => App.Top is HelpPage);
     }
