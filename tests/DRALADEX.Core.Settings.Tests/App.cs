@@ -122,7 +122,8 @@ internal sealed class App
         services.AddSingleton<IBleHearingSystemProvider>(Aids);
         var database = Path.Combine(Directory.CreateTempSubdirectory("draladex-settings-").FullName, "DRALADEX_DB.db");
         services.AddSingleton(new SQLiteConnection(database)).AddSingleton(new SQLiteAsyncConnection(database));
-        services.AddSingleton<DRALADEX.Core.Services.AppRating.INativeAppRatingPopupService>(Phone);
+        services.AddSingleton<DRALADEX.Core.Services.AppRating.INativeAppRatingPopupService>(Phone)
+            .AddSingleton<DRALADEX.Core.Interfaces.Native.IForegroundServiceAgent>(Phone);
         // DRALADEX.Core ComponentsStartup and the consent component.
         services.AddSingleton<IConfigurationService>(sp => new ConfigurationService(sp.GetRequiredService<IPreferences>()));
         services.AddSingleton<IViewRepository, ViewRepository>().AddSingleton<INavigationService, NavigationService>();
@@ -300,12 +301,13 @@ internal sealed class HomePage : AppBaseContentPage
 /// (each key reads as itself).
 /// </summary>
 internal sealed class Phone : IPreferences, IUiThreadService, IDispatcher, IDispatcherProvider, IPlatformUtility, ILocalNotificationManager,
-    IVersionTracking, ILocalizationService, DRALADEX.Core.Services.AppRating.INativeAppRatingPopupService
+    IVersionTracking, ILocalizationService, DRALADEX.Core.Services.AppRating.INativeAppRatingPopupService, DRALADEX.Core.Interfaces.Native.IForegroundServiceAgent
 {
     private readonly ConcurrentDictionary<string, object?> _values = new();
     public readonly RuntimePermission Bluetooth = new(), Notifications = new();
     public readonly List<string> Shade = new();
     public int SettingsOpened, ReviewsRequested;
+    public bool ForegroundServiceRunning;
 
     public bool ContainsKey(string key, string? sharedName = null) => _values.ContainsKey(key);
     public void Remove(string key, string? sharedName = null) => _values.TryRemove(key, out _);
@@ -321,6 +323,8 @@ internal sealed class Phone : IPreferences, IUiThreadService, IDispatcher, IDisp
 
     public void GotoPlatformSettings() => SettingsOpened++;
     public Task RequestReview() { ReviewsRequested++; return Task.CompletedTask; }
+    public bool StartForegroundService() => ForegroundServiceRunning = true;
+    public bool StopForegroundService() => !(ForegroundServiceRunning = false);
     public int GoToSettingsIntentRequestCode { get; set; } = 32;
 
     public void ScheduleLocalNotification(LocalNotificationArgs args, out string responseMessage)

@@ -40,6 +40,14 @@ public class DebugScreensTests
                 await _app.Get<INavigationService>().GoBackAsync();
             }
 
+            if (App.Top.BindingContext is DRALADEX.Core.ViewModels.Utilities.ForegroundServiceControlViewModel foregroundService)
+            {
+                foregroundService.StartCommand.Execute(null);
+                Assert.True(_app.Phone.ForegroundServiceRunning);
+                foregroundService.StopCommand.Execute(null);
+                Assert.Equal((false, "Stopped"), (_app.Phone.ForegroundServiceRunning, foregroundService.Result));
+            }
+
             if (App.Top.BindingContext is PushNotificationDebugViewModel push)
             {
                 push.Title = "Incoming call";
