@@ -13,6 +13,7 @@ using DRALADEX.Core.Services.PairingManager;
 using DRALADEX.Core.Services.ProgramManager;
 using DRALADEX.Core.Services.RemoteFitting;
 using DRALADEX.Core.Services.Backend;
+using DRALADEX.Core.Services.TableOperations;
 using Component.CloudProMobile.CloudProgrammer.Contracts;
 using Component.CloudProMobile.SignalRClient.Services;
 using Component.RemoteControl.Contracts;
@@ -26,6 +27,7 @@ using RENBEVIA.Foundation.Locator.DryIoc;
 using RENBEVIA.Plugin.BLE;
 using RENBEVIA.Plugin.BLE.Abstractions;
 using RENBEVIA.Plugin.BLE.Abstractions.Contracts;
+using SQLite;
 
 // The phone's radio (CrossBluetoothLE.Current) and the locator are process-wide.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -66,7 +68,10 @@ internal sealed class App
         Component.AudioVideoCall.Droid.Startup.ConfigureServices(services);
         services.AddSingleton<IPreferences>(Phone);
         services.AddSingleton<IConfigurationService>(sp => new ConfigurationService(sp.GetRequiredService<IPreferences>()));
-        services.AddSingleton<IFoundationConfigurationManager>(Phone);
+        // BootstrapperBase.RegisterAppClasses: the foundation configuration in its database table.
+        services.AddSingleton<IFoundationConfigurationManager, FoundationConfigurationManager>();
+        services.AddSingleton<IFoundationConfigurationRepository, FoundationConfigurationRepository>();
+        services.AddSingleton<FoundationConfigurationTable>();
         services.AddSingleton<INavigationService>(Phone);
         services.AddSingleton<DigitalAssistantNavigator>();
         services.AddSingleton<IDigitalAssistantNavigator>(sp => sp.GetRequiredService<DigitalAssistantNavigator>());
@@ -88,6 +93,10 @@ internal sealed class App
         services.AddSingleton<IBleHearingSystemProvider>(x => x.GetRequiredService<HearingSystemProvider>());
         Container.Populate(services);
         Container.RegisterInstance<IHubConnectionWrapperFactory>(Hub);
+        // Bootstrapper.RegisterDatabase, in a file of its own for this test run.
+        var databasePath = Path.Combine(Path.GetTempPath(), $"DRALADEX_DB_{Guid.NewGuid():N}.db");
+        Locator.RegisterInstance(new SQLiteConnection(databasePath, SQLiteOpenFlags.ReadWrite | SQLiteOpenFlags.Create | SQLiteOpenFlags.FullMutex, true));
+        Container.Resolve<FoundationConfigurationTable>().Create();
         foreach (var listener in Locator.GetAllOnInitializedListener())
             listener(Locator);
     }
@@ -98,10 +107,9 @@ internal sealed class App
 }
 
 /// <summary>
-/// The phone's screen (the pages opened, by path), its key-value store, and (until part 1's FoundationConfigurationManager joins this
-/// branch) the stored pairing type.
+/// The phone's screen (the pages opened, by path) and its key-value store.
 /// </summary>
-internal sealed class Phone : IPreferences, IFoundationConfigurationManager, INavigationService
+internal sealed class Phone : IPreferences, INavigationService
 {
     public readonly List<string> Pages = new();
     public Task NavigateAsync(string viewPath, INavigationParameters? parameters = null) { Pages.Add(viewPath); return Task.CompletedTask; }
@@ -109,7 +117,6 @@ internal sealed class Phone : IPreferences, IFoundationConfigurationManager, INa
     public Task GoBackAsync() => Task.CompletedTask;
     public Task PopToRootAsync() => Task.CompletedTask;
     private readonly ConcurrentDictionary<string, object?> _values = new();
-    public PairingType PairingType { get; set; }
     public bool ContainsKey(string key, string? sharedName = null) => _values.ContainsKey(key);
     public void Remove(string key, string? sharedName = null) => _values.TryRemove(key, out _);
     public void Clear(string? sharedName = null) => _values.Clear();

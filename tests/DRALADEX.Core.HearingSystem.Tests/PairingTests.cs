@@ -1,3 +1,4 @@
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using Component.Contracts.Models;
 using DRALADEX.Core.RemoteControl.HearingSystemProvider;
 using DRALADEX.Core.Services.HearingSystem;
@@ -42,7 +43,7 @@ public class PairingTests
         var provider = app.Get<IHearingSystemProvider>();
         Assert.Same(result.HearingSystem, provider.BleHearingSystem);
         Assert.True(provider.IsBinaural);
-        Assert.Equal(PairingType.BleBi, app.Phone.PairingType);
+        Assert.Equal(PairingType.BleBi, app.Get<IFoundationConfigurationManager>().PairingType);
         var stored = await app.Get<IHearingSystemPersistenceService>().GetStoredIds();
         Assert.Equal((left.Radio.Id, right.Radio.Id), (stored[Side.Left], stored[Side.Right]));
 
@@ -50,7 +51,7 @@ public class PairingTests
 
         Assert.Null(provider.BleHearingSystem);
         Assert.False(result.HearingSystem.IsSelected);
-        Assert.Equal(PairingType.None, app.Phone.PairingType);
+        Assert.Equal(PairingType.None, app.Get<IFoundationConfigurationManager>().PairingType);
         Assert.Empty(await app.Get<IHearingSystemPersistenceService>().GetStoredIds());
     }
 
@@ -64,7 +65,7 @@ public class PairingTests
         Assert.False(await app.Get<IPairingFacade>().PairAsync(result, default));
 
         Assert.Null(app.Get<IHearingSystemProvider>().BleHearingSystem);
-        Assert.Equal(PairingType.None, app.Phone.PairingType);
+        Assert.Equal(PairingType.None, app.Get<IFoundationConfigurationManager>().PairingType);
         Assert.Empty(await app.Get<IHearingSystemPersistenceService>().GetStoredIds());
     }
 }

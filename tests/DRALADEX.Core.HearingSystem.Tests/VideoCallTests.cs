@@ -26,7 +26,9 @@ public class VideoCallTests
         var context = app.Get<ILiveSwitchContext>();
         // The call as the incoming-call preparation sets it up with the session of the push.
         var adapter = app.Get<ILiveSwitchAdapter>();
-        adapter.CreateClient(new LiveSwitchCallArgs { SessionId = "7", Name = "Audiologist", GatewayUrl = new Uri("https://127.0.0.1/sync"), ApplicationId = "app", CallType = CallType.Video });
+        // The call's token names its channel on the media server.
+        adapter.SetToken(Guid.NewGuid().ToString("N"));
+        adapter.CreateClient(new LiveSwitchCallArgs { SessionId = "7", Name = "Audiologist", GatewayUrl = new Uri("https://localhost/sync"), ApplicationId = "app", CallType = CallType.Video });
         adapter.RegisterClient();
 
         var strategy = app.Get<IVideoCallContext>().VideoCallStrategy;
