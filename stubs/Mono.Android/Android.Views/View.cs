@@ -1,14 +1,14 @@
 // Stand-in for Android.Views.View (Android host API): a view with its id and its app's resources; no view tree is drawn here.
 namespace Android.Views
 {
-    public class View : Java.Lang.Object
+    public partial class View : Java.Lang.Object
     {
         public int Id { get; set; }
 
         public Android.Content.Res.Resources Resources { get; } = new();
 
-        /// <summary>A view without children finds only itself.</summary>
-        public View FindViewById(int id) => Id == id ? this : null;
+        /// <summary>A view finds itself or, in a view group, one of its descendants.</summary>
+        public View FindViewById(int id) => Id == id ? this : (this as ViewGroup)?.FindInChildren(id);
 
         public T FindViewById<T>(int id) where T : View => FindViewById(id) as T;
 
