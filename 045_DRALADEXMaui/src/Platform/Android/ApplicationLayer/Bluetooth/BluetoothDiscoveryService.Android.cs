@@ -24,7 +24,6 @@ using DRALADEX.Maui.ApplicationLayer.Uitilities;
 using Microsoft.Maui.ApplicationModel;
 using Android.App;
 using PermissionStatus = Microsoft.Maui.ApplicationModel.PermissionStatus;
-using AppCenterTracker = RENBEVIA.Foundation.Logger.AppCenterTracker;
 using IPermissionViewModelUtility = DRALADEX.Core.ViewModels.Permission.IPermissionViewModelUtility;
 using Log = RENBEVIA.Foundation.Logger.Log;
 
