@@ -698,7 +698,7 @@ namespace DRALADEX.Maui
             serviceCollection.AddSingleton<IColors, DRALADEX.Core.Views.Utilities.Colors>();
             serviceCollection.AddSingleton<Core.Services.Managers.Authentication>();
             serviceCollection.AddSingleton<IDeviceOsVersionService, DeviceOsVersionService>();
-            serviceCollection.AddSingleton<IPopupNavigationService, PopupNavigationService>();
+            serviceCollection.AddSingleton<IPopupNavigationService, Component.Core.MAUI.Services.PopupNavigationService>();
             serviceCollection.AddSingleton<ILocalNotificationService, Component.Core.MAUI.Services.PluginLocalNotificationService>();
             serviceCollection.AddSingleton<INotificationHelper, NotificationHelper>();
             serviceCollection.AddSingleton<IBleConnectionStateProvider, BleConnectionStateProvider>();
@@ -729,7 +729,7 @@ namespace DRALADEX.Maui
             serviceCollection.AddSingleton<IConnectionCancellationTokenService, ConnectionCancellationTokenService>();
             serviceCollection.AddSingleton<ISetupSelectionService, SetupSelectionService>();
             serviceCollection.AddSingleton<IIsieNotificationService, IsieNotificationService>();
-            serviceCollection.AddSingleton<IConnectionStateProvider, ConnectionStateProvider>();
+            serviceCollection.AddSingleton<IConnectionStateProvider, Component.HaDataProvider.Services.ConnectionStateProvider>();
             serviceCollection.AddSingleton<IConfigurationFacade, ConfigurationFacade>();
             serviceCollection.AddSingleton<IPairingSetupService, PairingSetupService>();
             serviceCollection.AddSingleton<IHearingSystemStorageService, HearingSystemStorageService>();
@@ -778,7 +778,7 @@ namespace DRALADEX.Maui
 
             serviceCollection.AddSingleton<ITelecareConnectionManager, TelecareConnectionManager>();
             serviceCollection.AddSingleton<ITelecareConnectionNavigationService, TelecareConnectionNavigationService>();
-            serviceCollection.AddSingleton<IConfigurationService, ConfigurationService>();
+            serviceCollection.AddSingleton<IConfigurationService, Component.Core.MAUI.Services.ConfigurationService>();
             serviceCollection.AddSingleton<IDraladexUseCaseApiService, DraladexUseCaseApiService>();
             serviceCollection.AddSingleton<IPracticeInfoRemoteDataManager, PracticeInfoRemoteDataManager>();
             serviceCollection.AddSingleton<IPracticeInfoRepository, PracticeInfoRepository>();
@@ -794,7 +794,7 @@ namespace DRALADEX.Maui
 
             serviceCollection.AddTransient<IWearingTimeManager, WearingTimeManager>();
             serviceCollection.AddTransient<ITokenInformationService, TokenInformationService>();
-            serviceCollection.AddSingleton<IBackendUrlService, BackendUrlService>();
+            serviceCollection.AddSingleton<Component.Telecare.Chat.Services.IBackendUrlService, BackendUrlService>();
             serviceCollection.AddSingleton<IPushNotificationService, PushNotificationService>();
 
             serviceCollection.AddSingleton<ITrackingService, TrackingService>();
@@ -836,9 +836,9 @@ namespace DRALADEX.Maui
             serviceCollection.AddSingleton<DraladexUseCaseApiBasicTokenProvider>();
             serviceCollection.AddSingleton<TelecareAuthenticationTokenProvider>();
             serviceCollection.AddSingleton<IAuthenticationService, Component.Core.Services.AuthenticationService>();
-            serviceCollection.AddSingleton<Component.Contracts.IBrandingService, DRALADEX.Core.Components.Contracts.Services.BrandingService>();
+            serviceCollection.AddSingleton<Component.Branding.Abstractions.IBrandingService, DRALADEX.Core.Components.Contracts.Services.BrandingService>();
             // Routes Microsoft.Extensions.Logging output into the foundation logger.
-            serviceCollection.AddSingleton<Microsoft.Extensions.Logging.ILoggerProvider, FoundationLogProvider>();
+            serviceCollection.AddSingleton<Microsoft.Extensions.Logging.ILoggerProvider, RENBEVIA.Foundation.Logger.Providers.RENBEVIALoggerProvider>();
 
             serviceCollection.AddSingleton<IMetaDataService, MetaDataService>();
             serviceCollection.AddSingleton<Component.Contracts.IDataTrackingService, DRALADEX.Core.Components.Contracts.Services.DataTrackingService>();

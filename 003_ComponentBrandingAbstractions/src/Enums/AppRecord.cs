@@ -54,5 +54,20 @@ namespace Component.Branding.Abstractions.Enums
         ///  Orion Record.
         /// </summary>
         Orion = 09,
+
+        /// <summary>
+        ///  HearAsService Record.
+        /// </summary>
+        HearAsService = 10,
+
+        /// <summary>
+        ///  ReSound Record.
+        /// </summary>
+        ReSound = 11,
+
+        /// <summary>
+        ///  PHD Record.
+        /// </summary>
+        PHD = 12,
     }
 }

@@ -11,6 +11,7 @@ namespace RENBEVIA.Foundation.Audio.Abstractions.Models
         NotDefined = -1,
         Low,
         Medium,
-        High
+        High,
+        VeryHigh
     }
 }

@@ -13,6 +13,11 @@ namespace RENBEVIA.Foundation.Audio.Abstractions.Models
         /// <summary>
         /// Ringing Stream
         /// </summary>
-        Ring
+        Ring,
+
+        /// <summary>
+        /// Music Stream, the media stream under its Android name
+        /// </summary>
+        Music = Media
     }
 }

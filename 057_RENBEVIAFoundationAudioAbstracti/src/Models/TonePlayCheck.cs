@@ -18,5 +18,8 @@ namespace RENBEVIA.Foundation.Audio.Abstractions.Models
         HeadsetConnected = 4, // play only HeadSet is connected checks
         CallInProgress = 8,  // play only Call in progress checks
         DoNotDisturb = 16,    // play only Do Not Disturb mode checks
+        BluetoothAdapter = 32, // play only Bluetooth adapter checks
+        AudioStream = 64,     // play only audio stream checks
+        BrandVolume = 128,    // play only brand volume checks
     }
 }

@@ -3,7 +3,7 @@ using Org.BouncyCastle.Security;
 
 namespace RENBEVIA.Foundation.Logger.Droid
 {
-    internal class CryptoBase
+    public class CryptoBase
     {
         internal readonly string PassKey;
         internal readonly SecureRandom RandomValue;

@@ -10,12 +10,12 @@ using Org.BouncyCastle.OpenSsl;
 
 namespace RENBEVIA.Foundation.Logger.Droid
 {
-    internal interface ICryptoEncoder
+    public interface ICryptoEncoder
     {
         string Encrypt(string text);
     }
 
-    internal class CryptoEncoder : CryptoBase, ICryptoEncoder
+    public class CryptoEncoder : CryptoBase, ICryptoEncoder
     {
         public CryptoEncoder(string passKey)
             : base(passKey)

@@ -6,6 +6,14 @@ namespace Component.AudioVideoCall.Core.Models
     public enum CallState
     {
         Ended,
-        Rejected
+        Rejected,
+        // The incoming-call screens' states, signalled and tracked under these names.
+        InProgress,
+        Missed,
+        Left,
+        CallLeft,
+        Timedout,
+        CallTimedOut,
+        CALL_STATE_LOCAL_REJECTED
     }
 }

@@ -8,6 +8,11 @@ namespace Component.AudioVideoCall.Core.Models
         public const string Left = "Left";
         public const string Right = "Right";
         public const string Ok = "Ok";
+        public const string Accept = "Accept";
+        public const string Decline = "Decline";
+        public const string AppName = "AppName";
+        public const string VideoCall_PushMessage = "VideoCall_PushMessage";
+        public const string AudioCall_PushMessage = "AudioCall_PushMessage";
         public const string RemoteFitting_OnGoing = "RemoteFitting_OnGoing";
         public const string RemoteFitting_TryingToReconnect = "RemoteFitting_TryingToReconnect";
         public const string RemoteFitting_ReconnectFailed_NoInternet_Title = "RemoteFitting_ReconnectFailed_NoInternet_Title";
