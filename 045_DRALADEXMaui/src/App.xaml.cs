@@ -161,7 +161,7 @@ namespace DRALADEX.Maui
                 BrandInfo brandInfo = await brandingService.GetBrandInfo();
                 if (isTelecareEnabled || brandInfo.BrandDisplayName == defaultPrivateLabelBrand)
                 {
-                    BasicLocator.CurrentBasic.Resolve<INotificationPermissionManager>().RequestNotificationPermission();
+                    BasicLocator.CurrentBasic.Resolve<DRALADEX.Core.Services.Permission.INotificationPermissionService>().RequestNotificationPermission();
                 }
             }
         }

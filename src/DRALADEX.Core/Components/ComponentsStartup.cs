@@ -32,6 +32,7 @@ namespace DRALADEX.Core.Components
             services.AddSingleton<IApplicationLifecycle>(sp => sp.GetRequiredService<ApplicationLifecycle>());
             services.AddSingleton<Component.Branding.Abstractions.IBrandingService, BrandingService>();
             services.AddSingleton<ICultureInfoService, CultureInfoService>();
+            services.AddSingleton<IAppRatingService, AppRatingService>();
 
             Component.Consent.Maui.Startup.ConfigureServices(services);
             Component.DigitalAssistant.MAUI.Startup.ConfigureServices(services);

@@ -34,5 +34,7 @@ namespace DRALADEX.Core.Interfaces.Services
         string ModelNameRight { get; set; }
 
         string ManufacturerName { get; set; }
+
+        string PlatformString { get; }
     }
 }

@@ -1,11 +1,12 @@
 using System.Collections.Generic;
+using Component.AudioVideoCall.Core.Models;
 using Component.AudioVideoCall.Services.VideoCall;
 using RENBEVIA.Foundation.Logger;
 
 namespace DRALADEX.Core.Services.VideoCall
 {
     /// <summary>
-    /// Tracks the user muting the microphone or the camera during a call.
+    /// Tracks the user muting the microphone or the camera during a call, and how an incoming call ended.
     /// </summary>
     public class VideoCallDataTrackingService : IVideoCallDataTrackingService
     {
@@ -24,6 +25,16 @@ namespace DRALADEX.Core.Services.VideoCall
         public void TrackVideoState(bool isVideoMuted)
         {
             _appCenterTracker.TrackEvents("VideoCall", new Dictionary<string, string> { ["VideoMuted"] = isVideoMuted.ToString() });
+        }
+
+        public void TrackIncomingCall(CallType callType, CallState callState, string callOrigin)
+        {
+            _appCenterTracker.TrackEvents("IncomingCall", new Dictionary<string, string>
+            {
+                ["CallType"] = callType.ToString(),
+                ["CallState"] = callState.ToString(),
+                ["CallOrigin"] = callOrigin
+            });
         }
     }
 }

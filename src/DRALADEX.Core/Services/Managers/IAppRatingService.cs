@@ -1,0 +1,9 @@
+namespace DRALADEX.Core.Services.Managers
+{
+    /// <summary>
+    /// The app's rating service; the app resolves it at start.
+    /// </summary>
+    public interface IAppRatingService
+    {
+    }
+}
