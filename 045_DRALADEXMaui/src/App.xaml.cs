@@ -56,6 +56,8 @@ namespace DRALADEX.Maui
 
         public static IContainer Container { get; set; }
 
+        public static IServiceProvider ServicesProvider { get; set; }
+
         /// <summary>
         /// Builds the app in a fixed order: the static Container must be assigned before
         /// construction, and the resource dictionary is registered before component setup so

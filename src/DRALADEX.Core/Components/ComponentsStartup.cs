@@ -33,6 +33,7 @@ namespace DRALADEX.Core.Components
             services.AddSingleton<Component.Branding.Abstractions.IBrandingService, BrandingService>();
             services.AddSingleton<ICultureInfoService, CultureInfoService>();
             services.AddSingleton<IAppRatingService, AppRatingService>();
+            services.AddSingleton<ILifecycleTracker, LifecycleTracker>();
 
             Component.Consent.Maui.Startup.ConfigureServices(services);
             Component.DigitalAssistant.MAUI.Startup.ConfigureServices(services);
