@@ -93,6 +93,7 @@ namespace Component.Branding.Brands.Enums
         LanguageSearchBarBackgroundColor,
         DialogAndPopupColor,
         CountryPickerTextColor,
-        BrandWelcomeTextColor
+        BrandWelcomeTextColor,
+        PrimaryColorOnline
     }
 }

@@ -18,6 +18,11 @@ namespace RENBEVIA.Foundation.Audio.Abstractions.Models
         /// <summary>
         /// Music Stream, the media stream under its Android name
         /// </summary>
-        Music = Media
+        Music = Media,
+
+        /// <summary>
+        /// Ringer Stream, the ringing stream under its Android name
+        /// </summary>
+        Ringer = Ring
     }
 }

@@ -7,7 +7,7 @@ namespace DRALADEX.Core.Services.Utilities
     /// </summary>
     public interface ITimerService
     {
-        void Execute(int milliseconds, Action action);
+        void Execute(long milliseconds, Action action);
 
         void Stop();
     }

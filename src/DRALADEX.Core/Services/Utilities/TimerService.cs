@@ -8,7 +8,7 @@ namespace DRALADEX.Core.Services.Utilities
         private readonly object _lock = new();
         private Timer _timer;
 
-        public void Execute(int milliseconds, Action action)
+        public void Execute(long milliseconds, Action action)
         {
             lock (_lock)
             {
