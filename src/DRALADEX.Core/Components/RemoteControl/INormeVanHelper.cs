@@ -1,0 +1,6 @@
+namespace DRALADEX.Core.Components.RemoteControl
+{
+    public interface INormeVanHelper
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DRALADEX.Core.Components.RemoteControl
+{
+    public class NormeVanHelper : INormeVanHelper
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DRALADEX.Core.Services.Backend
+{
+    public interface IDraladexUseCaseApiService
+    {
+    }
+}

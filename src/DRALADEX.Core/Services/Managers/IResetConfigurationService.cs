@@ -1,0 +1,6 @@
+namespace DRALADEX.Core.Services.Managers
+{
+    public interface IResetConfigurationService
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DRALADEX.Core.Services.Notifications
+{
+    public class IsieNotificationService : IIsieNotificationService
+    {
+    }
+}

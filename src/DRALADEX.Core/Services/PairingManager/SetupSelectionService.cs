@@ -1,0 +1,6 @@
+namespace DRALADEX.Core.Services.PairingManager
+{
+    public class SetupSelectionService : ISetupSelectionService
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DRALADEX.Core.Services.Prepare
+{
+    public interface IHearingAidsService
+    {
+    }
+}

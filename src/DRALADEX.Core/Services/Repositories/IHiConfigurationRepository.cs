@@ -1,0 +1,6 @@
+namespace DRALADEX.Core.Services.Repositories
+{
+    public interface IHiConfigurationRepository
+    {
+    }
+}

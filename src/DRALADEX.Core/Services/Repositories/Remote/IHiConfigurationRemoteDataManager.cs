@@ -1,0 +1,6 @@
+namespace DRALADEX.Core.Services.Repositories.Remote
+{
+    public interface IHiConfigurationRemoteDataManager
+    {
+    }
+}
