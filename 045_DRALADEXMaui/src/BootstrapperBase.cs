@@ -457,7 +457,7 @@ namespace DRALADEX.Maui
 
         private static void RegisterDataSenderClasses(IServiceCollection serviceCollection)
         {
-            serviceCollection.AddSingleton<IStorageService, DataSenderDBStorageService>();
+            serviceCollection.AddSingleton<IStorageService, DataSenderDbStorageService>();
             serviceCollection.AddSingleton<IDataSenderConstraintValidator, DataSenderConstraintValidator>();
         }
 
@@ -841,9 +841,9 @@ namespace DRALADEX.Maui
             serviceCollection.AddSingleton<Microsoft.Extensions.Logging.ILoggerProvider, RENBEVIA.Foundation.Logger.Providers.RENBEVIALoggerProvider>();
 
             serviceCollection.AddSingleton<IMetaDataService, MetaDataService>();
-            serviceCollection.AddSingleton<Component.Contracts.IDataTrackingService, DRALADEX.Core.Components.Contracts.Services.DataTrackingService>();
+            serviceCollection.AddSingleton<Component.Contracts.IDataTrackingService, Component.DataCollection.Services.DataTrackingService>();
             serviceCollection.AddSingleton<Component.Contracts.ICultureInfoService, DRALADEX.Core.Components.Contracts.Services.CultureInfoService>();
-            serviceCollection.AddSingleton<Component.Contracts.ILocalizationService, Localization.LocalizationService>();
+            serviceCollection.AddSingleton<Component.Contracts.ILocalizationService, DRALADEX.Core.Services.Localization.LocalizationService>();
 
             serviceCollection.AddSingleton<IProgramMapperFactory, ProgramMapperFactory>();
             serviceCollection.AddSingleton<IHiPlatformService, HiPlatformService>();

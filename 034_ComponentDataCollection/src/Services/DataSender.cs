@@ -7,7 +7,7 @@ using Newtonsoft.Json;
 
 namespace Component.DataCollection.Services;
 
-internal class DataSender : IDataSender, ILogEvents
+public class DataSender : IDataSender, ILogEvents
 {
     /// <summary>
     /// Shared by every instance; replacing it through UseHttpClient affects all senders at once.

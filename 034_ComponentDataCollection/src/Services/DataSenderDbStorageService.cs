@@ -4,7 +4,7 @@ using Component.DataCollection.Models;
 
 namespace Component.DataCollection.Services;
 
-internal class DataSenderDbStorageService : IStorageService
+public class DataSenderDbStorageService : IStorageService
 {
     private readonly IRepository _repository;
     /// <summary>

@@ -9,7 +9,7 @@ namespace Component.DataCollection.Services;
 /// Stores each tracked event locally and triggers a batch send when the interval has elapsed or
 /// sending is forced.
 /// </summary>
-internal class DataTrackingService : IDataTrackingService, ILogEvents, IDisposable
+public class DataTrackingService : IDataTrackingService, ILogEvents, IDisposable
 {
     private readonly IDeferredDataSender _deferredDataSender;
     private readonly IStorageService _storageService;

@@ -6,7 +6,7 @@ using Component.DataCollection.Models;
 
 namespace Component.DataCollection.Services;
 
-internal sealed class DeferredDataSender : IDeferredDataSender, ILogEvents, IDisposable
+public sealed class DeferredDataSender : IDeferredDataSender, ILogEvents, IDisposable
 {
     private readonly object _processingLock = new();
     private readonly IStorageService _storage;
