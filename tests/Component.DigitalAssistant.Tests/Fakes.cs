@@ -38,9 +38,10 @@ namespace Component.DigitalAssistant.Tests;
 
 /// <summary>
 /// The assistant as the app starts it: 011 Startup.InitAppRecord, ConfigureServices (which calls
-/// 009's), the brand's chat handler as the app's bootstrapper registers it, then Configure. The
-/// backend is a local HTTP listener, the hearing aids a fake 059 hearing system, and the app's host
-/// services (Core, consent, phone) are substitutes.
+/// 009's), the brand's chat handler as the app's bootstrapper registers it, then Configure, with 008's
+/// navigation, popups and configuration and 014's connection state. The backend is a local HTTP
+/// listener, the hearing aids a fake 059 hearing system, and the app's host services (Core, consent,
+/// phone) are substitutes.
 /// </summary>
 internal sealed class DaApp : IDisposable
 {
@@ -51,19 +52,18 @@ internal sealed class DaApp : IDisposable
     public readonly List<ManualTimer> Timers = new();
     public readonly LocalNotificationCenter Notifications = new();
     public readonly IInternetConnectivityWatchdog Internet = Substitute.For<IInternetConnectivityWatchdog>();
-    public readonly INavigationService Navigation = Substitute.For<INavigationService>();
-    public readonly IPopupNavigationService Popups = Substitute.For<IPopupNavigationService>();
     public readonly IDigitalAssistantClientAdapter Client = Substitute.For<IDigitalAssistantClientAdapter>();
     public readonly IFeatureTrackingService Tracking = Substitute.For<IFeatureTrackingService>();
     public readonly IConsentService Consent = Substitute.For<IConsentService>();
     public readonly IBrandingService Branding = Substitute.For<IBrandingService>();
     public readonly IPairingTypeService Pairing = Substitute.For<IPairingTypeService>();
-    public readonly IConnectionStateProvider Connection = Substitute.For<IConnectionStateProvider>();
     public readonly ServiceProvider Services;
 
     public DaApp(AppRecord appRecord = AppRecord.Brivivia, bool wizard = false)
     {
         DispatcherProvider.SetCurrent(new InlineDispatcher());
+        foreach (var popup in Mopups.Services.MopupService.Instance.PopupStack.ToList())
+            Mopups.Services.MopupService.Instance.RemovePageAsync(popup);
         Internet.IsInternetConnected().Returns(true);
         Branding.GetFeatureStatus(Arg.Any<string>()).Returns(Component.Branding.Abstractions.Enums.FeatureStatus.Enabled);
         Client.Language.Returns("en");
@@ -91,16 +91,20 @@ internal sealed class DaApp : IDisposable
         services.AddSingleton(new SQLiteConnection(":memory:"));
         services.AddSingleton<IConfigurationService>(new ConfigurationService(new InMemoryPreferences()));
         services.AddSingleton<IViewRepository>(sp => new ViewRepository(sp));
+        services.AddSingleton<INavigationService, NavigationService>();
+        services.AddSingleton<IPopupNavigationService, PopupNavigationService>();
         services.AddSingleton<HearingSystemProvider>();
         services.AddSingleton<IBleHearingSystemProvider>(sp => sp.GetRequiredService<HearingSystemProvider>());
         services.AddSingleton<IDateTimeProvider, DateTimeProvider>();
+        // The connection state as 014's Startup registers it for the app (039 → 015 → 014 in 045's ComponentsStartup).
+        services.AddSingleton<IConnectionStateProvider, Component.HaDataProvider.Services.ConnectionStateProvider>();
         services.AddSingleton<ITaskService, TaskService>();
         services.AddSingleton<INotificationService>(Notifications);
         services.AddSingleton<ILocalNotificationService, PluginLocalNotificationService>();
         services.AddSingleton<IInternalDataCollection>(InternalEvents);
         services.AddSingleton(timers).AddSingleton(ui).AddSingleton(localization).AddSingleton(authentication).AddSingleton(version)
-            .AddSingleton(Internet).AddSingleton(Navigation).AddSingleton(Popups).AddSingleton(Client).AddSingleton(Tracking)
-            .AddSingleton(Consent).AddSingleton(Branding).AddSingleton(Pairing).AddSingleton(Connection)
+            .AddSingleton(Internet).AddSingleton(Client).AddSingleton(Tracking)
+            .AddSingleton(Consent).AddSingleton(Branding).AddSingleton(Pairing)
             .AddSingleton(Substitute.For<IConsentTextService>()).AddSingleton(Substitute.For<IConsentManagementService>())
             .AddSingleton(Substitute.For<IDialogService>()).AddSingleton(Substitute.For<IFittingCountryService>())
             .AddSingleton(Substitute.For<IDigitalAssistantNavigator>()).AddSingleton(Substitute.For<IColorRepository>())
@@ -109,7 +113,7 @@ internal sealed class DaApp : IDisposable
         Get<HearingSystemProvider>().BleHearingSystem = Aids.HearingSystem;
         // The app's resources are the dictionary the assistant's Configure merges its resources into,
         // and the consent component's views share the app's container.
-        _ = new Application { Resources = Get<ResourceDictionary>() };
+        _ = new Application { Resources = Get<ResourceDictionary>(), MainPage = new NavigationPage(new ContentPage()) };
         Component.Consent.Maui.Startup.ServiceProvider = Services;
         MAUI.Startup.Configure(Services);
     }
@@ -117,6 +121,16 @@ internal sealed class DaApp : IDisposable
     public T Get<T>() where T : notnull => Services.GetRequiredService<T>();
 
     public IConfigurationService Config => Get<IConfigurationService>();
+
+    /// <summary>The pages the app's navigation shows above its first page.</summary>
+    public static IReadOnlyList<Page> Pages => Application.Current!.MainPage!.Navigation.NavigationStack.Skip(1).ToList();
+
+    /// <summary>The page on top, once one of type T is there.</summary>
+    public static async Task<T> Top<T>() where T : Page
+    {
+        await Eventually(() => Pages.LastOrDefault() is T);
+        return (T)Pages[^1];
+    }
 
     /// <summary>The chat as the user reads it: texts and offered choices, grouped ones included.</summary>
     public List<string> Texts() => Get<IChatContentHandler>().ChatElementsInHistory
@@ -262,16 +276,6 @@ internal sealed class InternalEvents : IInternalDataCollection
     public void Add(string eventType, TimeSpan ago) => Events.Add(new InternalDataCollectionEvent { EventType = eventType, TimeStampUtc = DateTime.UtcNow - ago });
 }
 
-internal sealed class InMemoryPreferences : IPreferences
-{
-    private readonly ConcurrentDictionary<string, object?> _values = new();
-    public bool ContainsKey(string key, string? sharedName = null) => _values.ContainsKey(key);
-    public void Remove(string key, string? sharedName = null) => _values.TryRemove(key, out _);
-    public void Clear(string? sharedName = null) => _values.Clear();
-    public void Set<T>(string key, T value, string? sharedName = null) => _values[key] = value;
-    public T Get<T>(string key, T defaultValue, string? sharedName = null) => _values.TryGetValue(key, out var v) ? (T)v! : defaultValue;
-}
-
 internal sealed class ManualTimer : ITimer
 {
     public event ElapsedEventHandler? Elapsed;
@@ -281,13 +285,4 @@ internal sealed class ManualTimer : ITimer
     public void Start() => Enabled = true;
     public void Stop() => Enabled = false;
     public void Fire() => Elapsed?.Invoke(this, null!);
-}
-
-internal sealed class InlineDispatcher : IDispatcher, IDispatcherProvider
-{
-    public bool IsDispatchRequired => false;
-    public bool Dispatch(Action action) { action(); return true; }
-    public bool DispatchDelayed(TimeSpan delay, Action action) { Task.Delay(delay).ContinueWith(_ => action()); return true; }
-    public IDispatcherTimer CreateTimer() => throw new NotSupportedException();
-    public IDispatcher? GetForCurrentThread() => this;
 }
