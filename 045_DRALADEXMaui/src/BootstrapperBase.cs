@@ -766,8 +766,8 @@ namespace DRALADEX.Maui
             serviceCollection.AddTransient<BatteryControlCenterItem>();
             serviceCollection.AddSingleton<IForegroundServiceControl, ForegroundServiceControl>();
 
-            serviceCollection.AddSingleton<IHearingLessonDetailLocalDataManager, HearingLessonDetailLocalDataManager>();
-            serviceCollection.AddSingleton<IDailySatisfactionLocalDataManager, DailySatisfactionLocalDataManager>();
+            serviceCollection.AddSingleton<Component.Telecare.Lessons.Services.Interfaces.IHearingLessonDetailLocalDataManager, Component.Telecare.Lessons.Services.HearingLessonDetailLocalDataManager>();
+            serviceCollection.AddSingleton<IDailySatisfactionLocalDataManager, Component.Telecare.DailySatisfaction.Services.DailySatisfactionLocalDataManager>();
             serviceCollection.AddSingleton<IHiConfigurationRepository, HiConfigurationRepository>();
             serviceCollection.AddSingleton<IHearingProductDataRawLocalDataManager, HearingProductDataRawLocalDataManager>();
 
@@ -811,7 +811,7 @@ namespace DRALADEX.Maui
             serviceCollection.AddSingleton<ISendLogFeature, SendLogFeature>();
             serviceCollection.AddSingleton<IAttachmentCreator, ZipFileAttachmentCreator>();
 
-            serviceCollection.AddSingleton<IChatLocalDataManager, ChatLocalDataManger>();
+            serviceCollection.AddSingleton<IChatLocalDataManager, ChatLocalDataManager>();
             serviceCollection.AddSingleton<IDbUpdateService, DbUpdateService>();
             serviceCollection.AddSingleton<ITableFactory, TableFactory>();
             serviceCollection.AddSingleton<ConfigurationTable>();
