@@ -1,0 +1,6 @@
+namespace DRALADEX.Core.Services.ConsentActivationProvider
+{
+    public class TelecareActivationProvider
+    {
+    }
+}

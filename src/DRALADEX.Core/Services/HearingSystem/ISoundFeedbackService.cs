@@ -1,0 +1,6 @@
+namespace DRALADEX.Core.Services.HearingSystem
+{
+    public interface ISoundFeedbackService
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DRALADEX.Core.Services.Repositories.Local
+{
+    public class HearingProductDataRawLocalDataManager : IHearingProductDataRawLocalDataManager
+    {
+    }
+}
