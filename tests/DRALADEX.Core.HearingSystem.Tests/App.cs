@@ -110,6 +110,11 @@ internal sealed class Phone : IPreferences, IFoundationConfigurationManager, INa
     public Task PopToRootAsync() => Task.CompletedTask;
     private readonly ConcurrentDictionary<string, object?> _values = new();
     public PairingType PairingType { get; set; }
+    public string AppVersion { get; set; }
+    public string DatabaseVersion { get; set; }
+    public Component.Branding.Abstractions.Enums.EnumBrand AppBrand { get; set; }
+    public DRALADEX.Core.MobilePlatform AppPlatform { get; set; }
+    public DRALADEX.Core.EnumTypes.Languages Language { get; set; }
     public bool ContainsKey(string key, string? sharedName = null) => _values.ContainsKey(key);
     public void Remove(string key, string? sharedName = null) => _values.TryRemove(key, out _);
     public void Clear(string? sharedName = null) => _values.Clear();
