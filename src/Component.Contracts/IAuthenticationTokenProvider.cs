@@ -1,3 +1,5 @@
+using Component.Contracts.Models;
+
 namespace Component.Contracts
 {
     /// <summary>
@@ -5,5 +7,6 @@ namespace Component.Contracts
     /// </summary>
     public interface IAuthenticationTokenProvider
     {
+        Task<AuthenticationToken> GetToken(bool forceRefresh);
     }
 }

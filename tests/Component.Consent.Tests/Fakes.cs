@@ -99,6 +99,7 @@ internal sealed class Host : ILocalizationService, IAuthenticationService, IAppl
     public string GetLocalizedStringByExplicitCultureInfo(CultureInfo cultureInfo, string key) => $"{key}@{cultureInfo.TwoLetterISOLanguageName}";
 
     public Task<AuthenticationToken> GetToken(string authScope, bool forceRefresh = false) => Task.FromResult(new AuthenticationToken { AuthType = authScope, Token = Token! });
+    public void RegisterTokenProvider<TProvider>(string authScope) where TProvider : IAuthenticationTokenProvider { }
     public Version CurrentVersion => new(1, 2, 3);
 
     public Task<Color> GetColor(string colorName) => Task.FromResult(Color.Black);

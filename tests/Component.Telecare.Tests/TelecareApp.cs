@@ -197,6 +197,7 @@ internal sealed class Host : IUiThreadService, ILocalizationService, IAuthentica
     public string GetLocalizedString(string key, params object[] formatArguments) => key;
     public string GetLocalizedStringByExplicitCultureInfo(CultureInfo cultureInfo, string key) => key;
     public Task<AuthenticationToken> GetToken(string authScope, bool forceRefresh = false) => Task.FromResult(new AuthenticationToken { AuthType = "Bearer", Token = authScope + "-token" });
+    public void RegisterTokenProvider<TProvider>(string authScope) where TProvider : IAuthenticationTokenProvider { }
 
     public string CorrelationId => "correlation";
     public string CorrelationContext => "context";

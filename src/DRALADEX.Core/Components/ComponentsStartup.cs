@@ -6,6 +6,8 @@ using Component.Core.MAUI.Wrappers.SecureStorageWrapper;
 using Component.Core.Services;
 using DRALADEX.Core.Components.Contracts.Services;
 using DRALADEX.Core.Services.Managers;
+using DRALADEX.Core.Services.Branding;
+using DRALADEX.Core.Views.OnBoarding;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace DRALADEX.Core.Components
@@ -31,6 +33,10 @@ namespace DRALADEX.Core.Components
             services.AddSingleton<ApplicationLifecycle>();
             services.AddSingleton<IApplicationLifecycle>(sp => sp.GetRequiredService<ApplicationLifecycle>());
             services.AddSingleton<Component.Branding.Abstractions.IBrandingService, BrandingService>();
+            services.AddSingleton<IColorRepository, ColorRepository>();
+            services.AddTransient<IntroductionView>();
+            services.AddTransient<GeneralOnBoardingView>();
+            services.AddTransient<TeleCareOnBoardingView>();
             services.AddSingleton<ICultureInfoService, CultureInfoService>();
             services.AddSingleton<IAppRatingService, AppRatingService>();
             services.AddSingleton<ILifecycleTracker, LifecycleTracker>();

@@ -11,5 +11,8 @@ namespace Component.AudioVideoCall.Core.Models
         public int CallMaxRegisterBackoff { get; set; }
         /// <summary>Drawable id of the app icon shown in notifications.</summary>
         public int AppIcon { get; set; }
+        /// <summary>The LiveSwitch gateway and application the call's client registers with.</summary>
+        public System.Uri GatewayUrl { get; set; }
+        public string ApplicationId { get; set; }
     }
 }

@@ -1,9 +1,11 @@
 using System;
+using System.Threading.Tasks;
+using Component.AudioVideoCall.Core.Models;
 
 namespace Component.AudioVideoCall.Services.VideoCall
 {
     /// <summary>
-    /// The app's texts and dialog box, as the call screens use them.
+    /// The app's texts and dialog box, and the caller's details, as the call screens use them.
     /// </summary>
     public interface IVideoCallAdapter
     {
@@ -11,5 +13,6 @@ namespace Component.AudioVideoCall.Services.VideoCall
         void ShowDialogBox(string title, string message, string okButtonText, string cancelButtonText, Action okAction);
         void CloseDialogBox();
         bool IsDialogBoxShown();
+        Task<HcpDetails> GetHcpDetailsAsync();
     }
 }

@@ -1,23 +1,28 @@
 using System;
+using Component.AudioVideoCall.Core.Models;
 using Component.AudioVideoCall.Services.VideoCall;
 using Component.Contracts;
+using Component.Telecare.Core.Abstractions;
 using RENBEVIA.Foundation.TaskExtension;
 
 namespace DRALADEX.Core.Services.VideoCall
 {
     /// <summary>
-    /// The call screen's texts and dialogs, from the app's localization and alerts.
+    /// The call screen's texts and dialogs, from the app's localization and alerts, and the caller's
+    /// details from the care professional's Telecare record.
     /// </summary>
     public class VideoCallAdapter : IVideoCallAdapter
     {
         private readonly ILocalizationService _localizationService;
         private readonly IAlertService _alertService;
+        private readonly IAudiologistRemoteDataManager _audiologistRemoteDataManager;
         private bool _isDialogBoxShown;
 
-        public VideoCallAdapter(ILocalizationService localizationService, IAlertService alertService)
+        public VideoCallAdapter(ILocalizationService localizationService, IAlertService alertService, IAudiologistRemoteDataManager audiologistRemoteDataManager)
         {
             _localizationService = localizationService;
             _alertService = alertService;
+            _audiologistRemoteDataManager = audiologistRemoteDataManager;
         }
 
         public string GetLocalizedString(string key, params string[] args)
@@ -50,6 +55,12 @@ namespace DRALADEX.Core.Services.VideoCall
         public bool IsDialogBoxShown()
         {
             return _isDialogBoxShown;
+        }
+
+        public async System.Threading.Tasks.Task<HcpDetails> GetHcpDetailsAsync()
+        {
+            var hcpInformation = (await _audiologistRemoteDataManager.Get()).HcpInformation;
+            return new HcpDetails { Name = hcpInformation?.HcpName, ImageEndpoint = hcpInformation?.ImageLink };
         }
     }
 }

@@ -1,0 +1,7 @@
+namespace DRALADEX.Core.Services.RemoteFitting
+{
+    public interface IRemoteFittingConfigurationUpdater
+    {
+        void RegisterForConfigurationChanges();
+    }
+}

@@ -1,0 +1,10 @@
+namespace DRALADEX.Core.Views.OnBoarding
+{
+    public partial class IntroductionView
+    {
+        public IntroductionView()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace DRALADEX.Core.Views.OnBoarding
+{
+    public partial class TeleCareOnBoardingView
+    {
+        public TeleCareOnBoardingView()
+        {
+            InitializeComponent();
+        }
+    }
+}
