@@ -24,13 +24,13 @@ namespace Component.Consent.Tests;
 /// The consent component as the app starts it: 007 Startup.ConfigureServices into the host's
 /// collection, the DryIoc container, 001 DataCollectionBase.Init, then 007 Startup.Configure.
 /// </summary>
-internal sealed class ConsentApp
+internal sealed class ConsentApp : IDisposable
 {
     public const string Upid = "0f8fad5b-d9cb-469f-a165-70867728950e";
 
     public InMemoryPreferences Preferences { get; } = new();
     public Internet Internet { get; } = new();
-    public Backend Backend { get; } = new();
+    public LocalBackend Backend { get; } = new();
     public Host Host { get; } = new();
     public Container Container { get; }
 
@@ -39,11 +39,14 @@ internal sealed class ConsentApp
         DispatcherProvider.SetCurrent(new InlineDispatcher());
         foreach (var popup in MopupService.Instance.PopupStack)
             MopupService.Instance.RemovePageAsync(popup);
-        // A process holds one default queue, which the first queued change of a fresh store is added to.
-        Constant.ConfigurationKeys.ConsentStatusTracker.DefaultValue.Clear();
         _ = new Application { MainPage = new NavigationPage(new ContentPage()) };
         var services = new ServiceCollection().AddLogging();
-        services.AddSingleton<IConfigurationService>(new ConfigurationService(Preferences));
+        var configuration = new ConfigurationService(Preferences);
+        configuration.SetConfiguration(Constant.ConfigurationKeys.BackendUrl, Backend.Url).Wait();
+        // A process holds one default queue, which the first queued change of a store without one is added to,
+        // also by an earlier test's sends still under way: this phone keeps its own.
+        configuration.SetConfiguration(Constant.ConfigurationKeys.ConsentStatusTracker, new()).Wait();
+        services.AddSingleton<IConfigurationService>(configuration);
         services.AddSingleton<IViewRepository>(sp => new ViewRepository(sp));
         services.AddSingleton<INavigationService, NavigationService>();
         services.AddSingleton<IPopupNavigationService, PopupNavigationService>();
@@ -57,7 +60,6 @@ internal sealed class ConsentApp
                      typeof(IAppCenterTracker), typeof(IDataTrackingService), typeof(ITimer) })
             services.AddSingleton(hostService, Host);
         Maui.Startup.ConfigureServices(services);
-        services.AddSingleton<IRestClientService>(Backend);
 
         Container = (Container)new Container(rules => rules.WithoutThrowOnRegisteringDisposableTransient()
                 .WithDefaultIfAlreadyRegistered(IfAlreadyRegistered.Replace)
@@ -68,6 +70,8 @@ internal sealed class ConsentApp
         DataCollectionBase.Init(new DryIocLocatorAdapter(Container));
         Maui.Startup.Configure(Container);
     }
+
+    public void Dispose() => Backend.Dispose();
 
     public T Get<T>() => (T)Container.GetService(typeof(T))!;
 
@@ -89,6 +93,13 @@ internal sealed class ConsentApp
 
     /// <summary>The page on top of the consent flow's own navigation stack.</summary>
     public static Page ConsentPage => ((NavigationPage)Application.Current!.MainPage!.Navigation.ModalStack[^1]).CurrentPage;
+
+    /// <summary>Waits until the consent flow shows a page whose view model is T; the backend answers on another thread.</summary>
+    public static async Task<T> Shown<T>()
+    {
+        await Eventually(() => Task.FromResult(Application.Current!.MainPage!.Navigation.ModalStack.Count > 0 && ConsentPage.BindingContext is T));
+        return (T)ConsentPage.BindingContext;
+    }
 
     public static object? Popup => MopupService.Instance.PopupStack.LastOrDefault()?.BindingContext;
 

@@ -11,9 +11,11 @@ using Component.Core.Navigation;
 namespace Component.Consent.Tests;
 
 /// <summary>006 through the consent pages of 007: asking the user, and what each answer stores.</summary>
-public class ConsentFlowTests
+public class ConsentFlowTests : IDisposable
 {
     private readonly ConsentApp _app = new();
+
+    public void Dispose() => _app.Dispose();
 
     [Fact]
     public async Task GeneralWelcomeContinueSavesTheCountryAcceptsAndRunsTheCallback()
@@ -86,7 +88,8 @@ public class ConsentFlowTests
         await _app.Consent.UpdateConsent("General", ConsentStatus.Consented);
         var request = _app.Consent.RequestDataCollectionConsentFromUser("General");
 
-        var page = Assert.IsType<DataCollectionConsentPageViewModel>(ConsentApp.ConsentPage.BindingContext);
+        var page = await ConsentApp.Shown<DataCollectionConsentPageViewModel>();
+        await ConsentApp.Eventually(() => Task.FromResult(page.LegalText != null));
         Assert.Equal(("RTApp collects", "General"), (page.LegalText, page.FeatureKey));
         Assert.Equal(["en"], page.Languages.Select(l => l.Name));
         await page.ConsentCommand.ExecuteAsync(null);
@@ -126,7 +129,7 @@ public class ConsentFlowTests
         await _app.Consent.UpdateConsent("Telecare", ConsentStatus.Consented);
         var request = _app.Consent.RequestDataCollectionConsentFromUser("Telecare");
 
-        var general = Assert.IsType<DataCollectionConsentPageViewModel>(ConsentApp.ConsentPage.BindingContext);
+        var general = await ConsentApp.Shown<DataCollectionConsentPageViewModel>();
         Assert.Equal(("General", "General_DataCollectionConsent_Title"), (general.FeatureKey, general.Title));
         await general.DeclineCommand.ExecuteAsync(null);
         await Assert.IsType<DataCollectionViewModel>(ConsentApp.ConsentPage.BindingContext).CloseCommand.ExecuteAsync(null);

@@ -4,10 +4,12 @@ using Apps.Component.DataCollection.Contracts;
 namespace Component.Consent.Tests;
 
 /// <summary>001: the unique patient id from the stored configuration, then the aids, then the Telecare backend.</summary>
-public class DataCollectionTests
+public class DataCollectionTests : IDisposable
 {
     private const string BackendUpid = "7c9e6679-7425-40de-944b-e07fc1f90ae7";
     private readonly ConsentApp _app = new();
+
+    public void Dispose() => _app.Dispose();
     private IDataCollectionAdapter Adapter => _app.Get<IDataCollectionAdapter>();
 
     [Fact]

@@ -1,18 +1,14 @@
 using System.Globalization;
-using System.Net;
 using System.Timers;
 using Component.Branding.Abstractions;
 using Component.Branding.Abstractions.ColorPalette;
 using Component.Branding.Abstractions.Enums;
 using Component.Branding.Abstractions.Models;
-using Component.Consent.Services;
 using Component.Contracts;
 using Component.Contracts.Models;
 using Component.DigitalAssistant.Abstractions;
 using Component.DigitalAssistant.Abstractions.Interfaces;
 using Component.HearingAidConnection.Abstractions;
-using Newtonsoft.Json;
-using Refit;
 using RENBEVIA.Foundation.Bluetooth.Abstractions;
 using RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
 using RENBEVIA.Foundation.DataCollection.Abstractions.Contracts;
@@ -22,7 +18,7 @@ using ITimer = Component.Contracts.ITimer;
 using Color = System.Drawing.Color;
 using FeatureStatus = Component.Branding.Abstractions.Enums.FeatureStatus;
 
-// The phone (key-value store, network, clock tick, UI thread), the hearing aids, the backend and the host app's
+// The phone (key-value store, network, clock tick, UI thread), the hearing aids, the backend (on 127.0.0.1) and the host app's
 // services that the consent component is handed.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
@@ -37,25 +33,6 @@ internal sealed class Internet : IInternetConnectivityWatchdog
     {
         Connected = connected;
         InternetConnectivityChanged?.Invoke(this, connected ? InternetConnectivityState.Connected : InternetConnectivityState.Disconnected);
-    }
-}
-
-/// <summary>The backend: answers by method and path, and keeps each request it got.</summary>
-internal sealed class Backend : HttpMessageHandler, IRestClientService
-{
-    public Dictionary<string, (HttpStatusCode Status, object? Body)> Answers { get; } = new();
-    public List<(string Request, string? Authorization, string? Body)> Requests { get; } = new();
-
-    public T CreateClient<T>() => RestService.For<T>(new HttpClient(this, false) { BaseAddress = new Uri("http://backend.test") },
-        new RefitSettings { ContentSerializer = new NewtonsoftJsonContentSerializer() });
-
-    protected override async Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
-    {
-        var body = request.Content == null ? null : await request.Content.ReadAsStringAsync(cancellationToken);
-        lock (Requests) Requests.Add(($"{request.Method} {request.RequestUri!.PathAndQuery}", request.Headers.Authorization?.ToString(), body));
-        return Answers.TryGetValue($"{request.Method} {request.RequestUri.AbsolutePath}", out var answer)
-            ? new HttpResponseMessage(answer.Status) { Content = new StringContent(JsonConvert.SerializeObject(answer.Body)), RequestMessage = request }
-            : new HttpResponseMessage(HttpStatusCode.NotFound) { RequestMessage = request };
     }
 }
 

@@ -14,9 +14,11 @@ using System.Globalization;
 namespace Component.Consent.Tests;
 
 /// <summary>006/007 from the app's settings: privacy management, a feature's consent switch, the legal texts.</summary>
-public class SettingsTests
+public class SettingsTests : IDisposable
 {
     private readonly ConsentApp _app = new();
+
+    public void Dispose() => _app.Dispose();
 
     private sealed class TelecareActivation : IFeatureActivationProvider
     {

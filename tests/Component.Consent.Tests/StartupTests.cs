@@ -8,9 +8,11 @@ using Component.Core.Navigation;
 namespace Component.Consent.Tests;
 
 /// <summary>007: the first-launch gate and the consent flow's own navigation.</summary>
-public class StartupTests
+public class StartupTests : IDisposable
 {
     private readonly ConsentApp _app = new();
+
+    public void Dispose() => _app.Dispose();
 
     [Fact]
     public async Task TheWelcomePageGatesTheLaunchUntilCountryAndGeneralConsentAreGiven()

@@ -8,14 +8,17 @@ using Component.Consent.Services;
 using Component.Consent.ViewModels;
 using Component.Contracts;
 using Component.Contracts.Models;
+using Newtonsoft.Json.Linq;
 
 namespace Component.Consent.Tests;
 
 /// <summary>006 in the background: backend sync, consent-gated tracking, the patient id behind a consent, text versions.</summary>
-public class SyncTests
+public class SyncTests : IDisposable
 {
     private const string OtherUpid = "3f2504e0-4f89-11d3-9a0c-0305e82c3301";
     private readonly ConsentApp _app = new();
+
+    public void Dispose() => _app.Dispose();
 
     private Task<List<ConsentStatusTrackerRequest>> Queue() => _app.Get<IConfigurationService>().GetConfiguration(ConfigurationKeys.ConsentStatusTracker);
 
@@ -35,10 +38,8 @@ public class SyncTests
 
         _app.Internet.Change(true);
         await ConsentApp.Eventually(async () => (await Queue()).Count == 0);
-        var post = Assert.Single(Posts);
-        Assert.Contains("\"ConsentStatus\":false", post);
-        Assert.Contains("\"Country\":\"DE\"", post);
-        Assert.Contains("\"Version\":\"2.0\"", post);
+        var post = JObject.Parse(Assert.Single(Posts)!);
+        Assert.Equal((false, "DE", "2.0"), ((bool)post["ConsentStatus"]!, (string?)post["Country"], (string?)post["Version"]));
         Assert.Contains(_app.Host.Events, e => e.Name == "Data Collection Consent Tracker");
     }
 

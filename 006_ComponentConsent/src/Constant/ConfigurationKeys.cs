@@ -33,6 +33,10 @@ namespace Component.Consent.Constant
         /// </summary>
         public static readonly ConfigurationKey<bool> GeneralDataConsentRequested = new ConfigurationKey<bool>(nameof(GeneralDataConsentRequested), nameof(GeneralDataConsentRequested), false);
         internal static readonly ConfigurationKey<bool> DataPrivacyNotificationAlreadyShown = new ConfigurationKey<bool>(nameof(DataPrivacyNotificationAlreadyShown), nameof(DataPrivacyNotificationAlreadyShown), false);
+        /// <summary>
+        /// The consent backend's address, such as one on this machine; null means the environment's address.
+        /// </summary>
+        public static readonly ConfigurationKey<string> BackendUrl = CreateConfigurationKey<string>(ConfigurationKeyConsentStatusServiceName, nameof(BackendUrl));
         public static readonly ConfigurationKey<string> ConsentedUpid = new ConfigurationKey<string>(nameof(ConsentedUpid), nameof(ConsentedUpid), null);
     }
 }

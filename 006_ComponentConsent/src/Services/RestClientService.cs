@@ -2,6 +2,7 @@ using System.Diagnostics.CodeAnalysis;
 using Microsoft.Extensions.Logging;
 using Component.Contracts;
 using Component.Contracts.Models;
+using Component.Consent.Constant;
 using Refit;
 using Newtonsoft.Json;
 
@@ -45,8 +46,9 @@ namespace Component.Consent.Services
             var environment = _configurationService.GetConfiguration(GlobalConfigurationKeys.Environment).GetAwaiter().GetResult();
             _logger.LogInformation("Consent:RestClientService Selected environement is {SelectedEnvironment}", environment);
 
-            // An environment missing from the map throws KeyNotFoundException.
-            var url = UrlForConfig[environment];
+            // A configured backend URL takes the place of the environment's; without one, an environment
+            // missing from the map throws KeyNotFoundException.
+            var url = _configurationService.GetConfiguration(ConfigurationKeys.BackendUrl).GetAwaiter().GetResult() ?? UrlForConfig[environment];
             _logger.LogInformation("Consent:RestClientService Selected Url is {Url}", url);
 
             return new Uri(url);
