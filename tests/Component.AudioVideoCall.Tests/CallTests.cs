@@ -118,13 +118,13 @@ public class CallTests
     }
 
     [Fact]
-    public void TheAudiologistInTheChannel_IsJoined_AndMessagesGoBothWays()
+    public void TheAudiologistInTheChannel_IsJoined_AndMessagesGoBothWaysUntilTheCallEnds()
     {
         var token = Guid.NewGuid().ToString("N");
         var (_, audiologist) = Audiologist(token);
         var heard = new List<string>();
         audiologist.OnMessage += (_, message) => heard.Add(message);
-        var (adapter, _, states) = JoinedCall(this, token);
+        var (adapter, context, states) = JoinedCall(this, token);
         var received = new List<MessageReceivedEventArgs>();
         adapter.MessageReceived += (_, m) => received.Add(m);
 
@@ -135,6 +135,12 @@ public class CallTests
         Assert.Contains(new MessageReceivedEventArgs("42", SignallingKey.AudioMuted, "True").ToString(), heard);
         Assert.Equal("ended", Assert.Single(received).Value);
         Assert.Single(audiologist.RemoteUpstreamConnectionInfos);
+
+        // Ending the call keeps the channel, but its messages no longer reach the call screen.
+        adapter.EndCall();
+        Assert.NotNull(context.Channel);
+        audiologist.SendMessage(new MessageReceivedEventArgs("42", SignallingKey.CallState, "late").ToString());
+        Assert.Single(received);
     }
 
     [Fact]
@@ -173,21 +179,6 @@ public class CallTests
         WaitFor(() => context.Channel == null);
         Assert.Equal(1, channel.MessagesSent);
         Assert.Null(context.Client);
-    }
-
-    [Fact]
-    public void ReceivedMessages_AreForwardedFromCreateClient_UntilThePeerLeaves()
-    {
-        var adapter = _locator.Resolve<ILiveSwitchAdapter>();
-        var context = _locator.Resolve<ILiveSwitchContext>();
-        adapter.CreateClient(new LiveSwitchCallArgs { SessionId = "42", GatewayUrl = new Uri("https://localhost/sync"), CallType = CallType.Audio });
-        var received = new List<MessageReceivedEventArgs>();
-        adapter.MessageReceived += (_, m) => received.Add(m);
-
-        context.OnMessageReceived(new MessageReceivedEventArgs("42", SignallingKey.CallState, "ended"));
-        adapter.EndCall();
-
-        Assert.Equal("ended", Assert.Single(received).Value);
     }
 
     private static Intent Battery(int level, int plugged = 0) =>

@@ -73,8 +73,10 @@ public class BackgroundTests
         timer.Fire();
         await DaApp.Eventually(() => badge.SequenceEqual([true]));
         Assert.True(await usage.HasDaNeverBeenUsed());
+        // The shown badge is kept in the usage record, so the next check (run to its end inside
+        // Fire, as the record answers at once) shows it no more.
+        Assert.Single(app.InternalEvents.Events, e => e.EventType == DigitalAssistantInternalDataCollectionEvents.DA_NEVER_USED_BADGE_SHOWN);
         timer.Fire();
-        await Task.Delay(100);
         Assert.Equal([true], badge);
 
         await app.InternalEvents.NotifyEvent(new InternalDataCollectionEvent { EventType = DigitalAssistantInternalDataCollectionEvents.DA_USED, TimeStampUtc = DateTime.UtcNow });

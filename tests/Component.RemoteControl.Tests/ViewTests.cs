@@ -50,9 +50,11 @@ public class ViewTests
     }
 
     [Fact]
-    public async Task SliderHandlerSnapsTheThumbToWholeSteps()
+    public async Task SliderHandlerSnapsTheThumbToWholeStepsAndReportsTheValueOnRelease()
     {
         var slider = new VerticalCustomSlider { Maximum = 10 };
+        var released = new List<object>();
+        slider.ValueChangedCommand = new Microsoft.Maui.Controls.Command(released.Add);
         var handler = new VerticalSliderHandler();
         handler.SetMauiContext(new MauiContext(_app.Services));
         handler.SetVirtualView(slider);
@@ -61,8 +63,14 @@ public class ViewTests
         seekBar.Max = 1000;
 
         seekBar.Progress = 437;
-
         Assert.Equal(400, seekBar.Progress);
         Assert.Equal(4, slider.Value);
+        Assert.Empty(released);
+
+        // The user lifts the finger: the phone raises the seek bar's StopTrackingTouch (no screen here).
+        var stopTracking = (EventHandler<SeekBar.StopTrackingTouchEventArgs>)typeof(SeekBar)
+            .GetField(nameof(SeekBar.StopTrackingTouch), System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)!.GetValue(seekBar)!;
+        stopTracking(seekBar, new SeekBar.StopTrackingTouchEventArgs(seekBar));
+        Assert.Equal(new object[] { 4.0 }, released);
     }
 }

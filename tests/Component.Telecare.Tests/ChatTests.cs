@@ -1,4 +1,5 @@
 using System.Net;
+using Component.Contracts;
 using Component.Telecare.Chat.Enums;
 using Component.Telecare.Chat.Models.ChatElement;
 using Component.Telecare.Chat.Services;
@@ -31,9 +32,10 @@ public class ChatTests
     public async Task ChatLoadsTheHistoryMarksPortalMessagesReadAndSends()
     {
         using var app = ChatApp();
-        var chat = app.Get<AudiologistViewModel>();
-
-        await chat.OnNavigatedTo(null);
+        await Chat.Maui.Startup.LoadResources();
+        // Opened at the path that a tapped chat notification names.
+        await app.Get<INavigationService>().NavigateAsync("/telecare.chat/audiologistview");
+        var chat = await TelecareApp.Top<AudiologistViewModel>();
 
         Assert.Equal("Dr Ana", chat.HcpProfileName);
         Assert.True(chat.IsHcpImageAvailable);

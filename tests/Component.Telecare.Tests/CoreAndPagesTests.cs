@@ -1,18 +1,10 @@
 using Component.Contracts;
-using Component.Telecare.Chat.Maui.Views;
 using Component.Telecare.Chat.Maui.Views.Utilities;
 using Component.Telecare.Chat.Models.HCPDetails;
-using Component.Telecare.Chat.ViewModels;
 using Component.Telecare.Core.Abstractions;
 using Component.Telecare.Core.Abstractions.Models;
 using Component.Telecare.Core.MAUI.Views;
 using Component.Telecare.Core.ViewModels;
-using Component.Telecare.DailySatisfaction.Maui.Views;
-using Component.Telecare.DailySatisfaction.ViewModels;
-using Component.Telecare.Lessons.MAUI.Views;
-using Component.Telecare.Lessons.MAUI.Views.Rating;
-using Component.Telecare.Lessons.ViewModels;
-using Component.Telecare.Lessons.ViewModels.Rating;
 using Mopups.Services;
 
 namespace Component.Telecare.Tests;
@@ -57,20 +49,6 @@ public class CoreAndPagesTests
         await dialogs.ShowAutoTimeoutDialog(dialogs.CreateDialog().WithTitle("Done").Build(), TimeSpan.FromMilliseconds(50));
 
         Assert.Empty(Popups);
-    }
-
-    [Fact]
-    public async Task EachTelecareScreenOpensAtThePathItsNotificationsAndMenusNameOnItsViewModel()
-    {
-        using var app = new TelecareApp();
-        await Chat.Maui.Startup.LoadResources();
-        await DailySatisfaction.Maui.Startup.LoadResources();
-        await Lessons.MAUI.Startup.LoadResources();
-        var views = app.Get<IViewRepository>();
-
-        Assert.IsType<AudiologistViewModel>((await views.Retrieve<AudiologistView>("/telecare.chat/audiologistview")).BindingContext);
-        Assert.IsType<TrainingViewModel>((await views.Retrieve<TrainingPage>("/telecare.dailysatisfaction/training")).BindingContext);
-        Assert.IsType<HearingLessonsViewModel>((await views.Retrieve<HearingLessonsPage>("/telecare.lessons/hearinglessons")).BindingContext);
     }
 
     [Fact]

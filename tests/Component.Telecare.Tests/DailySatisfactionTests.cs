@@ -1,3 +1,4 @@
+using Component.Contracts;
 using Component.Contracts.Models;
 using Component.Telecare.DailySatisfaction;
 using Component.Telecare.DailySatisfaction.Models;
@@ -24,9 +25,9 @@ public class DailySatisfactionTests
         });
         app.Backend.Answer("GET /api/app/dailysatisfaction/rating", new { Rating = Rating.Three });
         app.Backend.Answer("POST /api/app/dailysatisfaction/rating", new { });
-        var training = app.Get<TrainingViewModel>();
-        await training.OnNavigatedTo(null);
-        return (app, training);
+        // Opened at the path that the app's menus and reminders name.
+        await app.Get<INavigationService>().NavigateAsync("/telecare.dailysatisfaction/training");
+        return (app, await TelecareApp.Top<TrainingViewModel>());
     }
 
     private static Rating StoredRating(TelecareApp app) => app.Get<IDailySatisfactionLocalDataManager>().Get().Result.Rating;
@@ -65,7 +66,8 @@ public class DailySatisfactionTests
         questionnaire.SelectedItemCommand.Execute(Assert.Single(questionnaire.QuestionnaireList));
         Assert.Equal(LocalizationKeys.DailySatisfactionQuestionnaireFinishButtonTitle, questionnaire.OptionsButtonText);
         await questionnaire.FinishCommand.ExecuteAsync(null);
-        await TelecareApp.Until(() => TelecareApp.Pages.Count == 0);
+        // Back on the training screen.
+        await TelecareApp.Until(() => TelecareApp.Pages.Count == 1);
 
         Assert.Equal("{\"SatisfactionRating\":2,\"IsDaEnabled\":false,\"QuestionAnswerResponses\":[{\"QuestionId\":1,\"OptionId\":10},{\"QuestionId\":2,\"OptionId\":20}]}",
             Assert.Single(app.Backend.Received("POST /api/app/dailysatisfaction/rating")));
@@ -85,7 +87,7 @@ public class DailySatisfactionTests
         await TelecareApp.Until(() => StoredRating(app) == Rating.One);
 
         Assert.Equal(1, app.Host.AssistantOpened);
-        Assert.Empty(TelecareApp.Pages);
+        Assert.Same(training, Assert.Single(TelecareApp.Pages).BindingContext);
         Assert.Contains("\"SatisfactionRating\":1,\"IsDaEnabled\":true", Assert.Single(app.Backend.Received("POST /api/app/dailysatisfaction/rating")));
         Assert.Empty(dialogs);
     }

@@ -47,9 +47,10 @@ public class LessonsTests
     public async Task LessonsAreBrowsedByTabAndOpened()
     {
         using var app = LessonsApp();
-        var lessons = app.Get<HearingLessonsViewModel>();
+        // Opened at the path that a tapped lessons notification names.
+        await app.Get<INavigationService>().NavigateAsync("/telecare.lessons/hearinglessons");
+        var lessons = await TelecareApp.Top<HearingLessonsViewModel>();
 
-        await lessons.OnNavigatedTo(null);
         lessons.HearingLessonTabCommand.Execute(GroupType.SURROUNDINGS);
         lessons.HearingLessonTappedCommand.Execute(lessons.CurrentHearingLessons[1]);
 

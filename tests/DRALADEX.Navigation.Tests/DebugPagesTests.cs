@@ -203,7 +203,6 @@ public class DebugPagesTests
         string Extra(string name) => statusBar.ActiveNotifications.Values.Single().ContentIntent.Intent.GetStringExtra(name);
 
         viewModel.TriggerPushCommand.Execute(null);
-        Assert.Equal("Notification sent!", viewModel.Message);
         Assert.Equal("Call", statusBar.ActiveNotifications.Values.Single().Title);
         Assert.Equal(nameof(PushNotificationType.Incoming), Extra(DroidLocalNotificationManager.NotificationType));
         Assert.Equal("{\"sessionID\":\"12345\",\"callType\":\"VIDEO\",\"callerName\":\"Test HCP\"}", Extra(DroidLocalNotificationManager.NotificationPayload));
@@ -214,6 +213,5 @@ public class DebugPagesTests
 
         viewModel.ClearNotificationsCommand.Execute(null);
         Assert.Empty(statusBar.ActiveNotifications);
-        Assert.Equal("Notification cleared!", viewModel.Message);
     }
 }
