@@ -4,7 +4,6 @@ using Android.Content;
 using RENBEVIA.Foundation.Bluetooth.Abstractions;
 using RENBEVIA.Foundation.Bluetooth.Abstractions.Exceptions;
 using RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
-using RENBEVIA.Foundation.Bluetooth.Communication.Fapi;
 using RENBEVIA.Foundation.Bluetooth.Communication.Protocols;
 using RENBEVIA.Foundation.Bluetooth.Communication.ProgrammingService;
 using RENBEVIA.Foundation.Bluetooth.Converter;
@@ -24,35 +23,18 @@ public class BluetoothTests
 {
     private static async Task<IHearingSystemInternal> DiscoverAsync(HearingAid aid)
     {
-        Foundation.Radio.Adapter.AddDevice(aid.Radio);
-        var found = new TaskCompletionSource<IDiscoveryResult>(TaskCreationOptions.RunContinuationsAsynchronously);
-        using var scan = new CancellationTokenSource(TimeSpan.FromSeconds(10));
-        var discovery = Foundation.Resolve<IDiscovery>();
-        // Aids of earlier tests are still within reach, so only this aid's result counts.
-        var running = discovery.DiscoverHearingSystemsAsync(r =>
-        {
-            if (r.HearingSystem is IHearingSystemInternal hs && hs.GetDevice(Side.Right).Id == aid.Radio.Id)
-                found.TrySetResult(r);
-        }, scan.Token);
-        var result = await found.Task.WaitAsync(scan.Token);
-        await scan.CancelAsync();
-        await running;
+        var result = await HearingAid.DiscoverAsync(Foundation.Resolve<IDiscovery>(), aid);
         Assert.True(result.HasRight);
         Assert.False(result.IsComplete);
         return (IHearingSystemInternal)result.HearingSystem;
     }
 
-    private static async Task<IHearingSystemInternal> SelectAsync(HearingAid aid)
-    {
-        var hs = await DiscoverAsync(aid);
-        Assert.True(await hs.SelectAsync());
-        return hs;
-    }
+    private static Task<IHearingSystemInternal> SelectAsync(HearingAid aid) => Foundation.ConnectAsync(aid);
 
     [Fact]
     public async Task AnAdvertisedHearingAidIsDiscoveredWithItsSideSerialAndPartner()
     {
-        var aid = new HearingAid();
+        var aid = new HearingAid(Side.Right, binauralId: 300);
         var hs = await DiscoverAsync(aid);
 
         Assert.Equal(new[] { Side.Right }, hs.Sides);
@@ -103,24 +85,6 @@ public class BluetoothTests
         Assert.True(await Foundation.Resolve<IBasicCommandProtocol>().WriteVolumeAsync(volume, hs, Side.Right, default));
 
         Assert.Equal(new byte[] { 4, volume.Position }, aid.BasicControl.Written.Last());
-    }
-
-    [Fact]
-    public async Task AFapiRequestGoesOutOnTheRequestCharacteristicAndItsResponseComesBack()
-    {
-        var aid = new HearingAid();
-        var hs = await SelectAsync(aid);
-        aid.FapiRequest.OnWrite = request => { aid.FapiResponse.Notify(request.Reverse().ToArray()); return null; };
-        var device = hs.GetDevice(Side.Right);
-        var messenger = new FapiGattMessenger(device, device.Subscriptions);
-        var response = new TaskCompletionSource<byte[]>(TaskCreationOptions.RunContinuationsAsynchronously);
-        EventHandler<byte[]> handler = (_, data) => response.TrySetResult(data);
-
-        Assert.True(await messenger.StartUpdatesAsync(handler, default));
-        Assert.True(await messenger.SendRequestAsync([1, 2, 3], default));
-
-        Assert.Equal(new byte[] { 1, 2, 3 }, aid.FapiRequest.Written.Single());
-        Assert.Equal(new byte[] { 3, 2, 1 }, await response.Task.WaitAsync(TimeSpan.FromSeconds(5)));
     }
 
     [Fact]

@@ -1,7 +1,6 @@
 using FapiAccessLayer;
 using RENBEVIA.Foundation.Bluetooth.Communication.Fapi;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
-using Aid = RENBEVIA.Foundation.Bluetooth.Tests.FapiServicesATests.Aid;
 
 namespace RENBEVIA.Foundation.Bluetooth.Tests;
 
@@ -13,13 +12,15 @@ public class WirelessTests
     [Fact]
     public async Task ADeviceNameIsWrittenAsZeroPaddedCharacterCodesAndReadBack()
     {
-        var aid = new Aid().With(38, 5, 12);
+        var aid = new HearingAid();
+        aid.Fapi.With(38, 5, 12);
+        var hs = await Foundation.ConnectAsync(aid);
         var protocol = Foundation.Resolve<IFapiCommandProtocol>();
 
-        Assert.True(await protocol.CanWriteDeviceNameAsync(Side.Right, aid.HearingSystem, default));
-        Assert.True(await protocol.WriteDeviceNameAsync("Ab", Side.Right, aid.HearingSystem, default));
+        Assert.True(await protocol.CanWriteDeviceNameAsync(Side.Right, hs, default));
+        Assert.True(await protocol.WriteDeviceNameAsync("Ab", Side.Right, hs, default));
 
-        Assert.Equal(new uint[] { 'A', 'b' }.Concat(new uint[20]), aid.Values[(38, 9, FapiParameterType.ClientInput)]);
-        Assert.Equal("Ab", await protocol.ReadDeviceNameAsync(Side.Right, aid.HearingSystem, default));
+        Assert.Equal(new uint[] { 'A', 'b' }.Concat(new uint[20]), aid.Fapi.Get(38, 9, FapiParameterType.ClientInput));
+        Assert.Equal("Ab", await protocol.ReadDeviceNameAsync(Side.Right, hs, default));
     }
 }
