@@ -1,30 +1,21 @@
 using DryIoc;
-using FapiAccessLayer;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Logging.Abstractions;
 using RENBEVIA.Foundation.Bluetooth.Abstractions;
-using RENBEVIA.Foundation.DataCollection;
-using RENBEVIA.Foundation.DataCollection.Abstractions.Contracts;
-using RENBEVIA.Foundation.DataCollection.FapiServices;
-using RENBEVIA.Foundation.DataCollection.Requests;
 using RENBEVIA.Foundation.Locator.DryIoc;
+
+// The phone's radio (CrossBluetoothLE.Current) is process-wide, so the tests run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace RENBEVIA.Foundation.Bluetooth.Features.Tests;
 
 /// <summary>
-/// The parts started once per process as the app's bootstrapper does (General, Persistency, FAPI protocol, then
-/// HeadsetMode, HearingAsAService and Wellbeing Init), with 066 registered as 001's DataCollectionBase.Init does.
-/// The logger factory and the unknown-step callback come from parts these tests do not start (045, 058).
+/// The parts started once per process as 045's bootstrapper does: 058's Bluetooth.Init, HeadsetMode and Wellbeing
+/// Init, HearingAsAService Init (no caller in the tree), and 001's DataCollectionBase.Init; then the
+/// locator-initialized listeners. The logger factory comes from the app's service collection (045), not started here.
 /// </summary>
 internal static class Foundation
 {
-    private sealed class IgnoredSteps : IUnknownStepCallback
-    {
-        public void OnUnknownStepValueDetected(string parameterName)
-        {
-        }
-    }
-
     public static readonly DryIocLocatorAdapter Locator = Start();
 
     private static DryIocLocatorAdapter Start()
@@ -33,17 +24,18 @@ internal static class Foundation
             .WithDefaultIfAlreadyRegistered(IfAlreadyRegistered.Replace)
             .With(FactoryMethod.ConstructorWithResolvableArguments));
         var locator = new DryIocLocatorAdapter(container);
-        General.Droid.General.Init(locator, locator);
-        Persistency.Droid.Persistency.Init(locator, locator);
-        FapiProtocol.Droid.FapiProtocol.Init(locator);
+        Droid.Bluetooth.Init(locator, locator);
         locator.RegisterInstance<ILoggerFactory>(NullLoggerFactory.Instance);
-        locator.RegisterInstance<IUnknownStepCallback>(new IgnoredSteps());
         HeadsetMode.HeadsetMode.Init(locator);
-        HearingAsAService.HearingAsAService.Init(locator);
         Wellbeing.Wellbeing.Init(locator);
-        locator.RegisterSingleton<IExtensionFactory<IDataLoggerExtension>, DataLoggerExtensionFactory>();
-        locator.RegisterSingleton<IDataLogging, DataLogging>();
-        locator.RegisterSingleton<IDataLoggerRequest, DataLoggerRequest>();
+        HearingAsAService.HearingAsAService.Init(locator);
+        Apps.Component.DataCollection.DataCollectionBase.Init(locator);
+        foreach (var listener in locator.GetAllOnInitializedListener())
+            listener(locator);
         return locator;
     }
+
+    /// <summary>The aids' hearing system, discovered and selected through 058 (tests/Shared).</summary>
+    public static Task<IHearingSystem> ConnectAsync(params HearingAid[] aids) =>
+        HearingAid.ConnectAsync(Locator.Resolve<IDiscovery>(), aids);
 }

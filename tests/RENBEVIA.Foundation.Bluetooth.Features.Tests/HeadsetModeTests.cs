@@ -1,4 +1,5 @@
 using FapiAccessLayer;
+using RENBEVIA.Foundation.Bluetooth.Abstractions;
 using RENBEVIA.Foundation.Bluetooth.Abstractions.Exceptions;
 using RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
 using RENBEVIA.Foundation.Bluetooth.HeadsetMode.Abstractions;
@@ -7,81 +8,107 @@ using RENBEVIA.Foundation.Persistency.Abstractions;
 using RENBEVIA.Foundation.Persistency.Abstractions.Models;
 using RENBEVIA.Foundation.Shared.Abstractions.Exceptions;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using RENBEVIA.Plugin.BLE;
 
 namespace RENBEVIA.Foundation.Bluetooth.Features.Tests;
 
 public class HeadsetModeTests
 {
     private const uint Service = 60;
-    private readonly FakeHearingSystem _hs = new(Side.Left, Side.Right);
 
-    private FakeAid Aid(Side side, int major, int minor, uint available = 1) =>
-        _hs.Aids[side].With(Service, major, minor).Set(Service, 0, FapiParameterType.ClientOutputStatus, available);
+    private static HearingAid Aid(HearingAid aid, int major, int minor, uint available = 1)
+    {
+        aid.Fapi.With(Service, major, minor).Set(Service, 0, FapiParameterType.ClientOutputStatus, available);
+        return aid;
+    }
 
     [Fact]
     public async Task EnablingOnBothSidesWritesTheHeadsetModeSettingOnEach()
     {
-        Aid(Side.Left, 1, 3);
-        Aid(Side.Right, 1, 3);
+        var aids = HearingAid.Pair();
+        var hs = await Foundation.ConnectAsync(Aid(aids[0], 1, 3), Aid(aids[1], 1, 3));
 
-        Assert.True(await _hs.HeadsetMode().EnableAsync(default, ReceiverSide.Both));
+        Assert.True(await hs.HeadsetMode().EnableAsync(default, ReceiverSide.Both));
 
         // Permanent, one write of On to 60.0 (ClientInput, 1 bit).
-        foreach (var aid in _hs.Aids.Values)
-            Assert.Equal(new byte[] { 2, 1, 2, 60, 0, 0, 0xFF, 1, 0, 0, 0xFF, 0xFF, 1, 0, 1 }, aid.Frames.Last());
-        Assert.True(await _hs.HeadsetMode().IsEnabledAsync(Side.Right, default));
+        foreach (var aid in aids)
+            Assert.Equal(new byte[] { 2, 1, 2, 60, 0, 0, 0xFF, 1, 0, 0, 0xFF, 0xFF, 1, 0, 1 }, aid.Fapi.Frames.Last());
+        Assert.True(await hs.HeadsetMode().IsEnabledAsync(Side.Right, default));
     }
 
     [Fact]
     public async Task StreamingActiveChangesOnlyWhenHeadsetStreamingStartsOrStops()
     {
+        var aids = HearingAid.Pair();
+        var hs = await Foundation.ConnectAsync(aids);
         var changes = new List<bool>();
-        _hs.HeadsetMode().StreamingActiveChanged += (_, active) => changes.Add(active);
+        hs.HeadsetMode().StreamingActiveChanged += (_, active) => changes.Add(active);
+        Assert.False(await hs.HeadsetMode().IsStreamingActiveAsync(default));
 
-        _hs.Stream(Side.Left, StreamingSource.HeadSetMode);
-        _hs.Stream(Side.Right, StreamingSource.HeadSetMode);
-        Assert.True(await _hs.HeadsetMode().IsStreamingActiveAsync(default));
-        _hs.Stream(Side.Left, StreamingSource.TvBox);
+        // Byte 6 of the active program info is the source: 1 headset mode, 0 none (D13).
+        async Task Stream(HearingAid aid, byte source, bool active)
+        {
+            aid.ActiveProgramInfo.Notify([0, 0, 0, 0, 0, 0, source, .. new byte[13]]);
+            await Until(() => hs.Streaming().GetSourceAsync(aid == aids[0] ? Side.Left : Side.Right, default).AsTask(),
+                s => (s == StreamingSource.HeadSetMode) == active);
+        }
+
+        await Stream(aids[0], 1, true);
+        await Stream(aids[1], 1, true);
+        Assert.True(await hs.HeadsetMode().IsStreamingActiveAsync(default));
+        await Stream(aids[0], 0, false);
 
         Assert.Equal([true, false], changes);
-        Assert.False(await _hs.HeadsetMode().IsStreamingActiveAsync(default));
     }
 
     [Fact]
     public async Task WithoutTheServiceOrTheDevicesYesNothingIsWritten()
     {
-        _hs.Aids[Side.Right].With(7, 9, 9);
-        Aid(Side.Left, 2, 0, available: 0);
+        var aids = HearingAid.Pair();
+        aids[1].Fapi.With(7, 9, 9);
+        var hs = await Foundation.ConnectAsync(Aid(aids[0], 2, 0, available: 0), aids[1]);
 
-        Assert.False(await _hs.HeadsetMode().IsSupportedAsync(Side.Right, default));
-        await Assert.ThrowsAsync<HeadsetModeNotSupportedException>(() => _hs.HeadsetMode().DisableAsync(default, ReceiverSide.Left));
-        await Assert.ThrowsAsync<InvalidSideException>(() => _hs.HeadsetMode().IsSupportedAsync(Side.Unknown, default).AsTask());
+        Assert.False(await hs.HeadsetMode().IsSupportedAsync(Side.Right, default));
+        await Assert.ThrowsAsync<HeadsetModeNotSupportedException>(() => hs.HeadsetMode().DisableAsync(default, ReceiverSide.Left));
+        await Assert.ThrowsAsync<InvalidSideException>(() => hs.HeadsetMode().IsSupportedAsync(Side.Unknown, default).AsTask());
 
-        Assert.Empty(_hs.Aids[Side.Right].Frames);
-        Assert.All(_hs.Aids[Side.Left].Frames, frame => Assert.Equal(0, frame[0]));
+        Assert.Empty(aids[1].Fapi.Frames);
+        Assert.All(aids[0].Fapi.Frames, frame => Assert.Equal(0, frame[0]));
     }
 
     [Fact]
     public async Task DeviceErrorsAndLostRequestsFail()
     {
-        Aid(Side.Left, 1, 1).Errors[(Service, 0, FapiParameterType.ClientInput)] = 3;
+        var aid = Aid(new HearingAid(Side.Left), 1, 1);
+        aid.Fapi.Fail(Service, 0, FapiParameterType.ClientInput, 3);
+        var hs = await Foundation.ConnectAsync(aid);
 
-        Assert.False(await _hs.HeadsetMode().EnableAsync(default, ReceiverSide.Left));
-        await Assert.ThrowsAsync<OperationFailedException>(() => _hs.HeadsetMode().IsEnabledAsync(Side.Left, default).AsTask());
-        _hs.Aids[Side.Left].Delivers = false;
-        await Assert.ThrowsAsync<HeadsetModeRequestFailedException>(() => _hs.HeadsetMode().IsSupportedAsync(Side.Left, default).AsTask());
+        Assert.False(await hs.HeadsetMode().EnableAsync(default, ReceiverSide.Left));
+        await Assert.ThrowsAsync<OperationFailedException>(() => hs.HeadsetMode().IsEnabledAsync(Side.Left, default).AsTask());
+        aid.Fapi.RefusesRequests = true;
+        await Assert.ThrowsAsync<HeadsetModeRequestFailedException>(() => hs.HeadsetMode().IsSupportedAsync(Side.Left, default).AsTask());
     }
 
     [Fact]
     public async Task TheSupportAnswerIsReusedWhileTheTransactionCounterIsTheActiveChecksum()
     {
-        Aid(Side.Left, 1, 2);
+        var aid = Aid(new HearingAid(Side.Left), 1, 2);
+        var hs = await Foundation.ConnectAsync(aid);
+        // 058's checksum extension stores the transaction counter as the active checksum.
         await Foundation.Locator.Resolve<IHearingInstrumentParameterChecker>().SetValueAsync(
-            HearingInstrumentParameterKeys.CurrentlyActiveChecksum(Side.Left, _hs.Guid), new HearingInstrumentParameter<int>(1), default);
+            HearingInstrumentParameterKeys.CurrentlyActiveChecksum(Side.Left, hs.DiscoveryInformation().GetGuid(Side.Left)),
+            new HearingInstrumentParameter<int>(aid.Fapi.TransactionCounter, aid.Fapi.TransactionCounter), default);
 
-        Assert.True(await _hs.HeadsetMode().IsSupportedAsync(Side.Left, default));
-        Assert.True(await _hs.HeadsetMode().IsSupportedAsync(Side.Left, default));
+        Assert.True(await hs.HeadsetMode().IsSupportedAsync(Side.Left, default));
+        Assert.True(await hs.HeadsetMode().IsSupportedAsync(Side.Left, default));
 
-        Assert.Single(_hs.Aids[Side.Left].Frames);
+        Assert.Single(aid.Fapi.Frames);
+    }
+
+    /// <summary>Asks again until the answer fits: the aid's notification reaches the hearing system on another thread.</summary>
+    private static async Task Until<T>(Func<Task<T>> ask, Func<T, bool> fits)
+    {
+        for (var i = 0; i < 100 && !fits(await ask()); i++)
+            await Task.Delay(20);
     }
 }

@@ -28,6 +28,8 @@ internal sealed class HearingAid
             new AdvertisementRecord(AdvertisementRecordType.CompleteLocalName, "HA"u8.ToArray()));
         var hi = Radio.AddService(Guid.Parse("c8f777d0-21b2-45b8-87f8-bd49a13eff49"));
         BasicControl = hi.AddCharacteristic(Guid.Parse("c8f747ac-21b2-45b8-87f8-bd49a13eff49"), CharacteristicPropertyType.Write);
+        // Active program info, version 2 (20 bytes); byte 6 is the streaming source.
+        ActiveProgramInfo = hi.AddCharacteristic(Guid.Parse("c8f7fac0-21b2-45b8-87f8-bd49a13eff49"), CharacteristicPropertyType.Read | CharacteristicPropertyType.Notify, new byte[20]);
         Radio.AddService(Guid.Parse("0a23ae62-c4c2-43d1-87b1-e8c83839a063"));
         var fapi = Radio.AddService(Guid.Parse("d1d4dc2a-215f-44d2-b44c-0f4de3c91af2"));
         FapiRequest = fapi.AddCharacteristic(Guid.Parse("c8f723da-21b2-45b8-87f8-bd49a13eff49"), CharacteristicPropertyType.Write);
@@ -44,6 +46,7 @@ internal sealed class HearingAid
     public RENBEVIA.Plugin.BLE.Device Radio { get; }
     public FapiEnd Fapi { get; }
     public Characteristic BasicControl { get; }
+    public Characteristic ActiveProgramInfo { get; }
     public Characteristic FapiRequest { get; }
     public Characteristic FapiResponse { get; }
     public Characteristic ControlRequest { get; }
