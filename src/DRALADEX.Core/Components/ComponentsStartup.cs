@@ -34,6 +34,9 @@ namespace DRALADEX.Core.Components
             services.AddSingleton<IApplicationLifecycle>(sp => sp.GetRequiredService<ApplicationLifecycle>());
             services.AddSingleton<Component.Branding.Abstractions.IBrandingService, BrandingService>();
             services.AddSingleton<IColorRepository, ColorRepository>();
+            services.AddSingleton<IRepository, DatabaseRepository>();
+            services.AddSingleton(Plugin.LocalNotification.LocalNotificationCenter.Current);
+            services.AddTransient<Component.Contracts.ITimer>(provider => provider.GetRequiredService<ITimerFactory>().GetTimer());
             services.AddTransient<IntroductionView>();
             services.AddTransient<GeneralOnBoardingView>();
             services.AddTransient<TeleCareOnBoardingView>();

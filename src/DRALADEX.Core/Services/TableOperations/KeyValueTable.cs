@@ -13,6 +13,9 @@ namespace DRALADEX.Core.Services.TableOperations
         protected KeyValueTable(SQLiteConnection connection)
         {
             _connection = connection;
+            // The start reads the configuration before the database update runs, so a table is
+            // there from its first use.
+            Create();
         }
 
         public string TableName => GetType().Name;

@@ -139,8 +139,8 @@ public class Bootstrapper : BootstrapperBase
         Acoustic.Init(serviceCollection, locator, OutputStream.Music);
         var config = locator.Resolve<RENBEVIA.Foundation.Audio.Abstractions.Contracts.IToneGenerationConfigurator>();
         // The tone generator is resolved after Acoustic.Init because it is expected to be
-        // registered there.
-        config.BroadcastLevel = RENBEVIA.Foundation.Audio.Abstractions.Models.BroadcastLevel.VeryHigh;
+        // registered there. The gain table has three steps (Low to High), so High is the loudest.
+        config.BroadcastLevel = RENBEVIA.Foundation.Audio.Abstractions.Models.BroadcastLevel.High;
     }
 
     protected override void RegisterPlatformSpecificClasses(IServiceCollection serviceCollection)

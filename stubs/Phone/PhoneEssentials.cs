@@ -1,0 +1,91 @@
+// Stand-in for the phone's MAUI Essentials platform services (Android host): MAUI on plain net10.0 has no file system,
+// preferences, secure storage, connectivity, device or app information, so the phone installs its own, as Android's
+// MAUI build does. The app's files live in one folder of this machine; the phone has no network (the backends are not
+// reachable here, so the app runs as it does offline).
+using System.Collections.Concurrent;
+using System.Reflection;
+using Microsoft.Maui.ApplicationModel;
+using Microsoft.Maui.Devices;
+using Microsoft.Maui.Networking;
+using Microsoft.Maui.Storage;
+
+namespace Phone;
+
+internal static class PhoneEssentials
+{
+    public static void Install(string dataDirectory)
+    {
+        Directory.CreateDirectory(dataDirectory);
+        // The app's crash-report address is not in the tree: reports go to this machine, where nothing receives them.
+        Environment.SetEnvironmentVariable("SENTRY_DSN", "http://phone@127.0.0.1:9/1");
+        Set(typeof(FileSystem), "SetCurrent", new PhoneFileSystem(dataDirectory));
+        Set(typeof(Preferences), "SetDefault", new PhonePreferences());
+        Set(typeof(SecureStorage), "SetDefault", new PhoneSecureStorage());
+        Set(typeof(Connectivity), "SetCurrent", new NoNetwork());
+        Set(typeof(AppInfo), "SetCurrent", new PhoneAppInfo());
+        Set(typeof(DeviceInfo), "SetCurrent", new PhoneDeviceInfo());
+    }
+
+    private static void Set(Type essential, string method, object implementation)
+        => essential.GetMethod(method, BindingFlags.NonPublic | BindingFlags.Static)!.Invoke(null, new[] { implementation });
+
+    private sealed class PhoneFileSystem(string dataDirectory) : IFileSystem
+    {
+        public string CacheDirectory => Directory.CreateDirectory(Path.Combine(dataDirectory, "cache")).FullName;
+        public string AppDataDirectory => dataDirectory;
+        public Task<Stream> OpenAppPackageFileAsync(string filename) => Task.FromResult<Stream>(File.OpenRead(Path.Combine(AppContext.BaseDirectory, filename)));
+        public Task<bool> AppPackageFileExistsAsync(string filename) => Task.FromResult(File.Exists(Path.Combine(AppContext.BaseDirectory, filename)));
+    }
+
+    private sealed class PhonePreferences : IPreferences
+    {
+        private readonly ConcurrentDictionary<string, object> _values = new();
+        public bool ContainsKey(string key, string sharedName = null) => _values.ContainsKey(sharedName + "/" + key);
+        public void Remove(string key, string sharedName = null) => _values.TryRemove(sharedName + "/" + key, out _);
+        public void Clear(string sharedName = null) { foreach (var key in _values.Keys.Where(k => k.StartsWith(sharedName + "/"))) _values.TryRemove(key, out _); }
+        public void Set<T>(string key, T value, string sharedName = null) => _values[sharedName + "/" + key] = value;
+        public T Get<T>(string key, T defaultValue, string sharedName = null) => _values.TryGetValue(sharedName + "/" + key, out var value) ? (T)value : defaultValue;
+    }
+
+    private sealed class PhoneSecureStorage : ISecureStorage
+    {
+        private readonly ConcurrentDictionary<string, string> _values = new();
+        public Task<string> GetAsync(string key) => Task.FromResult(_values.TryGetValue(key, out var value) ? value : null);
+        public Task SetAsync(string key, string value) { _values[key] = value; return Task.CompletedTask; }
+        public bool Remove(string key) => _values.TryRemove(key, out _);
+        public void RemoveAll() => _values.Clear();
+    }
+
+    private sealed class NoNetwork : IConnectivity
+    {
+        public IEnumerable<ConnectionProfile> ConnectionProfiles => Array.Empty<ConnectionProfile>();
+        public NetworkAccess NetworkAccess => NetworkAccess.None;
+        public event EventHandler<ConnectivityChangedEventArgs> ConnectivityChanged { add { } remove { } }
+    }
+
+    private sealed class PhoneAppInfo : IAppInfo
+    {
+        private static readonly Version AppVersion = typeof(DRALADEX.Maui.App).Assembly.GetName().Version;
+        public string PackageName => "com.draladex.app";
+        public string Name => "DRALADEX";
+        public string VersionString => AppVersion.ToString(3);
+        public Version Version => AppVersion;
+        public string BuildString => AppVersion.Revision.ToString();
+        public void ShowSettingsUI() { }
+        public AppTheme RequestedTheme => AppTheme.Light;
+        public AppPackagingModel PackagingModel => AppPackagingModel.Packaged;
+        public LayoutDirection RequestedLayoutDirection => LayoutDirection.LeftToRight;
+    }
+
+    private sealed class PhoneDeviceInfo : IDeviceInfo
+    {
+        public string Model => "Phone";
+        public string Manufacturer => "Phone";
+        public string Name => "Phone";
+        public string VersionString => "14";
+        public Version Version => new(14, 0);
+        public DevicePlatform Platform => DevicePlatform.Android;
+        public DeviceIdiom Idiom => DeviceIdiom.Phone;
+        public DeviceType DeviceType => DeviceType.Physical;
+    }
+}
