@@ -1,12 +1,24 @@
-// Stand-in for Android and the phone's screen: the start program does Android's part of starting the app. It installs
-// the phone's platform services, creates the application (RTApplication) and runs its OnCreate, then opens the
-// launcher activity (MainActivity) through create, start and resume, as the launcher does, and shows the page in front.
-using Android.Content;
-using DRALADEX.Maui;
+// Stand-in for Android and the phone's screen (see PhoneApp and Screen): starts the app, prints the page in front
+// and reads commands from standard input, one a line, printing the page again after each.
+using Phone;
 
-Phone.PhoneEssentials.Install(Path.Combine(Path.GetTempPath(), "phone-app-data"));
-var application = new RTApplication(IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-Android.App.Application.Context = application;
-application.OnCreate();
-application.StartActivity(new Intent(application, typeof(MainActivity)).AddFlags(ActivityFlags.NewTask));
-Console.WriteLine(Microsoft.Maui.Controls.Application.Current?.MainPage?.Title);
+var phone = new PhoneApp(args.Length > 0 ? args[0] : Path.Combine(Path.GetTempPath(), "phone-app-data"));
+phone.Start();
+Console.Write(phone.Show());
+while (Console.ReadLine() is { } line)
+{
+    try
+    {
+        if (!phone.Run(line))
+            break;
+    }
+    catch (Exception exception)
+    {
+        Console.WriteLine($"! {exception.GetBaseException().Message}");
+    }
+
+    foreach (var crash in phone.Crashes)
+        Console.WriteLine($"! the app failed: {crash.GetBaseException().Message}");
+    phone.Crashes.Clear();
+    Console.Write(phone.Show());
+}

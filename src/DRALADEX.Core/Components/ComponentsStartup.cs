@@ -6,6 +6,12 @@ using Component.Core.MAUI.Wrappers.SecureStorageWrapper;
 using Component.Core.Services;
 using DRALADEX.Core.Components.Contracts.Services;
 using DRALADEX.Core.Services.Managers;
+using Component.RemoteControl.Contracts;
+using Component.Wellbeing.Abstractions.Interfaces;
+using DRALADEX.Core.Components.RemoteControl;
+using DRALADEX.Core.Components.Wellbeing;
+using DRALADEX.Core.Services.FeatureManager;
+using DRALADEX.Core.Services.Notifications;
 using DRALADEX.Core.Services.Branding;
 using DRALADEX.Core.Views.OnBoarding;
 using Microsoft.Extensions.DependencyInjection;
@@ -15,7 +21,8 @@ namespace DRALADEX.Core.Components
     /// <summary>
     /// Registers the components the app core joins (consent, digital assistant, fit-packet
     /// readout, HTTP, UI elements, data collection, telecare core, hearing-aid connection) and
-    /// the app services they rely on: navigation, configuration, lifecycle, branding, culture.
+    /// the app services they rely on: navigation, configuration, lifecycle, branding, culture, alerts,
+    /// features, the wellbeing state and the remote control's host.
     /// </summary>
     public static class ComponentsStartup
     {
@@ -36,6 +43,14 @@ namespace DRALADEX.Core.Components
             services.AddSingleton<IColorRepository, ColorRepository>();
             services.AddSingleton<IRepository, DatabaseRepository>();
             services.AddSingleton(Plugin.LocalNotification.LocalNotificationCenter.Current);
+            services.AddSingleton<IAlertService, AlertService>();
+            services.AddSingleton<Component.Consent.Abstraction.Services.IOperationalConsentService>(provider => provider.GetRequiredService<Component.Consent.Abstraction.IConsentService>());
+            services.AddHttpClient();
+            services.AddSingleton<IApplicationFeatureService, ApplicationFeatureService>();
+            services.AddSingleton<Component.Branding.Abstractions.IColorMapper, ColorMapper>();
+            services.AddSingleton<IWellbeingComponentStateHandler, WellbeingComponentStateHandler>();
+            services.AddSingleton<IRemoteControlClientHelper>(provider => provider.GetRequiredService<IRemoteControlHelper>());
+            services.AddSingleton<IRemoteControlClientFeatureHelper>(provider => provider.GetRequiredService<IRemoteControlHelper>());
             services.AddTransient<Component.Contracts.ITimer>(provider => provider.GetRequiredService<ITimerFactory>().GetTimer());
             services.AddTransient<IntroductionView>();
             services.AddTransient<GeneralOnBoardingView>();
@@ -52,6 +67,7 @@ namespace DRALADEX.Core.Components
             Component.DataCollection.Startup.ConfigureServices(services);
             Component.Telecare.Core.MAUI.Startup.ConfigureServices(services);
             Component.HearingAidConnection.MAUI.Startup.ConfigureServices(services);
+            Component.CloudProMobile.CloudProgrammer.Startup.ConfigureServices(services);
         }
 
         public static MauiAppBuilder ConfigureComponentsServices(MauiAppBuilder builder)

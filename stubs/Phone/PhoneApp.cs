@@ -1,0 +1,123 @@
+// Stand-in for Android and the phone around the app: installs the phone's platform services and main thread, starts
+// the app as Android does (RTApplication.OnCreate, then the launcher activity MainActivity through create, start and
+// resume), and carries what reaches a phone from outside: push messages as Firebase delivers them, and the
+// audiologist's side of a video call through the LiveSwitch stand-in's channels.
+using Android.Content;
+using DRALADEX.Maui;
+using Firebase.Messaging;
+using FM.LiveSwitch;
+using Microsoft.Maui.Dispatching;
+
+namespace Phone;
+
+public sealed class PhoneApp
+{
+    private Client _audiologist;
+    private Channel _audiologistChannel;
+    private string _session;
+
+    public PhoneApp(string dataDirectory)
+    {
+        PhoneEssentials.Install(dataDirectory);
+        Looper = new MainLooper();
+        Looper.Crashed += exception => Crashes.Add(exception);
+        DispatcherProvider.SetCurrent(Looper);
+    }
+
+    public MainLooper Looper { get; }
+
+    public Screen Screen { get; } = new();
+
+    public List<Exception> Crashes { get; } = new();
+
+    public RTApplication Application { get; private set; }
+
+    public void Start()
+    {
+        Looper.Invoke(() =>
+        {
+            Application = new RTApplication(IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            Android.App.Application.Context = Application;
+            Application.OnCreate();
+            Application.StartActivity(new Intent(Application, typeof(MainActivity)).AddFlags(ActivityFlags.NewTask));
+        });
+        Settle();
+    }
+
+    /// <summary>Runs one line a user types: see the README for the commands. Returns false for quit.</summary>
+    public bool Run(string line)
+    {
+        var words = line.Trim().Split(' ', 2, StringSplitOptions.RemoveEmptyEntries);
+        var command = words.Length > 0 ? words[0].ToLowerInvariant() : "show";
+        var rest = words.Length > 1 ? words[1] : string.Empty;
+        switch (command)
+        {
+            case "quit":
+                return false;
+            case "show":
+                break;
+            case "tap":
+                Looper.Invoke(() => Screen.Tap(rest));
+                break;
+            case "type":
+                var typed = rest.Split(' ', 2);
+                Looper.Invoke(() => Screen.Type(int.Parse(typed[0]), typed.Length > 1 ? typed[1] : string.Empty));
+                break;
+            case "toggle":
+                Looper.Invoke(() => Screen.Toggle(int.Parse(rest)));
+                break;
+            case "back":
+                Looper.Invoke(Screen.Back);
+                break;
+            case "drawer":
+                Looper.Invoke(Screen.OpenDrawer);
+                break;
+            case "push":
+                var push = rest.Split(' ', 2);
+                Push(push[0], push.Length > 1 ? push[1] : string.Empty);
+                break;
+            case "audiologist":
+                Audiologist(rest);
+                break;
+            default:
+                throw new ArgumentException($"Unknown command \"{command}\".");
+        }
+
+        Settle();
+        return true;
+    }
+
+    /// <summary>A push message with the given type and payload, delivered as Firebase delivers a data message.</summary>
+    public void Push(string type, string payload)
+        => FirebaseMessaging.Deliver(new RemoteMessage(new Dictionary<string, string> { ["type"] = type, ["payload"] = payload }));
+
+    /// <summary>"join &lt;session&gt;", "say &lt;key&gt; &lt;value&gt;" or "leave": the audiologist's side of the call's channel.</summary>
+    public void Audiologist(string action)
+    {
+        var words = action.Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
+        switch (words[0])
+        {
+            case "join":
+                _session = words[1];
+                _audiologist = new Client("https://localhost/sync", "DRALADEX", "Audiologist", "desk");
+                _audiologistChannel = _audiologist.Register(_session).WaitForResult()[0];
+                break;
+            case "say":
+                var message = new Component.AudioVideoCall.Core.Models.MessageReceivedEventArgs(_session, words[1], words[2]);
+                _audiologistChannel.SendMessage(Newtonsoft.Json.JsonConvert.SerializeObject(message));
+                break;
+            case "leave":
+                _audiologist.Unregister();
+                break;
+        }
+    }
+
+    public string Show()
+    {
+        var text = string.Empty;
+        Looper.Invoke(() => text = Screen.Show());
+        return text;
+    }
+
+    private void Settle() => Looper.WaitUntilIdle(TimeSpan.FromMilliseconds(300), TimeSpan.FromSeconds(10));
+}

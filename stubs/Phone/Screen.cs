@@ -1,0 +1,234 @@
+// Stand-in for the phone's screen: shows the page in front (or the dialog or popup over it) as text, element by
+// element in layout order, and does what a finger would: tap a button, a tappable text or a list item, type into an
+// entry, flip a switch, go back, open the drawer.
+using System.Collections;
+using System.Text;
+using Android.App;
+using Mopups.Services;
+using MauiApplication = Microsoft.Maui.Controls.Application;
+
+namespace Phone;
+
+public sealed class Screen
+{
+    /// <summary>The page in front: the top popup, else the top modal page, else the current page of the main page.</summary>
+    public Page CurrentPage
+    {
+        get
+        {
+            if (MopupService.Instance.PopupStack.Count > 0)
+                return MopupService.Instance.PopupStack[^1];
+            var main = MauiApplication.Current?.MainPage;
+            if (main == null)
+                return null;
+            return Front(main.Navigation.ModalStack.Count > 0 ? main.Navigation.ModalStack[^1] : main);
+        }
+    }
+
+    public AlertDialog Dialog => Android.App.Dialog.ShownDialogs.OfType<AlertDialog>().LastOrDefault();
+
+    public string Show()
+    {
+        var text = new StringBuilder();
+        if (Dialog is { } dialog)
+        {
+            text.AppendLine($"== dialog: {dialog.Title} ==");
+            text.AppendLine($"  {dialog.Message}");
+            foreach (var button in dialog.ButtonTexts)
+                text.AppendLine($"  [button] {button}");
+            return text.ToString();
+        }
+
+        var page = CurrentPage;
+        if (page == null)
+            return "== (no page) ==" + Environment.NewLine;
+        text.AppendLine($"== {page.Title} ({page.GetType().Name}) ==");
+        var entries = 0;
+        var switches = 0;
+        foreach (var element in Elements(page))
+        {
+            switch (element)
+            {
+                case Label label when !string.IsNullOrWhiteSpace(LabelText(label)):
+                    text.AppendLine(label.GestureRecognizers.OfType<TapGestureRecognizer>().Any() ? $"  [tap] {LabelText(label)}" : $"  {LabelText(label)}");
+                    break;
+                case Button button:
+                    text.AppendLine($"  [button] {button.Text}");
+                    break;
+                case InputView input:
+                    text.AppendLine($"  [entry {++entries}] {input.Text}{(input is Entry { Placeholder: { Length: > 0 } placeholder } ? $" ({placeholder})" : "")}");
+                    break;
+                case Switch toggle:
+                    text.AppendLine($"  [switch {++switches}] {(toggle.IsToggled ? "on" : "off")}");
+                    break;
+                case CheckBox box:
+                    text.AppendLine($"  [switch {++switches}] {(box.IsChecked ? "on" : "off")}");
+                    break;
+                case ItemsView or ListView:
+                    foreach (var item in Items(element))
+                        text.AppendLine($"  [item] {ItemText(item)}");
+                    break;
+                case TableView table:
+                    foreach (var cell in table.Root.SelectMany(section => section))
+                        text.AppendLine(cell is SwitchCell switchCell ? $"  [switch {++switches}] {switchCell.Text}: {(switchCell.On ? "on" : "off")}" : $"  [item] {CellText(cell)}");
+                    break;
+            }
+        }
+
+        return text.ToString();
+    }
+
+    public void Tap(string text)
+    {
+        if (Dialog is { } dialog)
+        {
+            dialog.Press(dialog.ButtonTexts.First(button => Matches(button, text)));
+            return;
+        }
+
+        var page = CurrentPage;
+        foreach (var element in Elements(page))
+        {
+            switch (element)
+            {
+                case Button button when Matches(button.Text, text) && button.IsEnabled:
+                    button.SendClicked();
+                    return;
+                case Label label when Matches(LabelText(label), text) && label.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is { } tap:
+                    Tapped(tap, label);
+                    return;
+                case ListView list when Items(list).FirstOrDefault(item => Matches(ItemText(item), text)) is { } item:
+                    list.NotifyRowTapped(Items(list).IndexOf(item), null);
+                    return;
+                case SelectableItemsView items when Items(items).FirstOrDefault(item => Matches(ItemText(item), text)) is { } item:
+                    items.SelectedItem = item;
+                    return;
+                case TableView table when table.Root.SelectMany(section => section).FirstOrDefault(cell => Matches(CellText(cell), text)) is { } cell:
+                    // The cell's own tap raises Tapped and runs a text cell's command, as a finger's tap does.
+                    typeof(Cell).GetMethod("OnTapped", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)!.Invoke(cell, null);
+                    return;
+            }
+        }
+
+        throw new InvalidOperationException($"Nothing to tap with the text \"{text}\".");
+    }
+
+    public void Type(int entry, string text)
+    {
+        var input = Elements(CurrentPage).OfType<InputView>().ElementAt(entry - 1);
+        input.Text = text;
+        if (input is Entry field)
+            field.SendCompleted();
+    }
+
+    public void Toggle(int number)
+    {
+        var toggles = Elements(CurrentPage).SelectMany(element => element is TableView table
+            ? table.Root.SelectMany(section => section).OfType<SwitchCell>().Cast<object>()
+            : element is Switch or CheckBox ? new object[] { element } : Array.Empty<object>());
+        switch (toggles.ElementAt(number - 1))
+        {
+            case Switch toggle: toggle.IsToggled = !toggle.IsToggled; break;
+            case CheckBox box: box.IsChecked = !box.IsChecked; break;
+            case SwitchCell cell: cell.On = !cell.On; break;
+        }
+    }
+
+    public void Back()
+    {
+        if (Dialog is { Cancelable: true } dialog)
+        {
+            dialog.Dismiss();
+            return;
+        }
+
+        if (MopupService.Instance.PopupStack.Count > 0)
+        {
+            _ = MopupService.Instance.PopAsync();
+            return;
+        }
+
+        if (MauiApplication.Current?.MainPage is FlyoutPage { IsPresented: true } drawer)
+        {
+            drawer.IsPresented = false;
+            return;
+        }
+
+        var page = CurrentPage;
+        if (page.SendBackButtonPressed())
+            return;
+        var main = MauiApplication.Current.MainPage;
+        if (main.Navigation.ModalStack.Count > 0)
+            _ = main.Navigation.PopModalAsync();
+        else if (page.Navigation.NavigationStack.Count > 1)
+            _ = page.Navigation.PopAsync();
+    }
+
+    public void OpenDrawer()
+    {
+        if (MauiApplication.Current?.MainPage is FlyoutPage drawer)
+            drawer.IsPresented = true;
+        else
+            throw new InvalidOperationException("This page has no drawer.");
+    }
+
+    private static Page Front(Page page) => page switch
+    {
+        FlyoutPage drawer => Front(drawer.IsPresented ? drawer.Flyout : drawer.Detail),
+        NavigationPage navigation => navigation.CurrentPage == null ? navigation : Front(navigation.CurrentPage),
+        TabbedPage tabs => tabs.CurrentPage == null ? tabs : Front(tabs.CurrentPage),
+        _ => page
+    };
+
+    /// <summary>The page's visible elements in layout order.</summary>
+    private static IEnumerable<Element> Elements(Element root)
+    {
+        foreach (var child in ((IVisualTreeElement)root).GetVisualChildren().OfType<Element>())
+        {
+            if (child is VisualElement { IsVisible: false })
+                continue;
+            yield return child;
+            if (child is ItemsView or ListView or TableView)
+                continue;
+            foreach (var descendant in Elements(child))
+                yield return descendant;
+        }
+    }
+
+    private static List<object> Items(Element view)
+    {
+        var source = view switch
+        {
+            ItemsView items => items.ItemsSource,
+            ListView list => list.ItemsSource,
+            _ => null
+        };
+        return source?.Cast<object>().SelectMany(item => item is IEnumerable group and not string ? group.Cast<object>() : new[] { item }).ToList() ?? new List<object>();
+    }
+
+    private static string ItemText(object item)
+    {
+        if (item is string text)
+            return text;
+        foreach (var name in new[] { "Text", "Title", "Name", "DisplayName", "Label" })
+        {
+            if (item.GetType().GetProperty(name)?.GetValue(item) is string value && value.Length > 0)
+                return value;
+        }
+
+        return item.ToString();
+    }
+
+    private static string CellText(Cell cell) => cell is TextCell textCell ? textCell.Text : cell.GetType().Name;
+
+    private static string LabelText(Label label) => label.FormattedText?.ToString() ?? label.Text;
+
+    private static bool Matches(string shown, string text) => string.Equals(shown?.Trim(), text.Trim(), StringComparison.OrdinalIgnoreCase);
+
+    private static void Tapped(TapGestureRecognizer tap, View view)
+    {
+        // The recognizer's own tap runs its command and raises Tapped, as a finger's tap does.
+        typeof(TapGestureRecognizer).GetMethod("SendTapped", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)!
+            .Invoke(tap, new object[] { view, null });
+    }
+}
