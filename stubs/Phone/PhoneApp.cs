@@ -79,6 +79,11 @@ public sealed class PhoneApp
             case "audiologist":
                 Audiologist(rest);
                 break;
+            case "notifications":
+                break;
+            case "open":
+                Looper.Invoke(() => Notifications.ElementAt(int.Parse(rest) - 1).Value.ContentIntent.Send());
+                break;
             default:
                 throw new ArgumentException($"Unknown command \"{command}\".");
         }
@@ -112,12 +117,19 @@ public sealed class PhoneApp
         }
     }
 
+    /// <summary>The notification shade: the notifications shown in the status bar.</summary>
+    public IReadOnlyDictionary<int, Android.App.Notification> Notifications
+        => ((Android.App.NotificationManager)Android.App.Application.Context.GetSystemService(Context.NotificationService)).ActiveNotifications;
+
     public string Show()
     {
         var text = string.Empty;
         Looper.Invoke(() => text = Screen.Show());
         return text;
     }
+
+    public string ShowNotifications()
+        => string.Concat(Notifications.Values.Select((notification, index) => $"  [notification {index + 1}] {notification.Title}: {notification.Text}{Environment.NewLine}"));
 
     private void Settle() => Looper.WaitUntilIdle(TimeSpan.FromMilliseconds(300), TimeSpan.FromSeconds(10));
 }

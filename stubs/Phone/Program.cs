@@ -1,24 +1,30 @@
 // Stand-in for Android and the phone's screen (see PhoneApp and Screen): starts the app, prints the page in front
-// and reads commands from standard input, one a line, printing the page again after each.
+// and reads commands from standard input, one a line, printing the page again after each, then a "> " prompt. The
+// app's log (the phone's logcat) goes to standard error.
 using Phone;
+
+var screen = Console.Out;
+Console.SetOut(Console.Error);
 
 var phone = new PhoneApp(args.Length > 0 ? args[0] : Path.Combine(Path.GetTempPath(), "phone-app-data"));
 phone.Start();
-Console.Write(phone.Show());
+screen.Write(phone.Show() + "> ");
 while (Console.ReadLine() is { } line)
 {
     try
     {
         if (!phone.Run(line))
             break;
+        if (line.Trim() == "notifications")
+            screen.Write(phone.ShowNotifications());
     }
     catch (Exception exception)
     {
-        Console.WriteLine($"! {exception.GetBaseException().Message}");
+        screen.WriteLine($"! {exception.GetBaseException().Message}");
     }
 
     foreach (var crash in phone.Crashes)
-        Console.WriteLine($"! the app failed: {crash.GetBaseException().Message}");
+        screen.WriteLine($"! the app failed: {crash.GetBaseException().Message}");
     phone.Crashes.Clear();
-    Console.Write(phone.Show());
+    screen.Write(phone.Show() + "> ");
 }
