@@ -34,9 +34,14 @@ namespace DRALADEX.Core.Services.Managers
 
         public Task InitiateLaunchSequence()
         {
-            return _appSetupStateHandler.IsAppSetupCompleted
-                ? _setHomepageHelperService.SetHomePage()
-                : _navigationService.SetRootView(DraladexViewPaths.SetupSelectionPage);
+            if (_appSetupStateHandler.IsAppSetupCompleted)
+                return _setHomepageHelperService.SetHomePage();
+
+            // At a start with consent already given no page is shown yet, and the navigation
+            // service replaces the stack of a navigation page only.
+            if (Application.Current is { MainPage: null } application)
+                application.MainPage = new NavigationPage();
+            return _navigationService.SetRootView(DraladexViewPaths.SetupSelectionPage);
         }
 
         public Task ShowAlphaWarning()
