@@ -15,7 +15,8 @@ namespace DRALADEX.Core.ViewModels.PairingSetup.Telecare
 
         public TelecareCodeSetupViewModel(INavigationService navigationService)
         {
-            ContinueCommand = new AsyncCommand(_ => navigationService.NavigateAsync(DraladexViewPaths.TelecareConsentPage), _ => !string.IsNullOrWhiteSpace(Code));
+            // Checked on each tap: the command cannot tell the button that its state changed.
+            ContinueCommand = new AsyncCommand(_ => string.IsNullOrWhiteSpace(Code) ? Task.CompletedTask : navigationService.NavigateAsync(DraladexViewPaths.TelecareConsentPage));
         }
 
         public string Code
