@@ -46,7 +46,9 @@ namespace DRALADEX.Core.Services.PairingManager
             }
 
             await _hearingSystemPersistenceService.StoreHearingSystem(hearingSystem);
-            _foundationConfigurationManager.PairingType = hearingSystem.Sides.Count() == 2 ? PairingType.BleBi : PairingType.BleMono;
+            // Aids paired after a Telecare code add the remote control to the Telecare pairing.
+            _foundationConfigurationManager.PairingType = _foundationConfigurationManager.PairingType == PairingType.Telecare ? PairingType.TelecareWithRemoteControl
+                : hearingSystem.Sides.Count() == 2 ? PairingType.BleBi : PairingType.BleMono;
             _hearingSystemProvider.BleHearingSystem = hearingSystem;
             Log.Message($"[DraladexPairingService] Paired {_foundationConfigurationManager.PairingType}.");
             return true;
