@@ -1,6 +1,6 @@
 // Stand-in for the phone's MAUI Essentials platform services (Android host): MAUI on plain net10.0 has no file system,
 // preferences, secure storage, connectivity, device or app information, so the phone installs its own, as Android's
-// MAUI build does. The app's files, preferences and secure storage live in one folder of this machine; the phone has no network (the backends are not
+// MAUI build does. The app's files live in one folder of this machine; the phone has no network (the backends are not
 // reachable here, so the app runs as it does offline).
 using System.Collections.Concurrent;
 using System.Reflection;
@@ -19,8 +19,8 @@ internal static class PhoneEssentials
         // The app's crash-report address is not in the tree: reports go to this machine, where nothing receives them.
         Environment.SetEnvironmentVariable("SENTRY_DSN", "http://phone@127.0.0.1:9/1");
         Set(typeof(FileSystem), "SetCurrent", new PhoneFileSystem(dataDirectory));
-        Set(typeof(Preferences), "SetDefault", new PhonePreferences(dataDirectory));
-        Set(typeof(SecureStorage), "SetDefault", new PhoneSecureStorage(dataDirectory));
+        Set(typeof(Preferences), "SetDefault", new PhonePreferences());
+        Set(typeof(SecureStorage), "SetDefault", new PhoneSecureStorage());
         Set(typeof(Connectivity), "SetCurrent", new NoNetwork());
         Set(typeof(AppInfo), "SetCurrent", new PhoneAppInfo());
         Set(typeof(DeviceInfo), "SetCurrent", new PhoneDeviceInfo());
@@ -37,35 +37,23 @@ internal static class PhoneEssentials
         public Task<bool> AppPackageFileExistsAsync(string filename) => Task.FromResult(File.Exists(Path.Combine(AppContext.BaseDirectory, filename)));
     }
 
-    /// <summary>The app's shared preferences and secure storage: one file each in the data folder, kept across runs.</summary>
-    private class PhoneStore(string file)
+    private sealed class PhonePreferences : IPreferences
     {
-        protected readonly ConcurrentDictionary<string, string> Values = File.Exists(file)
-            ? new(System.Text.Json.JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(file)))
-            : new();
-
-        protected void Save()
-        {
-            lock (Values)
-                File.WriteAllText(file, System.Text.Json.JsonSerializer.Serialize(Values));
-        }
+        private readonly ConcurrentDictionary<string, object> _values = new();
+        public bool ContainsKey(string key, string sharedName = null) => _values.ContainsKey(sharedName + "/" + key);
+        public void Remove(string key, string sharedName = null) => _values.TryRemove(sharedName + "/" + key, out _);
+        public void Clear(string sharedName = null) { foreach (var key in _values.Keys.Where(k => k.StartsWith(sharedName + "/"))) _values.TryRemove(key, out _); }
+        public void Set<T>(string key, T value, string sharedName = null) => _values[sharedName + "/" + key] = value;
+        public T Get<T>(string key, T defaultValue, string sharedName = null) => _values.TryGetValue(sharedName + "/" + key, out var value) ? (T)value : defaultValue;
     }
 
-    private sealed class PhonePreferences(string dataDirectory) : PhoneStore(Path.Combine(dataDirectory, "preferences.json")), IPreferences
+    private sealed class PhoneSecureStorage : ISecureStorage
     {
-        public bool ContainsKey(string key, string sharedName = null) => Values.ContainsKey(sharedName + "/" + key);
-        public void Remove(string key, string sharedName = null) { Values.TryRemove(sharedName + "/" + key, out _); Save(); }
-        public void Clear(string sharedName = null) { foreach (var key in Values.Keys.Where(k => k.StartsWith(sharedName + "/"))) Values.TryRemove(key, out _); Save(); }
-        public void Set<T>(string key, T value, string sharedName = null) { Values[sharedName + "/" + key] = System.Text.Json.JsonSerializer.Serialize(value); Save(); }
-        public T Get<T>(string key, T defaultValue, string sharedName = null) => Values.TryGetValue(sharedName + "/" + key, out var value) ? System.Text.Json.JsonSerializer.Deserialize<T>(value) : defaultValue;
-    }
-
-    private sealed class PhoneSecureStorage(string dataDirectory) : PhoneStore(Path.Combine(dataDirectory, "secure-storage.json")), ISecureStorage
-    {
-        public Task<string> GetAsync(string key) => Task.FromResult(Values.TryGetValue(key, out var value) ? value : null);
-        public Task SetAsync(string key, string value) { Values[key] = value; Save(); return Task.CompletedTask; }
-        public bool Remove(string key) { var removed = Values.TryRemove(key, out _); Save(); return removed; }
-        public void RemoveAll() { Values.Clear(); Save(); }
+        private readonly ConcurrentDictionary<string, string> _values = new();
+        public Task<string> GetAsync(string key) => Task.FromResult(_values.TryGetValue(key, out var value) ? value : null);
+        public Task SetAsync(string key, string value) { _values[key] = value; return Task.CompletedTask; }
+        public bool Remove(string key) => _values.TryRemove(key, out _);
+        public void RemoveAll() => _values.Clear();
     }
 
     private sealed class NoNetwork : IConnectivity

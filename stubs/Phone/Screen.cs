@@ -47,11 +47,10 @@ public sealed class Screen
         var switches = 0;
         foreach (var element in Elements(page))
         {
-            if (Environment.GetEnvironmentVariable("DBGTREE") != null) Console.Error.WriteLine($"DBGTREE {element.GetType().Name} {(element as Label)?.Text} vis={(element as VisualElement)?.IsVisible}");
             switch (element)
             {
                 case Label label when !string.IsNullOrWhiteSpace(LabelText(label)):
-                    text.AppendLine(TapOf(label) != null ? $"  [tap] {LabelText(label)}" : $"  {LabelText(label)}");
+                    text.AppendLine(label.GestureRecognizers.OfType<TapGestureRecognizer>().Any() ? $"  [tap] {LabelText(label)}" : $"  {LabelText(label)}");
                     break;
                 case Button button:
                     text.AppendLine($"  [button] {button.Text}");
@@ -95,8 +94,8 @@ public sealed class Screen
                 case Button button when Matches(button.Text, text) && button.IsEnabled:
                     button.SendClicked();
                     return;
-                case Label label when Matches(LabelText(label), text) && TapOf(label) is { } tap:
-                    Tapped(tap.Recognizer, tap.View);
+                case Label label when Matches(LabelText(label), text) && label.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is { } tap:
+                    Tapped(tap, label);
                     return;
                 case ListView list when Items(list).FirstOrDefault(item => Matches(ItemText(item), text)) is { } item:
                     list.NotifyRowTapped(Items(list).IndexOf(item), null);
@@ -225,18 +224,6 @@ public sealed class Screen
     private static string LabelText(Label label) => label.FormattedText?.ToString() ?? label.Text;
 
     private static bool Matches(string shown, string text) => string.Equals(shown?.Trim(), text.Trim(), StringComparison.OrdinalIgnoreCase);
-
-    /// <summary>The tap a finger on the label reaches: the label's own, else the nearest enclosing view's.</summary>
-    private static (TapGestureRecognizer Recognizer, View View)? TapOf(Label label)
-    {
-        for (Element element = label; element is View view; element = element.Parent)
-        {
-            if (view.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is { } tap)
-                return (tap, view);
-        }
-
-        return null;
-    }
 
     private static void Tapped(TapGestureRecognizer tap, View view)
     {
