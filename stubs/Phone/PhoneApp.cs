@@ -32,6 +32,13 @@ public sealed class PhoneApp
 
     public RTApplication Application { get; private set; }
 
+    /// <summary>A left and a right aid of one binaural hearing system come within the radio's reach.</summary>
+    public void AddAids()
+    {
+        foreach (var aid in RENBEVIA.Plugin.BLE.HearingAid.Pair())
+            aid.ComeIntoReach();
+    }
+
     public void Start()
     {
         Looper.Invoke(() =>

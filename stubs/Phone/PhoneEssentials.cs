@@ -2,8 +2,8 @@
 // preferences, secure storage, connectivity, device or app information, so the phone installs its own, as Android's
 // MAUI build does. The app's files live in one folder of this machine; the phone has no network (the backends are not
 // reachable here, so the app runs as it does offline).
-using System.Collections.Concurrent;
 using System.Reflection;
+using System.Text.Json;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Devices;
 using Microsoft.Maui.Networking;
@@ -19,8 +19,8 @@ internal static class PhoneEssentials
         // The app's crash-report address is not in the tree: reports go to this machine, where nothing receives them.
         Environment.SetEnvironmentVariable("SENTRY_DSN", "http://phone@127.0.0.1:9/1");
         Set(typeof(FileSystem), "SetCurrent", new PhoneFileSystem(dataDirectory));
-        Set(typeof(Preferences), "SetDefault", new PhonePreferences());
-        Set(typeof(SecureStorage), "SetDefault", new PhoneSecureStorage());
+        Set(typeof(Preferences), "SetDefault", new PhonePreferences(dataDirectory));
+        Set(typeof(SecureStorage), "SetDefault", new PhoneSecureStorage(dataDirectory));
         Set(typeof(Connectivity), "SetCurrent", new NoNetwork());
         Set(typeof(AppInfo), "SetCurrent", new PhoneAppInfo());
         Set(typeof(DeviceInfo), "SetCurrent", new PhoneDeviceInfo());
@@ -37,23 +37,49 @@ internal static class PhoneEssentials
         public Task<bool> AppPackageFileExistsAsync(string filename) => Task.FromResult(File.Exists(Path.Combine(AppContext.BaseDirectory, filename)));
     }
 
-    private sealed class PhonePreferences : IPreferences
+    /// <summary>Android's shared preferences and keystore: kept in a file of the app's folder, so they outlive a restart.</summary>
+    private sealed class PhoneStore(string file)
     {
-        private readonly ConcurrentDictionary<string, object> _values = new();
-        public bool ContainsKey(string key, string sharedName = null) => _values.ContainsKey(sharedName + "/" + key);
-        public void Remove(string key, string sharedName = null) => _values.TryRemove(sharedName + "/" + key, out _);
-        public void Clear(string sharedName = null) { foreach (var key in _values.Keys.Where(k => k.StartsWith(sharedName + "/"))) _values.TryRemove(key, out _); }
-        public void Set<T>(string key, T value, string sharedName = null) => _values[sharedName + "/" + key] = value;
-        public T Get<T>(string key, T defaultValue, string sharedName = null) => _values.TryGetValue(sharedName + "/" + key, out var value) ? (T)value : defaultValue;
+        private readonly Dictionary<string, string> _values = File.Exists(file)
+            ? JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(file))
+            : new Dictionary<string, string>();
+
+        public bool Contains(string key) { lock (_values) return _values.ContainsKey(key); }
+        public string Get(string key) { lock (_values) return _values.GetValueOrDefault(key); }
+        public void Set(string key, string value) { lock (_values) { _values[key] = value; Save(); } }
+        public bool Remove(string key) { lock (_values) { var removed = _values.Remove(key); Save(); return removed; } }
+
+        public void RemoveWhere(Func<string, bool> match)
+        {
+            lock (_values)
+            {
+                foreach (var key in _values.Keys.Where(match).ToList())
+                    _values.Remove(key);
+                Save();
+            }
+        }
+
+        private void Save() => File.WriteAllText(file, JsonSerializer.Serialize(_values));
     }
 
-    private sealed class PhoneSecureStorage : ISecureStorage
+    private sealed class PhonePreferences(string dataDirectory) : IPreferences
     {
-        private readonly ConcurrentDictionary<string, string> _values = new();
-        public Task<string> GetAsync(string key) => Task.FromResult(_values.TryGetValue(key, out var value) ? value : null);
-        public Task SetAsync(string key, string value) { _values[key] = value; return Task.CompletedTask; }
-        public bool Remove(string key) => _values.TryRemove(key, out _);
-        public void RemoveAll() => _values.Clear();
+        private readonly PhoneStore _store = new(Path.Combine(dataDirectory, "preferences.json"));
+        public bool ContainsKey(string key, string sharedName = null) => _store.Contains(sharedName + "/" + key);
+        public void Remove(string key, string sharedName = null) => _store.Remove(sharedName + "/" + key);
+        public void Clear(string sharedName = null) => _store.RemoveWhere(key => key.StartsWith(sharedName + "/"));
+        public void Set<T>(string key, T value, string sharedName = null) => _store.Set(sharedName + "/" + key, JsonSerializer.Serialize(value));
+        public T Get<T>(string key, T defaultValue, string sharedName = null)
+            => _store.Get(sharedName + "/" + key) is { } json ? JsonSerializer.Deserialize<T>(json) : defaultValue;
+    }
+
+    private sealed class PhoneSecureStorage(string dataDirectory) : ISecureStorage
+    {
+        private readonly PhoneStore _store = new(Path.Combine(dataDirectory, "keystore.json"));
+        public Task<string> GetAsync(string key) => Task.FromResult(_store.Get(key));
+        public Task SetAsync(string key, string value) { _store.Set(key, value); return Task.CompletedTask; }
+        public bool Remove(string key) => _store.Remove(key);
+        public void RemoveAll() => _store.RemoveWhere(_ => true);
     }
 
     private sealed class NoNetwork : IConnectivity

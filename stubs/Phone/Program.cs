@@ -6,7 +6,11 @@ using Phone;
 var screen = Console.Out;
 Console.SetOut(Console.Error);
 
-var phone = new PhoneApp(args.Length > 0 ? args[0] : Path.Combine(Path.GetTempPath(), "phone-app-data"));
+var dataDirectory = args.FirstOrDefault(arg => !arg.StartsWith("--")) ?? Path.Combine(Path.GetTempPath(), "phone-app-data");
+var phone = new PhoneApp(dataDirectory);
+// --aids: a binaural pair of hearing aids is within the radio's reach, as around a phone.
+if (args.Contains("--aids"))
+    phone.AddAids();
 phone.Start();
 screen.Write(phone.Show() + "> ");
 while (Console.ReadLine() is { } line)

@@ -50,7 +50,7 @@ public sealed class Screen
             switch (element)
             {
                 case Label label when !string.IsNullOrWhiteSpace(LabelText(label)):
-                    text.AppendLine(label.GestureRecognizers.OfType<TapGestureRecognizer>().Any() ? $"  [tap] {LabelText(label)}" : $"  {LabelText(label)}");
+                    text.AppendLine(TapTarget(label) != null ? $"  [tap] {LabelText(label)}" : $"  {LabelText(label)}");
                     break;
                 case Button button:
                     text.AppendLine($"  [button] {button.Text}");
@@ -87,20 +87,20 @@ public sealed class Screen
         }
 
         var page = CurrentPage;
-        foreach (var element in Elements(page))
+        foreach (var element in Elements(page).Concat(Lists(page)))
         {
             switch (element)
             {
                 case Button button when Matches(button.Text, text) && button.IsEnabled:
                     button.SendClicked();
                     return;
-                case Label label when Matches(LabelText(label), text) && label.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is { } tap:
-                    Tapped(tap, label);
+                case Label label when Matches(LabelText(label), text) && TapTarget(label) is { } target:
+                    Tapped(target.Tap, target.View);
                     return;
-                case ListView list when Items(list).FirstOrDefault(item => Matches(ItemText(item), text)) is { } item:
+                case ListView list when Items(list).FirstOrDefault(item => Shows(list, item, text)) is { } item:
                     list.NotifyRowTapped(Items(list).IndexOf(item), null);
                     return;
-                case SelectableItemsView items when Items(items).FirstOrDefault(item => Matches(ItemText(item), text)) is { } item:
+                case SelectableItemsView items when Items(items).FirstOrDefault(item => Shows(items, item, text)) is { } item:
                     items.SelectedItem = item;
                     return;
                 case TableView table when table.Root.SelectMany(section => section).FirstOrDefault(cell => Matches(CellText(cell), text)) is { } cell:
@@ -180,19 +180,71 @@ public sealed class Screen
         _ => page
     };
 
-    /// <summary>The page's visible elements in layout order.</summary>
+    /// <summary>
+    /// The page's visible elements in layout order; a list with an item template shows each item as its template
+    /// makes it, bound to the item, as the phone draws it.
+    /// </summary>
     private static IEnumerable<Element> Elements(Element root)
     {
         foreach (var child in ((IVisualTreeElement)root).GetVisualChildren().OfType<Element>())
         {
             if (child is VisualElement { IsVisible: false })
                 continue;
+            if (Template(child) is { } template)
+            {
+                foreach (var item in Items(child))
+                {
+                    var view = Realize(template, item, child);
+                    yield return view;
+                    foreach (var descendant in Elements(view))
+                        yield return descendant;
+                }
+
+                continue;
+            }
+
             yield return child;
             if (child is ItemsView or ListView or TableView)
                 continue;
             foreach (var descendant in Elements(child))
                 yield return descendant;
         }
+    }
+
+    /// <summary>The page's visible lists, for a tap on an item.</summary>
+    private static IEnumerable<Element> Lists(Element root)
+    {
+        foreach (var child in ((IVisualTreeElement)root).GetVisualChildren().OfType<Element>())
+        {
+            if (child is VisualElement { IsVisible: false })
+                continue;
+            if (child is ItemsView or ListView)
+                yield return child;
+            else
+                foreach (var list in Lists(child))
+                    yield return list;
+        }
+    }
+
+    /// <summary>Whether the item shows the text: its own text, or a text of the view its template makes.</summary>
+    private static bool Shows(Element list, object item, string text)
+        => Matches(ItemText(item), text)
+           || Template(list) is { } template && Elements(Realize(template, item, list)).OfType<Label>().Any(label => Matches(LabelText(label), text));
+
+    private static DataTemplate Template(Element view) => view switch
+    {
+        ItemsView { ItemTemplate: { } template } => template,
+        ListView { ItemTemplate: { } template } => template,
+        _ => null
+    };
+
+    private static View Realize(DataTemplate template, object item, Element list)
+    {
+        var content = (template is DataTemplateSelector selector ? selector.SelectTemplate(item, list) : template).CreateContent();
+        var view = content is ViewCell cell ? cell.View : (View)content;
+        view.Parent = list;
+        view.BindingContext = item;
+        return view;
     }
 
     private static List<object> Items(Element view)
@@ -224,6 +276,18 @@ public sealed class Screen
     private static string LabelText(Label label) => label.FormattedText?.ToString() ?? label.Text;
 
     private static bool Matches(string shown, string text) => string.Equals(shown?.Trim(), text.Trim(), StringComparison.OrdinalIgnoreCase);
+
+    /// <summary>The text's own tap, or that of the nearest view around it that takes taps.</summary>
+    private static (TapGestureRecognizer Tap, View View)? TapTarget(Element element)
+    {
+        for (; element is View view; element = element.Parent)
+        {
+            if (view.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is { } tap)
+                return (tap, view);
+        }
+
+        return null;
+    }
 
     private static void Tapped(TapGestureRecognizer tap, View view)
     {

@@ -37,5 +37,5 @@ internal static class Foundation
 
     /// <summary>The aids' hearing system, discovered and selected through 058 (tests/Shared).</summary>
     public static Task<IHearingSystem> ConnectAsync(params HearingAid[] aids) =>
-        HearingAid.ConnectAsync(Locator.Resolve<IDiscovery>(), aids);
+        HearingAids.ConnectAsync(Locator.Resolve<IDiscovery>(), aids);
 }

@@ -79,7 +79,7 @@ public class HeadsetModeTests
     [Fact]
     public async Task DeviceErrorsAndLostRequestsFail()
     {
-        var aid = Aid(new HearingAid(Side.Left), 1, 1);
+        var aid = Aid(new HearingAid(left: true), 1, 1);
         aid.Fapi.Fail(Service, 0, FapiParameterType.ClientInput, 3);
         var hs = await Foundation.ConnectAsync(aid);
 
@@ -92,7 +92,7 @@ public class HeadsetModeTests
     [Fact]
     public async Task TheSupportAnswerIsReusedWhileTheTransactionCounterIsTheActiveChecksum()
     {
-        var aid = Aid(new HearingAid(Side.Left), 1, 2);
+        var aid = Aid(new HearingAid(left: true), 1, 2);
         var hs = await Foundation.ConnectAsync(aid);
         // 058's checksum extension stores the transaction counter as the active checksum.
         await Foundation.Locator.Resolve<IHearingInstrumentParameterChecker>().SetValueAsync(

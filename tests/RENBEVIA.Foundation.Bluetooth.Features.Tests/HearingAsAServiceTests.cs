@@ -11,7 +11,7 @@ public class HearingAsAServiceTests
     private const uint Service = 61;
     private const FapiParameterType Input = FapiParameterType.ClientInput;
     private const FapiParameterType Output = FapiParameterType.ClientOutputStatus;
-    private readonly HearingAid _aid = new(Side.Left);
+    private readonly HearingAid _aid = new(left: true);
 
     public HearingAsAServiceTests() => _aid.Fapi.With(Service, 1, 0).Set(Service, 0, Output, 1);
 

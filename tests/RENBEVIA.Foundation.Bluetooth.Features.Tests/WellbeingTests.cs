@@ -11,7 +11,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Features.Tests;
 public class WellbeingTests
 {
     private const FapiParameterType Output = FapiParameterType.ClientOutputStatus;
-    private readonly HearingAid _aid = new(Side.Left);
+    private readonly HearingAid _aid = new(left: true);
 
     private FapiEnd Aid => _aid.Fapi;
 
@@ -72,8 +72,8 @@ public class WellbeingTests
         Assert.False(await old.IsStepCounterSupportedAsync(Side.Left, default));
         await Assert.ThrowsAsync<DataLoggingNotSupportedException>(() => old.GetFitPacketAsync(Side.Left, default).AsTask());
 
-        Assert.False(await (await Wellbeing(new HearingAid(Side.Left), 2)).IsStepCounterSupportedAsync(Side.Left, default));
-        var stepCounter = await Wellbeing(new HearingAid(Side.Left), 3);
+        Assert.False(await (await Wellbeing(new HearingAid(left: true), 2)).IsStepCounterSupportedAsync(Side.Left, default));
+        var stepCounter = await Wellbeing(new HearingAid(left: true), 3);
         Assert.True(await stepCounter.IsStepCounterSupportedAsync(Side.Left, default));
         Assert.False(await stepCounter.IsCurrentFitPacketSupported(Side.Left, default));
         Assert.Empty(Aid.Frames);

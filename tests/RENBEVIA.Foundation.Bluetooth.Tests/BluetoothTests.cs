@@ -23,7 +23,7 @@ public class BluetoothTests
 {
     private static async Task<IHearingSystemInternal> DiscoverAsync(HearingAid aid)
     {
-        var result = await HearingAid.DiscoverAsync(Foundation.Resolve<IDiscovery>(), aid);
+        var result = await HearingAids.DiscoverAsync(Foundation.Resolve<IDiscovery>(), aid);
         Assert.True(result.HasRight);
         Assert.False(result.IsComplete);
         return (IHearingSystemInternal)result.HearingSystem;
@@ -34,7 +34,7 @@ public class BluetoothTests
     [Fact]
     public async Task AnAdvertisedHearingAidIsDiscoveredWithItsSideSerialAndPartner()
     {
-        var aid = new HearingAid(Side.Right, binauralId: 300);
+        var aid = new HearingAid(left: false, binauralId: 300);
         var hs = await DiscoverAsync(aid);
 
         Assert.Equal(new[] { Side.Right }, hs.Sides);

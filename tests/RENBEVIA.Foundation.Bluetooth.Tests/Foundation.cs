@@ -33,5 +33,5 @@ internal static class Foundation
 
     /// <summary>The aid's hearing system, discovered and selected as the app does (tests/Shared).</summary>
     public static async Task<IHearingSystemInternal> ConnectAsync(HearingAid aid) =>
-        (IHearingSystemInternal)await HearingAid.ConnectAsync(Resolve<IDiscovery>(), aid);
+        (IHearingSystemInternal)await HearingAids.ConnectAsync(Resolve<IDiscovery>(), aid);
 }

@@ -1,0 +1,68 @@
+// Stand-in for a D13 hearing aid in the phone's surroundings (the device side of the Plugin.BLE stand-in): its
+// advertisement, the GATT services the app talks to and its FAPI end; the start program and the tests put such aids
+// within the radio's reach.
+using RENBEVIA.Plugin.BLE.Abstractions;
+using RENBEVIA.Plugin.BLE.Abstractions.Contracts;
+
+namespace RENBEVIA.Plugin.BLE;
+
+/// <summary>
+/// A D13 hearing aid as the phone's radio (the Plugin.BLE stand-in) sees it: its advertisement (side, a serial of its
+/// own and the binaural id it shares with its partner), the GATT services 058 talks to and its FAPI end.
+/// </summary>
+public sealed class HearingAid
+{
+    private const string Letters = "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZ ";
+    private static int _count, _pairs;
+
+    public HearingAid(bool left = false, int? binauralId = null)
+    {
+        var number = Interlocked.Increment(ref _count);
+        Serial = $"AB12CD{number:D4}";
+        // Ten letters of six bits each, the first in the highest bits, sent little-endian.
+        var serial = BitConverter.GetBytes(Serial.Select((c, i) => (long)Letters.IndexOf(c) << (54 - 6 * i)).Sum());
+        // The top two bits of byte 20 are the side (0 left, 1 right); a pair shares its binaural id.
+        var id = binauralId ?? number;
+        byte[] manufacturerData = [0x95, 0x02, 0x10, 20, 0, 0, 0, 0, 0, 0, 0, .. serial, 0, left ? (byte)0x20 : (byte)0x60, (byte)(id >> 8), (byte)id];
+        // The radio's id of a device is its address in the last six bytes.
+        Radio = new Device(new Guid([.. new byte[10], 0x00, 0x11, 0x22, 0x33, (byte)(number >> 8), (byte)number]), "HA",
+            new AdvertisementRecord(AdvertisementRecordType.ManufacturerSpecificData, manufacturerData),
+            new AdvertisementRecord(AdvertisementRecordType.CompleteLocalName, "HA"u8.ToArray()));
+        var hi = Radio.AddService(Guid.Parse("c8f777d0-21b2-45b8-87f8-bd49a13eff49"));
+        BasicControl = hi.AddCharacteristic(Guid.Parse("c8f747ac-21b2-45b8-87f8-bd49a13eff49"), CharacteristicPropertyType.Write);
+        // Active program info, version 2 (20 bytes); byte 6 is the streaming source.
+        ActiveProgramInfo = hi.AddCharacteristic(Guid.Parse("c8f7fac0-21b2-45b8-87f8-bd49a13eff49"), CharacteristicPropertyType.Read | CharacteristicPropertyType.Notify, new byte[20]);
+        Radio.AddService(Guid.Parse("0a23ae62-c4c2-43d1-87b1-e8c83839a063"));
+        var fapi = Radio.AddService(Guid.Parse("d1d4dc2a-215f-44d2-b44c-0f4de3c91af2"));
+        FapiRequest = fapi.AddCharacteristic(Guid.Parse("c8f723da-21b2-45b8-87f8-bd49a13eff49"), CharacteristicPropertyType.Write);
+        FapiResponse = fapi.AddCharacteristic(Guid.Parse("c8f7690c-21b2-45b8-87f8-bd49a13eff49"), CharacteristicPropertyType.Notify);
+        Fapi = new FapiEnd(FapiRequest, FapiResponse);
+        var programming = Radio.AddService(Guid.Parse("00000000-0000-4000-8000-000000020000"));
+        ControlRequest = programming.AddCharacteristic(Guid.Parse("00000000-0000-4000-8000-000000020001"), CharacteristicPropertyType.Write);
+        ControlResponse = programming.AddCharacteristic(Guid.Parse("00000000-0000-4000-8000-000000020002"), CharacteristicPropertyType.Notify);
+        DataRequest = programming.AddCharacteristic(Guid.Parse("00000000-0000-4000-8000-000000020003"), CharacteristicPropertyType.Write);
+        DataResponse = programming.AddCharacteristic(Guid.Parse("00000000-0000-4000-8000-000000020004"), CharacteristicPropertyType.Notify);
+    }
+
+    public string Serial { get; }
+    public Device Radio { get; }
+    public FapiEnd Fapi { get; }
+    public Characteristic BasicControl { get; }
+    public Characteristic ActiveProgramInfo { get; }
+    public Characteristic FapiRequest { get; }
+    public Characteristic FapiResponse { get; }
+    public Characteristic ControlRequest { get; }
+    public Characteristic ControlResponse { get; }
+    public Characteristic DataRequest { get; }
+    public Characteristic DataResponse { get; }
+
+    /// <summary>A left and a right aid of one binaural system.</summary>
+    public static HearingAid[] Pair()
+    {
+        var id = 0x4000 + Interlocked.Increment(ref _pairs);
+        return [new(left: true, id), new(left: false, id)];
+    }
+
+    /// <summary>The aid comes within the phone's radio reach and advertises.</summary>
+    public void ComeIntoReach() => ((BluetoothLE)CrossBluetoothLE.Current).Adapter.AddDevice(Radio);
+}
