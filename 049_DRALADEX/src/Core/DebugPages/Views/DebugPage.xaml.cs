@@ -1,12 +1,13 @@
 namespace DRALADEX.Core.DebugPages.Views;
 
 /// <summary>
-/// Debug menu page; its DebugViewModel is bound by view-model-first navigation.
+/// Debug menu page over the debug view items of DebugViewModel.
 /// </summary>
 public partial class DebugPage : ContentPage
 {
-    public DebugPage()
+    public DebugPage(DRALADEX.Core.DebugPages.ViewModels.DebugViewModel viewModel)
     {
+        BindingContext = viewModel;
         InitializeComponent();
     }
 }
