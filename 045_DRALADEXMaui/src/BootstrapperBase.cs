@@ -479,6 +479,8 @@ namespace DRALADEX.Maui
             var debugPageService = serviceProvider.GetRequiredService<IDebugViewItemService>();
 
             AddDebugViewItemService(serviceProvider, false, debugPageService, "Logs", DraladexViewPaths.LogPage);
+            // The fake hearing aids page has a path and a view model, and no other way in.
+            AddDebugViewItemService(serviceProvider, false, debugPageService, "Fake Hearing Aids", DraladexViewPaths.FakeHearingAidsPage);
             AddDebugViewItemService(serviceProvider, false, debugPageService, "DA Events", DraladexViewPaths.EventDebugPage);
             AddDebugViewItemService(serviceProvider, false, debugPageService, "Select Environment", DraladexViewPaths.EnvironmentSwitchDebugPage);
             AddDebugViewItemService(serviceProvider, false, debugPageService, "Generate Logs", DraladexViewPaths.LogGeneratorDebugPage);

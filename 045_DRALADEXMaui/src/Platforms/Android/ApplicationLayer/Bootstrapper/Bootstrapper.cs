@@ -20,6 +20,8 @@ using Component.Permission.Maui.Android.Notifications;
 using Component.Telecare.Chat.Services;
 using Component.Wellbeing.NormeVan.MAUI;
 using Component.HaDataProvider.Services;
+using Component.HearingAidSimulation;
+using Component.HearingAidSimulation.Persistency;
 using Component.Wellbeing.Abstractions.Services.Permission;
 using Java.Util;
 using Microsoft.Extensions.DependencyInjection;
@@ -131,6 +133,10 @@ public class Bootstrapper : BootstrapperBase
 
         serviceCollection.RegisterInstance(syncConnection);
         serviceCollection.RegisterInstance(asyncConnection);
+
+        // The fake hearing aids (042, HearingAidSimulation) keep their own database beside the app's.
+        Component.HearingAidSimulation.Persistency.Startup.AddFakesDatabase(App.Container, Path.Combine(FileSystem.AppDataDirectory, "fakes.db"))
+            .AddRepositories().AddEntityCreators().AddHearingAidSimulation();
     }
 
     protected override void RegisterAcousticClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)
