@@ -1,0 +1,136 @@
+/// <summary>
+/// The jobs of the app head (045), each through the start program as a user drives the phone: the launcher starts the
+/// app, the screen is read and tapped, and push messages arrive as Firebase delivers them.
+/// </summary>
+public class AppTests
+{
+    private static void Shows(string page, string screen) => Assert.Contains($"({page}) ==", screen);
+
+    /// <summary>Consent accepted, then the stand-in aids in reach paired: the home page with the remote control.</summary>
+    private static void PairAids(PhoneProcess phone)
+    {
+        phone.Run("tap Bluetooth hearing aids");
+        phone.Run("tap Continue");
+        Shows("ConnectionSuccessPage", phone.Run("tap Select"));
+        phone.Run("tap Continue");
+    }
+
+    /// <summary>Setup with the audiologist's Telecare code: the Telecare consent is given, then the aids are paired.</summary>
+    private static void SetUpTelecare(PhoneProcess phone)
+    {
+        phone.Run("tap Continue");
+        phone.Run("tap Telecare code");
+        phone.Run("type 1 TC-1234");
+        phone.Run("tap Continue");
+        phone.Run("tap Agree");
+        Shows("BLEInstructionsPage", phone.Screen);
+        phone.Run("tap Continue");
+        phone.Run("tap Select");
+        Shows("HomePage", phone.Run("tap Continue"));
+    }
+
+    [Fact]
+    public void FirstRunShowsTheConsentWelcomeThenRestartsAtSetupAndAfterPairingAtHome()
+    {
+        using var phone = new PhoneProcess("--aids");
+        Shows("WelcomePage", phone.Screen);
+
+        Shows("SetupSelectionPage", phone.Run("tap Continue"));
+        Shows("SetupSelectionPage", phone.Restart());
+
+        PairAids(phone);
+        Shows("HomePage", phone.Restart());
+    }
+
+    [Fact]
+    public void PairingTheAidsInReachLeadsToTheHomePageWithTheRemoteControl()
+    {
+        using var phone = new PhoneProcess("--aids");
+        phone.Run("tap Continue");
+
+        Shows("BLEInstructionsPage", phone.Run("tap Bluetooth hearing aids"));
+        Shows("DiscoveredDevicesPage", phone.Run("tap Continue"));
+        phone.Run("tap Select");
+        var home = phone.Run("tap Continue");
+
+        Shows("HomePage", home);
+        Assert.Contains("[tap] VolumePage_Title", home);
+    }
+
+    [Fact]
+    public void TheDrawerOpensEachPageItLists()
+    {
+        using var phone = new PhoneProcess("--aids");
+        phone.Run("tap Continue");
+        PairAids(phone);
+
+        var drawer = phone.Run("drawer");
+        Shows("MasterPage", drawer);
+        foreach (var (item, page) in new[] { ("SettingsPageTitle", "SettingsPage"), ("HelpPageTitle", "HelpPage"), ("ControlPageTitle", "HomePage") })
+        {
+            Assert.Contains($"[tap] {item}", drawer);
+            Shows(page, phone.Run($"tap {item}"));
+            phone.Run("drawer");
+        }
+    }
+
+    [Fact]
+    public void SixTapsOnTheVolumeTitleOpenTheDebugMenuWithTheLogAndFakeHearingAidsPages()
+    {
+        using var phone = new PhoneProcess("--aids");
+        phone.Run("tap Continue");
+        PairAids(phone);
+
+        for (var tap = 0; tap < 6; tap++)
+            phone.Run("tap VolumePage_Title");
+
+        Shows("DebugPage", phone.Screen);
+        Shows("LogPage", phone.Run("tap Logs"));
+        Shows("DebugPage", phone.Run("back"));
+        Shows("FakeHearingAidsPage", phone.Run("tap Fake Hearing Aids"));
+    }
+
+    [Fact]
+    public void APushMessageOfEachKindReachesItsProcessor()
+    {
+        using var phone = new PhoneProcess("--aids");
+        SetUpTelecare(phone);
+
+        phone.Run("push Chat {\"Message\":\"Your new settings are ready\"}");
+        Assert.Contains("Your new settings are ready", phone.Run("notifications"));
+        phone.Run("push LessonsNotification {\"Message\":\"A new hearing lesson\"}");
+        Assert.Contains("A new hearing lesson", phone.Run("notifications"));
+        phone.Run("push RemoteFittingNotification {\"SessionId\":\"fitting-1\"}");
+        Assert.Contains("DirectRemoteFittingPushNotificationTitle", phone.Run("notifications"));
+        phone.Run("push Voip {\"SessionId\":\"call-1\"}");
+        Assert.Contains("PushVideoTitle", phone.Run("notifications"));
+    }
+
+    [Fact]
+    public void TappingAChatOrLessonsNotificationOpensItsPage()
+    {
+        using var phone = new PhoneProcess("--aids");
+        SetUpTelecare(phone);
+
+        phone.Run("push Chat {\"Message\":\"How do the new settings sound?\"}");
+        Shows("AudiologistView", phone.Run("open " + Number(phone.Run("notifications"), "How do the new settings sound?")));
+        phone.Run("push LessonsNotification {\"Message\":\"Lesson two is ready\"}");
+        Shows("HearingLessonsPage", phone.Run("open " + Number(phone.Run("notifications"), "Lesson two is ready")));
+    }
+
+    [Fact]
+    public void TheForegroundServiceStartsWithTheHomePage()
+    {
+        using var phone = new PhoneProcess("--aids");
+        phone.Run("tap Continue");
+        Assert.DoesNotContain("ForegroundServiceStatusText", phone.Run("notifications"));
+
+        PairAids(phone);
+
+        Assert.Contains("[notification 1] ForegroundServiceStatusText", phone.Run("notifications"));
+    }
+
+    /// <summary>The number of the shade's notification that shows the text.</summary>
+    private static string Number(string shade, string text)
+        => shade.Split('\n').First(line => line.Contains(text)).Split(']')[0].Split(' ').Last();
+}
