@@ -97,13 +97,15 @@ namespace DRALADEX.Maui
                 return;
             }
 
+            // Registered before base.OnCreate shows the app's window: the page in front (the home
+            // page at a start with the aids paired) starts the foreground service as it appears.
+            RegisterComponentNativeServices(App.Container);
             base.OnCreate(savedInstanceState);
             // Initialize resolves the fields used below and sets the started flags, so it must run
             // before any step that touches them.
             this.Initialize();
 
             App.UiParent = this;
-            RegisterComponentNativeServices(App.Container);
             EnableWebViewDebugging();
 
             if ("DirectRemoteFitting" == Intent?.Action)

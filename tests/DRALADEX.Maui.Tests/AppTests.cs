@@ -126,7 +126,9 @@ public class AppTests
         Assert.DoesNotContain("ForegroundServiceStatusText", phone.Run("notifications"));
 
         PairAids(phone);
+        Assert.Contains("[notification 1] ForegroundServiceStatusText", phone.Run("notifications"));
 
+        Shows("HomePage", phone.Restart());
         Assert.Contains("[notification 1] ForegroundServiceStatusText", phone.Run("notifications"));
     }
 
