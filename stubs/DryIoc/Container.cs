@@ -1,5 +1,5 @@
 // Stands in for DryIoc (not served): a small working container that builds services by constructor
-// injection, with singleton, scoped and transient reuse, decorators, open generics and IEnumerable.
+// injection, with singleton, scoped and transient reuse, decorators, open generics, IEnumerable and Func factories.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -251,6 +251,18 @@ namespace DryIoc
                 var array = Array.CreateInstance(itemType, items.Length);
                 Array.Copy(items, array, items.Length);
                 return array;
+            }
+
+            // A Func<arguments..., TService> builds the service at each call, its arguments going to the constructor.
+            if (serviceType.IsGenericType && serviceType.FullName!.StartsWith("System.Func`") && IsRegistered(serviceType.GetGenericArguments()[^1]))
+            {
+                var types = serviceType.GetGenericArguments();
+                Func<object[], object> create = arguments => Resolve(types[^1], arguments, context, state, parent, true);
+                var parameters = types[..^1].Select(System.Linq.Expressions.Expression.Parameter).ToArray();
+                var arguments = System.Linq.Expressions.Expression.NewArrayInit(typeof(object),
+                    parameters.Select(parameter => System.Linq.Expressions.Expression.Convert(parameter, typeof(object))));
+                var call = System.Linq.Expressions.Expression.Invoke(System.Linq.Expressions.Expression.Constant(create), arguments);
+                return System.Linq.Expressions.Expression.Lambda(serviceType, System.Linq.Expressions.Expression.Convert(call, types[^1]), parameters).Compile();
             }
 
             if (serviceType == typeof(IResolverContext) || serviceType == typeof(IResolver) || serviceType == typeof(IServiceProvider))

@@ -113,7 +113,10 @@ public class AppTests
         SetUpTelecare(phone);
 
         phone.Run("push Chat {\"Message\":\"How do the new settings sound?\"}");
-        Shows("AudiologistView", phone.Run("open " + Number(phone.Run("notifications"), "How do the new settings sound?")));
+        phone.Run("open " + Number(phone.Run("notifications"), "How do the new settings sound?"));
+        // Offline, the chat tells that it cannot load the conversation.
+        Shows("AudiologistView", phone.Run("tap Ok"));
+        phone.Run("back");
         phone.Run("push LessonsNotification {\"Message\":\"Lesson two is ready\"}");
         Shows("HearingLessonsPage", phone.Run("open " + Number(phone.Run("notifications"), "Lesson two is ready")));
     }
