@@ -74,7 +74,7 @@ internal sealed class App : IAppPermissions, IUiThreadService, IFakeHearingAidsG
 
         // RegisterDebugService and RegisterViews
         services.AddSingleton<IDebugViewItemService, DebugViewItemService>();
-        services.AddTransient<LogViewModel>().AddTransient<FakeHearingAidsViewModel>();
+        services.AddTransient<LogViewModel>().AddTransient<FakeHearingAidsViewModel>().AddTransient<DebugViewModel>();
         services.AddTransient<IFakeHearingAidsGlue>(_ => this);
         services.AddTransient<DebugPage>().AddTransient<LogPage>().AddTransient<FakeHearingAidsPage>();
 
