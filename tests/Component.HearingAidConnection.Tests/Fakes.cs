@@ -1,56 +1,64 @@
 using System.Collections.Concurrent;
-using System.Timers;
-using Component.CloudProMobile.SignalRClient.Services;
 using Component.Contracts;
 using Component.Contracts.Models;
+using Component.Core.MAUI.Repositories;
 using Component.Core.MAUI.Services;
+using Component.Core.Services;
 using Component.HearingAidConnection.Services;
-using Microsoft.AspNet.SignalR.Client;
-using Microsoft.AspNet.SignalR.Client.Hubs;
 using Microsoft.Extensions.DependencyInjection;
-using Microsoft.Maui.Storage;
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Dispatching;
 using RENBEVIA.Foundation.Bluetooth.Abstractions;
 using RENBEVIA.Foundation.Bluetooth.Abstractions.Exceptions;
 using RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
 using RENBEVIA.Foundation.Bluetooth.Wellbeing.Abstractions.Extensions;
 using RENBEVIA.Foundation.Bluetooth.Wellbeing.Abstractions.Models;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
-using ITimer = Component.Contracts.ITimer;
 
 namespace Component.HearingAidConnection.Tests;
 
 /// <summary>
-/// The app's services as the parts' Startups join them (016, 005 with 004 and 043, 013), with the
-/// phone's radio, screens, clock and the fitting hub replaced by the fakes below.
+/// The app's services as the parts' Startups join them (044 with 016, 005 with 004 and 043, 013) on
+/// 008's configuration, view repository and navigation and the core's clock and timers. The phone's
+/// radio, permission prompt and UI thread are replaced below; the aids are the fakes further down.
 /// </summary>
-internal sealed class Phone : INavigationService, IAppPermissions, IUiThreadService, ITimerFactory, IDateTimeProvider, IAdapter
+internal sealed class Phone : IAppPermissions, IUiThreadService, IAdapter
 {
     public readonly FakeDiscovery Discovery = new();
-    public readonly FakeHub Hub = new();
-    public readonly List<string> Roots = new();
-    public readonly List<ManualTimer> Timers = new();
     public bool BluetoothThrows;
     public readonly ServiceProvider Services;
+
+    static Phone()
+    {
+        DispatcherProvider.SetCurrent(new InlineDispatcher());
+        _ = new Application { MainPage = new NavigationPage(new ContentPage()) };
+    }
 
     public Phone()
     {
         var services = new ServiceCollection().AddLogging();
-        HearingAidConnection.Startup.ConfigureServices(services);
+        HearingAidConnection.MAUI.Startup.ConfigureServices(services);
         CloudProMobile.CloudProgrammer.Startup.ConfigureServices(services);
         FitPacketReadout.Startup.ConfigureServices(services);
-        services.AddSingleton<IConfigurationService>(new ConfigurationService(new InMemoryPreferences()));
-        services.AddSingleton<IDiscovery>(Discovery);
-        services.AddSingleton<IHubConnectionWrapperFactory>(Hub);
-        services.AddSingleton<INavigationService>(this).AddSingleton<IAppPermissions>(this).AddSingleton<IUiThreadService>(this)
-            .AddSingleton<ITimerFactory>(this).AddSingleton<IDateTimeProvider>(this).AddSingleton<IAdapter>(this);
+        services.AddSingleton<IConfigurationService>(new ConfigurationService(new InMemoryPreferences()))
+            .AddSingleton<IViewRepository, ViewRepository>().AddSingleton<INavigationService, NavigationService>()
+            .AddSingleton<ITimerFactory, TimerFactory>().AddSingleton<IDateTimeProvider, DateTimeProvider>();
+        services.AddSingleton<IDiscovery>(Discovery).AddSingleton<IAppPermissions>(this).AddSingleton<IUiThreadService>(this)
+            .AddSingleton<IAdapter>(this);
+        // The page the host names as home once the aids are connected.
+        services.AddSingleton(Home);
         Services = services.BuildServiceProvider();
+        HearingAidConnection.MAUI.Startup.Configure(Services);
+        Get<IViewRepository>().Register<ContentPage>("/home");
     }
+
+    public readonly ContentPage Home = new();
 
     public T Get<T>() where T : notnull => Services.GetRequiredService<T>();
 
     public IConfigurationService Config => Get<IConfigurationService>();
+
+    public static Page Shown => ((NavigationPage)Application.Current!.MainPage!).CurrentPage;
 
     public RENBEVIA.Foundation.Bluetooth.Abstractions.IHearingSystem Selected
     {
@@ -63,15 +71,8 @@ internal sealed class Phone : INavigationService, IAppPermissions, IUiThreadServ
         Assert.True(condition());
     }
 
-    public Task SetRootView(string viewPath, INavigationParameters? parameters = null) { lock (Roots) Roots.Add(viewPath); return Task.CompletedTask; }
-    public Task NavigateAsync(string viewPath, INavigationParameters? parameters = null) => throw new NotSupportedException();
-    public Task GoBackAsync() => throw new NotSupportedException();
-    public Task PopToRootAsync() => throw new NotSupportedException();
     public Task<bool> EnsureBluetoothPermissionAsync() => Task.FromResult(true);
     public Task ExecuteOnUiThread(Action action) { action(); return Task.CompletedTask; }
-    public ITimer GetTimer() { var timer = new ManualTimer(); Timers.Add(timer); return timer; }
-    public DateTime Now => new(2024, 5, 1, 10, 0, 0);
-    public DateTime UtcNow => new(2024, 5, 1, 8, 0, 0, DateTimeKind.Utc);
     public event EventHandler<AdapterState>? AdapterStateChanged { add { } remove { } }
     public bool BluetoothAvailable => true;
     public bool BluetoothIsOn => true;
@@ -79,21 +80,9 @@ internal sealed class Phone : INavigationService, IAppPermissions, IUiThreadServ
         BluetoothThrows ? throw new BluetoothDisabledException() : new(true);
 }
 
-internal sealed class ManualTimer : ITimer
-{
-    public event ElapsedEventHandler? Elapsed;
-    public double Interval { get; set; }
-    public bool AutoReset { get; set; }
-    public bool Enabled { get; set; }
-    public void Start() => Enabled = true;
-    public void Stop() => Enabled = false;
-    public void Fire() => Elapsed?.Invoke(this, new ElapsedEventArgs(DateTime.Now));
-}
-
 internal sealed class FakeDiscovery : IDiscovery
 {
     public readonly List<IDiscoveryResult> Results = new();
-    public readonly HashSet<Guid> Gone = new();
     public RENBEVIA.Foundation.Bluetooth.Abstractions.IHearingSystem? Bonded;
     public Dictionary<Side, Guid>? AskedFor;
     public bool IsDiscovering { get; private set; }
@@ -112,7 +101,7 @@ internal sealed class FakeDiscovery : IDiscovery
         }
     }
 
-    public Task<bool> IsAvailableAsync(Guid guid, CancellationToken cancellationToken) => Task.FromResult(!Gone.Contains(guid));
+    public Task<bool> IsAvailableAsync(Guid guid, CancellationToken cancellationToken) => Task.FromResult(true);
 
     public Task<RENBEVIA.Foundation.Bluetooth.Abstractions.IHearingSystem> GetBondedHearingSystemsAsync(Dictionary<Side, Guid> guids, CancellationToken cancellationToken)
     {
@@ -213,7 +202,11 @@ internal sealed class FakeHearingSystem(params Side[] sides) : RENBEVIA.Foundati
 
     public ValueTask<uint> GetAsync(Side side, CancellationToken cancellationToken) => new(Otc);
     public ValueTask<bool> IsDataLoggingEnabledAsync(Side side, CancellationToken cancellationToken) => new(DataLogging);
-    public ValueTask<bool> IsCurrentFitPacketSupported(Side side, CancellationToken cancellationToken) => new(PartialPackets);
+    public ValueTask<bool> IsCurrentFitPacketSupported(Side side, CancellationToken cancellationToken)
+    {
+        Calls.Enqueue("Partial packets?");
+        return new(PartialPackets);
+    }
     public ValueTask<FitPacketDto> GetCurrentPartialFitPacketAsync(Side side, CancellationToken cancellationToken) => new(Partial);
 
     public ValueTask<FitPacketDto> GetFitPacketAsync(uint offset, Side side, CancellationToken cancellationToken) =>
@@ -230,47 +223,4 @@ internal sealed class FakeHearingSystem(params Side[] sides) : RENBEVIA.Foundati
     public ValueTask<Side> GetReadoutSide() => throw new NotSupportedException();
     public ValueTask<uint> GetOperationTimeCounter(Side side, CancellationToken cancellationToken) => throw new NotSupportedException();
     public ValueTask<uint> GetLatestFitMinuteAsync(Side side, CancellationToken cancellationToken) => throw new NotSupportedException();
-}
-
-/// <summary>
-/// The fitting software's SignalR hub: it acknowledges the app's registration, records what the app
-/// sends and delivers hub messages to the app through SignalR's own subscriptions.
-/// </summary>
-internal sealed class FakeHub : IHubConnectionWrapperFactory, IHubConnectionWrapper, IHubProxy
-{
-    private readonly HubProxy _events = new(new HubConnection("http://localhost/"), "hub");
-    private Action<StateChange>? _stateChanged;
-    public readonly ConcurrentQueue<(string Method, object[] Args)> Calls = new();
-
-    public IHubConnectionWrapper CreateHubConnectionWrapper(string url) => this;
-    public Task Start() { _stateChanged?.Invoke(new StateChange(ConnectionState.Disconnected, ConnectionState.Connected)); return Task.CompletedTask; }
-    public void Stop() { }
-    public event Action<StateChange>? StateChanged { add { } remove { } }
-    public event Action<Exception>? Error { add { } remove { } }
-    public IHubProxy CreateHubProxy(string hubName) => this;
-    public void AddHeader(string key, string value) { }
-    public void SubscribeToStateChanged(Action<StateChange> handler) => _stateChanged += handler;
-    public void UnsubscribeFromStateChanged(Action<StateChange> handler) => _stateChanged -= handler;
-    public void SubscribeToError(Action<Exception> handler) { }
-    public void UnsubscribeFromError(Action<Exception> handler) { }
-    public TimeSpan HubConnectionDeadlockErrorTimeout { get; set; }
-
-    public void Raise(string method, params object[] args) =>
-        _events.InvokeEvent(method, args.Select(arg => JToken.FromObject(arg, JsonSerializer)).ToList());
-
-    public T Answer<T>(string method) => (T)Calls.Last(call => call.Method == method).Args[^1];
-
-    public Task Invoke(string method, params object[] args)
-    {
-        Calls.Enqueue((method, args));
-        if (method == "RegisterClientWithNotification") Raise("AckRegister", "registered");
-        return Task.CompletedTask;
-    }
-
-    public Subscription Subscribe(string eventName) => _events.Subscribe(eventName);
-    public JsonSerializer JsonSerializer => _events.JsonSerializer;
-    public JToken this[string name] { get => _events[name]; set => _events[name] = value; }
-    public Task<T> Invoke<T>(string method, params object[] args) => throw new NotSupportedException();
-    public Task Invoke<T>(string method, Action<T> onProgress, params object[] args) => throw new NotSupportedException();
-    public Task<TResult> Invoke<TResult, TProgress>(string method, Action<TProgress> onProgress, params object[] args) => throw new NotSupportedException();
 }

@@ -14,27 +14,26 @@ public class FitPacketReadoutTests
         var phone = new Phone();
         var aid = new FakeHearingSystem(Side.Left) { Otc = 100 };
         phone.Selected = aid;
+        await phone.Config.SetConfiguration(Keys.FitDataPollingInterval, 50);
         var readout = phone.Get<IFitPacketReadoutService>();
         var reported = new TaskCompletionSource<FitPacketEventArgs>();
         readout.NewFitPacket += (_, e) => reported.TrySetResult(e);
+        var started = DateTime.UtcNow;
 
         await readout.Start([Side.Left]);
         await Phone.Eventually(() => phone.Config.ContainsConfiguration(Keys.OperationTimeCounterLeft).Result);
         Assert.Equal(100U, await phone.Config.GetConfiguration(Keys.OperationTimeCounterLeft));
 
         // Three new minutes; the repeated packet is skipped and packet number 1 ends the readout.
-        aid.Otc = 103;
         aid.Buffer = [Packet(30, 3), Packet(30, 3), Packet(20, 2), Packet(10, 1), Packet(5, 9)];
-        var timer = Assert.Single(phone.Timers);
-        timer.Fire();
+        aid.Otc = 103;
         var e = await reported.Task.WaitAsync(TimeSpan.FromSeconds(5));
         readout.Stop();
 
         Assert.Equal([30U, 20U, 10U], e.FitPackets.Select(p => p.FitPacketID));
-        Assert.Equal((Side.Left, 103U, phone.UtcNow), (e.ReadoutSide, e.OperationTimeCounter, e.ReadoutStartUtc));
+        Assert.Equal((Side.Left, 103U), (e.ReadoutSide, e.OperationTimeCounter));
+        Assert.InRange(e.ReadoutStartUtc, started, DateTime.UtcNow);
         await Phone.Eventually(() => phone.Config.GetConfiguration(Keys.OperationTimeCounterLeft).Result == 103U);
-        Assert.Equal(60000, timer.Interval);
-        Assert.False(timer.Enabled);
     }
 
     [Fact]
@@ -43,16 +42,17 @@ public class FitPacketReadoutTests
         var phone = new Phone();
         var aid = new FakeHearingSystem(Side.Right) { Otc = 5, PartialPackets = true, Buffer = [Packet(20, 1)] };
         phone.Selected = aid;
+        await phone.Config.SetConfiguration(Keys.FitDataPollingInterval, 50);
         var readout = phone.Get<IFitPacketReadoutService>();
         var packets = new TaskCompletionSource<FitPacketEventArgs>();
         var minutes = new TaskCompletionSource<FitPacketEventArgs>();
         readout.NewFitPacket += (_, e) => packets.TrySetResult(e);
-        readout.NewFitMinute += (_, e) => minutes.TrySetResult(e);
+        // Polls before the new packets report the current minute alone.
+        readout.NewFitMinute += (_, e) => { if (e.FitPackets.Count > 1) minutes.TrySetResult(e); };
 
         await readout.Start([Side.Right]);
         await Phone.Eventually(() => phone.Config.GetConfiguration(Keys.FitPacketIdRight).Result == 20U);
         aid.Buffer = [Packet(22, 3), Packet(21, 2), Packet(20, 1)];
-        phone.Timers.Single().Fire();
 
         Assert.Equal([22U, 21U], (await packets.Task.WaitAsync(TimeSpan.FromSeconds(5))).FitPackets.Select(p => p.FitPacketID));
         Assert.Equal([aid.Partial, aid.Buffer[0], aid.Buffer[1]], (await minutes.Task.WaitAsync(TimeSpan.FromSeconds(5))).FitPackets);
@@ -85,8 +85,9 @@ public class FitPacketReadoutTests
         aid.FailingReads = 5;
         Assert.False((await access.ReadFitPacketWithOffset(0, Side.Left)).IsSuccess);
 
+        // Without data logging the readout does not start, so the aid is not even asked how to read it.
         await phone.Get<IFitPacketReadoutService>().Start([Side.Left]);
-        Assert.False(Assert.Single(phone.Timers).Enabled);
+        Assert.DoesNotContain("Partial packets?", aid.Calls);
 
         phone.Selected = null!;
         Assert.False((await access.HasDataLoggingSupport()).IsSuccess);

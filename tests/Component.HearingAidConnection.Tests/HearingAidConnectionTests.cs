@@ -1,3 +1,4 @@
+using Component.Contracts;
 using Component.HearingAidConnection.Abstractions;
 using Component.HearingAidConnection.Services;
 using Component.HearingAidConnection.ViewModels;
@@ -17,9 +18,9 @@ public class HearingAidConnectionTests
         await phone.Config.SetConfiguration(ConfigurationKeys.PagePathToNavigateAfterHearingAidConnection, "/home");
         var changes = new List<(BleHearingSystem Old, BleHearingSystem New)>();
         phone.Get<IBleHearingSystemProvider>().BleHearingSystemChanged += (_, e) => changes.Add((e.OldHearingSystem, e.NewHearingSystem));
-        var scan = phone.Get<ScanPageViewModel>();
 
-        await scan.OnNavigatedTo(null!);
+        await phone.Get<INavigationService>().SetRootView(PageKeys.ScanPage);
+        var scan = (ScanPageViewModel)Phone.Shown.BindingContext;
         await Phone.Eventually(() => scan.DiscoveredHearingAids.Count == 1);
         Assert.True(scan.IsScanning);
         await scan.SelectCommand.ExecuteAsync(scan.DiscoveredHearingAids[0]);
@@ -29,7 +30,7 @@ public class HearingAidConnectionTests
         // A right-only system stores only the right id.
         Assert.Equal(new Dictionary<Side, Guid> { [Side.Right] = FakeHearingSystem.RightId },
             await phone.Get<IBleHearingSystemPersistenceService>().GetStoredIds());
-        Assert.Equal(["/home"], phone.Roots);
+        Assert.Same(phone.Home, Phone.Shown);
         await Phone.Eventually(() => !scan.IsScanning && !phone.Discovery.IsDiscovering);
     }
 
@@ -60,10 +61,9 @@ public class HearingAidConnectionTests
         await phone.Config.SetConfiguration(ConfigurationKeys.PagePathToNavigateAfterHearingAidConnection, "/home");
         phone.Discovery.Bonded = aids;
 
-        await phone.Get<ReconnectPageViewModel>().OnNavigatedTo(null!);
-        await Phone.Eventually(() => phone.Roots.Count == 1);
+        await phone.Get<INavigationService>().SetRootView(PageKeys.ReconnectPage);
+        await Phone.Eventually(() => Phone.Shown == phone.Home);
 
-        Assert.Equal("/home", phone.Roots[0]);
         Assert.Same(aids, phone.Get<IBleHearingSystemProvider>().BleHearingSystem);
         Assert.Equal(new Dictionary<Side, Guid> { [Side.Left] = FakeHearingSystem.LeftId, [Side.Right] = FakeHearingSystem.RightId },
             phone.Discovery.AskedFor);
