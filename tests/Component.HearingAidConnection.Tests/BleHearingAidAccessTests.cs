@@ -2,6 +2,7 @@ using Component.CloudProMobile.BleHearingAidAccess.Contracts;
 using Component.CloudProMobile.BleHearingAidAccess.Exceptions;
 using DORVINIX.ZENLANIA.FittingApps.FitAppBaseContracts;
 using RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
+using RENBEVIA.Plugin.BLE.Abstractions.Contracts;
 using Side = RENBEVIA.Foundation.Shared.Abstractions.Models.Side;
 
 namespace Component.HearingAidConnection.Tests;
@@ -21,14 +22,21 @@ public class BleHearingAidAccessTests
     [Fact]
     public async Task BothAidsArePreparedForProgrammingAndCleanupStopsThem()
     {
-        var access = Prepared(out var phone, out var aids, Side.Left, Side.Right);
+        var access = Prepared(out _, out var aids, Side.Left, Side.Right);
 
         Assert.True(access.IsBinaural);
         Assert.False(access.IsMonauralLeft);
         Assert.Equal((Side.Left, Side.Right), (access.Left.Side, access.Right.Side));
         Assert.True(await access.IsBluetoothOn());
-        phone.BluetoothThrows = true;
-        Assert.False(await access.IsBluetoothOn());
+        PhoneRadio.Radio.State = BluetoothState.Off;
+        try
+        {
+            Assert.False(await access.IsBluetoothOn());
+        }
+        finally
+        {
+            PhoneRadio.Radio.State = BluetoothState.On;
+        }
 
         access.Cleanup();
 

@@ -15,18 +15,21 @@ using RENBEVIA.Foundation.Bluetooth.Wellbeing.Abstractions.Extensions;
 using RENBEVIA.Foundation.Bluetooth.Wellbeing.Abstractions.Models;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
 
+// The phone's radio (CrossBluetoothLE.Current) and MAUI's current application are process-wide.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Component.HearingAidConnection.Tests;
 
 /// <summary>
 /// The app's services as the parts' Startups join them (044 with 016, 005 with 004 and 043, 013) on
-/// 008's configuration, view repository and navigation and the core's clock and timers. The phone's
-/// radio, permission prompt and UI thread are replaced below; the aids are the fakes further down.
+/// 008's configuration, view repository and navigation, the core's clock and timers and 058's
+/// discovery and adapter over the phone's radio stand-in. The phone's permission prompt and UI thread
+/// are replaced below.
 /// </summary>
-internal sealed class Phone : IAppPermissions, IUiThreadService, IAdapter
+internal sealed class Phone : IAppPermissions, IUiThreadService
 {
-    public readonly FakeDiscovery Discovery = new();
-    public bool BluetoothThrows;
     public readonly ServiceProvider Services;
+    public readonly ContentPage Home = new();
 
     static Phone()
     {
@@ -42,17 +45,15 @@ internal sealed class Phone : IAppPermissions, IUiThreadService, IAdapter
         FitPacketReadout.Startup.ConfigureServices(services);
         services.AddSingleton<IConfigurationService>(new ConfigurationService(new InMemoryPreferences()))
             .AddSingleton<IViewRepository, ViewRepository>().AddSingleton<INavigationService, NavigationService>()
-            .AddSingleton<ITimerFactory, TimerFactory>().AddSingleton<IDateTimeProvider, DateTimeProvider>();
-        services.AddSingleton<IDiscovery>(Discovery).AddSingleton<IAppPermissions>(this).AddSingleton<IUiThreadService>(this)
-            .AddSingleton<IAdapter>(this);
+            .AddSingleton<ITimerFactory, TimerFactory>().AddSingleton<IDateTimeProvider, DateTimeProvider>()
+            .AddSingleton(PhoneRadio.Resolve<IDiscovery>()).AddSingleton(PhoneRadio.Resolve<IAdapter>());
+        services.AddSingleton<IAppPermissions>(this).AddSingleton<IUiThreadService>(this);
         // The page the host names as home once the aids are connected.
         services.AddSingleton(Home);
         Services = services.BuildServiceProvider();
         HearingAidConnection.MAUI.Startup.Configure(Services);
         Get<IViewRepository>().Register<ContentPage>("/home");
     }
-
-    public readonly ContentPage Home = new();
 
     public T Get<T>() where T : notnull => Services.GetRequiredService<T>();
 
@@ -73,56 +74,6 @@ internal sealed class Phone : IAppPermissions, IUiThreadService, IAdapter
 
     public Task<bool> EnsureBluetoothPermissionAsync() => Task.FromResult(true);
     public Task ExecuteOnUiThread(Action action) { action(); return Task.CompletedTask; }
-    public event EventHandler<AdapterState>? AdapterStateChanged { add { } remove { } }
-    public bool BluetoothAvailable => true;
-    public bool BluetoothIsOn => true;
-    public ValueTask<bool> IsBluetoothTurnedOnAsync(CancellationToken cancellationToken = default) =>
-        BluetoothThrows ? throw new BluetoothDisabledException() : new(true);
-}
-
-internal sealed class FakeDiscovery : IDiscovery
-{
-    public readonly List<IDiscoveryResult> Results = new();
-    public RENBEVIA.Foundation.Bluetooth.Abstractions.IHearingSystem? Bonded;
-    public Dictionary<Side, Guid>? AskedFor;
-    public bool IsDiscovering { get; private set; }
-
-    public async Task DiscoverHearingSystemsAsync(Action<IDiscoveryResult> onDiscoveryResultChanged, CancellationToken cancellationToken)
-    {
-        IsDiscovering = true;
-        try
-        {
-            Results.ForEach(onDiscoveryResultChanged);
-            await Task.Delay(Timeout.Infinite, cancellationToken);
-        }
-        finally
-        {
-            IsDiscovering = false;
-        }
-    }
-
-    public Task<bool> IsAvailableAsync(Guid guid, CancellationToken cancellationToken) => Task.FromResult(true);
-
-    public Task<RENBEVIA.Foundation.Bluetooth.Abstractions.IHearingSystem> GetBondedHearingSystemsAsync(Dictionary<Side, Guid> guids, CancellationToken cancellationToken)
-    {
-        AskedFor = guids;
-        return Task.FromResult(Bonded!);
-    }
-
-    public bool AreHearingAidsConnected() => throw new NotSupportedException();
-    public Task<bool> AreHearingAidsConnectedAsync(CancellationToken cancellationToken) => throw new NotSupportedException();
-    public bool IsAvailable(Guid guid) => throw new NotSupportedException();
-}
-
-internal sealed record FakeDiscoveryResult(int Id, RENBEVIA.Foundation.Bluetooth.Abstractions.IHearingSystem HearingSystem, bool IsComplete) : IDiscoveryResult
-{
-    public RENBEVIA.Foundation.Bluetooth.Abstractions.IHearingSystem HearingSystem { get; set; } = HearingSystem;
-    public bool HasLeft => HearingSystem.HasSide(Side.Left);
-    public bool HasRight => HearingSystem.HasSide(Side.Right);
-    public bool IsEmpty => false;
-    public string Name => "Aid";
-    public string ShortName => "A";
-    public string GetDescription() => $"Aid {Id}";
 }
 
 /// <summary>

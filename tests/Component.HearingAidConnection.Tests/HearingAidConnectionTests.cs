@@ -1,7 +1,9 @@
 using Component.Contracts;
 using Component.HearingAidConnection.Abstractions;
+using Component.HearingAidConnection.Models;
 using Component.HearingAidConnection.Services;
 using Component.HearingAidConnection.ViewModels;
+using RENBEVIA.Foundation.Bluetooth.Abstractions;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
 using BleHearingSystem = RENBEVIA.Foundation.Bluetooth.Abstractions.IHearingSystem;
 
@@ -9,46 +11,55 @@ namespace Component.HearingAidConnection.Tests;
 
 public class HearingAidConnectionTests
 {
+    /// <summary>The scan page's entry for this aid; the aids of earlier tests are still in reach.</summary>
+    private static DiscoveryResult? Listed(ScanPageViewModel scan, HearingAid aid) =>
+        scan.DiscoveredHearingAids.ToList().FirstOrDefault(result => result.HearingSystem.HasSide(Side.Right) &&
+            result.HearingSystem.DiscoveryInformation().GetGuid(Side.Right) == aid.Radio.Id);
+
     [Fact]
     public async Task ScanningStartsOnArrivalAndSelectingStoresTheIdsAndOpensTheConfiguredPage()
     {
         var phone = new Phone();
-        var aid = new FakeHearingSystem(Side.Right);
-        phone.Discovery.Results.Add(new FakeDiscoveryResult(7, aid, IsComplete: true));
+        var aid = new HearingAid(Side.Right, binauralId: 0);
+        PhoneRadio.Radio.Adapter.AddDevice(aid.Radio);
         await phone.Config.SetConfiguration(ConfigurationKeys.PagePathToNavigateAfterHearingAidConnection, "/home");
         var changes = new List<(BleHearingSystem Old, BleHearingSystem New)>();
         phone.Get<IBleHearingSystemProvider>().BleHearingSystemChanged += (_, e) => changes.Add((e.OldHearingSystem, e.NewHearingSystem));
 
         await phone.Get<INavigationService>().SetRootView(PageKeys.ScanPage);
         var scan = (ScanPageViewModel)Phone.Shown.BindingContext;
-        await Phone.Eventually(() => scan.DiscoveredHearingAids.Count == 1);
+        await Phone.Eventually(() => Listed(scan, aid)?.IsComplete == true);
         Assert.True(scan.IsScanning);
-        await scan.SelectCommand.ExecuteAsync(scan.DiscoveredHearingAids[0]);
+        var listed = Listed(scan, aid)!;
+        await scan.SelectCommand.ExecuteAsync(listed);
 
-        Assert.Same(aid, phone.Get<IBleHearingSystemProvider>().BleHearingSystem);
-        Assert.Equal((null, aid), Assert.Single(changes));
+        Assert.Same(listed.HearingSystem, phone.Get<IBleHearingSystemProvider>().BleHearingSystem);
+        Assert.True(listed.HearingSystem.IsSelected);
+        Assert.Equal((null, listed.HearingSystem), Assert.Single(changes));
         // A right-only system stores only the right id.
-        Assert.Equal(new Dictionary<Side, Guid> { [Side.Right] = FakeHearingSystem.RightId },
+        Assert.Equal(new Dictionary<Side, Guid> { [Side.Right] = aid.Radio.Id },
             await phone.Get<IBleHearingSystemPersistenceService>().GetStoredIds());
         Assert.Same(phone.Home, Phone.Shown);
-        await Phone.Eventually(() => !scan.IsScanning && !phone.Discovery.IsDiscovering);
+        await Phone.Eventually(() => !scan.IsScanning && !phone.Get<IDiscovery>().IsDiscovering);
     }
 
     [Fact]
     public async Task TheScanButtonTogglesAndOnlyCompleteResultsCanBeSelected()
     {
         var phone = new Phone();
-        phone.Discovery.Results.Add(new FakeDiscoveryResult(1, new FakeHearingSystem(Side.Left), IsComplete: false));
+        // One side of a binaural pair, whose partner is not in reach.
+        var aid = new HearingAid(Side.Right, binauralId: 301);
+        PhoneRadio.Radio.Adapter.AddDevice(aid.Radio);
         var scan = phone.Get<ScanPageViewModel>();
 
         var scanning = scan.StartScanCommand.ExecuteAsync(null!);
-        await Phone.Eventually(() => scan.IsScanning && scan.ButtonText == "Stop scan");
-        Assert.False(scan.SelectCommand.CanExecute(scan.DiscoveredHearingAids.Single()));
+        await Phone.Eventually(() => scan.IsScanning && scan.ButtonText == "Stop scan" && Listed(scan, aid) != null);
+        Assert.False(scan.SelectCommand.CanExecute(Listed(scan, aid)));
         await scan.StartScanCommand.ExecuteAsync(null!);
         await scanning;
 
         Assert.False(scan.IsScanning);
-        Assert.False(phone.Discovery.IsDiscovering);
+        Assert.False(phone.Get<IDiscovery>().IsDiscovering);
         Assert.Equal("Start scan", scan.ButtonText);
     }
 
@@ -56,16 +67,18 @@ public class HearingAidConnectionTests
     public async Task ReconnectingSelectsTheStoredSystemAndOpensTheConfiguredPage()
     {
         var phone = new Phone();
-        var aids = new FakeHearingSystem(Side.Left, Side.Right);
-        await phone.Get<IBleHearingSystemPersistenceService>().StoreHearingSystem(aids);
+        var aid = new HearingAid(Side.Right, binauralId: 0);
+        PhoneRadio.Radio.Adapter.AddDevice(aid.Radio);
+        // Paired with the phone earlier.
+        aid.Radio.NativeDevice.CreateBond();
+        await phone.Config.SetConfiguration(ConfigurationKeys.RightHearingAidGuid, aid.Radio.Id);
         await phone.Config.SetConfiguration(ConfigurationKeys.PagePathToNavigateAfterHearingAidConnection, "/home");
-        phone.Discovery.Bonded = aids;
 
         await phone.Get<INavigationService>().SetRootView(PageKeys.ReconnectPage);
         await Phone.Eventually(() => Phone.Shown == phone.Home);
 
-        Assert.Same(aids, phone.Get<IBleHearingSystemProvider>().BleHearingSystem);
-        Assert.Equal(new Dictionary<Side, Guid> { [Side.Left] = FakeHearingSystem.LeftId, [Side.Right] = FakeHearingSystem.RightId },
-            phone.Discovery.AskedFor);
+        var reconnected = phone.Get<IBleHearingSystemProvider>().BleHearingSystem;
+        Assert.True(reconnected.IsSelected);
+        Assert.Equal(aid.Radio.Id, reconnected.DiscoveryInformation().GetGuid(Side.Right));
     }
 }
