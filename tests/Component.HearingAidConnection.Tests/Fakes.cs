@@ -77,8 +77,11 @@ internal sealed class Phone : IAppPermissions, IUiThreadService
 }
 
 /// <summary>
-/// A Bluetooth hearing system (058 is the real one) with the extensions these parts use: discovery
-/// information, device state, the programming service, the operation timer and wellbeing.
+/// The selected aids for remote fitting and the wellbeing readout, at the hearing-system level: the
+/// extensions these parts use (discovery information, device state, the programming service, the
+/// operation timer and wellbeing). 058's own system over the radio stand-in serves the scan and
+/// reconnect tests; its aid answers no FAPI wellbeing, and programming sessions of many systems on
+/// the one process-wide radio disturb each other.
 /// </summary>
 internal sealed class FakeHearingSystem(params Side[] sides) : RENBEVIA.Foundation.Bluetooth.Abstractions.IHearingSystem,
     IDiscoveryInformationExtension, IDeviceStateExtension, ITaltalinProgrammingServiceExtension, IOperationTimerExtension, IWellbeingExtension
