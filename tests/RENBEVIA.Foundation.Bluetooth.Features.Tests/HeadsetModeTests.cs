@@ -41,24 +41,34 @@ public class HeadsetModeTests
     {
         var aids = HearingAid.Pair();
         var hs = await Foundation.ConnectAsync(aids);
-        var changes = new List<bool>();
-        hs.HeadsetMode().StreamingActiveChanged += (_, active) => changes.Add(active);
+        // Program info and source changes are handed on, each on a pool task of its own, in no fixed order. So the
+        // program info is read before streaming listens (its first read is raised as a change too), the sources before
+        // headset mode listens, each step waits for what it raises, and the one change that raises nothing comes last.
+        foreach (var side in hs.Sides)
+            await hs.OperationTimer().GetAsync(side, default);
+        foreach (var side in hs.Sides)
+            await hs.Streaming().GetSourceAsync(side, default);
+        var changes = new System.Collections.Concurrent.ConcurrentQueue<bool>();
+        hs.HeadsetMode().StreamingActiveChanged += (_, active) => changes.Enqueue(active);
         Assert.False(await hs.HeadsetMode().IsStreamingActiveAsync(default));
 
         // Byte 6 of the active program info is the source: 1 headset mode, 0 none (D13).
-        async Task Stream(HearingAid aid, byte source, bool active)
+        async Task Stream(HearingAid aid, byte source, int raised)
         {
             aid.ActiveProgramInfo.Notify([0, 0, 0, 0, 0, 0, source, .. new byte[13]]);
             await Until(() => hs.Streaming().GetSourceAsync(aid == aids[0] ? Side.Left : Side.Right, default).AsTask(),
-                s => (s == StreamingSource.HeadSetMode) == active);
+                s => (s == StreamingSource.HeadSetMode) == (source == 1));
+            await Until(() => Task.FromResult(changes.Count), n => n >= raised);
         }
 
-        await Stream(aids[0], 1, true);
-        await Stream(aids[1], 1, true);
-        Assert.True(await hs.HeadsetMode().IsStreamingActiveAsync(default));
-        await Stream(aids[0], 0, false);
+        await Stream(aids[0], 1, 1);
+        await Stream(aids[0], 0, 2);
+        await Stream(aids[1], 1, 3);
+        // The second side starting while the first streams raises nothing.
+        await Stream(aids[0], 1, 3);
 
-        Assert.Equal([true, false], changes);
+        Assert.True(await hs.HeadsetMode().IsStreamingActiveAsync(default));
+        Assert.Equal([true, false, true], changes);
     }
 
     [Fact]
@@ -105,10 +115,14 @@ public class HeadsetModeTests
         Assert.Single(aid.Fapi.Frames);
     }
 
-    /// <summary>Asks again until the answer fits: the aid's notification reaches the hearing system on another thread.</summary>
+    /// <summary>Asks again until the answer fits, failing after 10 s: the aid's notification reaches the hearing system on another thread.</summary>
     private static async Task Until<T>(Func<Task<T>> ask, Func<T, bool> fits)
     {
-        for (var i = 0; i < 100 && !fits(await ask()); i++)
-            await Task.Delay(20);
+        var deadline = DateTime.UtcNow.AddSeconds(10);
+        while (!fits(await ask()))
+        {
+            Assert.True(DateTime.UtcNow < deadline, "The hearing system did not take up the change within 10 s.");
+            await Task.Delay(10);
+        }
     }
 }
