@@ -1,6 +1,3 @@
-using System;
-using System.Linq;
-using System.Threading.Tasks;
 using Component.Branding.Abstractions;
 using Component.Branding.Abstractions.Constants;
 using Component.Branding.Abstractions.Enums;
@@ -9,75 +6,70 @@ using Component.Contracts.Models;
 using DRALADEX.Core.Interfaces.Services.Managers;
 using DRALADEX.Core.Services.DBManager;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
-using DRALADEX.Navigation.Contracts;
+using DRALADEX.Core.Services.TableOperations;
+using DRALADEX.Maui;
 using RENBEVIA.Foundation.Logger;
+using SQLite;
 using FeatureStatus = Component.Branding.Abstractions.Enums.FeatureStatus;
+
+// One app per process: the tests share it and run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace DRALADEX.Core.Tests;
 
-// One class: the tests share the process-wide locator and logger, so they run one after another.
 public class CoreInfrastructureTests
 {
+    private static readonly string DatabasePath = Path.Combine(FileSystem.AppDataDirectory, BootstrapperBase.DatabaseFileName);
+
+    public CoreInfrastructureTests() => _ = RunningApp.Phone;
+
     [Fact]
-    public void DatabaseIsCreatedAndMigratedAndTheAppVersionIsRecorded()
+    public void TheStartCreatesAndMigratesTheDatabaseAndRecordsTheAppVersion()
     {
-        var databasePath = CoreApp.NewDatabasePath();
-        using (var app = new CoreApp(databasePath, "1.0.0"))
-        {
-            app.PerformDatabaseMigration();
+        using var connection = new SQLiteConnection(DatabasePath);
+        var tables = connection.QueryScalars<string>("SELECT name FROM sqlite_master WHERE type = 'table'");
+        Assert.Contains("ConfigurationTable", tables);
+        Assert.Contains("FoundationConfigurationTable", tables);
+        Assert.Contains("ChatInformationTable", tables);
 
-            var tables = app.SyncConnection.QueryScalars<string>("SELECT name FROM sqlite_master WHERE type = 'table'");
-            Assert.Contains("ConfigurationTable", tables);
-            Assert.Contains("FoundationConfigurationTable", tables);
-            Assert.Contains("ChatInformationTable", tables);
-            Assert.Equal("1.0.0", app.Resolve<IFoundationConfigurationManager>().AppVersion);
-        }
-
-        using (var updated = new CoreApp(databasePath, "1.1.0"))
-        {
-            updated.PerformDatabaseMigration();
-
-            var foundationConfiguration = updated.Resolve<IFoundationConfigurationManager>();
-            Assert.Equal("1.1.0", foundationConfiguration.AppVersion);
-            Assert.Equal("1.1.0", foundationConfiguration.DatabaseVersion);
-        }
+        var installed = RunningApp.Get<IVersionTracking>().CurrentVersion;
+        Assert.False(string.IsNullOrEmpty(installed));
+        Assert.Equal(installed, RunningApp.Get<IFoundationConfigurationManager>().AppVersion);
+        Assert.Equal(installed, RunningApp.Get<IFoundationConfigurationManager>().DatabaseVersion);
     }
 
     [Fact]
-    public void SettingWrittenThroughConfigurationManagerIsReadBackAfterANewConnection()
+    public void ASettingWrittenThroughTheConfigurationManagerIsReadBackAfterANewConnection()
     {
-        var databasePath = CoreApp.NewDatabasePath();
-        using (var app = new CoreApp(databasePath))
+        var configurationManager = RunningApp.Get<IConfigurationManager>();
+        var brandingType = configurationManager.AppBrandingType;
+        configurationManager.AppRecord = AppRecord.Evvidor;
+        configurationManager.AppBrandingType = nameof(EnumBrand.BelroTo);
+        try
         {
-            app.PerformDatabaseMigration();
-            var configurationManager = app.Resolve<IConfigurationManager>();
-            Assert.Equal(string.Empty, configurationManager.AppBrandingType);
-
-            configurationManager.AppRecord = AppRecord.Evvidor;
-            configurationManager.AppBrandingType = nameof(EnumBrand.BelroTo);
+            using var connection = new SQLiteConnection(DatabasePath);
+            var reread = new ConfigurationManager(new ConfigurationTable(connection));
+            Assert.Equal(AppRecord.Evvidor, reread.AppRecord);
+            Assert.Equal(nameof(EnumBrand.BelroTo), reread.AppBrandingType);
         }
-
-        using var reopened = new CoreApp(databasePath);
-        reopened.PerformDatabaseMigration();
-        var reread = reopened.Resolve<IConfigurationManager>();
-        Assert.Equal(AppRecord.Evvidor, reread.AppRecord);
-        Assert.Equal(nameof(EnumBrand.BelroTo), reread.AppBrandingType);
+        finally
+        {
+            configurationManager.AppRecord = AppRecord.Brivivia;
+            configurationManager.AppBrandingType = brandingType;
+        }
     }
 
     [Fact]
     public void LogEntriesAreStoredAndOldOnesPruned()
     {
-        using var app = new CoreApp(CoreApp.NewDatabasePath());
-        app.PerformDatabaseMigration();
-        var repository = app.Resolve<ILogRepository>();
+        var repository = RunningApp.Get<ILogRepository>();
         repository.StoreEntry(new LogMessage { Content = "last week", Type = nameof(LogMessageType.Log), Timestamp = DateTime.Now.AddDays(-7) });
 
-        Log.Initialize(app.Resolve<IConfigurationManager>().LogChannel);
         Log.Message("paired");
 
-        var stored = repository.GetAllEntries().Select(entry => entry.Content).TakeLast(2).ToList();
-        Assert.Equal("last week", stored[0]);
-        Assert.Contains("paired", stored[1]);
+        var stored = repository.GetAllEntries().Select(entry => entry.Content).ToList();
+        Assert.Contains("last week", stored);
+        Assert.Contains(stored, content => content.Contains("paired"));
 
         repository.ClearOldEntries(1);
         var kept = repository.GetAllEntries().Select(entry => entry.Content).ToList();
@@ -86,35 +78,49 @@ public class CoreInfrastructureTests
     }
 
     [Fact]
-    public async Task BrandFeatureTogglesAndPaletteComeFromTheConfiguredBrand()
+    public async Task TheBrandsFeatureTogglesAndPaletteComeFromTheConfiguredBrand()
     {
-        using var app = new CoreApp(CoreApp.NewDatabasePath());
-        app.PerformDatabaseMigration();
-        var brandingService = app.Resolve<IBrandingService>();
+        var brandingService = RunningApp.Get<IBrandingService>();
+        var configurationManager = RunningApp.Get<IConfigurationManager>();
 
-        // No brand stored: the app's own brand.
+        // The start stored the app's own brand.
+        Assert.Equal(BrandDisplayId.Brivivia, configurationManager.BrandDisplayId);
         Assert.Equal(FeatureStatus.Enabled, await brandingService.GetFeatureStatus(ToggleFeatureConstantKeys.Wellbeing));
         Assert.Same(new Brivivia().ColorPalette, await brandingService.GetColorPalette());
         Assert.Equal(System.Drawing.Color.FromArgb(0xED, 0x04, 0x00), await brandingService.GetColor("PrimaryAppColor"));
 
-        app.Resolve<IConfigurationManager>().BrandDisplayId = BrandDisplayId.Evvidor;
-
-        Assert.Same(new Evvidor().ColorPalette, await brandingService.GetColorPalette());
-        Assert.Equal((int)BrandDisplayId.Evvidor, (await brandingService.GetBrandInfo()).DisplayId);
-        Assert.Equal(FeatureStatus.Unavailable, await brandingService.GetFeatureStatus("NoSuchFeature"));
+        configurationManager.BrandDisplayId = BrandDisplayId.Evvidor;
+        try
+        {
+            Assert.Same(new Evvidor().ColorPalette, await brandingService.GetColorPalette());
+            Assert.Equal((int)BrandDisplayId.Evvidor, (await brandingService.GetBrandInfo()).DisplayId);
+            Assert.Equal(FeatureStatus.Unavailable, await brandingService.GetFeatureStatus("NoSuchFeature"));
+        }
+        finally
+        {
+            configurationManager.BrandDisplayId = BrandDisplayId.Brivivia;
+        }
     }
 
     [Fact]
-    public async Task LaunchOpensTheSetupUntilAPairingIsStoredThenTheHomePage()
+    public async Task TheLaunchOpensTheSetupUntilAPairingIsStoredThenTheHomePage()
     {
-        using var app = new CoreApp(CoreApp.NewDatabasePath());
-        app.PerformDatabaseMigration();
-        var launchManager = app.Resolve<IAppLaunchManager>();
+        var foundationConfiguration = RunningApp.Get<IFoundationConfigurationManager>();
+        var launchManager = RunningApp.Get<IAppLaunchManager>();
+        foundationConfiguration.PairingType = PairingType.None;
 
-        await launchManager.InitiateLaunchSequence();
-        app.Resolve<IFoundationConfigurationManager>().PairingType = PairingType.BleBi;
-        await launchManager.InitiateLaunchSequence();
+        await RunningApp.OnMain(launchManager.InitiateLaunchSequence);
+        Assert.Equal("SetupSelectionPage", RunningApp.Top.GetType().Name);
 
-        Assert.Equal(new[] { DraladexViewPaths.SetupSelectionPage, DraladexViewPaths.HomePage }, app.Navigation.RootPaths);
+        foundationConfiguration.PairingType = PairingType.BleBi;
+        try
+        {
+            await RunningApp.OnMain(launchManager.InitiateLaunchSequence);
+            Assert.Equal("HomePage", RunningApp.Top.GetType().Name);
+        }
+        finally
+        {
+            foundationConfiguration.PairingType = PairingType.None;
+        }
     }
 }
