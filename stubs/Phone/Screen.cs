@@ -241,6 +241,12 @@ public sealed class Screen
     private static View Realize(DataTemplate template, object item, Element list)
     {
         var content = (template is DataTemplateSelector selector ? selector.SelectTemplate(item, list) : template).CreateContent();
+        // A text cell's row shows its text.
+        if (content is TextCell textCell)
+        {
+            textCell.BindingContext = item;
+            content = new Label { Text = textCell.Text };
+        }
         var view = content is ViewCell cell ? cell.View : (View)content;
         view.Parent = list;
         view.BindingContext = item;

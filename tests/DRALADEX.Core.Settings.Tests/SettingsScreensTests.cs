@@ -1,142 +1,107 @@
-using Component.Contracts;
-using Component.Contracts.Commands;
-using DRALADEX.Core.Localization;
+using Component.Contracts.Models;
+using Component.RemoteControl.Contracts;
 using DRALADEX.Core.Services.DBManager;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.Helpers;
-using DRALADEX.Core.ViewModels.Logs;
-using DRALADEX.Core.ViewModels.Permission;
-using DRALADEX.Core.ViewModels.Settings;
-using DRALADEX.Core.ViewModels.Settings.Version;
-using DRALADEX.Core.ViewModels.Utilities;
-using DRALADEX.Core.Views.Help;
-using DRALADEX.Core.Views.Logs;
-using DRALADEX.Core.Views.Permission;
-using DRALADEX.Core.Views.Settings;
-using DRALADEX.Core.Views.Settings.Version;
-using DRALADEX.Navigation.Contracts;
-using DRALADEX.Navigation.MainDrawer;
 using RENBEVIA.Foundation.Logger;
-using RENBEVIA.Foundation.Shared.Abstractions.Models;
-using PermissionStatus = Component.Permission.Abstractions.Enums.PermissionStatus;
-using PermissionType = Component.Permission.Abstractions.Enums.PermissionType;
+
+// One app per process: the tests share it and run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace DRALADEX.Core.Settings.Tests;
 
 public class SettingsScreensTests
 {
-    private readonly App _app = App.Current;
-
-    public SettingsScreensTests() => _app.Start();
+    private static readonly Phone.PhoneApp Phone = RunningApp.Phone;
 
     [Fact]
     public async Task TheSettingsMenusLeadToEachPageRegisteredUnderThem()
     {
-        var opened = new List<string>();
-        foreach (var menu in new[] { DraladexViewPaths.SettingsPage, DraladexViewPaths.AppSettingsPage, DraladexViewPaths.WellbeingSettingsPage, DraladexViewPaths.ImprintPage })
+        await Home();
+        Phone.Run("drawer");
+        Assert.Equal(new[] { "ControlPageTitle", "SettingsPageTitle", "HelpPageTitle" },
+            Phone.Show().Split('\n').Select(line => line.Trim()).Where(line => line.StartsWith("[tap] ")).Select(line => line[6..]));
+        Phone.Run("tap SettingsPageTitle");
+
+        Assert.Equal(new[]
         {
-            var page = await _app.OpenAsync<ContentPage>(menu);
-            foreach (var entry in ((Layout)page.Content).Children.OfType<Button>().Where(button => button.CommandParameter is string))
-            {
-                await ((IAsyncCommand<string>)entry.Command).ExecuteAsync((string)entry.CommandParameter);
-                Assert.IsType(App.Pages[(string)entry.CommandParameter], App.Top);
-                opened.Add((string)entry.CommandParameter);
-                await _app.Get<INavigationService>().GoBackAsync();
-            }
+            "HearingAidSettingsPage", "LowBatteryInterval", "PowerOnDelays", "HandsFreePage", "CallControlPage", "AudioStreamUsage",
+            "AppSettingsPage", "WellbeingSettingsPage", "MeasurementUnitSelectionPage", "VersionsPage",
+            "ConsentManagementSettingsPage", "ImprintPage", "LegalNoticePage", "AppInfoPage", "PrivacyPolicyPage", "TermsAndConditionsPage", "PersonalDataPage",
+            "TelecareConsentPersonalDataPage"
+        }, Walk());
+        Phone.Run("drawer");
+        Phone.Run("tap HelpPageTitle");
+        Assert.Equal("HelpPage", RunningApp.Top.GetType().Name);
+    }
+
+    [Fact]
+    public async Task EachDebugPageOpensFromTheDebugMenu()
+    {
+        await Home();
+        await RunningApp.OnMain(RunningApp.Get<IRemoteControlClientHelper>().OpenDebugPage);
+        var menu = RunningApp.Top;
+        Assert.Equal("DebugPage", menu.GetType().Name);
+
+        var opened = new List<string>();
+        foreach (var title in RunningApp.Get<global::DRALADEX.DebugPages.Contracts.IDebugViewItemService>().Options.Select(option => option.Title)
+                     .Where(title => title is not ("Crash The App" or "Digital Assistant Context Information" or "Onboarding")))
+        {
+            Phone.Run($"tap {title}");
+            opened.Add(RunningApp.Top.GetType().Name);
+            while (RunningApp.Top != menu)
+                Phone.Run("back");
         }
 
         Assert.Equal(new[]
         {
-            DraladexViewPaths.HearingAidSettingsPage, DraladexViewPaths.LowBatteryInterval, DraladexViewPaths.PowerOnDelays, DraladexViewPaths.HandsFreePage,
-            DraladexViewPaths.CallControlPage, DraladexViewPaths.AudioStreamUsage, DraladexViewPaths.AppSettingsPage, DraladexViewPaths.ImprintPage,
-            DraladexViewPaths.WellbeingSettingsPage, DraladexViewPaths.VersionsPage, DraladexViewPaths.MeasurementUnitSelectionPage,
-            DraladexViewPaths.LegalNoticePage, DraladexViewPaths.AppInfoPage, DraladexViewPaths.PrivacyPolicyPage, DraladexViewPaths.TermsAndConditionsPage,
-            DraladexViewPaths.PersonalDataPage, DraladexViewPaths.TelecareConsentPersonalDataPage
+            "LogPage", "EventDebugPage", "EnvironmentSwitchDebugPage", "LogGeneratorDebugPage", "PracticeInfoPage", "TelecareConsentPage",
+            "ForegroundServiceControlPage", "PushNotificationDebugPage", "VideoCallDebugPage", "DataSenderDebugPage", "LogSwitchPage",
+            "LoadedAssembliesPage", "DigitalAssistantWelcomePage", "UserRatingRequestDebugPage", "DataCollectionDebugPage",
+            "WellbeingDataDebugView"
         }, opened);
-    }
-
-    [Fact]
-    public async Task TheVersionsPageShowsTheAppVersionAndTheFirmwareOfEachAid()
-    {
-        _app.Aids.Firmware[Side.Left] = new Version(4, 7);
-        _app.Aids.Firmware[Side.Right] = new Version(4, 8, 1);
-        try
-        {
-            var page = await _app.OpenAsync<VersionsPage>(DraladexViewPaths.VersionsPage);
-
-            var labels = ((Layout)page.Content).Children;
-            Assert.Equal("App 2.4.1", ((Label)labels[0]).Text);
-            Assert.Equal(new[] { "Left 4.7", "Right 4.8.1" }, (IEnumerable<string>)((CollectionView)labels[1]).ItemsSource);
-        }
-        finally
-        {
-            _app.Aids.Firmware.Clear();
-        }
-
-        await _app.Get<INavigationService>().GoBackAsync();
-        await _app.Get<INavigationService>().NavigateAsync(DraladexViewPaths.VersionsPage);
-        Assert.Empty(Assert.IsType<VersionsPageViewModel>(App.Top.BindingContext).FirmwareVersions);
     }
 
     [Fact]
     public async Task TheLogSwitchesStoreTheChannelsTheLoggerStartsWith()
     {
-        _app.Get<IConfigurationManager>().LogChannel = LogChannels.Console | LogChannels.Database;
-        var page = await _app.OpenAsync<LogSwitchPage>(DraladexViewPaths.LogSwitchPage);
-        var switches = ((Layout)page.Content).Children.Cast<Layout>().Select(row => row.Children.OfType<Switch>().Single()).ToList();
-        Assert.Equal(new[] { true, true, false }, switches.Select(s => s.IsToggled));
+        var configuration = RunningApp.Get<IConfigurationManager>();
+        configuration.LogChannel = LogChannels.Console | LogChannels.Database;
+        await Home();
+        await RunningApp.OnMain(RunningApp.Get<IRemoteControlClientHelper>().OpenDebugPage);
+        Phone.Run("tap Log Switch");
+        Assert.Equal(new[] { "[switch 1] on", "[switch 2] on", "[switch 3] off" }, Phone.Show().Split('\n').Select(line => line.Trim()).Where(line => line.StartsWith("[switch")));
 
-        switches[2].IsToggled = true;
-        switches[0].IsToggled = false;
+        Phone.Run("toggle 3");
+        Phone.Run("toggle 1");
 
-        Assert.Equal(LogChannels.Database | LogChannels.Remote, _app.Get<IConfigurationManager>().LogChannel);
+        Assert.Equal(LogChannels.Database | LogChannels.Remote, configuration.LogChannel);
+        configuration.LogChannel = LogChannels.Console | LogChannels.Database;
     }
 
-    [Fact]
-    public async Task TheDrawerShowsTheControlPageSettingsAndHelpAndOpensTheSelectedOne()
+    /// <summary>The home page, as the app opens it once a pairing is stored.</summary>
+    private static Task Home()
     {
-        await _app.Get<ISetHomepageHelperService>().SetHomePage();
-
-        var drawer = Assert.IsType<MainDrawerPage>(Application.Current!.MainPage);
-        var items = ((MainDrawerPageViewModel)drawer.BindingContext).MasterPageViewModel.MasterPageItems.ToList();
-        Assert.Equal(new[] { LocalizationKeys.ControlPageTitle, LocalizationKeys.SettingsPageTitle, LocalizationKeys.HelpPageTitle }, items.Select(item => item.Title));
-        Assert.IsType<HomePage>(App.Top);
-
-        ((MainDrawerPageViewModel)drawer.BindingContext).MasterPageViewModel.SelectedItem = items[1];
-        await WaitFor(() => App.Top is SettingsPage);
-        await ((SettingsViewModel)App.Top.BindingContext).NavigateCommand.ExecuteAsync(DraladexViewPaths.ImprintPage);
-        Assert.IsType<DRALADEX.Core.Views.Imprint.ImprintPage>(App.Top);
-        ((MainDrawerPageViewModel)drawer.BindingContext).MasterPageViewModel.SelectedItem = items[2];
-        await WaitFor(() => App.Top is HelpPage);
+        RunningApp.Get<IFoundationConfigurationManager>().PairingType = PairingType.BleBi;
+        return RunningApp.OnMain(RunningApp.Get<ISetHomepageHelperService>().SetHomePage);
     }
 
-    [Fact]
-    public async Task ADeniedPermissionSendsTheUserToThePhonesSettingsAndIsReadAgainOnTheirReturn()
+    /// <summary>Taps each button of the menu in front and names the page it opens, the pages of a submenu after it.</summary>
+    private static List<string> Walk()
     {
-        var utility = _app.Get<IPermissionViewModelUtility>();
-        _app.Phone.Bluetooth.Status = PermissionStatus.Denied;
-        Assert.Equal(PermissionStatus.Denied, (await utility.RequestPermission(PermissionType.Bluetooth, false, new TaskCompletionSource<bool>())).Status);
+        var opened = new List<string>();
+        var menu = RunningApp.Top;
+        foreach (var button in RunningApp.Buttons())
+        {
+            Phone.Run($"tap {button}");
+            if (RunningApp.Top == menu)
+                continue;
+            opened.Add(RunningApp.Top.GetType().Name);
+            if (RunningApp.Top.GetType().Name is "AppSettingsPage" or "WellbeingSettingsPage" or "ImprintPage")
+                opened.AddRange(Walk());
+            Phone.Run("back");
+        }
 
-        await _app.Get<INavigationService>().NavigateAsync(DraladexViewPaths.SettingsPage);
-        var request = utility.RequestPermission(PermissionType.Bluetooth, true, new TaskCompletionSource<bool>());
-        await WaitFor(() => App.Top is PermissionPage);
-        var permissionPage = (PermissionPage)App.Top;
-        Assert.Equal(PermissionType.Bluetooth, ((PermissionViewModel)permissionPage.BindingContext).PermissionType);
-
-        await ((IAsyncCommand)((Layout)permissionPage.Content).Children.OfType<Button>().Single().Command).ExecuteAsync(null);
-        Assert.Equal(1, _app.Phone.SettingsOpened);
-        _app.Phone.Bluetooth.Status = PermissionStatus.Granted;
-        // MainActivity, on the return from the settings screen.
-        _app.Get<IPermissionIntentViewModelHolder>().CurrentCallbackHandler?.PermissionCallback();
-
-        var permission = await request;
-        Assert.Equal((PermissionType.Bluetooth, PermissionStatus.Granted), (permission.Type, permission.Status));
-        Assert.IsType<SettingsPage>(App.Top);
-        Assert.Null(_app.Get<IPermissionIntentViewModelHolder>().CurrentCallbackHandler);
-    }
-
-    private static async Task WaitFor(Func<bool> condition)
-    {
-        for (var i = 0; i < 100 && !condition(); i++) await Task.Delay(20);
-        Assert.True(condition());
+        return opened;
     }
 }

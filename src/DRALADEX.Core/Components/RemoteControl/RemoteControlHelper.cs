@@ -4,9 +4,11 @@ using System.Threading.Tasks;
 using Component.Contracts;
 using Component.DigitalAssistant.Abstractions.Interfaces;
 using Component.RemoteControl.Helpers.EventArgs;
+using DRALADEX.Core.DebugPages.ViewModels;
 using DRALADEX.Core.RemoteControl.HearingSystemProvider;
 using DRALADEX.Core.Services.ProgramManager;
 using DRALADEX.Navigation.Contracts;
+using DRALADEX.Navigation.Services;
 using RENBEVIA.Foundation.Audio.Abstractions.Exception;
 using RENBEVIA.Foundation.Bluetooth.Abstractions;
 using RENBEVIA.Foundation.TaskExtension;
@@ -27,11 +29,15 @@ namespace DRALADEX.Core.Components.RemoteControl
         private readonly IHearingSystemProvider _hearingSystemProvider;
         private readonly IDigitalAssistantNavigator _digitalAssistantNavigator;
         private readonly IDigitalAssistantComponentStateHandler _digitalAssistantComponentStateHandler;
+        private readonly IResolveViewForViewModelService _resolveViewForViewModelService;
+        private readonly DebugViewModel _debugViewModel;
 
         public RemoteControlHelper(IAlertService alertService, INavigationService navigationService, IProgramFacade programFacade,
             IHearingSystemProvider hearingSystemProvider, IDigitalAssistantNavigator digitalAssistantNavigator,
-            IDigitalAssistantComponentStateHandler digitalAssistantComponentStateHandler)
+            IDigitalAssistantComponentStateHandler digitalAssistantComponentStateHandler, IResolveViewForViewModelService resolveViewForViewModelService, DebugViewModel debugViewModel)
         {
+            _resolveViewForViewModelService = resolveViewForViewModelService;
+            _debugViewModel = debugViewModel;
             _alertService = alertService;
             _navigationService = navigationService;
             _programFacade = programFacade;
@@ -67,9 +73,14 @@ namespace DRALADEX.Core.Components.RemoteControl
             return Task.FromResult(_programFacade.Programs.Count(program => program.IsSelectable) > 1);
         }
 
-        public Task OpenDebugPage()
+        /// <summary>
+        /// The debug menu's page binds nothing itself: it is opened for its view model, as NavigationMapper maps it.
+        /// </summary>
+        public async Task OpenDebugPage()
         {
-            return _navigationService.NavigateAsync(DraladexViewPaths.DebugPage);
+            var page = await _resolveViewForViewModelService.CreateForViewModel<Page, DebugViewModel>(_debugViewModel);
+            page.BindingContext = _debugViewModel;
+            await (Application.Current.MainPage is FlyoutPage drawer ? drawer.Detail : Application.Current.MainPage).Navigation.PushAsync(page);
         }
 
         public Task<bool> IsDigitalAssistantSupported()
