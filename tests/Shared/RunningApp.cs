@@ -43,4 +43,8 @@ internal static class RunningApp
         await done.Task.WaitAsync(TimeSpan.FromSeconds(30));
         Phone.Looper.WaitUntilIdle(TimeSpan.FromMilliseconds(300), TimeSpan.FromSeconds(10));
     }
+
+    /// <summary>The buttons of the page in front, as the screen shows them.</summary>
+    public static string[] Buttons() => Phone.Show().Split('\n').Select(line => line.Trim())
+        .Where(line => line.StartsWith("[button] ")).Select(line => line["[button] ".Length..]).ToArray();
 }
