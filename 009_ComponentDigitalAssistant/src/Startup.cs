@@ -107,13 +107,16 @@ namespace Component.DigitalAssistant
 
         /// <summary>
         /// Must run after the container is built. It stores the provider and resolves the
-        /// proactivity usage singleton so that it gets created now.
+        /// proactivity usage singleton so that it gets created now; the assistant's consent configuration is registered.
         /// </summary>
         public static void Configure(IServiceProvider serviceProvider)
         {
             ServiceProvider = serviceProvider;
 
             var proactivityUsage = serviceProvider.GetRequiredService<IDigitalAssistantProActivityUsage>();
+            // The assistant's consent pages and keys (ExternalDAConfig) join the consent component's features.
+            serviceProvider.GetRequiredService<Component.Consent.Abstraction.IConsentRegistrationService>()
+                .Register(Constants.DAFeatureKey, new Configuration.ExternalDAConfig()).Wait();
         }
     }
 }

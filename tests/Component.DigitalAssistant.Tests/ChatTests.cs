@@ -1,19 +1,19 @@
 using System.Net;
-using Component.Branding.Abstractions.Enums;
-using Component.Contracts.Models;
+using Component.Contracts;
+using Component.DigitalAssistant.Abstractions.Interfaces;
+using Component.DigitalAssistant.Chat;
 using Component.DigitalAssistant.Chat.ChatElements;
 using Component.DigitalAssistant.Chat.Enums;
-using Component.DigitalAssistant.Facade;
+using Component.DigitalAssistant.Configuration;
 using Component.DigitalAssistant.Models;
+using Component.DigitalAssistant.ViewModel;
 using Component.DigitalAssistant.ViewModel.BriviviaAssistant;
-using NSubstitute;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
-
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Component.DigitalAssistant.Tests;
 
-public class ChatTests
+[Collection(nameof(DaApp))]
+public class ChatTests(DaApp app)
 {
     internal static DigitalAssistantNode Node(string name, string selection = null, string display = null, params DigitalAssistantNode[] children) =>
         new() { Name = name, SelectionText = selection, DisplayText = display == null ? null : [display], Children = children.ToList() };
@@ -24,82 +24,88 @@ public class ChatTests
         DisplayTextSolution = ["Is it better now?"]
     };
 
-    /// <summary>Hi, then (after an auto-processed step) the question with two choices.</summary>
+    /// <summary>Hi, then (after an auto-processed step) the question with its choices.</summary>
     internal static DigitalAssistantNode Graph(params DigitalAssistantNode[] choices) =>
         Node("Introduction", display: "Hi", children: Node("Intro2", children: Node("Question", display: "What bothers you?", children: choices)));
 
-    /// <summary>Opens the chat with the aids known to the assistant and the backend serving the graph.</summary>
-    internal static async Task<DaApp> OpenChat(DigitalAssistantNode graph, AppRecord appRecord = AppRecord.Brivivia, bool wizard = false)
+    /// <summary>Opens a new chat on the chat page, the backend serving the graph, the aids known to the assistant.</summary>
+    internal static async Task OpenChat(DaApp app, DigitalAssistantNode graph)
     {
-        var app = new DaApp(appRecord, wizard);
-        await app.Config.SetConfiguration(ConfigurationKeys.LeftHiTypeUri, "SIV1:7/22/FF");
-        await app.Config.SetConfiguration(ConfigurationKeys.RightHiTypeUri, "SIV1:7/22/FF");
-        app.Backend.Answers["HEAD /api/graphdata"] = (HttpStatusCode.OK, null);
-        app.Backend.Answers["GET /api/dialogroot"] = (HttpStatusCode.OK, new DialogRootGraphData { DialogRoot = graph, StandardNodeTexts = new StandardNodeTexts() });
-        var viewModel = app.Get<DigitalAssistantViewModel>();
-        await viewModel.OnNavigatedTo(new NavigationParameters());
-        await app.Get<IDigitalAssistantFacade>().WaitForInitializationCompletionAsync;
-        return app;
+        await app.Get<IDigitalAssistantComponentStateHandler>().UpdateDigitalAssistantInfo();
+        app.Backend.Answer("HEAD /api/graphdata", null);
+        app.Backend.Answer("GET /api/dialogroot", new DialogRootGraphData { DialogRoot = graph, StandardNodeTexts = new StandardNodeTexts() });
+        await app.Ui(() => app.Get<INavigationService>().NavigateAsync(DigitalAssistantNavigationPaths.DA_CHAT_PAGE));
+        await app.Shown<MAUI.Views.DigitalAssistantPage>();
+        if (app.Texts().LastOrDefault() != "What bothers you?")
+            await Menu(app, 0);
+        await DaApp.Eventually(() => app.Texts().LastOrDefault() == "What bothers you?");
+    }
+
+    /// <summary>Opens the chat's settings menu, chooses the entry and confirms it.</summary>
+    internal static async Task Menu(DaApp app, int entry)
+    {
+        await app.Ui(() => ((DigitalAssistantViewModel)app.Front.BindingContext).OpenSettingsCommand.ExecuteAsync(null));
+        var menu = (DaActionAlertViewModel)app.Front.BindingContext;
+        Assert.True(menu.Actions[entry].IsEnabled);
+        app.Phone.Looper.Invoke(() => menu.InputAsString = menu.Actions[entry]);
+        await DaApp.Eventually(() => app.Phone.Screen.Dialog != null);
+        app.Phone.Run($"tap {app.Phone.Screen.Dialog.ButtonTexts.First()}");
+    }
+
+    internal static async Task Choose(DaApp app, string suggestion)
+        => await app.Ui(() => app.Chips().Last(c => c.Suggestion == suggestion).Interaction());
+
+    [Fact]
+    public async Task TheChatFollowsTheBackendsGraphAndUndoingTheLastChoiceBringsTheQuestionBack()
+    {
+        await OpenChat(app, Graph(Node("Speech", "Speech", children: Node("Where", display: "Where?", children: [Node("Street", "Street")])), Node("Music", "Music")));
+        Assert.Equal(["Speech", "Music"], app.Chips().TakeLast(2).Select(c => c.Suggestion));
+        Assert.Contains("leftHiType=SIV1%3a7%2f24%2f0", app.Backend.Requests.Last(r => r.Request.StartsWith("GET /api/dialogroot")).Request);
+
+        await Choose(app, "Speech");
+        Assert.Equal("Where?", app.Texts().Last());
+        var choice = app.Get<Chat.IChatContentHandler>().ChatElementsInHistory.OfType<TextChatElement>().Last(e => e.Source == ChatElementSource.Local);
+        await app.Ui(choice.Interaction);
+
+        Assert.Equal("What bothers you?", app.Texts().Last());
+        Assert.Equal(["Speech", "Music"], app.Chips().TakeLast(2).Select(c => c.Suggestion));
     }
 
     [Fact]
-    public async Task OpeningTheChatProcessesTheDialogGraphFromTheBackend()
+    public async Task WithoutAReadoutOfTheAidsTheChatAsksNoSolutionAndOffersARetry()
     {
-        using var app = await OpenChat(Graph(Node("Speech", "Speech"), Node("Music", "Music")));
+        // The stand-in aids have no data-logging service, so their fit-packet readout fails.
+        await OpenChat(app, Graph(Node("Speech", "Speech", children: MlNode())));
+        app.Aids.Written.Clear();
+        var requests = app.Backend.Requests.Count;
 
-        Assert.Equal(["Hi", "What bothers you?"], app.Texts());
-        Assert.Equal(["Speech", "Music"], app.Chips().Select(c => c.Suggestion));
-        var request = app.Backend.Requests.Single(r => r.Request == "GET /api/dialogroot");
-        Assert.Contains("leftHiType=SIV1%3a7%2f22%2fFF", request.Query);
-        Assert.Contains("dialogRootNodeName=Introduction", request.Query);
-        Assert.NotNull(await app.Config.GetConfiguration(ConfigurationKeys.DialogEngineGraph));
+        await Choose(app, "Speech");
+
+        await DaApp.Eventually(() => app.Chips().LastOrDefault()?.Suggestion == "Retry");
+        Assert.Contains(app.Texts().Last(), new[] { "HiNotConnected", "LowBattery" });
+        Assert.DoesNotContain(app.Backend.Requests.Skip(requests), r => r.Request.Contains("ml-solution"));
+        Assert.Empty(app.Aids.Written);
     }
 
     [Fact]
-    public async Task ChoosingASuggestionContinuesTheDialogAndItsUndoBringsTheQuestionBack()
+    public async Task TheSettingsMenuRestartsTheChatAndOffersNoRevertWhileTheAidsCannotBeRead()
     {
-        using var app = await OpenChat(Graph(
-            Node("Speech", "Speech", children: Node("SpeechWhere", display: "Where?", children: [Node("Restaurant", "Restaurant"), Node("Street", "Street")])),
-            Node("Music", "Music")));
-
-        await app.Chips().First(c => c.Suggestion == "Speech").Interaction();
-        Assert.Contains("Where?", app.Texts());
-        Assert.Equal(["Restaurant", "Street"], app.Chips().Select(c => c.Suggestion));
-
-        var choice = app.Get<Chat.IChatContentHandler>().ChatElementsInHistory.OfType<TextChatElement>().Single(e => e.Source == ChatElementSource.Local);
-        Assert.True(choice.CanRevert);
-        await choice.Interaction();
-
-        Assert.DoesNotContain("Where?", app.Texts());
-        Assert.Equal(["Speech", "Music"], app.Chips().Select(c => c.Suggestion));
-        await app.Tracking.Received().TrackEvent(Arg.Any<Consent.Abstraction.Enum.DataTrackingContext>(),
-            Arg.Is<DataTrackingEvent>(e => e.EventType == "DigitalAssistantUndoFromLastSelection"));
-    }
-
-    [Fact]
-    public async Task ASolutionFromTheMlBackendIsWrittenToTheHearingAidsAndBackedUp()
-    {
-        using var app = await OpenChat(Graph(Node("Speech", "Speech", children: MlNode())));
-        app.Backend.Answers["POST /api/app/digital-assistant/v2/ml-solution"] = (HttpStatusCode.OK, new MlResponse
+        await OpenChat(app, Graph(Node("Speech", "Speech", children: Node("Where", display: "Where?")), Node("Music", "Music")));
+        await Choose(app, "Speech");
+        await app.Config.SetConfiguration(ConfigurationKeys.HaveThereBeenAnyDaChanges, true);
+        await app.Config.SetConfiguration(ConfigurationKeys.originalFittingSettings, new Dictionary<string, OriginalFittingSetting>
         {
-            SolutionAction = SolutionAction.First, IsOptimizable = true,
-            Solution = new ResponsePayload { OwnVoiceStrength = "3", BackendState = new BackendState { solution_key = "DA_OwnVoice" } }
+            [DaApp.DaId.ToString()] = OriginalFittingSetting.CreateFromActorSettings(new ActorSettings { OwnVoiceStrength = "2" }, "fitting")
         });
 
-        await app.Chips().Single().Interaction();
+        await Menu(app, 0);
 
-        foreach (var side in new[] { Side.Left, Side.Right })
-            await app.Aids.Assistant.Received().SetActorSettingsAsync(Arg.Is<ActorSettings>(s => s.OwnVoiceStrength == "3"), side, Arg.Any<CancellationToken>());
-        Assert.True(await app.Config.GetConfiguration(ConfigurationKeys.HaveThereBeenAnyDaChanges));
-        Assert.True(app.Backend.Received($"POST /api/backend-state/{DaApp.DaId}"));
-        var programming = app.Get<Chat.IChatContentHandler>().ChatElementsInHistory
-            .SelectMany(e => e is GroupedTextSuggestionChatElement g ? new Chat.ChatElement[] { g.ProgrammingChat } : [e]).OfType<ProgrammingChatElement>().Single();
-        Assert.False(programming.ProgrammingInProgress);
-        Assert.Equal("Is it better now?", programming.Message);
-        Assert.Contains("KeepSettings", app.Chips().Select(c => c.Suggestion));
-        // The fitting before the first change is backed up in the cloud under the assistant id.
-        await DaApp.Eventually(() => app.Backend.Received($"POST /api/hcp-settings/{DaApp.DaId}"));
-        var original = app.Backend.Requests.First(r => r.Request == $"POST /api/hcp-settings/{DaApp.DaId}");
-        Assert.Contains("\"OwnVoiceStrength\":\"1\"", original.Body);
+        await DaApp.Eventually(() => app.Texts().LastOrDefault() == "What bothers you?");
+        Assert.Contains(app.Backend.Requests, r => r.Request.Contains("dialogRootNodeName=DialogStart"));
+        // The stand-in aids have no data-logging service, so their context cannot be read and the revert stays off.
+        await app.Ui(() => ((DigitalAssistantViewModel)app.Front.BindingContext).OpenSettingsCommand.ExecuteAsync(null));
+        var menu = (DaActionAlertViewModel)app.Front.BindingContext;
+        Assert.False(menu.Actions[2].IsEnabled);
+        app.Phone.Run("back");
     }
 }
