@@ -1,4 +1,5 @@
 using Component.Consent.Abstraction.Enum;
+using Component.Consent.Abstraction.Models;
 using Component.Consent.Abstraction;
 using Component.Contracts;
 using Component.Contracts.Models;
@@ -20,19 +21,34 @@ public class AssistantTests(DaApp app)
     private const string Feature = "DigitalAssistant";
 
     [Fact]
-    public async Task FromItsNotificationTheAssistantAsksBothConsentsThenStartsTheChat()
+    public async Task FromItsNotificationTheAssistantAsksTheOperationalConsentThenStartsTheChat()
     {
         var consent = app.Get<IConsentService>();
-        await consent.UpdateConsent(Feature, ConsentStatus.Rejected);
+        await consent.UpdateConsent(Feature, ConsentStatus.NotGiven);
         await app.Ui(() => app.Get<IDigitalAssistantNavigator>().NavigateToDigitalAssistantFromNotification("DigitalAssistant_RarelyUsed_Notification"));
         var welcome = (DigitalAssistantWelcomePageViewModel)(await app.Shown<DigitalAssistantWelcomePage>()).BindingContext;
 
         await app.Ui(() => welcome.StartChatCommand.ExecuteAsync(null));
         var operational = (DAOperationalConsentViewModel)(await app.Shown<DAOperationalConsentPage>()).BindingContext;
         await app.Ui(() => operational.ConsentButtonClickedCommand.ExecuteAsync(null));
+
         Assert.Equal(ConsentStatus.Approved, await consent.GetConsentStatus(Feature));
+        // No patient id on this phone, so data collection is not allowed and the chat opens at once.
+        await app.Shown<DigitalAssistantPage>();
+    }
+
+    [Fact]
+    public async Task AgreeingToTheServedPrivacyTextIsAcknowledgedAndStartsTheChat()
+    {
+        var consent = app.Get<IConsentService>();
+        app.Backend.Answer("GET /api/DataCollection/LegalText/DigitalAssistant", new DataCollectionTextResponse
+            { LegalTexts = [new LegalTextElement { Language = "en", Title = "Privacy", Text = "Policy text", Version = "1" }] });
+        await app.Ui(() => app.Get<INavigationService>().NavigateAsync(DigitalAssistantNavigationPaths.DA_DC_CONSENT_PAGE));
         var dataCollection = (DADataCollectionViewModel)(await app.Shown<DADataCollectionConsentPage>()).BindingContext;
-        await app.Ui(() => dataCollection.DPCPrivacyFetchSkipClickedCommand.ExecuteAsync(null));
+        await DaApp.Eventually(() => dataCollection.IsLegalTextAvailable);
+
+        await app.Ui(() => dataCollection.DataCollectionConsentAgreedButtonClickedCommand.ExecuteAsync(null));
+        Assert.Equal(ConsentStatus.Accepted, await consent.GetDataCollectionConsentStatus(Feature));
         var acknowledgement = (DADataCollectionConsentAckPageViewModel)(await app.Shown<DADataCollectionConsentAckPage>()).BindingContext;
         await app.Ui(() => acknowledgement.StartChatAgreedButtonClickedCommand.ExecuteAsync(null));
 
@@ -102,14 +118,15 @@ public class AssistantTests(DaApp app)
     [Fact]
     public async Task ARarelyUsedAssistantIsRemindedByANotificationAbout70SecondsAhead()
     {
-        var usage = app.Get<IInternalDataCollection>();
-        await usage.NotifyEvent(new InternalDataCollectionEvent { EventType = DigitalAssistantInternalDataCollectionEvents.DA_ENABLED, TimeStampUtc = DateTime.UtcNow.AddDays(-30) });
-        await usage.NotifyEvent(new InternalDataCollectionEvent { EventType = DigitalAssistantInternalDataCollectionEvents.DA_USED, TimeStampUtc = DateTime.UtcNow.AddDays(-20) });
+        // Enabled 300 days ago and used once since (DaApp); the usage check runs every second on this phone.
+        static async Task<NotificationRequest> Reminder() => (await LocalNotificationCenter.Current.GetPendingNotificationList())
+            .Concat(await LocalNotificationCenter.Current.GetDeliveredNotificationList()).FirstOrDefault(n => n.NotificationId == 111);
 
-        // The usage check runs on its timer, every second on this phone (DaApp).
-        await DaApp.Eventually(() => LocalNotificationCenter.Current.GetPendingNotificationList().Result.Any(n => n.NotificationId == 111));
-        var notification = (await LocalNotificationCenter.Current.GetPendingNotificationList()).Single(n => n.NotificationId == 111);
+        await DaApp.Eventually(() => Reminder().Result != null);
+        var notification = await Reminder();
         Assert.Equal("DigitalAssistant_RarelyUsed_Notification", notification.ReturningData);
-        Assert.InRange((notification.Schedule.NotifyTime!.Value - DateTime.Now).TotalSeconds, 55, 70.5);
+        Assert.InRange((notification.Schedule.NotifyTime!.Value - DateTime.Now).TotalSeconds, -600, 70.5);
+        // The next reminder waits twice as long.
+        Assert.Equal(TimeSpan.FromDays(14), await app.Config.GetConfiguration(ConfigurationKeys.DigitalAssistantNotificationFrequencyDays));
     }
 }

@@ -2,6 +2,7 @@ using System.Reflection;
 using Component.Contracts;
 using Component.DigitalAssistant.Chat;
 using Component.DigitalAssistant.Chat.ChatElements;
+using Component.Contracts.Models;
 using Component.DigitalAssistant.Models;
 using DryIoc;
 using Microsoft.Maui.Networking;
@@ -33,16 +34,25 @@ public sealed class DaApp
         Current = this; var w = new StreamWriter("/tmp/da-log.txt") { AutoFlush = true }; Console.SetError(w); Console.SetOut(w);
         Phone = new PhoneApp(Directory.CreateTempSubdirectory("da-app").FullName);
         typeof(Connectivity).GetMethod("SetCurrent", BindingFlags.NonPublic | BindingFlags.Static)!.Invoke(null, [Network]);
-        // The assistant's usage check runs every second instead of once a day (its setting).
-        new Component.Core.MAUI.Services.ConfigurationService().SetConfiguration(ConfigurationKeys.DigitalAssistantUsageEvaluationInterval, TimeSpan.FromSeconds(1));
+        // The phone was used with these aids before: the assistant's usage check runs every second instead of once a
+        // day (its setting), and the aids were found ready for the assistant.
+        var settings = new Component.Core.MAUI.Services.ConfigurationService();
+        settings.SetConfiguration(ConfigurationKeys.DigitalAssistantUsageEvaluationInterval, TimeSpan.FromSeconds(1)).Wait();
+        settings.SetConfiguration(ConfigurationKeys.ConnectedHiReadyForDigitalAssistant, true).Wait();
         Phone.AddAids();
         Phone.Start();
+        DRALADEX.Maui.App.Container.RegisterInstance<IExtensionFactory<IDigitalAssistantExtension>>(Aids);
+        // Its history: the assistant was enabled 300 days ago and used once since, 200 days ago.
+        var usage = Get<IInternalDataCollection>();
+        usage.NotifyEvent(new InternalDataCollectionEvent { EventType = "DigitalAssistant_Enabled", TimeStampUtc = DateTime.UtcNow.AddDays(-300) });
+        usage.NotifyEvent(new InternalDataCollectionEvent { EventType = "DigitalAssistant_Used", TimeStampUtc = DateTime.UtcNow.AddDays(-200) });
         foreach (var step in new[] { "tap Continue", "tap Bluetooth hearing aids", "tap Continue", "tap Select", "tap Continue" })
             Phone.Run(step);
         // The phone's network: the app's own HTTP client reaches the backend hosts at this machine's backend.
         typeof(HttpMessageInvoker).GetField("_handler", BindingFlags.NonPublic | BindingFlags.Instance)!
             .SetValue(Get<HttpClient>(), new ToLocalBackend(Backend.Url));
-        DRALADEX.Maui.App.Container.RegisterInstance<IExtensionFactory<IDigitalAssistantExtension>>(Aids);
+        // The consent component's backend setting points at this machine.
+        Config.SetConfiguration(Component.Consent.Constant.ConfigurationKeys.BackendUrl, Backend.Url + "/").Wait();
     }
 
     public T Get<T>() => DRALADEX.Maui.App.Container.Resolve<T>();
@@ -87,7 +97,7 @@ public sealed class DaApp
     {
         var a = Current;
         File.AppendAllText("/tmp/da-dump.txt", "----\n" + string.Join("\n", a.Texts()) + "\nCHIPS " + string.Join(",", a.Chips().Select(c => c.Suggestion))
-            + "\nREQ " + string.Join("\n", a.Backend.Requests.Select(r => r.Request)) + "\nSCREEN " + a.Phone.Show() + "\nCRASH " + string.Join("\n", a.Phone.Crashes) + "\n");
+            + "\nREQ " + string.Join("\n", a.Backend.Requests.Select(r => r.Request)) + "\nSCREEN " + a.Phone.Show() + "\nEVENTS " + string.Join(",", a.Get<IInternalDataCollection>().GetEvents(e => true).Result.Select(e => e.EventType + "@" + e.TimeStampUtc)) + "\nCRASH " + string.Join("\n", a.Phone.Crashes) + "\n");
     }
 
     private sealed class ToLocalBackend(string url) : DelegatingHandler(new SocketsHttpHandler())
