@@ -31,7 +31,6 @@ public sealed class DaApp
 
     public DaApp()
     {
-        Current = this; var w = new StreamWriter("/tmp/da-log.txt") { AutoFlush = true }; Console.SetError(w); Console.SetOut(w);
         Phone = new PhoneApp(Directory.CreateTempSubdirectory("da-app").FullName);
         typeof(Connectivity).GetMethod("SetCurrent", BindingFlags.NonPublic | BindingFlags.Static)!.Invoke(null, [Network]);
         // The phone was used with these aids before: the assistant's usage check runs every second instead of once a
@@ -88,16 +87,7 @@ public sealed class DaApp
     {
         for (var i = 0; i < 200 && !condition(); i++)
             await Task.Delay(25);
-        if (!condition()) Dump();
         Assert.True(condition());
-    }
-
-    public static DaApp Current;
-    public static void Dump()
-    {
-        var a = Current;
-        File.AppendAllText("/tmp/da-dump.txt", "----\n" + string.Join("\n", a.Texts()) + "\nCHIPS " + string.Join(",", a.Chips().Select(c => c.Suggestion))
-            + "\nREQ " + string.Join("\n", a.Backend.Requests.Select(r => r.Request)) + "\nSCREEN " + a.Phone.Show() + "\nEVENTS " + string.Join(",", a.Get<IInternalDataCollection>().GetEvents(e => true).Result.Select(e => e.EventType + "@" + e.TimeStampUtc)) + "\nCRASH " + string.Join("\n", a.Phone.Crashes) + "\n");
     }
 
     private sealed class ToLocalBackend(string url) : DelegatingHandler(new SocketsHttpHandler())
