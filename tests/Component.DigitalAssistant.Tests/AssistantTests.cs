@@ -1,0 +1,132 @@
+using Component.Consent.Abstraction.Enum;
+using Component.Consent.Abstraction.Models;
+using Component.Consent.Abstraction;
+using Component.Contracts;
+using Component.Contracts.Models;
+using Component.DigitalAssistant.Abstractions;
+using Component.DigitalAssistant.Abstractions.Interfaces;
+using Component.DigitalAssistant.Configuration;
+using Component.DigitalAssistant.Interfaces;
+using Component.DigitalAssistant.MAUI.Views;
+using Component.DigitalAssistant.Models;
+using Component.DigitalAssistant.ViewModel;
+using Microsoft.Maui.Networking;
+using Plugin.LocalNotification;
+
+namespace Component.DigitalAssistant.Tests;
+
+[Collection(nameof(DaApp))]
+public class AssistantTests(DaApp app)
+{
+    private const string Feature = "DigitalAssistant";
+
+    [Fact]
+    public async Task FromItsNotificationTheAssistantAsksTheOperationalConsentThenStartsTheChat()
+    {
+        var consent = app.Get<IConsentService>();
+        await consent.UpdateConsent(Feature, ConsentStatus.NotGiven);
+        await app.Ui(() => app.Get<IDigitalAssistantNavigator>().NavigateToDigitalAssistantFromNotification("DigitalAssistant_RarelyUsed_Notification"));
+        var welcome = (DigitalAssistantWelcomePageViewModel)(await app.Shown<DigitalAssistantWelcomePage>()).BindingContext;
+
+        await app.Ui(() => welcome.StartChatCommand.ExecuteAsync(null));
+        var operational = (DAOperationalConsentViewModel)(await app.Shown<DAOperationalConsentPage>()).BindingContext;
+        await app.Ui(() => operational.ConsentButtonClickedCommand.ExecuteAsync(null));
+
+        Assert.Equal(ConsentStatus.Approved, await consent.GetConsentStatus(Feature));
+        // No patient id on this phone, so data collection is not allowed and the chat opens at once.
+        await app.Shown<DigitalAssistantPage>();
+    }
+
+    [Fact]
+    public async Task AgreeingToTheServedPrivacyTextIsAcknowledgedAndStartsTheChat()
+    {
+        var consent = app.Get<IConsentService>();
+        app.Backend.Answer("GET /api/DataCollection/LegalText/DigitalAssistant", new DataCollectionTextResponse
+            { LegalTexts = [new LegalTextElement { Language = "en", Title = "Privacy", Text = "Policy text", Version = "1" }] });
+        await app.Ui(() => app.Get<INavigationService>().NavigateAsync(DigitalAssistantNavigationPaths.DA_DC_CONSENT_PAGE));
+        var dataCollection = (DADataCollectionViewModel)(await app.Shown<DADataCollectionConsentPage>()).BindingContext;
+        await DaApp.Eventually(() => dataCollection.IsLegalTextAvailable);
+
+        await app.Ui(() => dataCollection.DataCollectionConsentAgreedButtonClickedCommand.ExecuteAsync(null));
+        Assert.Equal(ConsentStatus.Accepted, await consent.GetDataCollectionConsentStatus(Feature));
+        var acknowledgement = (DADataCollectionConsentAckPageViewModel)(await app.Shown<DADataCollectionConsentAckPage>()).BindingContext;
+        await app.Ui(() => acknowledgement.StartChatAgreedButtonClickedCommand.ExecuteAsync(null));
+
+        await app.Shown<DigitalAssistantPage>();
+    }
+
+    [Fact]
+    public async Task AidsWithAnActiveAssistantAreMarkedSupportedAndTheirIdIsSyncedToTelecare()
+    {
+        app.Backend.Answer($"POST /api/app/digital-assistant/{DaApp.DaId}", null);
+        var handler = app.Get<IDigitalAssistantComponentStateHandler>();
+
+        await handler.SyncDaGuidToTelecare();
+
+        Assert.True(await handler.IsDigitalAssistantSupported());
+        Assert.Equal("SIV1:7/24/0", await app.Config.GetConfiguration(ConfigurationKeys.LeftHiTypeUri));
+        Assert.NotEmpty(app.Backend.Received($"POST /api/app/digital-assistant/{DaApp.DaId}"));
+        Assert.True(await app.Config.GetConfiguration(ConfigurationKeys.IsDaIdSyncedToPatientService));
+    }
+
+    [Fact]
+    public async Task QueuedInteractionsWaitForTheNetworkAndLeaveTheQueueOnceTheBackendAccepts()
+    {
+        var queue = app.Get<IInteractionRepository>();
+        app.Network.NetworkAccess = NetworkAccess.None;
+        await app.Get<ISyncInteractionService>().AddInteraction(PendingChangesType.RevertToHcpSettings);
+        Assert.Contains(queue.GetAllInteractions(), i => i.PendingChangeType == PendingChangesType.RevertToHcpSettings);
+
+        app.Backend.Answer($"POST /api/app/digital-assistant/da-modifications/revert-to-original-settings/{DaApp.DaId}", null);
+        app.Network.NetworkAccess = NetworkAccess.Internet;
+
+        await DaApp.Eventually(() => !queue.GetAllInteractions().Any(i => i.PendingChangeType == PendingChangesType.RevertToHcpSettings));
+        Assert.NotEmpty(app.Backend.Received($"POST /api/app/digital-assistant/da-modifications/revert-to-original-settings/{DaApp.DaId}"));
+    }
+
+    [Fact]
+    public async Task RevokingTheAssistantConsentStartsANewSessionAndDeletesThePatientData()
+    {
+        await app.Get<IConsentService>().UpdateConsent(Feature, ConsentStatus.Approved);
+        _ = app.Get<IDigitalAssistantConsentAdapter>();
+        var session = app.Get<IChatSessionService>();
+        var before = session.GetChatSessionId();
+        app.Backend.Answer($"DELETE /api/app/digital-assistant/remove-data/{DaApp.DaId}", null);
+
+        await app.Get<IConsentService>().UpdateConsent(Feature, ConsentStatus.Revoked);
+
+        Assert.NotEqual(before, session.GetChatSessionId());
+        await DaApp.Eventually(() => app.Backend.Received($"DELETE /api/app/digital-assistant/remove-data/{DaApp.DaId}").Length > 0);
+    }
+
+    [Fact]
+    public async Task TheHelpPageOffersTheChatAndTheDebugPageShowsTheAidsReadout()
+    {
+        await app.Ui(() => app.Get<INavigationService>().NavigateAsync(DigitalAssistantNavigationPaths.DA_HELP_WIH_UI_PAGE));
+        var help = (DAHelpWithUIPageViewModel)(await app.Shown<DAHelpWithUIPage>()).BindingContext;
+        await DaApp.Eventually(() => help.IsStartButtonVisible);
+        Assert.Equal(4, help.UiHelpInfo.Count);
+
+        await app.Ui(() => app.Get<INavigationService>().NavigateAsync(DigitalAssistantNavigationPaths.DA_GET_CONTEXT_INFO_PAGE));
+        var debug = (DigitalAssistantGetContextInformationViewModel)(await app.Shown<DigitalAssistantGetContextInformationPage>()).BindingContext;
+        await app.Ui(debug.GetDigitalAssistantContextInformation);
+
+        var row = debug.Properties.Single(p => p.PropertyName == "OwnVoiceStrength");
+        Assert.Equal(("1", "1"), (row.ValueLeft, row.ValueRight));
+    }
+
+    [Fact]
+    public async Task ARarelyUsedAssistantIsRemindedByANotificationAbout70SecondsAhead()
+    {
+        // Enabled 300 days ago and used once since (DaApp); the usage check runs every second on this phone.
+        static async Task<NotificationRequest> Reminder() => (await LocalNotificationCenter.Current.GetPendingNotificationList())
+            .Concat(await LocalNotificationCenter.Current.GetDeliveredNotificationList()).FirstOrDefault(n => n.NotificationId == 111);
+
+        await DaApp.Eventually(() => Reminder().Result != null);
+        var notification = await Reminder();
+        Assert.Equal("DigitalAssistant_RarelyUsed_Notification", notification.ReturningData);
+        Assert.InRange((notification.Schedule.NotifyTime!.Value - DateTime.Now).TotalSeconds, -600, 70.5);
+        // The next reminder waits twice as long.
+        Assert.Equal(TimeSpan.FromDays(14), await app.Config.GetConfiguration(ConfigurationKeys.DigitalAssistantNotificationFrequencyDays));
+    }
+}
