@@ -39,6 +39,10 @@ public sealed class PhoneApp
             aid.ComeIntoReach();
     }
 
+    /// <summary>Turns the phone's network on or off.</summary>
+    public void Network(bool on)
+        => Looper.Invoke(() => PhoneEssentials.Network.NetworkAccess = on ? Microsoft.Maui.Networking.NetworkAccess.Internet : Microsoft.Maui.Networking.NetworkAccess.None);
+
     public void Start()
     {
         Looper.Invoke(() =>

@@ -1,7 +1,7 @@
 // Stand-in for the phone's MAUI Essentials platform services (Android host): MAUI on plain net10.0 has no file system,
 // preferences, secure storage, connectivity, device or app information, so the phone installs its own, as Android's
-// MAUI build does. The app's files live in one folder of this machine; the phone has no network (the backends are not
-// reachable here, so the app runs as it does offline).
+// MAUI build does. The app's files live in one folder of this machine; the phone's network is off until turned on
+// (the app then reaches backends served on this machine only).
 using System.Reflection;
 using System.Text.Json;
 using Microsoft.Maui.ApplicationModel;
@@ -13,6 +13,8 @@ namespace Phone;
 
 internal static class PhoneEssentials
 {
+    public static PhoneNetwork Network { get; } = new();
+
     public static void Install(string dataDirectory)
     {
         Directory.CreateDirectory(dataDirectory);
@@ -21,7 +23,7 @@ internal static class PhoneEssentials
         Set(typeof(FileSystem), "SetCurrent", new PhoneFileSystem(dataDirectory));
         Set(typeof(Preferences), "SetDefault", new PhonePreferences(dataDirectory));
         Set(typeof(SecureStorage), "SetDefault", new PhoneSecureStorage(dataDirectory));
-        Set(typeof(Connectivity), "SetCurrent", new NoNetwork());
+        Set(typeof(Connectivity), "SetCurrent", Network);
         Set(typeof(AppInfo), "SetCurrent", new PhoneAppInfo());
         Set(typeof(DeviceInfo), "SetCurrent", new PhoneDeviceInfo());
     }
@@ -82,11 +84,22 @@ internal static class PhoneEssentials
         public void RemoveAll() => _store.RemoveWhere(_ => true);
     }
 
-    private sealed class NoNetwork : IConnectivity
+    /// <summary>The phone's network: off until turned on; on, the app reaches the backends served on this machine.</summary>
+    public sealed class PhoneNetwork : IConnectivity
     {
-        public IEnumerable<ConnectionProfile> ConnectionProfiles => Array.Empty<ConnectionProfile>();
-        public NetworkAccess NetworkAccess => NetworkAccess.None;
-        public event EventHandler<ConnectivityChangedEventArgs> ConnectivityChanged { add { } remove { } }
+        private NetworkAccess _access = NetworkAccess.None;
+        public IEnumerable<ConnectionProfile> ConnectionProfiles => _access == NetworkAccess.Internet ? [ConnectionProfile.WiFi] : [];
+        public event EventHandler<ConnectivityChangedEventArgs> ConnectivityChanged;
+
+        public NetworkAccess NetworkAccess
+        {
+            get => _access;
+            set
+            {
+                _access = value;
+                ConnectivityChanged?.Invoke(this, new ConnectivityChangedEventArgs(value, ConnectionProfiles));
+            }
+        }
     }
 
     private sealed class PhoneAppInfo : IAppInfo

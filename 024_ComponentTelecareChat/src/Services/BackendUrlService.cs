@@ -60,9 +60,9 @@ public class BackendUrlService : IBackendUrlService
 
     void SetBaseUri(Environment environment)
     {
-        // The indexer throws KeyNotFoundException for any Environment value missing from the
-        // table.
-        BaseUri = BaseUrlPerEnvironment[environment];
+        // A configured backend URL takes the place of the environment's; without one, the indexer
+        // throws KeyNotFoundException for any Environment value missing from the table.
+        BaseUri = _configurationService.GetConfiguration(GlobalConfigurationKeys.BackendUrl).GetAwaiter().GetResult() ?? BaseUrlPerEnvironment[environment];
     }
 
     private void OnConfigurationChanged(object sender, ConfigurationChangedEventArgs e)

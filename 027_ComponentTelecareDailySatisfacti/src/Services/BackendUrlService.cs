@@ -49,8 +49,9 @@ namespace Component.Telecare.DailySatisfaction.Services
 
         private void SetBaseUri(Component.Contracts.Models.Environment environment)
         {
-            // An environment missing from the map throws KeyNotFoundException.
-            BaseUri = BaseUrlPerEnvironment[environment];
+            // A configured backend URL takes the place of the environment's; without one, an environment
+            // missing from the map throws KeyNotFoundException.
+            BaseUri = _configurationService.GetConfiguration(GlobalConfigurationKeys.BackendUrl).GetAwaiter().GetResult() ?? BaseUrlPerEnvironment[environment];
         }
     }
 }

@@ -63,8 +63,9 @@ namespace Component.Telecare.Lessons.Services
 
         private void SetBaseUri(Environment environment)
         {
-            // An environment with no entry in the dictionary throws KeyNotFoundException.
-            BaseUri = BaseUrlPerEnvironment[environment];
+            // A configured backend URL takes the place of the environment's; without one, an environment
+            // with no entry in the dictionary throws KeyNotFoundException.
+            BaseUri = _configurationService.GetConfiguration(GlobalConfigurationKeys.BackendUrl).GetAwaiter().GetResult() ?? BaseUrlPerEnvironment[environment];
         }
     }
 }

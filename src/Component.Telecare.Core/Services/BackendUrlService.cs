@@ -6,8 +6,8 @@ using Environment = Component.Contracts.Models.Environment;
 namespace Component.Telecare.Core.Services
 {
     /// <summary>
-    /// The Telecare backend's address for the configured environment; BaseUri follows environment
-    /// changes.
+    /// The Telecare backend's address: the configured backend URL, else the configured environment's;
+    /// BaseUri follows environment changes.
     /// </summary>
     public class BackendUrlService
     {
@@ -33,14 +33,14 @@ namespace Component.Telecare.Core.Services
 
         public async Task EvaluateBaseUri()
         {
-            BaseUri = BaseUrlPerEnvironment[await _configurationService.GetConfiguration(GlobalConfigurationKeys.Environment)];
+            BaseUri = await _configurationService.GetConfiguration(GlobalConfigurationKeys.BackendUrl) ?? BaseUrlPerEnvironment[await _configurationService.GetConfiguration(GlobalConfigurationKeys.Environment)];
         }
 
         private void OnConfigurationChanged(object sender, ConfigurationChangedEventArgs e)
         {
             if (e.TryGetValue(GlobalConfigurationKeys.Environment, out Environment environment))
             {
-                BaseUri = BaseUrlPerEnvironment[environment];
+                BaseUri = _configurationService.GetConfiguration(GlobalConfigurationKeys.BackendUrl).GetAwaiter().GetResult() ?? BaseUrlPerEnvironment[environment];
             }
         }
     }
