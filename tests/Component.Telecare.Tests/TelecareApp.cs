@@ -18,11 +18,18 @@ public sealed class TelecareApp : IDisposable
 {
     public TelecareApp()
     {
+        Current = this;
         Phone = new PhoneApp(Path.Combine(Path.GetTempPath(), $"telecare-{Guid.NewGuid():N}"));
         Phone.Network(true);
+        Phone.AddAids();
         Phone.Start();
+        // First run: consent, then the pairing of the aids in reach, to the home page.
+        foreach (var tap in new[] { "Continue", "Bluetooth hearing aids", "Continue", "Select", "Continue" })
+            Phone.Run("tap " + tap);
         Main(() => Get<IConfigurationService>().SetConfiguration(GlobalConfigurationKeys.BackendUrl, Backend.Url)).Wait();
     }
+
+    private static TelecareApp Current { get; set; }
 
     internal LocalBackend Backend { get; } = new();
 
@@ -66,7 +73,7 @@ public sealed class TelecareApp : IDisposable
             await Task.Delay(25);
         }
 
-        throw new TimeoutException();
+        throw new TimeoutException("Waited in vain; the screen: " + Environment.NewLine + (value.Target as TelecareApp ?? Current)?.Phone.Show());
     }
 
     public void Dispose() => Backend.Dispose();

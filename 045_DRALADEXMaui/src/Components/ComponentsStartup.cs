@@ -67,6 +67,8 @@ namespace DRALADEX.Maui.Components
             Component.Telecare.Chat.Maui.Startup.ConfigureServices(services);
             Component.Telecare.DailySatisfaction.Maui.Startup.ConfigureServices(services);
             Component.Telecare.Lessons.MAUI.Startup.ConfigureServices(services);
+            // The components draw with the current brand's palette, in place of the unbranded default that they register.
+            services.AddSingleton(provider => provider.GetRequiredService<Component.Branding.Abstractions.IBrandingService>().GetColorPalette().GetAwaiter().GetResult());
         }
 
         private static void RegisterCoreServices(IServiceCollection services)
