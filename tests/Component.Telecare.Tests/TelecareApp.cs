@@ -58,7 +58,7 @@ public sealed class TelecareApp : IDisposable
         return await Until(() => Phone.Screen.CurrentPage?.BindingContext is T model ? model : default);
     }
 
-    /// <summary>Answers the popup in front with the button of that text once it shows; returns its title.</summary>
+    /// <summary>Answers the popup in front with the button of that text once it shows.</summary>
     public async Task Answer(string button)
     {
         await Until(() => MopupService.Instance.PopupStack.Count > 0 && Phone.Show().Contains(button) ? "" : null);
@@ -73,7 +73,7 @@ public sealed class TelecareApp : IDisposable
             await Task.Delay(25);
         }
 
-        throw new TimeoutException("Waited in vain; the screen: " + Environment.NewLine + (value.Target as TelecareApp ?? Current)?.Phone.Show());
+        throw new TimeoutException("Waited in vain; the screen: " + Environment.NewLine + Current?.Phone.Show());
     }
 
     public void Dispose() => Backend.Dispose();
