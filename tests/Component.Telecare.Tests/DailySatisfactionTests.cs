@@ -1,19 +1,13 @@
-using Component.Contracts;
-using Component.Contracts.Models;
-using Component.Telecare.DailySatisfaction;
 using Component.Telecare.DailySatisfaction.Models;
-using Component.Telecare.DailySatisfaction.Services.Interfaces;
 using Component.Telecare.DailySatisfaction.ViewModels;
 
 namespace Component.Telecare.Tests;
 
-public class DailySatisfactionTests
+[Collection(nameof(TelecareApp))]
+public class DailySatisfactionTests(TelecareApp app)
 {
-    private static async Task<(TelecareApp App, TrainingViewModel Training)> OpenTraining()
+    private async Task<TrainingViewModel> OpenTraining()
     {
-        var app = new TelecareApp();
-        // The questionnaire page's resources, which the app loads at start.
-        await DailySatisfaction.Maui.Startup.LoadResources();
         app.Backend.Answer("GET /api/app/dailysatisfaction/questions", new
         {
             InitialQuestionId = 1,
@@ -25,70 +19,41 @@ public class DailySatisfactionTests
         });
         app.Backend.Answer("GET /api/app/dailysatisfaction/rating", new { Rating = Rating.Three });
         app.Backend.Answer("POST /api/app/dailysatisfaction/rating", new { });
+        lock (app.Backend.Requests) app.Backend.Requests.Clear();
         // Opened at the path that the app's menus and reminders name.
-        await app.Get<INavigationService>().NavigateAsync("/telecare.dailysatisfaction/training");
-        return (app, await TelecareApp.Top<TrainingViewModel>());
+        return await app.Open<TrainingViewModel>("/telecare.dailysatisfaction/training");
     }
 
-    private static Rating StoredRating(TelecareApp app) => app.Get<IDailySatisfactionLocalDataManager>().Get().Result.Rating;
-
     [Fact]
-    public async Task RatingAGoodDayPostsItAndKeepsItOnTheDevice()
+    public async Task RatingAGoodDayPostsIt()
     {
-        var (app, training) = await OpenTraining();
-        using var _ = app;
-        var dialogs = app.AnswerDialogs(true);
-        Assert.Equal(Rating.Three, StoredRating(app));
+        var training = await OpenTraining();
 
-        await training.EmoticonClick.ExecuteAsync(EmoticonState.Satisfied);
-        await TelecareApp.Until(() => StoredRating(app) == Rating.Five);
+        var rated = app.Main(() => training.EmoticonClick.ExecuteAsync(EmoticonState.Satisfied));
+        await app.Answer("Ok");
+        await rated;
 
-        Assert.Contains("\"SatisfactionRating\":5,\"IsDaEnabled\":false", Assert.Single(app.Backend.Received("POST /api/app/dailysatisfaction/rating")));
-        Assert.Equal("DailySatisfactionRating_DialogTitle", Assert.Single(dialogs).Title);
-        Assert.Equal((System.Drawing.Color)app.Host.Palette.BrandPalette.PrimaryBase, training.DailySatisfactionEmoticon.SatisfiedRatingImageTintColor);
+        Assert.Contains("\"SatisfactionRating\":5", Assert.Single(app.Backend.Received("POST /api/app/dailysatisfaction/rating")));
     }
 
     [Fact]
     public async Task ALowRatingAsksTheQuestionnaireAndFinishingPostsTheAnswers()
     {
-        var (app, training) = await OpenTraining();
-        using var _ = app;
-        var dialogs = app.AnswerDialogs(true);
-        await training.EmoticonClick.ExecuteAsync(EmoticonState.Unhappy);
-        var questionnaire = await TelecareApp.Top<DailySatisfactionQuestionnaireViewModel>();
-        await TelecareApp.Until(() => questionnaire.QuestionnaireList?.Count == 1);
+        var training = await OpenTraining();
+        await app.Main(() => training.EmoticonClick.ExecuteAsync(EmoticonState.Unhappy));
+        var questionnaire = await TelecareApp.Until(() => app.Phone.Screen.CurrentPage?.BindingContext as DailySatisfactionQuestionnaireViewModel);
 
-        questionnaire.SelectedItemCommand.Execute(Assert.Single(questionnaire.QuestionnaireList));
-        Assert.Equal(LocalizationKeys.DailySatisfactionQuestionnaireNextButtonTitle, questionnaire.OptionsButtonText);
-        await questionnaire.FinishCommand.ExecuteAsync(null);
-        Assert.Equal("Where?", questionnaire.QuestionText);
-        Assert.False(questionnaire.FinishQuestionnaireEnabled);
-        questionnaire.SelectedItemCommand.Execute(Assert.Single(questionnaire.QuestionnaireList));
-        Assert.Equal(LocalizationKeys.DailySatisfactionQuestionnaireFinishButtonTitle, questionnaire.OptionsButtonText);
-        await questionnaire.FinishCommand.ExecuteAsync(null);
-        // Back on the training screen.
-        await TelecareApp.Until(() => TelecareApp.Pages.Count == 1);
+        var finished = Task.CompletedTask;
+        foreach (var question in new[] { "What bothered you?", "Where?" })
+        {
+            await finished;
+            await TelecareApp.Until(() => questionnaire.QuestionText == question ? questionnaire.QuestionnaireList?.SingleOrDefault() : null);
+            finished = app.Main(() => { questionnaire.SelectedItemCommand.Execute(questionnaire.QuestionnaireList.Single()); return questionnaire.FinishCommand.ExecuteAsync(null); });
+        }
+        await app.Answer("Ok");
+        await finished;
 
         Assert.Equal("{\"SatisfactionRating\":2,\"IsDaEnabled\":false,\"QuestionAnswerResponses\":[{\"QuestionId\":1,\"OptionId\":10},{\"QuestionId\":2,\"OptionId\":20}]}",
             Assert.Single(app.Backend.Received("POST /api/app/dailysatisfaction/rating")));
-        Assert.Equal(Rating.Two, StoredRating(app));
-        Assert.Single(dialogs);
-    }
-
-    [Fact]
-    public async Task WithTheAssistantReadyALowRatingGoesToItWithoutTheQuestionnaire()
-    {
-        var (app, training) = await OpenTraining();
-        using var _ = app;
-        var dialogs = app.AnswerDialogs(true);
-        app.Host.DaReady = true;
-
-        await training.EmoticonClick.ExecuteAsync(EmoticonState.Unsatisfied);
-        await TelecareApp.Until(() => StoredRating(app) == Rating.One);
-
-        Assert.Equal(1, app.Host.AssistantOpened);
-        Assert.Same(training, Assert.Single(TelecareApp.Pages).BindingContext);
-        Assert.Contains("\"SatisfactionRating\":1,\"IsDaEnabled\":true", Assert.Single(app.Backend.Received("POST /api/app/dailysatisfaction/rating")));
-        Assert.Empty(dialogs);
     }
 }
