@@ -1,13 +1,12 @@
 namespace DRALADEX.Core.DebugPages.Views;
 
 /// <summary>
-/// Debug menu page over the debug view items of DebugViewModel.
+/// Debug menu page; its DebugViewModel is bound by view-model-first navigation.
 /// </summary>
 public partial class DebugPage : ContentPage
 {
-    public DebugPage(DRALADEX.Core.DebugPages.ViewModels.DebugViewModel viewModel)
+    public DebugPage()
     {
-        BindingContext = viewModel;
         InitializeComponent();
     }
 }
