@@ -179,6 +179,9 @@ using RENBEVIA.Foundation.Locator.Basic;
 using RENBEVIA.Foundation.Locator.DryIoc;
 using RENBEVIA.Foundation.Logger;
 using VersionTrackingService = DRALADEX.Core.Services.Tracking.VersionTrackingService;
+using static Component.HearingAidSimulation.Persistency.Startup;
+using static Component.HearingAidSimulation.Startup;
+using static Component.HearingAidSimulation.Wellbeing.Startup;
 
 namespace DRALADEX.Maui
 {
@@ -250,6 +253,9 @@ namespace DRALADEX.Maui
             // The abstract database registration runs after ConfigureServices, so its
             // registrations replace any earlier one for the same type.
             RegisterDatabase(locator);
+            // The simulated hearing aids of the debug pages keep their state in a database of their own.
+            container!.AddFakesDatabase(Path.Combine(Microsoft.Maui.Storage.FileSystem.AppDataDirectory, "Fakes_DB.db"))
+                .AddRepositories().AddEntityCreators().AddHearingAidSimulation().AddWellbeingSimulation();
 
             SettingsStartup.Init(container!);
             // Runs after SettingsStartup.Init, so derived implementations can rely on the settings
@@ -350,7 +356,8 @@ namespace DRALADEX.Maui
         /// </summary>
         private static void RegisterViews(IServiceCollection serviceCollection)
         {
-            serviceCollection.AddTransient<DebugPage>();
+            // Opened by its path, so the menu page gets its view model here.
+            serviceCollection.AddTransient(sp => new DebugPage { BindingContext = sp.GetRequiredService<DebugViewModel>() });
             serviceCollection.AddTransient<EventDebugPage>();
             serviceCollection.AddTransient<EnvironmentSwitchDebugPage>();
             serviceCollection.AddTransient<LogGeneratorDebugPage>();

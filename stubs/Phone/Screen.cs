@@ -241,6 +241,13 @@ public sealed class Screen
     private static View Realize(DataTemplate template, object item, Element list)
     {
         var content = (template is DataTemplateSelector selector ? selector.SelectTemplate(item, list) : template).CreateContent();
+        if (content is TextCell textCell)
+        {
+            // A text row is drawn as its text.
+            textCell.BindingContext = item;
+            content = new Label { Text = textCell.Text };
+        }
+
         var view = content is ViewCell cell ? cell.View : (View)content;
         view.Parent = list;
         view.BindingContext = item;

@@ -1,0 +1,50 @@
+using Phone;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// The app as the phone starts it (stubs/Phone), once per test process: a fresh data folder, a binaural pair of
+/// stand-in aids in reach, then the first run's consent and pairing screens, which leave the app at home.
+/// </summary>
+internal static class StartedApp
+{
+    private static readonly Lazy<PhoneApp> Started = new(() =>
+    {
+        var phone = new PhoneApp(Directory.CreateTempSubdirectory("draladex-app-").FullName);
+        phone.AddAids();
+        phone.Start();
+        foreach (var step in new[] { "tap Continue", "tap Bluetooth hearing aids", "tap Continue", "tap Select", "tap Continue" })
+            phone.Run(step);
+        return phone;
+    });
+
+    public static PhoneApp App => Started.Value;
+
+    /// <summary>The header of the page in front, "== title (page type) ==".</summary>
+    public static string Front => App.Show().Split(Environment.NewLine)[0];
+
+    /// <summary>A service of the app's own container.</summary>
+    public static T Get<T>() => (T)((IServiceProvider)DRALADEX.Maui.App.Container).GetService(typeof(T))!;
+
+    /// <summary>Runs the work on the app's main thread, waits for it and lets the screen settle.</summary>
+    public static T OnMainThread<T>(Func<Task<T>> work)
+    {
+        Task<T>? running = null;
+        App.Looper.Invoke(() => running = work());
+        var result = running!.GetAwaiter().GetResult();
+        App.Run("show");
+        return result;
+    }
+
+    public static void OnMainThread(Func<Task> work) => OnMainThread(async () => { await work(); return true; });
+
+    /// <summary>Back to the control page at home: its drawer item, then back to the bottom of its stack.</summary>
+    public static void Home()
+    {
+        App.Run("drawer");
+        App.Run("tap ControlPageTitle");
+        for (var i = 0; i < 5 && !Front.Contains("(HomePage)"); i++)
+            App.Run("back");
+        Assert.Contains("(HomePage)", Front);
+    }
+}
