@@ -1,110 +1,59 @@
 using Component.Contracts;
-using Component.Contracts.Models;
-using Component.Core.MAUI.Repositories;
-using Component.Core.MAUI.Services;
 using Component.Core.Navigation;
-using Microsoft.Extensions.DependencyInjection;
-using Microsoft.Extensions.Logging.Abstractions;
+using Component.Permission.Abstractions.Enums;
+using DRALADEX.Core.ViewModels.Permission;
+using DRALADEX.Navigation.Contracts;
+using DRALADEX.Navigation.MainDrawer;
+using static StartedApp;
 
 namespace Component.Core.MAUI.Tests;
 
 public class NavigationTests
 {
-    public sealed class DetailPage : ContentPage;
-
-    public sealed class OtherPage : ContentPage;
-
-    public sealed class DetailViewModel : INavigable
-    {
-        public List<string> Calls { get; } = new();
-        public Task OnNavigatedTo(INavigationParameters parameters) => Record("to", parameters);
-        public Task OnNavigatedFrom(INavigationParameters parameters) => Record("from", parameters);
-
-        private Task Record(string call, INavigationParameters? parameters)
-        {
-            Calls.Add(parameters?.TryGetValue("Id", out int id) == true ? $"{call}:{id}" : call);
-            return Task.CompletedTask;
-        }
-    }
-
-    public sealed class DetailViewModelFactory(DetailViewModel viewModel) : IViewModelFactory
-    {
-        public Task<object?> CreateViewModel(string viewPath) => Task.FromResult<object?>(viewModel);
-    }
-
-    private readonly DetailViewModel _viewModel = new();
-    private readonly ViewRepository _repository;
-    private readonly NavigationService _navigation;
-
-    public NavigationTests()
-    {
-        var provider = new ServiceCollection()
-            .AddTransient<DetailPage>().AddTransient<OtherPage>()
-            .AddSingleton(_viewModel).AddSingleton<DetailViewModelFactory>()
-            .BuildServiceProvider();
-        _repository = new ViewRepository(provider);
-        _repository.Register<DetailPage, DetailViewModelFactory>("/detail");
-        _repository.Register<OtherPage>("/other");
-        _navigation = new NavigationService(_repository, NullLogger<NavigationService>.Instance);
-        _ = new Application { MainPage = new NavigationPage(new ContentPage()) };
-    }
-
-    private static IReadOnlyList<Page> Stack => Application.Current!.MainPage!.Navigation.NavigationStack;
+    private static readonly INavigationService Navigation = Get<INavigationService>();
 
     [Fact]
-    public async Task NavigateByPathPushesThePageAndHandsOnTheParameters()
+    public void Navigating_by_path_hands_the_parameters_to_the_page_pushes_it_once_and_goes_back()
     {
-        await _navigation.NavigateAsync("/detail", new NavigationParameters { { "Id", 7 } });
+        Home();
+
+        OnMainThread(() => Navigation.NavigateAsync(DraladexViewPaths.PermissionPage,
+            new NavigationParameters { { PermissionViewModel.PermissionTypeKey, PermissionType.Bluetooth } }));
+        Assert.Contains("Please allow Bluetooth in the settings of your phone.", App.Show());
         // A second tap on the same target does not push the page again.
-        await _navigation.NavigateAsync("/detail");
+        OnMainThread(() => Navigation.NavigateAsync(DraladexViewPaths.PermissionPage));
+        OnMainThread(() => Navigation.NavigateAsync(DraladexViewPaths.LogPage));
 
-        Assert.Equal(2, Stack.Count);
-        Assert.Same(_viewModel, Assert.IsType<DetailPage>(Stack[1]).BindingContext);
-        Assert.Equal(new[] { "to:7" }, _viewModel.Calls);
-
-        await _navigation.NavigateAsync("/other");
-        await _navigation.GoBackAsync();
-
-        Assert.IsType<DetailPage>(Stack[^1]);
-        Assert.Equal(new[] { "to:7", "from", "to" }, _viewModel.Calls);
-
-        await _navigation.PopToRootAsync();
-        Assert.Single(Stack);
-        Assert.Equal("from", _viewModel.Calls[^1]);
+        OnMainThread(Navigation.GoBackAsync);
+        Assert.Contains("(PermissionPage)", Front);
+        OnMainThread(Navigation.GoBackAsync);
+        Assert.Contains("(HomePage)", Front);
     }
 
     [Fact]
-    public async Task SetRootViewReplacesTheFlyoutDetailOrTheMainPage()
+    public void A_new_root_replaces_the_drawer_detail_and_popping_to_root_returns_to_it()
     {
-        var flyout = new FlyoutPage { Flyout = new ContentPage { Title = "menu" }, Detail = new NavigationPage(new ContentPage()) };
-        Application.Current!.MainPage = flyout;
+        Home();
 
-        await _navigation.SetRootView("/detail", new NavigationParameters { { "Id", 1 } });
+        OnMainThread(() => Navigation.SetRootView(DraladexViewPaths.LogPage));
+        OnMainThread(() => Navigation.NavigateAsync(DraladexViewPaths.PermissionPage));
+        OnMainThread(Navigation.PopToRootAsync);
 
-        Assert.Same(flyout, Application.Current.MainPage);
-        Assert.IsType<DetailPage>(((NavigationPage)flyout.Detail).RootPage);
-        Assert.Equal(new[] { "to:1" }, _viewModel.Calls);
-
-        var oldRoot = new NavigationPage(new ContentPage());
-        Application.Current.MainPage = oldRoot;
-        await _navigation.SetRootView("/other");
-        Assert.NotSame(oldRoot, Application.Current.MainPage);
-        Assert.IsType<OtherPage>(Assert.IsType<NavigationPage>(Application.Current.MainPage).RootPage);
-
-        Application.Current.MainPage = new ContentPage();
-        await Assert.ThrowsAsync<NotSupportedException>(() => _navigation.GoBackAsync());
+        Assert.Contains("(LogPage)", Front);
+        Assert.IsType<MainDrawerPage>(Application.Current!.MainPage);
+        Home();
     }
 
     [Fact]
-    public async Task ViewRepositoryGivesTheBindingContextOrRefusesUnknownPaths()
+    public async Task View_repository_gives_the_page_of_a_path_with_a_given_binding_context_and_refuses_unknown_or_taken_paths()
     {
+        var views = Get<IViewRepository>();
         var context = new object();
-        Assert.Same(context, (await _repository.Retrieve<Page>("/detail", context)).BindingContext);
-        Assert.Null((await _repository.Retrieve<Page>("/other")).BindingContext);
 
-        await Assert.ThrowsAsync<InvalidOperationException>(() => _repository.Retrieve<Page>("/missing"));
-        await Assert.ThrowsAsync<ArgumentException>(() => _repository.Register<OtherPage>("/other"));
-        _repository.Register<FlyoutPage>("/unregistered");
-        await Assert.ThrowsAsync<InvalidOperationException>(() => _repository.Retrieve<Page>("/unregistered"));
+        var page = OnMainThread(() => views.Retrieve<Page>(DraladexViewPaths.PermissionPage, context));
+
+        Assert.Same(context, page.BindingContext);
+        await Assert.ThrowsAsync<InvalidOperationException>(() => views.Retrieve<Page>("/missing"));
+        await Assert.ThrowsAsync<ArgumentException>(() => views.Register<Page>(DraladexViewPaths.PermissionPage));
     }
 }

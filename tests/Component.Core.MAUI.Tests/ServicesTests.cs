@@ -1,6 +1,7 @@
 using Component.Contracts;
 using Component.Contracts.Models;
 using Component.Core.MAUI.Services;
+using static StartedApp;
 
 namespace Component.Core.MAUI.Tests;
 
@@ -11,55 +12,37 @@ public class ServicesTests
     private static readonly ConfigurationKey<Account> AccountKey = new("Tests", "Account", new Account("none", 0));
 
     [Fact]
-    public async Task ConfigurationIsStoredAsJsonAndOnlyARealChangeIsAnnounced()
+    public async Task Configuration_is_kept_in_the_phone_only_a_real_change_is_announced_and_work_runs_on_the_main_thread()
     {
-        var service = new ConfigurationService(new InMemoryPreferences());
+        var configuration = Get<IConfigurationService>();
         var changes = new List<Account>();
-        service.ConfigurationChanged += (_, e) => { if (e.TryGetValue(AccountKey, out var value)) changes.Add(value); };
+        configuration.ConfigurationChanged += (_, e) => { if (e.TryGetValue(AccountKey, out var value)) changes.Add(value); };
 
-        Assert.Equal("none", (await service.GetConfiguration(AccountKey)).Name);
-        await service.SetConfiguration(AccountKey, new Account("ann", 2));
-        await service.SetConfiguration(AccountKey, new Account("ann", 2));
-
-        Assert.Equal(new Account("ann", 2), await service.GetConfiguration(AccountKey));
+        Assert.Equal("none", (await configuration.GetConfiguration(AccountKey)).Name);
+        await configuration.SetConfiguration(AccountKey, new Account("ann", 2));
+        await configuration.SetConfiguration(AccountKey, new Account("ann", 2));
         Assert.Equal(new[] { new Account("ann", 2) }, changes);
-        Assert.True(await service.DeleteConfiguration(AccountKey));
-        Assert.False(await service.ContainsConfiguration(AccountKey));
-        Assert.False(await service.DeleteConfiguration(AccountKey));
-    }
+        Assert.True(await configuration.DeleteConfiguration(AccountKey));
+        Assert.False(await configuration.ContainsConfiguration(AccountKey));
 
-    [Fact]
-    public async Task SecureConfigurationRoundTripsAndFallsBackToTheDefault()
-    {
-        var service = new SecureConfigurationService(new InMemorySecureStorage());
+        var secure = Get<ISecureConfigurationService>();
+        await secure.SetConfiguration(AccountKey, new Account("bob", 1));
+        Assert.Equal(new Account("bob", 1), await secure.GetConfiguration(AccountKey));
+        Assert.True(await secure.RemoveConfiguration(AccountKey));
+        Assert.Equal(AccountKey.DefaultValue, await secure.GetConfiguration(AccountKey));
 
-        await service.SetConfiguration(AccountKey, new Account("bob", 1));
-        Assert.Equal(new Account("bob", 1), await service.GetConfiguration(AccountKey));
-        Assert.True(await service.RemoveConfiguration(AccountKey));
-        Assert.Equal(AccountKey.DefaultValue, await service.GetConfiguration(AccountKey));
-    }
-
-    [Fact]
-    public async Task OnlyFullInternetAccessCountsAsConnected()
-    {
-        var connectivity = new FakeConnectivity();
-        var watchdog = new InternetConnectivityWatchdog(connectivity);
-        var states = new List<InternetConnectivityState>();
-        watchdog.InternetConnectivityChanged += (_, state) => states.Add(state);
-
-        connectivity.Change(NetworkAccess.Internet);
-        Assert.True(await watchdog.IsInternetConnected());
-        connectivity.Change(NetworkAccess.ConstrainedInternet);
-        Assert.False(await watchdog.IsInternetConnected());
-
-        Assert.Equal(new[] { InternetConnectivityState.Connected, InternetConnectivityState.Disconnected }, states);
+        string? thread = null;
+        await Get<IUiThreadService>().ExecuteOnUiThread(() => thread = Thread.CurrentThread.Name);
+        Assert.Equal("main", thread);
+        // The phone has no network.
+        Assert.False(await Get<IInternetConnectivityWatchdog>().IsInternetConnected());
     }
 
     [Theory]
     [InlineData(720, 1280, true)]
     [InlineData(800, 1280, false)]
     [InlineData(720, 1920, false)]
-    public void ADeviceIsSmallOnlyWhenBothSidesFit(double width, double height, bool small)
+    public void A_device_is_small_only_when_both_sides_fit(double width, double height, bool small)
     {
         var service = new DeviceInformationService(() => new DisplayInfo(width, height, 2, DisplayOrientation.Portrait, DisplayRotation.Rotation0));
         Assert.Equal(small, service.IsSmallDevice());

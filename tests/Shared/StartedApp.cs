@@ -23,8 +23,12 @@ internal static class StartedApp
     /// <summary>The header of the page in front, "== title (page type) ==".</summary>
     public static string Front => App.Show().Split(Environment.NewLine)[0];
 
-    /// <summary>A service of the app's own container.</summary>
-    public static T Get<T>() => (T)((IServiceProvider)DRALADEX.Maui.App.Container).GetService(typeof(T))!;
+    /// <summary>A service of the app's own container (the app is started first).</summary>
+    public static T Get<T>()
+    {
+        _ = App;
+        return (T)((IServiceProvider)DRALADEX.Maui.App.Container).GetService(typeof(T))!;
+    }
 
     /// <summary>Runs the work on the app's main thread, waits for it and lets the screen settle.</summary>
     public static T OnMainThread<T>(Func<Task<T>> work)
@@ -38,11 +42,15 @@ internal static class StartedApp
 
     public static void OnMainThread(Func<Task> work) => OnMainThread(async () => { await work(); return true; });
 
-    /// <summary>Back to the control page at home: its drawer item, then back to the bottom of its stack.</summary>
+    /// <summary>Back to the control page at home through the drawer, then back to the bottom of its stack.</summary>
     public static void Home()
     {
-        App.Run("drawer");
-        App.Run("tap ControlPageTitle");
+        foreach (var item in new[] { "SettingsPageTitle", "ControlPageTitle" })
+        {
+            App.Run("drawer");
+            App.Run("tap " + item);
+        }
+
         for (var i = 0; i < 5 && !Front.Contains("(HomePage)"); i++)
             App.Run("back");
         Assert.Contains("(HomePage)", Front);
