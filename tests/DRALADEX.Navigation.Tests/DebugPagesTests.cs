@@ -49,7 +49,7 @@ public class DebugPagesTests
         Assert.DoesNotContain("scan started", App.Show());
 
         App.Run("tap Clear");
-        Assert.DoesNotContain("[item]", App.Show());
+        Assert.DoesNotContain("battery low on the left aid", App.Show());
         Home();
     }
 
