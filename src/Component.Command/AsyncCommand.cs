@@ -23,5 +23,7 @@ namespace Component.Command
         public Task ExecuteAsync(object parameter) => _execute(parameter);
 
         public async void Execute(object? parameter) => await ExecuteAsync(parameter);
+
+        public void RaiseCanExecuteChanged() => CanExecuteChanged?.Invoke(this, EventArgs.Empty);
     }
 }

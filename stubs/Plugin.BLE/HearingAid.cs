@@ -1,6 +1,6 @@
 // Stand-in for a D13 hearing aid in the phone's surroundings (the device side of the Plugin.BLE stand-in): its
-// advertisement, the GATT services the app talks to and its FAPI end; the start program and the tests put such aids
-// within the radio's reach.
+// advertisement, the GATT services the app talks to, its FAPI end and, when given one, its program configuration; the
+// start program and the tests put such aids within the radio's reach.
 using RENBEVIA.Plugin.BLE.Abstractions;
 using RENBEVIA.Plugin.BLE.Abstractions.Contracts;
 
@@ -8,14 +8,15 @@ namespace RENBEVIA.Plugin.BLE;
 
 /// <summary>
 /// A D13 hearing aid as the phone's radio (the Plugin.BLE stand-in) sees it: its advertisement (side, a serial of its
-/// own and the binaural id it shares with its partner), the GATT services 058 talks to and its FAPI end.
+/// own and the binaural id it shares with its partner), the GATT services 058 talks to and its FAPI end. With a
+/// configuration file, the aid gives its checksum and sends the file on request, frame by frame.
 /// </summary>
 public sealed class HearingAid
 {
     private const string Letters = "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZ ";
     private static int _count, _pairs;
 
-    public HearingAid(bool left = false, int? binauralId = null)
+    public HearingAid(bool left = false, int? binauralId = null, byte[] configuration = null)
     {
         var number = Interlocked.Increment(ref _count);
         Serial = $"AB12CD{number:D4}";
@@ -42,6 +43,17 @@ public sealed class HearingAid
         ControlResponse = programming.AddCharacteristic(Guid.Parse("00000000-0000-4000-8000-000000020002"), CharacteristicPropertyType.Notify);
         DataRequest = programming.AddCharacteristic(Guid.Parse("00000000-0000-4000-8000-000000020003"), CharacteristicPropertyType.Write);
         DataResponse = programming.AddCharacteristic(Guid.Parse("00000000-0000-4000-8000-000000020004"), CharacteristicPropertyType.Notify);
+        if (configuration == null)
+            return;
+        // The checksum (first three bytes of the file, read back to front), then the file in frames of 19 bytes.
+        hi.AddCharacteristic(Guid.Parse("00000000-0000-4000-8000-000000010005"), CharacteristicPropertyType.Read, [0, configuration[2], configuration[1], configuration[0]]);
+        var file = hi.AddCharacteristic(Guid.Parse("00000000-0000-4000-8000-000000010008"), CharacteristicPropertyType.Notify);
+        hi.AddCharacteristic(Guid.Parse("00000000-0000-4000-8000-000000010007"), CharacteristicPropertyType.Write).OnWrite = command =>
+        {
+            if (command is [0x27, 0x08, 0, 0, var frame])
+                file.Notify([frame, .. configuration.Skip(frame * 19).Take(19)]);
+            return null;
+        };
     }
 
     public string Serial { get; }
@@ -57,10 +69,10 @@ public sealed class HearingAid
     public Characteristic DataResponse { get; }
 
     /// <summary>A left and a right aid of one binaural system.</summary>
-    public static HearingAid[] Pair()
+    public static HearingAid[] Pair(byte[] configuration = null)
     {
         var id = 0x4000 + Interlocked.Increment(ref _pairs);
-        return [new(left: true, id), new(left: false, id)];
+        return [new(left: true, id, configuration), new(left: false, id, configuration)];
     }
 
     /// <summary>The aid comes within the phone's radio reach and advertises.</summary>

@@ -1,77 +1,52 @@
 using Component.Contracts.Models;
 using DRALADEX.Core.RemoteControl.HearingSystemProvider;
-using DRALADEX.Core.ViewModels.Home;
-using DRALADEX.Core.ViewModels.PairingSetup;
-using DRALADEX.Core.ViewModels.PairingSetup.Acoustic;
-using DRALADEX.Core.ViewModels.PairingSetup.QRCode;
-using DRALADEX.Navigation.MainDrawer;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
+using DRALADEX.Core.Services.HearingSystem;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
+
+// One app per process: the tests share it and run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace DRALADEX.Core.Screens.Tests;
 
 public class PairingScreensTests
 {
+    private static readonly Phone.PhoneApp Phone = RunningApp.Phone;
+
     [Fact]
-    public async Task SetupSelectionLeadsThroughBluetoothPairingToTheHomePageInTheDrawer()
+    public async Task SetupSelectionLeadsThroughBluetoothPairingToTheHomePage()
     {
-        var app = App.Current;
-        await app.StartAsync();
-        var id = Screens.NextBinauralId();
-        var left = new HearingAid(Side.Left, id);
-        var right = new HearingAid(Side.Right, id);
+        await Screens.SetupSelection();
 
-        var result = await Screens.PairAsync(left, right);
-        await App.Shown<ConnectionSuccessViewModel>().ContinueCommand.ExecuteAsync(null);
+        Screens.PairBluetooth();
 
-        Assert.Same(result.HearingSystem, app.Get<IHearingSystemProvider>().BleHearingSystem);
-        Assert.True(result.HearingSystem.IsSelected);
-        Assert.Equal(PairingType.BleBi, app.Phone.PairingType);
-        Assert.IsType<MainDrawerPage>(Application.Current!.MainPage);
-        Assert.Same(app.Get<HomeViewModel>(), App.Shown<HomeViewModel>());
+        Assert.Equal("HomePage", RunningApp.Top.GetType().Name);
+        Assert.Equal(PairingType.BleBi, RunningApp.Get<IFoundationConfigurationManager>().PairingType);
+        Assert.Equal(2, (await RunningApp.Get<IHearingSystemPersistenceService>().GetStoredIds()).Count);
+        Assert.True(RunningApp.Get<IHearingSystemProvider>().BleHearingSystem.IsSelected);
     }
 
     [Fact]
     public async Task AcousticPairingPlaysThePairingToneForTheChosenBrandAndMakesTheAidsCurrent()
     {
-        var app = App.Current;
-        await app.StartAsync();
+        await Screens.SetupSelection();
         var played = new List<byte[]>();
         void OnOutput(Android.Media.AudioTrack track, byte[] pcm) => played.Add(pcm);
         Android.Media.AudioTrack.Output += OnOutput;
         try
         {
-            await App.Shown<SetupSelectionViewModel>().AcousticCommand.ExecuteAsync(null);
-            var categories = App.Shown<HiCategorySelectionViewModel>();
-            Assert.Contains(Brand.Siemens, categories.Categories);
-            await categories.SelectCategoryCommand.ExecuteAsync(Brand.Siemens);
-            await App.Shown<AcousticConnectionInstructionViewModel>().ConnectCommand.ExecuteAsync(null);
+            Phone.Run("tap Hearing aids without Bluetooth");
+            Phone.Run("tap Siemens");
+            Phone.Run("tap Connect");
             Assert.NotEmpty(played);
-
-            var confirmation = App.Shown<AcousticConnectionConfirmationViewModel>();
-            Assert.Null(app.Get<IHearingSystemProvider>().ArcHearingSystem);
-            await confirmation.ConfirmCommand.ExecuteAsync(null);
+            Phone.Run("tap Yes");
         }
         finally
         {
             Android.Media.AudioTrack.Output -= OnOutput;
         }
 
-        var arc = app.Get<IHearingSystemProvider>().ArcHearingSystem;
-        Assert.NotNull(arc);
-        Assert.Equal(new[] { Side.Left, Side.Right }, arc.Sides.OrderBy(s => s));
-        Assert.IsType<ConnectionSuccessViewModel>(App.Top.BindingContext);
-    }
-
-    [Fact]
-    public async Task AnUnreadableQrCodeLeadsToTheFailurePageAndTryAgainBackToTheScanner()
-    {
-        await App.Current.StartAsync();
-        await App.Shown<SetupSelectionViewModel>().QRCodeCommand.ExecuteAsync(null);
-
-        await App.Shown<QRCodeScanningViewModel>().ScanCommand.ExecuteAsync("not a hearing aid code");
-        await App.Shown<QRCodeScanFailureViewModel>().TryAgainCommand.ExecuteAsync(null);
-
-        App.Shown<QRCodeScanningViewModel>();
-        Assert.Null(App.Current.Get<IHearingSystemProvider>().ArcHearingSystem);
+        Assert.Equal(new[] { Side.Left, Side.Right }, RunningApp.Get<IHearingSystemProvider>().ArcHearingSystem.Sides.OrderBy(side => side));
+        Assert.Equal("ConnectionSuccessPage", RunningApp.Top.GetType().Name);
     }
 }

@@ -1,42 +1,35 @@
-using DRALADEX.Core.ViewModels.PairingSetup;
-using DRALADEX.Core.ViewModels.PairingSetup.BLE;
-using RENBEVIA.Foundation.Bluetooth.Abstractions;
-using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using DRALADEX.Core.Interfaces.Services.Managers;
+using DRALADEX.Core.Services.PairingManager;
 
 namespace DRALADEX.Core.Screens.Tests;
 
-/// <summary>Walks the Bluetooth pairing screens as the user does.</summary>
+/// <summary>Brings the running app to the screens a test starts from, as the user and the app get there.</summary>
 internal static class Screens
 {
-    private static int _binauralId = 900;
-
-    public static int NextBinauralId() => Interlocked.Increment(ref _binauralId);
-
-    /// <summary>
-    /// From the setup selection through the instructions to the found aids; selects the result
-    /// that holds all the given aids and returns it once the pairing page has led on.
-    /// </summary>
-    public static async Task<IDiscoveryResult> PairAsync(params HearingAid[] aids)
+    /// <summary>The setup selection: after the welcome page at first start, else once the stored aids are unpaired.</summary>
+    public static async Task SetupSelection()
     {
-        await App.Shown<SetupSelectionViewModel>().BluetoothCommand.ExecuteAsync(null);
-        await App.Shown<BLEInstructionsPageViewModel>().ContinueCommand.ExecuteAsync(null);
-        var devices = App.Shown<DiscoveredDevicesPageViewModel>();
-        foreach (var aid in aids) App.Radio.Adapter.AddDevice(aid.Radio);
-
-        var result = await WaitForAsync(() => devices.DiscoveredDevices.FirstOrDefault(r => r.IsComplete
-            && aids.All(aid => r.HearingSystem.Sides.Any(side => r.HearingSystem.DiscoveryInformation().GetGuid(side) == aid.Radio.Id))));
-        await devices.SelectCommand.ExecuteAsync(result);
-        return result;
-    }
-
-    public static async Task<T> WaitForAsync<T>(Func<T?> value) where T : class
-    {
-        for (var i = 0; i < 200; i++)
+        if (RunningApp.Top.GetType().Name == "WelcomePage")
         {
-            if (value() is { } found) return found;
-            await Task.Delay(50);
+            RunningApp.Phone.Run("tap Continue");
+            return;
         }
 
-        throw new TimeoutException();
+        await RunningApp.OnMain(() => RunningApp.Get<IDraladexUnpairingService>().UnpairAsync(default));
+        await RunningApp.OnMain(RunningApp.Get<IAppLaunchManager>().InitiateLaunchSequence);
+    }
+
+    /// <summary>From the setup selection through the Bluetooth pairing screens, selecting the aids found first.</summary>
+    public static void PairBluetooth()
+    {
+        foreach (var line in new[] { "tap Bluetooth hearing aids", "tap Continue", "tap Select", "tap Continue" })
+            RunningApp.Phone.Run(line);
+    }
+
+    public static async Task WaitFor(Func<bool> done)
+    {
+        for (var i = 0; i < 200 && !done(); i++)
+            await Task.Delay(50);
+        Assert.True(done());
     }
 }

@@ -57,9 +57,10 @@ namespace DRALADEX.Core.Components.RemoteControl
             get
             {
                 var hearingSystem = _hearingSystemProvider.BleHearingSystem;
+                // The property is read on the main thread: the read runs off it, so its continuations don't wait for it.
                 return hearingSystem == null
                     ? HiPlatform.Unknown
-                    : hearingSystem.Platform().GetAsync(hearingSystem.MasterSide).AsTask().GetAwaiter().GetResult();
+                    : Task.Run(() => hearingSystem.Platform().GetAsync(hearingSystem.MasterSide).AsTask()).GetAwaiter().GetResult();
             }
         }
 

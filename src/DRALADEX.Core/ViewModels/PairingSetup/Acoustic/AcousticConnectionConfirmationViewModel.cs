@@ -29,13 +29,14 @@ namespace DRALADEX.Core.ViewModels.PairingSetup.Acoustic
             RetryCommand = new AsyncCommand(_ => navigationService.GoBackAsync());
         }
 
-        public IAsyncCommand ConfirmCommand { get; }
+        public AsyncCommand ConfirmCommand { get; }
 
         public IAsyncCommand RetryCommand { get; }
 
         public Task OnNavigatedTo(INavigationParameters parameters)
         {
             _hearingSystem = parameters?.GetValue<IHearingSystem>(AcousticConnectionInstructionViewModel.HearingSystemKey) ?? _hearingSystem;
+            ConfirmCommand.RaiseCanExecuteChanged();
             return Task.CompletedTask;
         }
     }
