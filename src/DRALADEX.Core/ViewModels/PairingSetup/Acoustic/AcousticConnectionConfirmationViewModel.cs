@@ -21,15 +21,11 @@ namespace DRALADEX.Core.ViewModels.PairingSetup.Acoustic
         public AcousticConnectionConfirmationViewModel(HearingSystemProvider hearingSystemProvider, INavigationService navigationService)
         {
             _hearingSystemProvider = hearingSystemProvider;
-            // Checked on each tap: the hearing system arrives after the button is bound, and the
-            // command cannot tell the button that its state changed.
             ConfirmCommand = new AsyncCommand(_ =>
             {
-                if (_hearingSystem == null)
-                    return Task.CompletedTask;
                 _hearingSystemProvider.ArcHearingSystem = _hearingSystem;
                 return navigationService.NavigateAsync(DraladexViewPaths.ConnectionSuccessPage);
-            });
+            }, _ => _hearingSystem != null);
             RetryCommand = new AsyncCommand(_ => navigationService.GoBackAsync());
         }
 

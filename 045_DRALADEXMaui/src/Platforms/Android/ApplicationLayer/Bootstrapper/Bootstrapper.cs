@@ -20,8 +20,6 @@ using Component.Permission.Maui.Android.Notifications;
 using Component.Telecare.Chat.Services;
 using Component.Wellbeing.NormeVan.MAUI;
 using Component.HaDataProvider.Services;
-using Component.HearingAidSimulation;
-using Component.HearingAidSimulation.Persistency;
 using Component.Wellbeing.Abstractions.Services.Permission;
 using Java.Util;
 using Microsoft.Extensions.DependencyInjection;
@@ -133,10 +131,6 @@ public class Bootstrapper : BootstrapperBase
 
         serviceCollection.RegisterInstance(syncConnection);
         serviceCollection.RegisterInstance(asyncConnection);
-
-        // The fake hearing aids (042, HearingAidSimulation) keep their own database beside the app's.
-        Component.HearingAidSimulation.Persistency.Startup.AddFakesDatabase(App.Container, Path.Combine(FileSystem.AppDataDirectory, "fakes.db"))
-            .AddRepositories().AddEntityCreators().AddHearingAidSimulation();
     }
 
     protected override void RegisterAcousticClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)
