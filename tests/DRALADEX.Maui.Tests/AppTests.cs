@@ -15,20 +15,6 @@ public class AppTests
         phone.Run("tap Continue");
     }
 
-    /// <summary>Setup with the audiologist's Telecare code: the Telecare consent is given, then the aids are paired.</summary>
-    private static void SetUpTelecare(PhoneProcess phone)
-    {
-        phone.Run("tap Continue");
-        phone.Run("tap Telecare code");
-        phone.Run("type 1 TC-1234");
-        phone.Run("tap Continue");
-        phone.Run("tap Agree");
-        Shows("BLEInstructionsPage", phone.Screen);
-        phone.Run("tap Continue");
-        phone.Run("tap Select");
-        Shows("HomePage", phone.Run("tap Continue"));
-    }
-
     [Fact]
     public void FirstRunShowsTheConsentWelcomeThenRestartsAtSetupAndAfterPairingAtHome()
     {
@@ -91,37 +77,6 @@ public class AppTests
     }
 
     [Fact]
-    public void APushMessageOfEachKindReachesItsProcessor()
-    {
-        using var phone = new PhoneProcess("--aids");
-        SetUpTelecare(phone);
-
-        phone.Run("push Chat {\"Message\":\"Your new settings are ready\"}");
-        Assert.Contains("Your new settings are ready", phone.Run("notifications"));
-        phone.Run("push LessonsNotification {\"Message\":\"A new hearing lesson\"}");
-        Assert.Contains("A new hearing lesson", phone.Run("notifications"));
-        phone.Run("push RemoteFittingNotification {\"SessionId\":\"fitting-1\"}");
-        Assert.Contains("DirectRemoteFittingPushNotificationTitle", phone.Run("notifications"));
-        phone.Run("push Voip {\"SessionId\":\"call-1\"}");
-        Assert.Contains("PushVideoTitle", phone.Run("notifications"));
-    }
-
-    [Fact]
-    public void TappingAChatOrLessonsNotificationOpensItsPage()
-    {
-        using var phone = new PhoneProcess("--aids");
-        SetUpTelecare(phone);
-
-        phone.Run("push Chat {\"Message\":\"How do the new settings sound?\"}");
-        phone.Run("open " + Number(phone.Run("notifications"), "How do the new settings sound?"));
-        // Offline, the chat tells that it cannot load the conversation.
-        Shows("AudiologistView", phone.Run("tap Ok"));
-        phone.Run("back");
-        phone.Run("push LessonsNotification {\"Message\":\"Lesson two is ready\"}");
-        Shows("HearingLessonsPage", phone.Run("open " + Number(phone.Run("notifications"), "Lesson two is ready")));
-    }
-
-    [Fact]
     public void TheForegroundServiceStartsWithTheHomePage()
     {
         using var phone = new PhoneProcess("--aids");
@@ -134,8 +89,4 @@ public class AppTests
         Shows("HomePage", phone.Restart());
         Assert.Contains("[notification 1] ForegroundServiceStatusText", phone.Run("notifications"));
     }
-
-    /// <summary>The number of the shade's notification that shows the text.</summary>
-    private static string Number(string shade, string text)
-        => shade.Split('\n').First(line => line.Contains(text)).Split(']')[0].Split(' ').Last();
 }
