@@ -24,7 +24,8 @@ namespace DRALADEX.Core.Services.ProgramManager
                 return false;
             }
 
-            var platform = hearingSystem.Platform().GetAsync(hearingSystem.MasterSide).AsTask().GetAwaiter().GetResult();
+            // Read off the calling thread: the read may need the main thread, which a caller there would block.
+            var platform = Task.Run(() => hearingSystem.Platform().GetAsync(hearingSystem.MasterSide).AsTask()).GetAwaiter().GetResult();
             return platform is not (HiPlatform.Unknown or HiPlatform.D8 or HiPlatform.D9 or HiPlatform.D9Plus or HiPlatform.D10);
         }
     }
