@@ -75,13 +75,20 @@ public sealed class DaApp
         return (T)Front;
     }
 
-    /// <summary>The chat as the user reads it: texts and offered choices, grouped ones included.</summary>
-    public List<string> Texts() => Get<IChatContentHandler>().ChatElementsInHistory
+    /// <summary>The chat as the user reads it: texts and offered choices, grouped ones included (read on the main thread, which writes it).</summary>
+    public List<string> Texts() => OnMain(() => Get<IChatContentHandler>().ChatElementsInHistory
         .SelectMany(e => e is GroupedTextSuggestionChatElement g ? g.Messages.Cast<ChatElement>() : [e])
-        .OfType<TextChatElement>().Select(t => t.Message).ToList();
+        .OfType<TextChatElement>().Select(t => t.Message).ToList());
 
-    public List<SuggestionChatElement> Chips() => Get<IChatContentHandler>().ChatElementsInHistory
-        .SelectMany(e => e is GroupedTextSuggestionChatElement g ? g.Suggestions : []).ToList();
+    public List<SuggestionChatElement> Chips() => OnMain(() => Get<IChatContentHandler>().ChatElementsInHistory
+        .SelectMany(e => e is GroupedTextSuggestionChatElement g ? g.Suggestions : []).ToList());
+
+    private T OnMain<T>(Func<T> read)
+    {
+        var result = default(T);
+        Phone.Looper.Invoke(() => result = read());
+        return result!;
+    }
 
     public static async Task Eventually(Func<bool> condition)
     {
