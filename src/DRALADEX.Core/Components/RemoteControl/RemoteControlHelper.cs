@@ -44,7 +44,12 @@ namespace DRALADEX.Core.Components.RemoteControl
             _hearingSystemProvider = hearingSystemProvider;
             _digitalAssistantNavigator = digitalAssistantNavigator;
             _digitalAssistantComponentStateHandler = digitalAssistantComponentStateHandler;
-            _hearingSystemProvider.BleHearingSystemChanged += (_, _) => NotifyDigitalAssistantVisibilityAsync().AsFireAndForget();
+            _hearingSystemProvider.BleHearingSystemChanged += (_, _) =>
+            {
+                NotifyDigitalAssistantVisibilityAsync().AsFireAndForget();
+                ReadPlatformAsync().AsFireAndForget();
+            };
+            ReadPlatformAsync().AsFireAndForget();
         }
 
         public event EventHandler<DigitalAssistantEventArgs> NotifyDigitalAssistantVisibility;
@@ -52,17 +57,11 @@ namespace DRALADEX.Core.Components.RemoteControl
         // No run-device family is named in the tree, so no paired aid is one.
         public bool IsRunDevice => false;
 
-        public HiPlatform HaPlatform
-        {
-            get
-            {
-                var hearingSystem = _hearingSystemProvider.BleHearingSystem;
-                // The property is read on the main thread: the read runs off it, so its continuations don't wait for it.
-                return hearingSystem == null
-                    ? HiPlatform.Unknown
-                    : Task.Run(() => hearingSystem.Platform().GetAsync(hearingSystem.MasterSide).AsTask()).GetAwaiter().GetResult();
-            }
-        }
+        /// <summary>
+        /// The platform last read from the paired aids. The property is read on the main thread, which must not wait for
+        /// the read: the read waits for the aids' parameter cache, which a read started there may hold until the main thread runs it on.
+        /// </summary>
+        public HiPlatform HaPlatform { get; private set; }
 
         public Task DisplayToneStatusErrorAsync(ToneStatusException toneStatusException)
         {
@@ -97,6 +96,12 @@ namespace DRALADEX.Core.Components.RemoteControl
         public Task OpenNormeVanAsync()
         {
             return _navigationService.NavigateAsync(DraladexViewPaths.NormeVanPage);
+        }
+
+        private async Task ReadPlatformAsync()
+        {
+            var hearingSystem = _hearingSystemProvider.BleHearingSystem;
+            HaPlatform = hearingSystem == null ? HiPlatform.Unknown : await hearingSystem.Platform().GetAsync(hearingSystem.MasterSide);
         }
 
         private async Task NotifyDigitalAssistantVisibilityAsync()
