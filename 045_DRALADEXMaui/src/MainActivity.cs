@@ -294,6 +294,7 @@ namespace DRALADEX.Maui
         {
             // MAUI's permission requests complete only when the result is forwarded to it.
             Microsoft.Maui.ApplicationModel.Platform.OnRequestPermissionsResult(requestCode, permissions, grantResults);
+            global::Component.Permission.Maui.Android.PermissionManager.OnRequestPermissionsResult(requestCode);
             base.OnRequestPermissionsResult(requestCode, permissions, grantResults);
         }
 

@@ -15,6 +15,23 @@ public class AppTests
         phone.Run("tap Continue");
     }
 
+    /// <summary>Setup with the audiologist's Telecare code: the Telecare consent is given and the Telecare pairing stored.</summary>
+    private static void SetUpTelecare(PhoneProcess phone)
+    {
+        phone.Run("tap Telecare code");
+        phone.Run("type 1 TC-1234");
+        phone.Run("tap Continue");
+        Shows("BLEInstructionsPage", phone.Run("tap Agree"));
+    }
+
+    /// <summary>Offline, a Telecare page tells in a popup that it cannot reach its backend: each popup is closed.</summary>
+    private static string CloseErrorPopups(PhoneProcess phone, string screen)
+    {
+        for (var popup = 0; popup < 5 && screen.Contains("(PopupPage) =="); popup++)
+            screen = phone.Run("tap Ok");
+        return screen;
+    }
+
     [Fact]
     public void FirstRunShowsTheConsentWelcomeThenRestartsAtSetupAndAfterPairingAtHome()
     {
@@ -60,6 +77,39 @@ public class AppTests
     }
 
     [Fact]
+    public void APushMessageOfEachKindReachesItsProcessorOnceTelecareIsSetUp()
+    {
+        using var phone = new PhoneProcess();
+        phone.Run("tap Continue");
+        phone.Run("push Chat {\"Message\":\"Before Telecare\"}");
+        Assert.DoesNotContain("Before Telecare", phone.Run("notifications"));
+
+        SetUpTelecare(phone);
+        phone.Run("push Chat {\"Message\":\"Your new settings are ready\"}");
+        Assert.Contains("Your new settings are ready", phone.Run("notifications"));
+        phone.Run("push LessonsNotification {\"Message\":\"A new hearing lesson\"}");
+        Assert.Contains("A new hearing lesson", phone.Run("notifications"));
+        phone.Run("push RemoteFittingNotification {\"RequestId\":\"fitting-1\"}");
+        Assert.Contains("DirectRemoteFittingPushNotificationTitle", phone.Run("notifications"));
+        phone.Run("push Voip {\"sessionID\":\"call-1\",\"callType\":\"VIDEO\",\"callerName\":\"Audiologist\"}");
+        Assert.Contains("PushVideoTitle", phone.Run("notifications"));
+    }
+
+    [Fact]
+    public void TappingAChatOrLessonsNotificationOpensItsPage()
+    {
+        using var phone = new PhoneProcess();
+        phone.Run("tap Continue");
+        SetUpTelecare(phone);
+
+        phone.Run("push Chat {\"Message\":\"How do the new settings sound?\"}");
+        Shows("AudiologistView", CloseErrorPopups(phone, phone.Run("open " + Number(phone.Run("notifications"), "How do the new settings sound?"))));
+        phone.Run("back");
+        phone.Run("push LessonsNotification {\"Message\":\"Lesson two is ready\"}");
+        Shows("HearingLessonsPage", CloseErrorPopups(phone, phone.Run("open " + Number(phone.Run("notifications"), "Lesson two is ready"))));
+    }
+
+    [Fact]
     public void TheForegroundServiceStartsWithTheHomePage()
     {
         using var phone = new PhoneProcess("--aids");
@@ -72,4 +122,8 @@ public class AppTests
         Shows("HomePage", phone.Restart());
         Assert.Contains("[notification 1] ForegroundServiceStatusText", phone.Run("notifications"));
     }
+
+    /// <summary>The number of the shade's notification that shows the text.</summary>
+    private static string Number(string shade, string text)
+        => shade.Split('\n').First(line => line.Contains(text)).Split(']')[0].Split(' ').Last();
 }

@@ -16,5 +16,7 @@ namespace Android.Content.PM
 
     public enum Permission
     {
+        Granted = 0,
+        Denied = -1
     }
 }

@@ -20,6 +20,10 @@ namespace Android
             public const string ReadExternalStorage = "android.permission.READ_EXTERNAL_STORAGE";
             public const string WriteExternalStorage = "android.permission.WRITE_EXTERNAL_STORAGE";
             public const string ActivityRecognition = "android.permission.ACTIVITY_RECOGNITION";
+            public const string AccessFineLocation = "android.permission.ACCESS_FINE_LOCATION";
+            public const string BluetoothScan = "android.permission.BLUETOOTH_SCAN";
+            public const string BluetoothConnect = "android.permission.BLUETOOTH_CONNECT";
+            public const string PostNotifications = "android.permission.POST_NOTIFICATIONS";
         }
     }
 }

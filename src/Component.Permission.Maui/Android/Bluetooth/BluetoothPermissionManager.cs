@@ -2,7 +2,10 @@ using Component.Permission.Abstractions.Bluetooth;
 
 namespace Component.Permission.Maui.Android.Bluetooth
 {
-    public class BluetoothPermissionManager : PermissionManager<Permissions.Bluetooth>, IBluetoothPermissionManager
+    public class BluetoothPermissionManager : PermissionManager, IBluetoothPermissionManager
     {
+        public BluetoothPermissionManager() : base(global::Android.Manifest.Permission.BluetoothScan, global::Android.Manifest.Permission.BluetoothConnect)
+        {
+        }
     }
 }

@@ -2,7 +2,10 @@ using Component.Permission.Abstractions.Bluetooth;
 
 namespace Component.Permission.Maui.Android.Notifications
 {
-    public class NotificationsPermissionManager : PermissionManager<Permissions.PostNotifications>, INotificationsPermissionManager
+    public class NotificationsPermissionManager : PermissionManager, INotificationsPermissionManager
     {
+        public NotificationsPermissionManager() : base(global::Android.Manifest.Permission.PostNotifications)
+        {
+        }
     }
 }

@@ -51,11 +51,11 @@ namespace DRALADEX.Core.ViewModels.Permission
             return new Component.Permission.Abstractions.Models.Permission { Type = permissionType, Status = status };
         }
 
-        private sealed class LocationPermissionManager : PermissionManager<Permissions.LocationWhenInUse>
+        private sealed class LocationPermissionManager() : PermissionManager(global::Android.Manifest.Permission.AccessFineLocation)
         {
         }
 
-        private sealed class StoragePermissionManager : PermissionManager<Permissions.StorageWrite>
+        private sealed class StoragePermissionManager() : PermissionManager(global::Android.Manifest.Permission.WriteExternalStorage)
         {
         }
     }
