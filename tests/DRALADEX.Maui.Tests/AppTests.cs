@@ -24,11 +24,11 @@ public class AppTests
         Shows("BLEInstructionsPage", phone.Run("tap Agree"));
     }
 
-    /// <summary>Offline, a Telecare page tells in a popup that it cannot reach its backend: each popup is closed.</summary>
+    /// <summary>Offline, a Telecare page loads under its loader and tells in popups that it cannot reach its backend: each is closed.</summary>
     private static string CloseErrorPopups(PhoneProcess phone, string screen)
     {
-        for (var popup = 0; popup < 5 && screen.Contains("(PopupPage) =="); popup++)
-            screen = phone.Run("tap Ok");
+        for (var step = 0; step < 10 && (screen.Contains("(PopupPage) ==") || screen.Contains("(ActivityLoaderDialog) ==")); step++)
+            screen = phone.Run(screen.Contains("[button] Ok") ? "tap Ok" : "show");
         return screen;
     }
 
