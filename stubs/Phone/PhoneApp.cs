@@ -68,7 +68,12 @@ public sealed class PhoneApp
             case "show":
                 break;
             case "tap":
-                Looper.Invoke(() => Screen.Tap(rest));
+                // A user waits a moment for what they mean to tap to show up (a scan's results, a page still opening).
+                for (var tries = 0; ; tries++)
+                {
+                    try { Looper.Invoke(() => Screen.Tap(rest)); break; }
+                    catch (InvalidOperationException) when (tries < 50) { Thread.Sleep(200); }
+                }
                 break;
             case "type":
                 var typed = rest.Split(' ', 2);
