@@ -1,17 +1,18 @@
-using Component.DigitalAssistant.Abstractions.Interfaces;
-using Component.DigitalAssistant.Configuration;
+using Component.DigitalAssistant.MAUI.Views;
+using Component.RemoteControl.Contracts;
 
 namespace DRALADEX.Core.HearingSystem.Tests;
 
 public class DigitalAssistantTests
 {
     [Fact]
-    public async Task TheNavigatorOpensTheBrandsAssistantAtItsWelcomePage()
+    public async Task TheRemoteControlsAssistantEntryOpensTheBrandsAssistantPage()
     {
-        var app = App.Current;
+        await Pairing.AtHome();
 
-        await app.Get<IDigitalAssistantNavigator>().NavigateToDigitalAssistant(true);
+        // What the assistant tile of the remote control's banner runs when tapped.
+        StartedApp.OnMainThread(() => StartedApp.Get<IRemoteControlClientFeatureHelper>().OpenDigitalAssistantAsync());
 
-        Assert.Equal(DigitalAssistantNavigationPaths.DA_WELCOME_PAGE, app.Phone.Pages.Last());
+        await Pairing.Until(() => StartedApp.Front.Contains($"({nameof(DigitalAssistantWelcomePage)})"));
     }
 }

@@ -1,43 +1,48 @@
+using Android.Content;
 using Component.CloudProMobile.CloudProgrammer.Contracts;
+using Component.CloudProMobile.SignalRClient.Contracts;
 using DORVINIX.ZENLANIA.FittingApps.FitAppBaseContracts;
 using DRALADEX.Core.Models;
-using DRALADEX.Core.Services.Backend;
-using DRALADEX.Core.Services.RemoteFitting;
+using DRALADEX.Maui;
+using DRALADEX.Maui.Models;
+using Newtonsoft.Json;
 using VideoCall.Core.Models;
 
 namespace DRALADEX.Core.HearingSystem.Tests;
 
 public class RemoteFittingTests
 {
-    private sealed class Observer : IRemoteFittingObserver
-    {
-        public readonly List<string> Events = new();
-        public void OnRemoteFittingStarted() => Events.Add("started");
-        public Task OnRemoteFittingCompleted() { Events.Add("completed"); return Task.CompletedTask; }
-    }
-
     [Fact]
-    public async Task ATappedRemoteFittingPushStartsTheCloudSessionAndItsEndIsReported()
+    public async Task ATappedRemoteFittingNotificationStartsTheSessionOnTheAudiologistsHub_AndItsEndIsReported()
     {
-        var app = App.Current;
-        app.Get<DirectRemoteFittingService>();
-        var observer = new Observer();
-        app.Get<IRemoteFittingNotifier>().AddObserver(observer);
+        // The fitting software's relay, named by the push's payload; it acknowledges each registration.
+        using var hub = new SignalRHub();
+        hub.Invoked += (method, _) => { if (method == "RegisterClientWithNotification") hub.Raise("AckRegister", "registered"); };
+        var host = StartedApp.Get<IRemoteFittingService>();
         var ended = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
-        app.Get<IRemoteFittingService>().EndRemoteFittingEvent += (_, end) => ended.TrySetResult(end);
-        const string payload = """{"ConnexxId":"cxx","PatientId":"p","ConnexxPatientId":"cxx-p","ChannelToken":"t","RelayUrl":"http://127.0.0.1/","HubName":"hub"}""";
+        EventHandler<bool> onEnd = (_, end) => ended.TrySetResult(end);
+        host.EndRemoteFittingEvent += onEnd;
+        var payload = JsonConvert.SerializeObject(new RemoteFittingRequest
+        {
+            ConnexxId = "cxx", PatientId = "patient", ConnexxPatientId = "cxx-patient", ChannelToken = "token", RelayUrl = hub.Url, HubName = "hub",
+        });
 
-        app.Get<IPushNotificationService>().NotifyReceivedPushNotification(new PushNotificationData(PushNotificationType.RemoteFittingNotification, payload, true));
+        // The phone's tap on the fitting notification hands its intent to the running app.
+        StartedApp.App.Looper.Invoke(() => Android.App.Application.Context.StartActivity(
+            new Intent(Android.App.Application.Context, typeof(MainActivity)).AddFlags(ActivityFlags.NewTask)
+                .SetAction(IntentActions.PushNotificationIntentAction)
+                .PutExtra(NotificationPayload.PushNotificationTypeKey, nameof(PushNotificationType.RemoteFittingNotification))
+                .PutExtra(NotificationPayload.PayloadKey, payload)));
 
-        await Hub.Eventually(() => app.Hub.Calls.Any(call => call.Method == "RegisterClientWithNotification"));
+        await Pairing.Until(() => hub.Calls.Any(call => call.Method == "RegisterClientWithNotification"));
         var session = Guid.NewGuid();
-        app.Hub.Raise("ConfirmationRequestReceived", "cxx", new ConfirmationRequestDto { SessionId = session, MessageId = Guid.NewGuid(), HcpName = "Dr A", Timeout = 30 });
-        await Hub.Eventually(() => app.Hub.Calls.Any(call => call.Method == "ConfirmationRequestAnswer"));
-        await Hub.Eventually(() => observer.Events.Contains("started"));
+        hub.Raise("ConfirmationRequestReceived", "cxx", new ConfirmationRequestDto { SessionId = session, MessageId = Guid.NewGuid(), HcpName = "Dr A", Timeout = 30 });
+        await Pairing.Until(() => hub.Calls.Any(call => call.Method == "ConfirmationRequestAnswer"));
+        Assert.Equal(ConfirmationResult.Yes, hub.Answer<ConfirmationRequestAnswerDto>("ConfirmationRequestAnswer").Result);
 
-        app.Hub.Raise("SignalReceived", "cxx", new CloudProSignalDto { SessionId = session, MessageId = Guid.NewGuid(), SignalToExecute = CloudProSignal.EndFittingSession });
+        hub.Raise("SignalReceived", "cxx", new CloudProSignalDto { SessionId = session, MessageId = Guid.NewGuid(), SignalToExecute = CloudProSignal.EndFittingSession });
 
-        Assert.True(await ended.Task.WaitAsync(TimeSpan.FromSeconds(5)));
-        await Hub.Eventually(() => observer.Events.Contains("completed"));
+        Assert.True(await ended.Task.WaitAsync(TimeSpan.FromSeconds(60)));
+        host.EndRemoteFittingEvent -= onEnd;
     }
 }

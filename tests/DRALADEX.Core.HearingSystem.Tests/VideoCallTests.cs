@@ -1,45 +1,35 @@
-using Android.App;
 using Android.Widget;
 using Component.AudioVideoCall.Core;
 using Component.AudioVideoCall.Core.Models;
-using Component.AudioVideoCall.Models.LiveSwitch;
-using Component.AudioVideoCall.Services.LiveSwitch;
+using Component.AudioVideoCall.Services.VideoCall;
 using Component.AudioVideoCall.Shared.Services;
 using FM.LiveSwitch;
-using Microsoft.Maui.ApplicationModel;
 
 namespace DRALADEX.Core.HearingSystem.Tests;
 
 public class VideoCallTests
 {
-    private static void WaitFor(Func<bool> condition)
-    {
-        for (var i = 0; i < 200 && !condition(); i++) Thread.Sleep(10);
-        Assert.True(condition());
-    }
-
     [Fact]
-    public void TheCallScreensStrategyJoinsAPreparedVideoCallAndLeavesIt()
+    public async Task APreparedCallIsJoinedWithTheAudiologistThroughTheCallScreensStrategy_AndLeft()
     {
-        var app = App.Current;
-        Microsoft.Maui.ApplicationModel.Platform.CurrentActivity = new Activity();
-        var context = app.Get<ILiveSwitchContext>();
-        // The call as the incoming-call preparation sets it up with the session of the push.
-        var adapter = app.Get<ILiveSwitchAdapter>();
-        // The call's token names its channel on the media server.
-        adapter.SetToken(Guid.NewGuid().ToString("N"));
-        adapter.CreateClient(new LiveSwitchCallArgs { SessionId = "7", Name = "Audiologist", GatewayUrl = new Uri("https://localhost/sync"), ApplicationId = "app", CallType = CallType.Video });
-        adapter.RegisterClient();
+        var session = Guid.NewGuid().ToString("N");
+        StartedApp.App.Audiologist("join " + session);
+        var call = StartedApp.Get<ILiveSwitchContext>();
+        var strategy = StartedApp.Get<IVideoCallContext>().VideoCallStrategy;
 
-        var strategy = app.Get<IVideoCallContext>().VideoCallStrategy;
+        // The VoIP push prepares the call; the call screen joins it with its view and leaves it when it closes.
+        StartedApp.OnMainThread(() => StartedApp.Get<IAVCallService>().StartPrepareCall($$"""{"sessionID":"{{session}}","callType":"VIDEO","callerName":"Audiologist"}"""));
+        StartedApp.App.Looper.Invoke(() => strategy.JoinCallAsync(new CallArgs
+        {
+            Context = Microsoft.Maui.ApplicationModel.Platform.CurrentActivity, CallView = new RelativeLayout(),
+        }));
+        await Pairing.Until(() => call.SfuUpstreamConnection?.State == ConnectionState.Connected);
+        var upstream = call.SfuUpstreamConnection;
         Assert.Equal(CallType.Video, strategy.CallType);
-        strategy.JoinCallAsync(new CallArgs { Context = new Activity(), CallView = new RelativeLayout() });
-        WaitFor(() => context.SfuUpstreamConnection?.State == ConnectionState.Connected);
-        var upstream = context.SfuUpstreamConnection;
 
-        strategy.LeaveCall();
+        StartedApp.App.Looper.Invoke(strategy.LeaveCall);
 
-        WaitFor(() => context.HasCallEnded);
-        Assert.Equal(ConnectionState.Closed, upstream.State);
+        await Pairing.Until(() => call.HasCallEnded && call.Client == null && upstream.State == ConnectionState.Closed);
+        StartedApp.App.Audiologist("leave");
     }
 }
