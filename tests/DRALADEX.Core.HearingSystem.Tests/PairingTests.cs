@@ -34,16 +34,17 @@ public class PairingTests
     public async Task APairingWhileThePhonesBluetoothIsOffIsReportedAsFailed_AndNothingIsStored()
     {
         await Pairing.ToSetup();
-        var radio = (BluetoothLE)CrossBluetoothLE.Current;
+        // The phone reports its Bluetooth state on the main thread.
+        void Bluetooth(BluetoothState state) => StartedApp.App.Looper.Invoke(() => ((BluetoothLE)CrossBluetoothLE.Current).State = state);
         string shown;
         try
         {
             // The user selects the aids found just as the phone's Bluetooth goes off.
-            shown = await Pairing.ThroughScreens(HearingAid.Pair(), () => radio.State = BluetoothState.Off);
+            shown = await Pairing.ThroughScreens(HearingAid.Pair(), () => Bluetooth(BluetoothState.Off));
         }
         finally
         {
-            radio.State = BluetoothState.On;
+            Bluetooth(BluetoothState.On);
         }
 
         Assert.Contains("(BLEPairingFailedPage)", shown);
