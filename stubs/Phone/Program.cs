@@ -25,6 +25,7 @@ while (Console.ReadLine() is { } line)
     catch (Exception exception)
     {
         screen.WriteLine($"! {exception.GetBaseException().Message}");
+        Console.Error.WriteLine(exception);
     }
 
     foreach (var crash in phone.Crashes)

@@ -11,6 +11,7 @@ namespace VideoCall.Core.Models
         Chat,
         LessonsNotification,
         RemoteFittingNotification,
-        VideoCall
+        // The call's notification is shown as Voip and cancelled as VideoCall: one notification, two names.
+        VideoCall = Voip
     }
 }
