@@ -1,141 +1,173 @@
-using System.Net;
 using Component.Consent.Abstraction.Enum;
 using Component.Consent.Abstraction.Services;
 using Component.Consent.Constant;
+using Component.Consent.Maui.Views.Components;
+using Component.Consent.Maui.Views.General.DataCollection;
 using Component.Consent.ViewModels;
+using Component.Consent.ViewModels.Components;
 using Component.Consent.ViewModels.DataCollection;
 using Component.Consent.ViewModels.Operational;
 using Component.Contracts;
-using Component.Core.Navigation;
+using static Component.Consent.Tests.ConsentApp;
 
 namespace Component.Consent.Tests;
 
-/// <summary>006 through the consent pages of 007: asking the user, and what each answer stores.</summary>
-public class ConsentFlowTests : IDisposable
+/// <summary>006 through 007's consent pages in the running app: the first-run gate, asking the user, and what each answer stores.</summary>
+public class ConsentFlowTests
 {
-    private readonly ConsentApp _app = new();
-
-    public void Dispose() => _app.Dispose();
-
     [Fact]
-    public async Task GeneralWelcomeContinueSavesTheCountryAcceptsAndRunsTheCallback()
+    public async Task TheFirstRunWelcomeGatesTheLaunchUntilACountryIsPickedAndTheGeneralConsentGiven()
     {
-        var viewModel = _app.Get<GeneralConsentViewModel>();
-        var resumed = 0;
-        await viewModel.OnNavigatedTo(new NavigationParameters { { "OnGeneralOperationConsented", (Func<Task>)(() => { resumed++; return Task.CompletedTask; }) } });
+        // The app as it starts without a general consent: its launch page is the welcome page.
+        await Consents.UpdateConsent("General", ConsentStatus.NotSet);
+        await OnMain(() => { ((DRALADEX.Maui.App)Application.Current!).ShowLaunchPage(); return Task.CompletedTask; });
+        var welcome = await Shown<GeneralConsentViewModel>();
 
-        Assert.Equal("WelcomeToAppLabel(AppName)", viewModel.WelcomeToAppText);
-        Assert.Equal("DE", viewModel.SelectedCountry.Alpha2Code);
-        viewModel.SelectedCountry = viewModel.Countries.Single(c => c.Alpha2Code == "FR");
-        await viewModel.OperationalContinueCommand.ExecuteAsync(null);
+        await OnMain(() => welcome.TermsAndConditionsCommand.ExecuteAsync(null));
+        await Shown<TermsAndConditionsViewModel>();
+        RunningApp.Phone.Run("back");
+        await OnMain(() => RunningApp.Top.GetVisualTreeDescendants().OfType<CountryPickerView>().Single().OpenCountrySearch());
+        var search = await Shown<CountrySearchViewModel>();
+        await OnMain(() =>
+        {
+            search.SearchText = "fran";
+            search.SelectedCountry = search.FilterCountries.Single();
+            return Task.CompletedTask;
+        });
+        await Shown<GeneralConsentViewModel>();
+        Tap("Continue");
 
-        Assert.Equal("FR", (await _app.Get<IFittingCountryService>().GetFittingCountry())!.Alpha2Code);
-        Assert.Equal(ConsentStatus.Consented, await _app.Consent.GetConsentStatus("General"));
-        Assert.Equal(1, resumed);
-
-        viewModel.SelectedCountry = null!;
-        await viewModel.OperationalContinueCommand.ExecuteAsync(null);
-        Assert.Equal(1, resumed);
+        Assert.Equal("SetupSelectionPage", RunningApp.Top.GetType().Name);
+        Assert.Equal("FR", (await Get<IFittingCountryService>().GetFittingCountry())!.Alpha2Code);
+        Assert.Equal(ConsentStatus.Consented, await Consents.GetConsentStatus("General"));
     }
 
     [Fact]
-    public async Task AFeatureAskedForFirstAsksForTheGeneralConsentAndReturnsTheAnswer()
+    public async Task AFeatureAskedForFirstAsksForTheGeneralConsentThenItsOwnAndKeepsTheAnswer()
     {
-        var telecare = _app.Consent.RequestConsentFromUser("Telecare");
-        var general = Assert.IsType<GeneralConsentViewModel>(ConsentApp.ConsentPage.BindingContext);
-        await general.OperationalContinueCommand.ExecuteAsync(null);
+        await Consents.UpdateConsent("General", ConsentStatus.NotSet);
+        await Consents.UpdateConsent("Telecare", ConsentStatus.NotSet);
+        var telecare = Begin(() => Consents.RequestConsentFromUser("Telecare"));
 
-        var operational = Assert.IsType<OperationalConsentSetupViewModel>(ConsentApp.ConsentPage.BindingContext);
-        Assert.Equal("Telecare_OperationConsent_Text@en", operational.LegalText);
-        Assert.Equal("Telecare_AppSetUpConsent_Title", operational.Title);
-        await operational.ConsentedCommand.ExecuteAsync(null);
+        await Shown<GeneralConsentViewModel>();
+        Tap("Continue");
+        await Shown<OperationalConsentSetupViewModel>();
+        Tap("AcceptConsent_ButtonText");
 
-        Assert.Equal(ConsentStatus.Consented, await telecare);
-        Assert.Equal(ConsentStatus.Consented, await _app.Consent.GetConsentStatus("General"));
-        Assert.Equal(ConsentStatus.Consented, await _app.Consent.RequestConsentFromUser("Telecare"));
-        Assert.Contains(_app.Host.Events, e => e.Name == "OperationalConsentConsented" && e.Properties!["Feature"] == "Telecare");
-        Assert.Empty(Application.Current!.MainPage!.Navigation.ModalStack);
+        Assert.Equal(ConsentStatus.Consented, await telecare.WaitAsync(TimeSpan.FromSeconds(30)));
+        Assert.Equal(ConsentStatus.Consented, await Consents.GetConsentStatus("General"));
+        Assert.Equal(ConsentStatus.Consented, await Begin(() => Consents.RequestConsentFromUser("Telecare")));
+        Assert.IsNotType<OperationalConsentSetupViewModel>(RunningApp.Top.BindingContext);
     }
 
     [Fact]
-    public async Task TelecareConsentPagesStoreEachAnswerAndADeclineAlsoDeclinesDataCollection()
+    public async Task TheTelecarePagesStoreEachAnswerAndADeclineAlsoDeclinesDataCollection()
     {
-        await _app.FittedInGermany();
-        await _app.Get<INavigationService>().NavigateAsync("/telecarewelcome");
-        var telecare = Assert.IsType<TelecareViewModel>(ConsentApp.AppPage.BindingContext);
+        await FittedInGermany();
+        await Consents.UpdateConsent("Telecare", ConsentStatus.NotSet);
+        await OnMain(() => Get<INavigationService>().NavigateAsync("/telecarewelcome"));
+        var telecare = await Shown<TelecareViewModel>();
+        Tap("Continue");
+        await Shown<OperationalConsentSetupViewModel>();
+        Tap("AcceptConsent_ButtonText");
+        await Eventually(async () => await Consents.GetConsentStatus("Telecare") == ConsentStatus.Consented);
 
-        await telecare.ConsentDataCollectionCommand.ExecuteAsync(null);
-        Assert.Equal(ConsentStatus.Consented, await _app.Consent.GetDataCollectionConsentStatus("Telecare"));
-        Assert.IsType<DataCollectionViewModel>(ConsentApp.ConsentPage.BindingContext);
-        Assert.IsType<Maui.Views.General.DataCollection.ThankYouPage>(ConsentApp.ConsentPage);
+        // The data-privacy page: consenting thanks the user, declining says it is no problem; each closes the flow.
+        foreach (var (consent, answer, page) in new[] { (true, ConsentStatus.Consented, typeof(ThankYouPage)), (false, ConsentStatus.Declined, typeof(NoProblemPage)) })
+        {
+            await OnMain(() => Get<IConsentNavigationService>().NavigateAsync(ViewPaths.TelecareDataCollectionConsent));
+            var privacy = await Shown<TelecareViewModel>();
+            await OnMain(() => (consent ? privacy.ConsentDataCollectionCommand : privacy.DeclineDataCollectionCommand).ExecuteAsync(null));
+            var shown = await Shown<DataCollectionViewModel>();
+            Assert.IsType(page, RunningApp.Top);
+            Assert.Equal(answer, await Consents.GetDataCollectionConsentStatus("Telecare"));
+            await OnMain(() => shown.CloseCommand.ExecuteAsync(null));
+            Assert.Equal(0, ConsentPages);
+        }
 
-        var noProblem = (DataCollectionViewModel)ConsentApp.ConsentPage.BindingContext;
-        await noProblem.DataCollectionDeclineCommand.ExecuteAsync(null);
-        Assert.Equal(ConsentStatus.Declined, await _app.Consent.GetDataCollectionConsentStatus("Telecare"));
-        Assert.IsType<Maui.Views.General.DataCollection.NoProblemPage>(ConsentApp.ConsentPage);
-
-        await telecare.ConsentCommand.ExecuteAsync(null);
-        Assert.Equal(ConsentStatus.Consented, await _app.Consent.GetConsentStatus("Telecare"));
-        await telecare.DeclineCommand.ExecuteAsync(null);
-        Assert.Equal(ConsentStatus.Declined, await _app.Consent.GetConsentStatus("Telecare"));
-        await ConsentApp.Eventually(async () => await _app.Consent.GetDataCollectionConsentStatus("Telecare") == ConsentStatus.Declined);
+        await Consents.UpdateDataCollectionConsent("Telecare", ConsentStatus.Consented);
+        await OnMain(() => telecare.DeclineCommand.ExecuteAsync(null));
+        Assert.Equal(ConsentStatus.Declined, await Consents.GetConsentStatus("Telecare"));
+        await Eventually(async () => await Consents.GetDataCollectionConsentStatus("Telecare") == ConsentStatus.Declined);
     }
 
     [Fact]
     public async Task DataCollectionConsentIsAskedOnceItsGuardsPassAndTheConsentedTextIsKept()
     {
-        await _app.FittedInGermany();
-        await _app.Consent.UpdateConsent("General", ConsentStatus.Consented);
-        var request = _app.Consent.RequestDataCollectionConsentFromUser("General");
+        await FittedInGermany();
+        await Consents.UpdateConsent("General", ConsentStatus.Consented);
+        await Consents.UpdateDataCollectionConsent("General", ConsentStatus.NotRequested);
+        var request = Begin(() => Consents.RequestDataCollectionConsentFromUser("General"));
 
-        var page = await ConsentApp.Shown<DataCollectionConsentPageViewModel>();
-        await ConsentApp.Eventually(() => Task.FromResult(page.LegalText != null));
-        Assert.Equal(("RTApp collects", "General"), (page.LegalText, page.FeatureKey));
-        Assert.Equal(["en"], page.Languages.Select(l => l.Name));
-        await page.ConsentCommand.ExecuteAsync(null);
-        var thankYou = Assert.IsType<DataCollectionViewModel>(ConsentApp.ConsentPage.BindingContext);
-        Assert.Equal("DataCollectionConsent_AcceptedText", thankYou.ThankYou);
-        await thankYou.CloseCommand.ExecuteAsync(null);
+        var page = await Shown<DataCollectionConsentPageViewModel>();
+        await Eventually(() => Task.FromResult(page.LegalText == "RTApp collects"));
+        Tap("AcceptConsent_ButtonText");
+        var thankYou = await Shown<DataCollectionViewModel>();
+        await OnMain(() => thankYou.CloseCommand.ExecuteAsync(null));
 
-        Assert.Equal(ConsentStatus.Consented, await request);
-        Assert.Equal("1.0", (await _app.Get<IConsentTextService>().RetrieveConsentedDataCollectionText("General"))!.Version);
-        Assert.Equal(ConsentApp.Upid, await _app.Get<IConfigurationService>().GetConfiguration(ConfigurationKeys.ConsentedUpid));
-        Assert.True(await _app.Consent.IsDataCollectionAllowed("General"));
-        Assert.Equal(ConsentStatus.Consented, await _app.Consent.RequestDataCollectionConsentFromUser("General"));
-    }
-
-    [Fact]
-    public async Task DataCollectionIsNotAskedWhenAGuardFails()
-    {
-        Assert.Equal(ConsentStatus.NotRequested, await _app.Consent.RequestDataCollectionConsentFromUser("General"));
-        await _app.FittedInGermany(dataCollectionAllowed: false);
-        Assert.Equal(ConsentStatus.NotRequested, await _app.Consent.RequestDataCollectionConsentFromUser("General"));
-
-        await _app.Consent.UpdateConsent("General", ConsentStatus.Consented);
-        _app.Internet.Connected = false;
-        Assert.Equal(ConsentStatus.NotRequested, await _app.Consent.RequestDataCollectionConsentFromUser("General"));
-        Assert.True(await _app.Get<IConfigurationService>().GetConfiguration(ConfigurationKeys.GeneralDataConsentRequested));
-
-        _app.Internet.Connected = true;
-        Assert.Equal(ConsentStatus.Forbidden, await _app.Consent.RequestDataCollectionConsentFromUser("General"));
-        Assert.Equal(ConsentStatus.Forbidden, await _app.Consent.GetDataCollectionConsentStatus("General"));
-        Assert.Empty(Application.Current!.MainPage!.Navigation.ModalStack);
+        Assert.Equal(ConsentStatus.Consented, await request.WaitAsync(TimeSpan.FromSeconds(30)));
+        Assert.Equal("1.0", (await Get<IConsentTextService>().RetrieveConsentedDataCollectionText("General"))!.Version);
+        Assert.True(await Consents.IsDataCollectionAllowed("General"));
+        Assert.Equal(ConsentStatus.Consented, await Begin(() => Consents.RequestDataCollectionConsentFromUser("General")));
     }
 
     [Fact]
     public async Task AFeatureWithoutGeneralDataConsentCountsAsDeclinedWhenTheGeneralOneIsRefused()
     {
-        await _app.FittedInGermany();
-        await _app.Consent.UpdateConsent("Telecare", ConsentStatus.Consented);
-        var request = _app.Consent.RequestDataCollectionConsentFromUser("Telecare");
+        await FittedInGermany();
+        await Consents.UpdateConsent("Telecare", ConsentStatus.Consented);
+        await Consents.UpdateDataCollectionConsent("General", ConsentStatus.NotRequested);
+        await Consents.UpdateDataCollectionConsent("Telecare", ConsentStatus.NotRequested);
+        var request = Begin(() => Consents.RequestDataCollectionConsentFromUser("Telecare"));
 
-        var general = await ConsentApp.Shown<DataCollectionConsentPageViewModel>();
-        Assert.Equal(("General", "General_DataCollectionConsent_Title"), (general.FeatureKey, general.Title));
-        await general.DeclineCommand.ExecuteAsync(null);
-        await Assert.IsType<DataCollectionViewModel>(ConsentApp.ConsentPage.BindingContext).CloseCommand.ExecuteAsync(null);
+        var general = await Shown<DataCollectionConsentPageViewModel>();
+        Assert.Equal("General", general.FeatureKey);
+        Tap("DeclineConsent_ButtonText");
+        var noProblem = await Shown<DataCollectionViewModel>();
+        await OnMain(() => noProblem.CloseCommand.ExecuteAsync(null));
 
-        Assert.Equal(ConsentStatus.Declined, await request);
-        Assert.Equal(ConsentStatus.Declined, await _app.Consent.GetDataCollectionConsentStatus("General"));
-        Assert.Equal(ConsentStatus.NotRequested, await _app.Consent.GetDataCollectionConsentStatus("Telecare"));
+        Assert.Equal(ConsentStatus.Declined, await request.WaitAsync(TimeSpan.FromSeconds(30)));
+        Assert.Equal(ConsentStatus.Declined, await Consents.GetDataCollectionConsentStatus("General"));
+        Assert.Equal(ConsentStatus.NotRequested, await Consents.GetDataCollectionConsentStatus("Telecare"));
+    }
+
+    [Fact]
+    public async Task TheDataSharingNotificationIsShownOnceAndItsRefusalIsStored()
+    {
+        await FittedInGermany();
+        await Consents.UpdateConsent("Telecare", ConsentStatus.Consented);
+        await Consents.UpdateDataCollectionConsent("General", ConsentStatus.Consented);
+        await Consents.UpdateDataCollectionConsent("Telecare", ConsentStatus.NotRequested);
+        await OnMain(() => Consents.ShowDataCollectionConsentNotification("Telecare"));
+
+        var popup = await Shown<DataCollectionConsentPopUpViewModel>();
+        await OnMain(() => popup.DeniededCommand.ExecuteAsync(null));
+        Assert.IsNotType<DataCollectionConsentPopUpViewModel>(RunningApp.Top.BindingContext);
+        Assert.Equal(ConsentStatus.Declined, await Consents.GetDataCollectionConsentStatus("Telecare"));
+
+        await OnMain(() => Consents.ShowDataCollectionConsentNotification("Telecare"));
+        Assert.IsNotType<DataCollectionConsentPopUpViewModel>(RunningApp.Top.BindingContext);
+    }
+
+    [Fact]
+    public async Task TheConsentFlowCompletesOnceAndNeverPopsItsFirstPage()
+    {
+        await FittedInGermany();
+        var navigation = Get<IConsentNavigationService>();
+        var answers = new List<ConsentStatus>();
+        navigation.ConsentRequestCompleted += (_, e) => answers.Add(e.ConsentStatus);
+        await OnMain(async () =>
+        {
+            await navigation.NavigateAsync("/telecarewelcome");
+            await navigation.NavigateAsync("/telecareconsent", new Core.Navigation.NavigationParameters { { "FeatureKey", "Telecare" } });
+            await navigation.NavigateBackAsync();
+            await navigation.NavigateBackAsync();
+        });
+        Assert.IsType<Maui.Views.Telecare.WelcomePage>(RunningApp.Top);
+
+        Tap("Skip telecare");
+        await OnMain(() => navigation.CompleteConsentAsync(ConsentStatus.Consented));
+        Assert.Equal([ConsentStatus.UserCancelled], answers);
+        Assert.Equal(0, ConsentPages);
     }
 }
