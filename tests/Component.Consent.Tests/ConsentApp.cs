@@ -37,10 +37,12 @@ internal static class ConsentApp
 
     /// <summary>
     /// Fitting country Germany (or the one given), a patient id the Telecare backend gives and the consent backend
-    /// knows, data collection allowed (or not) there; the id the phone kept from before is forgotten.
+    /// knows, data collection allowed (or not) there; the id the phone kept from before is forgotten and no consent
+    /// flow is left open.
     /// </summary>
     public static async Task FittedInGermany(bool dataCollectionAllowed = true, string upid = Upid, string country = "DE")
     {
+        await OnMain(() => Get<IConsentNavigationService>().CompleteConsentAsync(Abstraction.Enum.ConsentStatus.UserCancelled));
         await Get<IFittingCountryService>().SaveFittingCountry(new IsoCountry { EnglishShortName = country, Alpha2Code = country });
         await Get<IDataCollectionAdapter>().ResetUniquePatientId();
         Backend.Answer("GET /api/patients/meta/upid", new { Upid = upid });

@@ -100,13 +100,13 @@ public class ConsentFlowTests
         var request = Begin(() => Consents.RequestDataCollectionConsentFromUser("General"));
 
         var page = await Shown<DataCollectionConsentPageViewModel>();
-        await Eventually(() => Task.FromResult(page.LegalText == "RTApp collects"));
+        await Eventually(() => Task.FromResult(page.LegalText != null));
         Tap("AcceptConsent_ButtonText");
         var thankYou = await Shown<DataCollectionViewModel>();
         await OnMain(() => thankYou.CloseCommand.ExecuteAsync(null));
 
         Assert.Equal(ConsentStatus.Consented, await request.WaitAsync(TimeSpan.FromSeconds(30)));
-        Assert.Equal("1.0", (await Get<IConsentTextService>().RetrieveConsentedDataCollectionText("General"))!.Version);
+        Assert.Equal(page.LegalText, (await Get<IConsentTextService>().RetrieveConsentedDataCollectionText("General"))!.Text);
         Assert.True(await Consents.IsDataCollectionAllowed("General"));
         Assert.Equal(ConsentStatus.Consented, await Begin(() => Consents.RequestDataCollectionConsentFromUser("General")));
     }

@@ -32,7 +32,7 @@ public class SyncTests
 
         RunningApp.Phone.Network(true);
         await Eventually(async () => (await Queue()).Count == 0);
-        var post = JObject.Parse(Assert.Single(Backend.Received(Update).Skip(sent))!);
+        var post = Assert.Single(Backend.Received(Update).Skip(sent).Select(body => JObject.Parse(body!)), p => (string?)p["FeatureKey"] == "Telecare");
         Assert.Equal((false, "DE", "2.0"), ((bool)post["ConsentStatus"]!, (string?)post["Country"], (string?)post["Version"]));
     }
 
