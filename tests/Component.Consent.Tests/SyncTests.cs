@@ -1,13 +1,16 @@
 using System.Net;
 using Apps.Component.DataCollection.Contracts;
+using Component.Consent.Abstraction;
 using Component.Consent.Abstraction.Enum;
 using Component.Consent.Abstraction.Models;
 using Component.Consent.Abstraction.Services;
 using Component.Consent.Constant;
 using Component.Consent.Services;
 using Component.Contracts;
+using Component.Contracts.Models;
 using Newtonsoft.Json.Linq;
 using static Component.Consent.Tests.ConsentApp;
+using Keys = Component.DataCollection.Models.DataCollectionConfigurationKeys;
 
 namespace Component.Consent.Tests;
 
@@ -52,6 +55,34 @@ public class SyncTests
         Backend.Answer(Update, new { });
         await sync.SendPendingConsentsToBackend();
         Assert.Empty(await Queue());
+    }
+
+    [Fact]
+    public async Task UsageEventsWaitForDataConsentAndAreSentOnlyWhileItIsGiven()
+    {
+        await FittedInGermany();
+        // 034's telemetry settings point at this machine's backend.
+        var settings = Get<IConfigurationService>();
+        foreach (var (key, value) in new[] { (Keys.BackendUrl, Backend.Url + "/telemetry"), (Keys.DocumentType, "HiUsage"), (Keys.ProductSource, "App"),
+                     (Keys.ClientId, "client"), (Keys.ProductSourceVersion, "1.0"), (Keys.OrganizationId, "org") })
+            await settings.SetConfiguration(key, value);
+        await settings.SetConfiguration(Keys.IsUsageStatisticsEnabled, true);
+        Backend.Answer("POST /telemetry", new { }, HttpStatusCode.Created);
+        string[] Sent() => Backend.Received("POST /telemetry").SelectMany(body => (JArray)JObject.Parse(body!)["Payload"]!)
+            .Select(payload => (string)payload["EventType"]!).ToArray();
+        var tracking = Get<IFeatureTrackingService>();
+        var (chat, lesson) = ("Chat-" + Guid.NewGuid().ToString("N"), "Lesson-" + Guid.NewGuid().ToString("N"));
+
+        await Consents.UpdateDataCollectionConsent("Telecare", ConsentStatus.NotRequested);
+        await tracking.TrackEvent(DataTrackingContext.Telecare, new DataTrackingEvent(chat));
+        Assert.DoesNotContain(chat, Sent());
+        await Consents.UpdateDataCollectionConsent("Telecare", ConsentStatus.Consented);
+        await Eventually(() => Task.FromResult(Sent().Contains(chat)));
+
+        await Consents.UpdateDataCollectionConsent("Telecare", ConsentStatus.Declined);
+        await tracking.TrackEvent(DataTrackingContext.Telecare, new DataTrackingEvent(lesson));
+        await Get<IDataTrackingService>().TrySendingDataToRemote(true);
+        Assert.DoesNotContain(lesson, Sent());
     }
 
     [Fact]
