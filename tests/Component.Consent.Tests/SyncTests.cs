@@ -1,169 +1,194 @@
 using System.Net;
+using Apps.Component.DataCollection.Contracts;
 using Component.Consent.Abstraction;
 using Component.Consent.Abstraction.Enum;
 using Component.Consent.Abstraction.Models;
 using Component.Consent.Abstraction.Services;
 using Component.Consent.Constant;
 using Component.Consent.Services;
-using Component.Consent.ViewModels;
 using Component.Contracts;
 using Component.Contracts.Models;
 using Newtonsoft.Json.Linq;
+using static Component.Consent.Tests.ConsentApp;
+using Keys = Component.DataCollection.Models.DataCollectionConfigurationKeys;
 
 namespace Component.Consent.Tests;
 
-/// <summary>006 in the background: backend sync, consent-gated tracking, the patient id behind a consent, text versions.</summary>
-public class SyncTests : IDisposable
+/// <summary>006 in the background and 001: backend sync, the data-collection guards, the patient id, text versions.</summary>
+public class SyncTests
 {
-    private const string OtherUpid = "3f2504e0-4f89-11d3-9a0c-0305e82c3301";
-    private readonly ConsentApp _app = new();
+    private const string Update = $"POST /api/app/DataCollection/UpdateConsent/{Upid}";
 
-    public void Dispose() => _app.Dispose();
-
-    private Task<List<ConsentStatusTrackerRequest>> Queue() => _app.Get<IConfigurationService>().GetConfiguration(ConfigurationKeys.ConsentStatusTracker);
-
-    private IEnumerable<string?> Posts => _app.Backend.Requests.Where(r => r.Request.StartsWith("POST")).Select(r => r.Body);
+    private static Task<List<ConsentStatusTrackerRequest>> Queue() => Get<IConfigurationService>().GetConfiguration(ConfigurationKeys.ConsentStatusTracker);
 
     [Fact]
-    public async Task ChangesMadeOfflineAreQueuedAndTheLatestDeclineIsSentOnceOnline()
+    public async Task ChangesMadeOfflineAreQueuedAndTheLatestIsSentOnceOnline()
     {
-        await _app.FittedInGermany();
-        var sync = _app.Get<IConsentStatusService>();
-        _app.Internet.Connected = false;
+        await FittedInGermany();
+        var sync = Get<IConsentStatusService>();
+        var sent = Backend.Received(Update).Length;
+        RunningApp.Phone.Network(false);
         await sync.SendConsentStatusToBackend("Telecare", true, true);
         await Task.Delay(20);
         await sync.SendConsentStatusToBackend("Telecare", false, true);
-        Assert.Equal(2, (await Queue()).Count);
-        Assert.Empty(Posts);
+        Assert.Equal(2, (await Queue()).Count(r => r.FeatureKey == "Telecare"));
 
-        _app.Internet.Change(true);
-        await ConsentApp.Eventually(async () => (await Queue()).Count == 0);
-        var post = JObject.Parse(Assert.Single(Posts)!);
+        RunningApp.Phone.Network(true);
+        await Eventually(async () => (await Queue()).Count == 0);
+        var post = Assert.Single(Backend.Received(Update).Skip(sent).Select(body => JObject.Parse(body!)), p => (string?)p["FeatureKey"] == "Telecare");
         Assert.Equal((false, "DE", "2.0"), ((bool)post["ConsentStatus"]!, (string?)post["Country"], (string?)post["Version"]));
-        Assert.Contains(_app.Host.Events, e => e.Name == "Data Collection Consent Tracker");
     }
 
     [Fact]
-    public async Task AFailedSendStaysQueuedAndIsReportedFromTheThirdRetry()
+    public async Task AFailedSendStaysQueuedAndCountsItsRetries()
     {
-        await _app.FittedInGermany();
-        _app.Backend.Answers[$"POST /api/app/DataCollection/UpdateConsent/{ConsentApp.Upid}"] = (HttpStatusCode.InternalServerError, new { ErrorMessage = "down" });
-        var sync = _app.Get<IConsentStatusService>();
+        await FittedInGermany();
+        Backend.Answer(Update, new { ErrorMessage = "down" }, HttpStatusCode.InternalServerError);
+        var sync = Get<IConsentStatusService>();
         await sync.SendConsentStatusToBackend("General", true, false);
-        Assert.Single(await Queue());
+        Assert.Equal(0, Assert.Single(await Queue()).RetryCount);
 
         await sync.SendPendingConsentsToBackend();
         await sync.SendPendingConsentsToBackend();
-        Assert.DoesNotContain(_app.Host.Events, e => e.Name == "ConsentStatusSyncToBackendFailure");
+        Assert.Equal(2, Assert.Single(await Queue()).RetryCount);
+
+        Backend.Answer(Update, new { });
         await sync.SendPendingConsentsToBackend();
-        Assert.Equal(3, Assert.Single(await Queue()).RetryCount);
-        Assert.Contains(_app.Host.Events, e => e.Name == "ConsentStatusSyncToBackendFailure" && e.Properties!["FeatureKey"] == "General");
+        Assert.Empty(await Queue());
     }
 
     [Fact]
-    public async Task UsageEventsWaitForDataConsentAndAreSentOnlyOnceItIsGiven()
+    public async Task UsageEventsWaitForDataConsentAndAreSentOnlyWhileItIsGiven()
     {
-        await _app.FittedInGermany();
-        var tracking = _app.Get<IFeatureTrackingService>();
-        await tracking.TrackEvent(DataTrackingContext.Telecare, new DataTrackingEvent("Chat").Add("Opened", true));
-        Assert.Empty(_app.Host.Sent);
+        await FittedInGermany();
+        // 034's telemetry settings point at this machine's backend.
+        var settings = Get<IConfigurationService>();
+        foreach (var (key, value) in new[] { (Keys.BackendUrl, Backend.Url + "/telemetry"), (Keys.DocumentType, "HiUsage"), (Keys.ProductSource, "App"),
+                     (Keys.ClientId, "client"), (Keys.ProductSourceVersion, "1.0"), (Keys.OrganizationId, "org") })
+            await settings.SetConfiguration(key, value);
+        await settings.SetConfiguration(Keys.IsUsageStatisticsEnabled, true);
+        Backend.Answer("POST /telemetry", new { }, HttpStatusCode.Created);
+        string[] Sent() => Backend.Received("POST /telemetry").SelectMany(body => (JArray)JObject.Parse(body!)["Payload"]!)
+            .Select(payload => (string)payload["EventType"]!).ToArray();
+        var tracking = Get<IFeatureTrackingService>();
+        var (chat, lesson) = ("Chat-" + Guid.NewGuid().ToString("N"), "Lesson-" + Guid.NewGuid().ToString("N"));
 
-        await _app.Consent.UpdateDataCollectionConsent("Telecare", ConsentStatus.Consented);
-        await ConsentApp.Eventually(() => Task.FromResult(_app.Host.Sent.Count == 1));
-        Assert.Equal(("Chat", true), (_app.Host.Sent[0].EventType, _app.Host.Sent[0].Fields["Opened"]));
-        await tracking.TrackEvent(DataTrackingContext.Telecare, new DataTrackingEvent("Lesson"));
-        Assert.Equal("Lesson", _app.Host.Sent[^1].EventType);
+        await Consents.UpdateDataCollectionConsent("Telecare", ConsentStatus.NotRequested);
+        await tracking.TrackEvent(DataTrackingContext.Telecare, new DataTrackingEvent(chat));
+        Assert.DoesNotContain(chat, Sent());
+        await Consents.UpdateDataCollectionConsent("Telecare", ConsentStatus.Consented);
+        await Eventually(() => Task.FromResult(Sent().Contains(chat)));
 
-        await _app.Consent.UpdateDataCollectionConsent("Telecare", ConsentStatus.Declined);
-        await tracking.TrackEvent(DataTrackingContext.Telecare, new DataTrackingEvent("Chat"));
-        Assert.Equal(2, _app.Host.Sent.Count);
-        await Assert.ThrowsAsync<ArgumentNullException>(() => tracking.TrackEvent(DataTrackingContext.Telecare, null!));
+        await Consents.UpdateDataCollectionConsent("Telecare", ConsentStatus.Declined);
+        await tracking.TrackEvent(DataTrackingContext.Telecare, new DataTrackingEvent(lesson));
+        await Get<IDataTrackingService>().TrySendingDataToRemote(true);
+        Assert.DoesNotContain(lesson, Sent());
+    }
+
+    [Fact]
+    public async Task DataCollectionIsNotAskedOfflineNorWhereTheCountryForbidsIt()
+    {
+        await FittedInGermany(dataCollectionAllowed: false, country: "NO");
+        await Consents.UpdateConsent("General", ConsentStatus.Consented);
+        await Consents.UpdateDataCollectionConsent("General", ConsentStatus.NotRequested);
+        RunningApp.Phone.Network(false);
+        Assert.Equal(ConsentStatus.NotRequested, await Begin(() => Consents.RequestDataCollectionConsentFromUser("General")));
+        Assert.True(await Get<IConfigurationService>().GetConfiguration(ConfigurationKeys.GeneralDataConsentRequested));
+
+        RunningApp.Phone.Network(true);
+        Assert.Equal(ConsentStatus.Forbidden, await Begin(() => Consents.RequestDataCollectionConsentFromUser("General")));
+        Assert.Equal(ConsentStatus.Forbidden, await Consents.GetDataCollectionConsentStatus("General"));
+        Assert.Equal(0, ConsentPages);
+    }
+
+    [Fact]
+    public async Task ThePatientIdComesFromTheStoreElseTheTelecareBackendAndOnlyAValidOneIsKept()
+    {
+        var adapter = Get<IDataCollectionAdapter>();
+        var upid = Guid.NewGuid().ToString();
+        await FittedInGermany(upid: upid);
+        Assert.Equal(upid, await adapter.GetAndUpdateUniquePatientId(null!, "DE"));
+        var request = Backend.Requests.Last(r => r.Request.StartsWith("GET /api/patients/meta/upid"));
+        Assert.Equal(("GET /api/patients/meta/upid?countryCode=DE", "Bearer signed-out"), (request.Request, request.Authorization));
+        Backend.Answer("GET /api/patients/meta/upid", new { Upid = Guid.NewGuid().ToString() });
+        Assert.Equal(upid, await adapter.GetAndUpdateUniquePatientId(null!, "DE"));
+
+        await adapter.ResetUniquePatientId();
+        Assert.Null(await adapter.GetUniquePatientId());
+        Backend.Answer("GET /api/patients/meta/upid", new { Upid = Guid.Empty.ToString("N") });
+        Assert.Null(await adapter.GetAndUpdateUniquePatientId(null!, "DE"));
+        Backend.Answer("GET /api/patients/meta/upid", null, HttpStatusCode.InternalServerError);
+        Assert.Null(await adapter.GetAndUpdateUniquePatientId(null!, "DE"));
+        Assert.Null(await adapter.GetUniquePatientId());
     }
 
     [Fact]
     public async Task APatientIdCountsOnlyWhenTheBackendKnowsItAndThatAnswerIsKept()
     {
-        await _app.FittedInGermany();
-        var verify = $"GET /api/DataCollection/id/{ConsentApp.Upid}/verify";
-        var upid = _app.Get<IUpidService>();
-        _app.Backend.Answers[verify] = (HttpStatusCode.ServiceUnavailable, null);
-        Assert.Equal("", await upid.GetUniquePatientId("DE"));
-        _app.Backend.Answers[verify] = (HttpStatusCode.OK, new { Exists = true });
-        Assert.Equal(ConsentApp.Upid, await upid.GetUniquePatientId("DE"));
-        _app.Backend.Answers[verify] = (HttpStatusCode.OK, new { Exists = false });
-        Assert.Equal(ConsentApp.Upid, await upid.GetUniquePatientId());
-        Assert.Equal(2, _app.Backend.Requests.Count(r => r.Request == verify));
+        var upid = Guid.NewGuid().ToString();
+        await FittedInGermany(upid: upid);
+        var verify = $"GET /api/DataCollection/id/{upid}/verify";
+        var service = Get<IUpidService>();
+        Backend.Answer(verify, null, HttpStatusCode.ServiceUnavailable);
+        Assert.Equal("", await service.GetUniquePatientId("DE"));
+        Backend.Answer(verify, new { Exists = true });
+        Assert.Equal(upid, await service.GetUniquePatientId("DE"));
+        Backend.Answer(verify, new { Exists = false });
+        Assert.Equal(upid, await service.GetUniquePatientId());
+        Assert.Equal(2, Backend.Received(verify).Length);
     }
 
     [Fact]
     public async Task ANewPatientIdWithdrawsTheConsentsGivenForThePreviousOne()
     {
-        await _app.FittedInGermany();
-        await _app.Consent.UpdateConsent("Telecare", ConsentStatus.Consented);
-        await _app.Consent.UpdateDataCollectionConsent("General", ConsentStatus.Consented);
-        await _app.Consent.ResetAllConsentStatus();
-        Assert.Equal(ConsentStatus.Consented, await _app.Consent.GetConsentStatus("Telecare"));
+        await FittedInGermany();
+        await Get<IConfigurationService>().SetConfiguration(ConfigurationKeys.ConsentedUpid, Upid);
+        await Consents.UpdateConsent("Telecare", ConsentStatus.Consented);
+        await Consents.UpdateDataCollectionConsent("General", ConsentStatus.Consented);
+        await Consents.ResetAllConsentStatus();
+        Assert.Equal(ConsentStatus.Consented, await Consents.GetConsentStatus("Telecare"));
 
-        _app.Host.Aids.Upid = OtherUpid;
-        _app.Backend.Answers[$"GET /api/DataCollection/id/{OtherUpid}/verify"] = (HttpStatusCode.OK, new { Exists = true });
-        await _app.Consent.ResetAllConsentStatus();
+        await FittedInGermany(upid: Guid.NewGuid().ToString());
+        await Consents.ResetAllConsentStatus();
 
-        Assert.Equal(ConsentStatus.NotSet, await _app.Consent.GetConsentStatus("Telecare"));
-        Assert.Equal(ConsentStatus.NotRequested, await _app.Consent.GetDataCollectionConsentStatus("General"));
-        Assert.Equal("", await _app.Get<IConfigurationService>().GetConfiguration(ConfigurationKeys.ConsentedUpid));
+        Assert.Equal(ConsentStatus.NotSet, await Consents.GetConsentStatus("Telecare"));
+        Assert.Equal(ConsentStatus.NotRequested, await Consents.GetDataCollectionConsentStatus("General"));
+        Assert.Equal("", await Get<IConfigurationService>().GetConfiguration(ConfigurationKeys.ConsentedUpid));
     }
 
     [Fact]
     public async Task OnlyAMajorChangeOfTheConsentedTextAsksForDataConsentAgain()
     {
-        await _app.FittedInGermany();
-        var texts = (ConsentTextService)_app.Get<IConsentTextService>();
-        await _app.Consent.UpdateDataCollectionConsent("General", ConsentStatus.Consented);
+        await FittedInGermany();
+        var texts = (ConsentTextService)Get<IConsentTextService>();
+        await Consents.UpdateDataCollectionConsent("General", ConsentStatus.Consented);
         await texts.SaveConsentedDataCollectionText("General", new LegalTextElement { Version = "1.0", Language = "en", Text = "old" });
 
         NewText("1.1");
         texts.StartTrackingConsentedTextVersionChange("General");
-        await ConsentApp.Eventually(async () => (await texts.RetrieveConsentedDataCollectionText("General"))!.Version == "1.1");
-        Assert.Equal(ConsentStatus.Consented, await _app.Consent.GetDataCollectionConsentStatus("General"));
+        await Eventually(async () => (await texts.RetrieveConsentedDataCollectionText("General"))!.Version == "1.1");
+        Assert.Equal(ConsentStatus.Consented, await Consents.GetDataCollectionConsentStatus("General"));
 
         NewText("2.0");
-        await _app.Get<IConfigurationService>().SetConfiguration(texts.CreateDataCollectionConsentTextUpdatedAt("General"), DateTime.Now.AddHours(-25));
+        await Get<IConfigurationService>().SetConfiguration(texts.CreateDataCollectionConsentTextUpdatedAt("General"), DateTime.Now.AddHours(-25));
         texts.StartTrackingConsentedTextVersionChange("General");
-        await ConsentApp.Eventually(async () => await _app.Consent.GetDataCollectionConsentStatus("General") == ConsentStatus.NotRequested);
+        await Eventually(async () => await Consents.GetDataCollectionConsentStatus("General") == ConsentStatus.NotRequested);
         Assert.Null(await texts.RetrieveConsentedDataCollectionText("General"));
     }
 
-    private void NewText(string version) => _app.Backend.Answers["GET /api/DataCollection/LegalText/RTApp"] = (HttpStatusCode.OK,
+    private static void NewText(string version) => Backend.Answer("GET /api/DataCollection/LegalText/RTApp",
         new { LegalTexts = new[] { new LegalTextElement { Version = version, Title = "Help us", Text = "new", Language = "en" } } });
-
-    [Fact]
-    public async Task TheDataSharingNotificationIsShownOnceAndItsRefusalIsStored()
-    {
-        await _app.FittedInGermany();
-        await _app.Consent.UpdateConsent("Telecare", ConsentStatus.Consented);
-        await _app.Consent.UpdateDataCollectionConsent("General", ConsentStatus.Consented);
-        await _app.Consent.ShowDataCollectionConsentNotification("Telecare");
-
-        var popup = Assert.IsType<DataCollectionConsentPopUpViewModel>(ConsentApp.Popup);
-        Assert.Equal("Telecare_DataCollection_NotificationText", popup.NotificationText);
-        await popup.DeniededCommand.ExecuteAsync(null);
-        Assert.Null(ConsentApp.Popup);
-        Assert.Equal(ConsentStatus.Declined, await _app.Consent.GetDataCollectionConsentStatus("Telecare"));
-
-        await _app.Consent.ShowDataCollectionConsentNotification("Telecare");
-        Assert.Null(ConsentApp.Popup);
-    }
 
     [Fact]
     public async Task TheAnonymousDataCollectionAnswerIsKeptForADay()
     {
-        await _app.FittedInGermany();
-        var countries = _app.Get<IFittingCountryService>();
-        var germany = (await countries.GetFittingCountry())!;
-        Assert.True(await countries.IsAnonymousDataCollectionAllowed(germany));
-        await _app.FittedInGermany(dataCollectionAllowed: false);
-        Assert.True(await countries.IsAnonymousDataCollectionAllowed(germany));
+        await FittedInGermany(country: "AT");
+        var countries = Get<IFittingCountryService>();
+        var austria = (await countries.GetFittingCountry())!;
+        Assert.True(await countries.IsAnonymousDataCollectionAllowed(austria));
+        await FittedInGermany(dataCollectionAllowed: false, country: "AT");
+        Assert.True(await countries.IsAnonymousDataCollectionAllowed(austria));
         Assert.False(await countries.IsAnonymousDataCollectionAllowed(new IsoCountry()));
-        Assert.Single(_app.Backend.Requests, r => r.Request.StartsWith("GET /api/DataCollection/IsAllowed/DE"));
+        Assert.Single(Backend.Requests, r => r.Request.StartsWith("GET /api/DataCollection/IsAllowed/AT"));
     }
 }

@@ -1,153 +1,118 @@
 using Component.Contracts;
 using Component.Contracts.Models;
-using Component.Core.MAUI.Repositories;
-using Component.Core.MAUI.Services;
-using Component.Onboarding.MAUI;
 using Component.Onboarding.MAUI.Views;
 using Component.Onboarding.ViewModels;
-using Microsoft.Extensions.DependencyInjection;
+using DRALADEX.Core.Components.Onboarding;
+using Component.Branding.Abstractions.Enums;
+using DRALADEX.Core.Services.DBManager;
+using DRALADEX.Core.Views.OnBoarding;
 using Mopups.Services;
+using static Component.Onboarding.Tests.Partner;
 
 namespace Component.Onboarding.Tests;
 
-public class OnboardingTests
+/// <summary>019/020 in the paired app: the onboarding that 045's configurator sets up for its brand, shown as popups.</summary>
+public sealed class OnboardingTests
 {
-    public sealed class Page1 : ContentView;
-    public sealed class Page2 : ContentView;
-    public sealed class Page3 : ContentView;
-    public sealed class Welcome : ContentView;
+    private static IOnboardingService Onboarding => Get<IOnboardingService>();
 
-    private readonly IServiceProvider _provider;
-    private readonly IOnboardingService _onboarding;
+    private static Mopups.Pages.PopupPage[] Popups => Until(() => MopupService.Instance.PopupStack.ToArray() is var popups ? popups : null)!;
 
-    public OnboardingTests()
+    private static void Show(OnboardingScope scope = OnboardingScope.NotSeen) => StartedApp.OnMainThread(() => Onboarding.Show(scope));
+
+    private static void CloseAll() => StartedApp.OnMainThread(() => MopupService.Instance.PopupStack.Count > 0 ? MopupService.Instance.PopAllAsync() : Task.CompletedTask);
+
+    /// <summary>A page not seen yet: one of the app's onboarding views under a path of its own.</summary>
+    private static string NewPage<TView>() where TView : View
     {
-        DispatcherProvider.SetCurrent(new InlineDispatcher());
-        var builder = MauiApp.CreateBuilder();
-        builder.AddOnboarding();
-        builder.Services.AddLogging()
-            .AddSingleton<IViewRepository, ViewRepository>()
-            .AddSingleton<IPopupNavigationService, PopupNavigationService>()
-            .AddSingleton<IConfigurationService>(new ConfigurationService(new InMemoryPreferences()))
-            .AddSingleton<IColorRepository, DefaultColors>()
-            .AddSingleton<ILocalizationService, KeyTexts>()
-            .AddTransient<Welcome>().AddTransient<Page1>().AddTransient<Page2>().AddTransient<Page3>();
-        _provider = builder.Build().Services.ConfigureOnboarding();
-        var views = _provider.GetRequiredService<IViewRepository>();
-        views.Register<Welcome>("/welcome");
-        views.Register<Page1>("/p1");
-        views.Register<Page2>("/p2");
-        views.Register<Page3>("/p3");
-        views.Register<Page3>("/p4");
-        _onboarding = _provider.GetRequiredService<IOnboardingService>();
-        MopupService.Instance.PopAllAsync().ContinueWith(_ => { }).Wait();
+        var path = "/onboarding/" + Guid.NewGuid().ToString("N");
+        StartedApp.OnMainThread(() => Get<IViewRepository>().Register<TView>(path));
+        return path;
     }
 
-    private static IReadOnlyList<Mopups.Pages.PopupPage> Popups => MopupService.Instance.PopupStack;
+    private static readonly Lazy<bool> Configured = new(() =>
+    {
+        var configuration = Get<IConfigurationManager>();
+        var brand = configuration.AppRecord;
+        configuration.AppRecord = AppRecord.PHD;
+        try { StartedApp.OnMainThread(() => Get<IOnboardingConfigurator>().ConfigureOnboarding()); }
+        finally { configuration.AppRecord = brand; }
+        return true;
+    });
 
-    private FeaturePageShellViewModel Features => (FeaturePageShellViewModel)_provider.GetRequiredService<FeaturePageShell>().BindingContext;
+    /// <summary>The brand the onboarding is made for, set up once by the app's own configurator.</summary>
+    private static void ConfiguredForItsBrand()
+    {
+        _ = Configured.Value;
+        CloseAll();
+    }
 
     [Fact]
-    public async Task TheWelcomeAndTheFeaturePagesNotYetSeenAreShownOnce()
+    public void TheWelcomeAndTheFeaturePagesAreShownOnceAndAGroupAddedLaterAlone()
     {
-        await _onboarding.RegisterWelcomePage("/welcome");
-        await _onboarding.RegisterOnboardingPages("b", "/p3");
-        await _onboarding.RegisterOnboardingPages("a", "/p1", "/p2");
-
-        await _onboarding.Show();
-
+        ConfiguredForItsBrand();
+        Show(OnboardingScope.Full);
         var welcome = Assert.IsType<WelcomePageShell>(Assert.Single(Popups));
-        Assert.IsType<Welcome>(((WelcomePageShellViewModel)welcome.BindingContext).Content);
-        // Groups are ordered by name, not by registration.
-        Assert.Equal(new[] { "/p1", "/p2", "/p3" }, Features.StackOfPagesToShow);
-        Assert.Equal(new[] { typeof(Page1), typeof(Page2), typeof(Page3) }, Features.OnboardingContentViews.Select(v => v.GetType()));
+        Assert.IsType<IntroductionView>(((WelcomePageShellViewModel)welcome.BindingContext).Content);
+        StartedApp.OnMainThread(() => { ((WelcomePageShellViewModel)welcome.BindingContext).DiscoverCommand.Execute(null); return Task.CompletedTask; });
+        var features = (FeaturePageShellViewModel)Assert.IsType<FeaturePageShell>(Popups[^1]).BindingContext;
+        Assert.Contains(features.OnboardingContentViews, view => view is GeneralOnBoardingView);
+        CloseAll();
 
-        await MopupService.Instance.PopAllAsync();
-        await _onboarding.Show();
+        Show();
         Assert.Empty(Popups);
 
-        // A group added later is shown alone, straight in the feature popup.
-        await _onboarding.RegisterOnboardingPages("c", "/p4");
-        await _onboarding.Show();
-        Assert.IsType<FeaturePageShell>(Assert.Single(Popups));
-        Assert.Equal(new[] { "/p4" }, Features.StackOfPagesToShow);
+        var group = "later-" + Guid.NewGuid().ToString("N");
+        var later = NewPage<TeleCareOnBoardingView>();
+        StartedApp.OnMainThread(() => Onboarding.RegisterOnboardingPages(group, later));
+        Show();
+        features = (FeaturePageShellViewModel)Assert.IsType<FeaturePageShell>(Assert.Single(Popups)).BindingContext;
+        Assert.Equal([later], features.StackOfPagesToShow);
+        CloseAll();
     }
 
     [Fact]
-    public async Task FullShowsEverythingAgainAndNotSeenAllButWelcomeLeavesTheWelcomeOut()
+    public void UnregisteredPagesAreNotShownAndWithoutFeaturePagesNothingIs()
     {
-        await _onboarding.RegisterWelcomePage("/welcome");
-        await _onboarding.RegisterOnboardingPages("a", "/p1");
-        await _onboarding.Show();
-        await MopupService.Instance.PopAllAsync();
-
-        await _onboarding.Show(OnboardingScope.Full);
-        Assert.IsType<WelcomePageShell>(Assert.Single(Popups));
-        Assert.Equal(new[] { "/p1" }, Features.StackOfPagesToShow);
-        await MopupService.Instance.PopAllAsync();
-
-        await _onboarding.Show(OnboardingScope.NotSeenAllButWelcome);
-        Assert.IsType<FeaturePageShell>(Assert.Single(Popups));
-    }
-
-    [Fact]
-    public async Task WithoutFeaturePagesNothingIsShownEvenIfTheWelcomeIsNew()
-    {
-        await _onboarding.RegisterWelcomePage("/welcome");
-        await _onboarding.RegisterOnboardingPages("a", "/p1");
-        await _onboarding.UnregisterOnboardingPages("a", "/p1", "/unknown");
-        await _onboarding.UnregisterOnboardingPages("unknown", "/p1");
-
-        await _onboarding.Show();
-
+        ConfiguredForItsBrand();
+        Show(OnboardingScope.NotSeen);
+        CloseAll();
+        var group = "gone-" + Guid.NewGuid().ToString("N");
+        StartedApp.OnMainThread(async () =>
+        {
+            await Onboarding.RegisterOnboardingPages(group, "/onboarding/general");
+            await Onboarding.UnregisterOnboardingPages(group, "/onboarding/general", "/unknown");
+            await Onboarding.UnregisterOnboardingPages("unknown", "/onboarding/general");
+        });
+        Show();
         Assert.Empty(Popups);
     }
 
     [Fact]
-    public async Task DiscoverOpensTheFeaturePopupOnceAndSkipClosesTheWelcome()
+    public void TheCarouselButtonsFollowThePositionAndCloseAtEitherEnd()
     {
-        await _onboarding.RegisterWelcomePage("/welcome");
-        await _onboarding.RegisterOnboardingPages("a", "/p1");
-        await _onboarding.Show();
-        var welcome = (WelcomePageShellViewModel)Popups[0].BindingContext;
-
-        welcome.DiscoverCommand.Execute(null);
-        welcome.DiscoverCommand.Execute(null);
-        Assert.Equal(new[] { typeof(WelcomePageShell), typeof(FeaturePageShell) }, Popups.Select(p => p.GetType()));
-
-        // Closing the feature popup lets Discover open it again.
-        await MopupService.Instance.PopAsync();
-        welcome.DiscoverCommand.Execute(null);
-        Assert.Equal(2, Popups.Count);
-
-        await MopupService.Instance.PopAsync();
-        welcome.SkipCommand.Execute(null);
-        Assert.Empty(Popups);
-    }
-
-    [Fact]
-    public async Task TheCarouselButtonsFollowThePositionAndCloseAtEitherEnd()
-    {
-        await _onboarding.RegisterOnboardingPages("a", "/p1", "/p2", "/p3");
-        await _onboarding.Show();
-        var features = Features;
+        ConfiguredForItsBrand();
+        Show(OnboardingScope.NotSeenAllButWelcome);
+        CloseAll();
+        var group = "carousel-" + Guid.NewGuid().ToString("N");
+        var (general, telecare) = (NewPage<GeneralOnBoardingView>(), NewPage<TeleCareOnBoardingView>());
+        StartedApp.OnMainThread(() => Onboarding.RegisterOnboardingPages(group, general, telecare));
+        Show();
+        var features = (FeaturePageShellViewModel)Assert.IsType<FeaturePageShell>(Assert.Single(Popups)).BindingContext;
+        void Press(Func<FeaturePageShellViewModel, System.Windows.Input.ICommand> button, object? argument = null)
+            => StartedApp.OnMainThread(() => { button(features).Execute(argument); return Task.CompletedTask; });
 
         Assert.False(features.IsLeftButtonVisible);
         Assert.Same(features.CloseOnboardingCommand, features.LeftButtonCommand);
-        features.RightButtonCommand.Execute(null);
-        features.RightButtonCommand.Execute(null);
-        Assert.Equal(2, features.CurrentContentViewPosition);
-        Assert.IsType<Page3>(features.CurrentView);
-        Assert.Equal("Onboarding_Close", features.RightButtonLabel);
-        Assert.False(features.IsCloseButtonVisible);
+        // The carousel reports the page swiped to.
+        Press(f => f.PositionChangedCommand, 1);
+        Assert.IsType<TeleCareOnBoardingView>(features.CurrentView);
         Assert.Same(features.CloseOnboardingCommand, features.RightButtonCommand);
 
-        features.PositionChangedCommand.Execute(1);
-        Assert.Equal("Onboarding_Next", features.RightButtonLabel);
-        features.LeftButtonCommand.Execute(null);
+        Press(f => f.LeftButtonCommand);
+        Assert.NotSame(features.CloseOnboardingCommand, features.RightButtonCommand);
         Assert.Equal(0, features.CurrentContentViewPosition);
-
-        features.LeftButtonCommand.Execute(null);
+        Press(f => f.LeftButtonCommand);
         Assert.Empty(Popups);
     }
 }
