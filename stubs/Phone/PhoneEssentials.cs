@@ -26,6 +26,7 @@ internal static class PhoneEssentials
         Set(typeof(Connectivity), "SetCurrent", Network);
         Set(typeof(AppInfo), "SetCurrent", new PhoneAppInfo());
         Set(typeof(DeviceInfo), "SetCurrent", new PhoneDeviceInfo());
+        Set(typeof(Launcher), "SetDefault", new PhoneLauncher());
     }
 
     private static void Set(Type essential, string method, object implementation)
@@ -126,5 +127,24 @@ internal static class PhoneEssentials
         public DevicePlatform Platform => DevicePlatform.Android;
         public DeviceIdiom Idiom => DeviceIdiom.Phone;
         public DeviceType DeviceType => DeviceType.Physical;
+    }
+
+    /// <summary>Links open in the app that answers them: the phone has a browser for web links and no other app installed.</summary>
+    private sealed class PhoneLauncher : ILauncher
+    {
+        public Task<bool> CanOpenAsync(Uri uri) => Task.FromResult(uri.Scheme is "http" or "https");
+
+        public Task<bool> OpenAsync(Uri uri) => TryOpenAsync(uri);
+
+        public Task<bool> OpenAsync(OpenFileRequest request) => Task.FromResult(false);
+
+        public async Task<bool> TryOpenAsync(Uri uri)
+        {
+            if (!await CanOpenAsync(uri))
+                return false;
+            var view = new Android.Content.Intent(Android.Content.Intent.ActionView, Android.Net.Uri.Parse(uri.ToString()));
+            Android.App.Application.Context.StartActivity(view.AddFlags(Android.Content.ActivityFlags.NewTask));
+            return true;
+        }
     }
 }
