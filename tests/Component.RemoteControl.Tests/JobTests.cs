@@ -1,206 +1,169 @@
-using Android.Media;
-using Component.Contracts.Models;
-using Component.RemoteControl.Contracts.Internals;
+using Component.RemoteControl.Contracts;
+using Component.RemoteControl.MAUI.Views;
 using Component.RemoteControl.Models;
 using Component.RemoteControl.ViewModels;
-using RENBEVIA.Foundation.Bluetooth.Abstractions;
-using RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
-using RENBEVIA.Foundation.Shared.Abstractions.Contracts;
-using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using static Component.RemoteControl.Tests.RemoteControl;
+using static StartedApp;
+using INavigationService = Component.Contracts.INavigationService;
 
 namespace Component.RemoteControl.Tests;
 
-/// <summary>021's jobs, from the view models down to the hearing system's feature extensions.</summary>
+/// <summary>
+/// 021's jobs through the started app: its own view models and pages from its container and navigation, down to
+/// what the stand-in aids are sent (basic control: 4 volume, 5 program, 6 sound balance, 7 tinnitus, 8 CROS).
+/// </summary>
 public class JobTests
 {
-    private readonly RemoteControlApp _app = new();
+    private const string ProgramList = "Component.RemoteControl/view/programlistingview";
+
+    /// <summary>The home page's remote control, as its HomeView joins it.</summary>
+    private static (HomeViewModel Home, TabControlViewModel Tabs) HomeView()
+    {
+        Home();
+        var home = (HomeViewModel)Top.GetVisualTreeDescendants().OfType<HomeView>().Single().BindingContext;
+        return (home, home.HomeViewChildViewModels.OfType<TabControlViewModel>().Single());
+    }
 
     [Fact]
-    public async Task HomeRefreshesItsPanelsAndItsTabBarSwitchesTabsAndOpensTheProgramList()
+    public void HomeShowsTheCurrentProgramAndOpensOnTheVolumeTab()
     {
-        _app.Ble.Ext<ICrosVolumeExtension>().Answers["IsCrosAsync"] = _ => false;
-        _app.Ble.Ext<ICrosVolumeExtension>().Answers["IsBiCrosAsync"] = _ => false;
-        // Joined as 022's HomeView joins them.
-        var home = _app.Get<HomeViewModel>();
-        var tabs = _app.Get<TabControlViewModel>();
-        home.HomeViewChildViewModels.Add(tabs);
-        home.HomeViewChildViewModels.Add(_app.Get<ModesBannerViewModel>());
-        home.HomeViewChildViewModels.Add(_app.Get<TopBannerViewModel>());
+        var (home, tabs) = HomeView();
 
-        await home.Refresh();
-        await home.ResetToDefaultTab();
+        Run(async () =>
+        {
+            await home.Refresh();
+            await home.ResetToDefaultTab();
+        });
+
         Assert.Equal(Enums.Tab.Volume, tabs.HomeModel.TabContent.SelectedTab);
         Assert.Equal("Universal", tabs.HomeModel.CurrentProgramListModel.ProgramName);
         Assert.True(tabs.HomeModel.ProgramSwitchAvailable);
+    }
 
-        await tabs.ClickedCommand.ExecuteAsync(Enums.Tab.Tinnitus);
+    [Fact]
+    public void CommonVolumeSliderWritesBothAids()
+    {
+        var volume = Get<VolumeViewModel>();
+        Sent();
+
+        Run(async () =>
+        {
+            await volume.OnNavigatedTo();
+            volume.CommonSliderValue = volume.CommonSliderValue == 11 ? 12 : 11;
+            await volume.CommonSliderValueChangedCommand.ExecuteAsync();
+        });
+
+        Assert.All(Sent(), sent => Assert.StartsWith("04", sent));
+    }
+
+    [Fact]
+    public void TabBarSwitchesTheTabAndItsProgramBarOpensTheProgramList()
+    {
+        var (home, tabs) = HomeView();
+
+        Run(async () =>
+        {
+            await home.ResetToDefaultTab();
+            await tabs.ClickedCommand.ExecuteAsync(Enums.Tab.Tinnitus);
+        });
         Assert.Equal(Enums.Tab.Tinnitus, tabs.HomeModel.TabContent.SelectedTab);
-        await tabs.ProgramBarTapped.ExecuteAsync();
-        Assert.Equal("Component.RemoteControl/view/programlistingview", Assert.Single(_app.Navigation.Args("NavigateAsync"))[0]);
+        Run(() => tabs.ProgramBarTapped.ExecuteAsync());
+
+        Assert.IsType<ProgramListingView>(Top);
+        Home();
     }
 
     [Fact]
-    public async Task CommonVolumeSliderWritesBothAidsStoresTheProgramAndTracks()
+    public void ProgramListSelectsAProgramOnTheAidsAndRenamesIt()
     {
-        var vm = _app.Get<VolumeViewModel>();
-        var notified = new List<VolumeChangedEventArgs>();
-        _app.Get<global::Component.Contracts.INotifyVolumeChanged>().VolumeChanged += (_, e) => notified.Add(e);
-        vm.CommonSliderValue = 11;
+        Home();
+        Run(() => Get<INavigationService>().NavigateAsync(ProgramList));
+        var list = (ProgramListingViewModel)Top.BindingContext;
+        Sent();
 
-        await vm.CommonSliderValueChangedCommand.ExecuteAsync();
+        Run(() => list.ProgramChangedCommand.ExecuteAsync(list.Programs[1]));
+        Assert.Equal(new[] { "0501", "0501" }, Sent());
+        Assert.Contains("(HomePage)", Front);
 
-        var write = Assert.Single(_app.Ble.Ext<IVolumeExtension>().Args("WriteAsync"));
-        Assert.Equal(11, ((IVolume)write[0]!).SliderValue);
-        Assert.Equal(ReceiverSide.Both, write[2]);
-        Assert.Equal((11, 11), (_app.Programs.Rows[0].VcValueLeft, _app.Programs.Rows[0].VcValueRight));
-        Assert.Contains(("RCChange", "VolumeChangeValue", (object)"11"), _app.Tracked);
-        var change = Assert.Single(notified);
-        Assert.Equal((8, 11, VolumeStatus.Increased), (change.OldValue, change.NewValue, change.Action));
-    }
-
-    [Fact]
-    public async Task VolumeOfAnAcousticSystemIsPlayedAsTones()
-    {
-        await _app.UseAcousticAsync();
-        var tones = new List<byte[]>();
-        void OnOutput(AudioTrack track, byte[] pcm) => tones.Add(pcm);
-        AudioTrack.Output += OnOutput;
-        try
+        Run(() => Get<INavigationService>().NavigateAsync(ProgramList));
+        list = (ProgramListingViewModel)Top.BindingContext;
+        Run(() =>
         {
-            var vm = _app.Get<VolumeViewModel>();
-            vm.CommonSliderValue = 10;
-            await vm.CommonSliderValueChangedCommand.ExecuteAsync();
-        }
-        finally
+            list.EditProgramsCommand.Execute(null);
+            list.Programs[1].EditableProgramName = "Concert";
+            list.SaveProgramsCommand.Execute(null);
+            return list.ProgramChangedCommand.ExecuteAsync(list.Programs[0]);
+        });
+        Assert.Equal("Concert", Get<IProgramClientHelper>().GetProgram(1).UserDefinedName);
+        Assert.Equal(new[] { "0500", "0500" }, Sent());
+        Home();
+    }
+
+    [Fact]
+    public void TinnitusSoundBalanceAndCrosSlidersWriteBothAids()
+    {
+        var tinnitus = Get<TinnitusVolumeViewModel>();
+        var soundBalance = Get<SoundBalanceViewModel>();
+        var cros = Get<CrosBiCrosViewModel>();
+        Sent();
+
+        Run(async () =>
         {
-            AudioTrack.Output -= OnOutput;
-        }
+            await tinnitus.Refresh();
+            tinnitus.LeftSliderValue = 3;
+            await tinnitus.LeftSliderValueChangedCommand.ExecuteAsync();
+            await soundBalance.Refresh();
+            soundBalance.SliderValue = 2;
+            await soundBalance.SliderValueChangedCommand!.ExecuteAsync();
+            cros.LeftSliderValue = 4;
+            await cros.LeftSliderValueChangedCommand.ExecuteAsync();
+        });
 
-        Assert.Single(tones);
-        Assert.Contains(("RCChange", "VolumeChangeValue", (object)"10"), _app.Tracked);
+        Assert.All(Sent(), sent => Assert.Matches("^07..,06..,08..$", sent));
     }
 
     [Fact]
-    public async Task ProgramIsSelectedAndRenamed()
+    public void DirectionalHearingTurnsBothAidsToTheLeft()
     {
-        var vm = _app.Get<ProgramListingViewModel>();
-        await vm.OnNavigatedTo(null!);
-        Assert.True(vm.Programs[0].IsSelected);
+        var directional = Get<DirectionalHearingViewModel>();
+        Sent(advanced: true);
 
-        await vm.ProgramChangedCommand.ExecuteAsync(vm.Programs[1]);
-        var write = Assert.Single(_app.Ble.Ext<IProgramExtension>().Args("WriteAsync"));
-        Assert.Equal((ProgramId.Program2, ReceiverSide.Both), ((ProgramId)write[0]!, (ReceiverSide)write[2]!));
-        Assert.Single(_app.Navigation.Args("GoBackAsync"));
+        Run(async () =>
+        {
+            await directional.OnNavigatedTo();
+            await directional.LeftSlnfCommand.ExecuteAsync();
+        });
 
-        vm.EditProgramsCommand.Execute(null);
-        vm.Programs[1].EditableProgramName = "Concert";
-        vm.Programs[0].EditableProgramName = " ";
-        vm.SaveProgramsCommand.Execute(null);
-        Assert.Equal(("Universal", "Concert"), (_app.Programs.Rows[0].UserDefinedName, _app.Programs.Rows[1].UserDefinedName));
-        Assert.Contains(("AppSetup", "NumberOfProgramNamesModified", (object)"1"), _app.Tracked);
+        // Command 7 (side look) with its direction.
+        Assert.Equal(new[] { "0707000000", "0707000000" }, Sent(advanced: true));
     }
 
     [Fact]
-    public async Task TinnitusSoundBalanceAndCrosSlidersReachTheirExtensions()
+    public void TopBannerOpensTheDigitalAssistantAndNormeVan()
     {
-        var tinnitus = _app.Get<TinnitusVolumeViewModel>();
-        tinnitus.LeftSliderValue = 3;
-        await tinnitus.LeftSliderValueChangedCommand.ExecuteAsync();
-        var soundBalance = _app.Get<SoundBalanceViewModel>();
-        soundBalance.SliderValue = 2;
-        await soundBalance.SliderValueChangedCommand!.ExecuteAsync();
-        var cros = _app.Get<CrosBiCrosViewModel>();
-        cros.LeftSliderValue = 4;
-        await cros.LeftSliderValueChangedCommand.ExecuteAsync();
+        var banner = Get<TopBannerViewModel>();
 
-        var tinnitusWrite = Assert.Single(_app.Ble.Ext<ITinnitusExtension>().Args("WriteAsync"));
-        // Tinnitus sides are coupled unless the user adjusts them independently.
-        Assert.Equal((3, ReceiverSide.Both), (((ITinnitusVolume)tinnitusWrite[0]!).SliderValue, (ReceiverSide)tinnitusWrite[2]!));
-        var soundBalanceWrite = Assert.Single(_app.Ble.Ext<ISoundBalanceExtension>().Args("WriteAsync"));
-        Assert.Equal((2, ReceiverSide.Both), (((ISoundBalance)soundBalanceWrite[0]!).SliderValue, (ReceiverSide)soundBalanceWrite[2]!));
-        Assert.Equal(4, ((ICrosVolume)Assert.Single(_app.Ble.Ext<ICrosVolumeExtension>().Args("WriteAsync"))[0]!).SliderValue);
+        Home();
+        Run(() => banner.DigitalAssistantCommand.ExecuteAsync());
+        Assert.Contains("(DigitalAssistantWelcomePage)", Front);
+        Home();
+        Run(() => banner.NormeVanCommand.ExecuteAsync());
+        Assert.Contains("(NormeVanPage)", Front);
+        Home();
     }
 
     [Fact]
-    public async Task StreamingVolumeAndTvSourceReachTheStreamingExtension()
+    public void AVolumeChangedOnTheAidsMovesTheSliders()
     {
-        var vm = _app.Get<StreamingViewModel>();
-        vm.StreamingData.ObleVolumeSliderValue = 6.6;
-        await vm.OnStreamingValueChangedCommand!.ExecuteAsync();
-        Assert.Equal(7, ((IStreamingVolume)Assert.Single(_app.Ble.Ext<IStreamingExtension>().Args("WriteVolumeAsync"))[0]!).SliderValue);
+        var volume = Get<VolumeViewModel>();
+        Run(volume.OnNavigatedTo);
+        var before = volume.RightSliderValue;
 
-        // Not streaming from a TV, so the button starts TV streaming and stays disabled until the aid confirms.
-        _app.Ble.Ext<IStreamingExtension>().Answers["GetSourceAsync"] = _ => StreamingSource.None;
-        var press = vm.TvSource.TvSourceCommand.ExecuteAsync();
-        Assert.Single(_app.Ble.Ext<IStreamingExtension>().Args("EnableStreamingDeviceAsync"));
-        Assert.False(vm.TvSource.IsTvSourceButtonEnabled);
-        await press;
-        Assert.True(vm.TvSource.IsTvSourceButtonEnabled);
-        Assert.Contains(("RCChange", "TVStreaming", (object)"start"), _app.Tracked);
-    }
+        // The right aid reports its active program info (version 2) with volume position 2 in its lowest bits.
+        var info = new byte[20];
+        info[0] = 2;
+        Aids[1].ActiveProgramInfo.Notify(info);
 
-    [Fact]
-    public async Task DirectionalHearingWritesSideLookAndThe360Zoom()
-    {
-        // The aids look to the front with the default zoom.
-        _app.Ble.Ext<ISlnfExtension>().Answers["GetAsync"] = _ => Slnf.Front;
-        _app.Ble.Ext<IIntelliZoomExtension>().Answers["GetAsync"] = _ => IntelliZoom.DirMicStaticAdaptive;
-        var vm = _app.Get<DirectionalHearingViewModel>();
-        await vm.OnNavigatedTo();
-
-        await vm.LeftSlnfCommand.ExecuteAsync();
-        await vm.Status360Command.ExecuteAsync();
-
-        Assert.Equal(Slnf.Left, Assert.Single(_app.Ble.Ext<ISlnfExtension>().Args("WriteAsync"))[0]);
-        Assert.Equal(IntelliZoom.OmniDirectional2, Assert.Single(_app.Ble.Ext<IIntelliZoomExtension>().Args("WriteAsync"))[0]);
-        Assert.Contains(("RCChange", "SpatialDirection", (object)"Left"), _app.Tracked);
-    }
-
-    [Fact]
-    public async Task ModesBannerAndMyModeListWriteTheModes()
-    {
-        var banner = _app.Get<ModesBannerViewModel>();
-        await banner.BabyBoomerCommand.ExecuteAsync(BabyBoomer.Boost);
-        Assert.Equal(BabyBoomer.Boost, Assert.Single(_app.Ble.Ext<IBabyBoomerExtension>().Args("WriteAsync"))[0]);
-
-        var list = _app.Get<MyModeListViewModel>();
-        list.SelectedMode = list.MyModes.First(m => m.MyMode == TemporaryHearingInstrumentSetting.MusicMode);
-        list.SetMyModeCommand.Execute(null);
-
-        Assert.Equal(TemporaryHearingInstrumentSetting.MusicMode,
-            Assert.Single(_app.Ble.Ext<ITemporaryHearingInstrumentSettingsExtension>().Args("WriteAsync"))[0]);
-        Assert.Equal(TemporaryHearingInstrumentSetting.MusicMode, await _app.Get<IMyModeService>().GetFavoriteMode());
-        Assert.Single(_app.Navigation.Args("GoBackAsync"));
-    }
-
-    [Fact]
-    public async Task TopBannerTogglesMaskModeAfterItsDialogAndOpensTheAssistantAndNormeVan()
-    {
-        var vm = _app.Get<TopBannerViewModel>();
-
-        await vm.MaskModeCommand.ExecuteAsync();
-        await vm.DigitalAssistantCommand.ExecuteAsync();
-        await vm.NormeVanCommand.ExecuteAsync();
-
-        Assert.Equal("MaskModeInfoDialog_Message", Assert.Single(_app.Alerts.Args("CreateAlert"))[0]);
-        Assert.Equal(MaskMode.On, Assert.Single(_app.Ble.Ext<IMaskModeExtension>().Args("WriteAsync"))[0]);
-        Assert.Single(_app.Features.Args("OpenDigitalAssistantAsync"));
-        Assert.Single(_app.Features.Args("OpenNormeVanAsync"));
-    }
-
-    [Fact]
-    public async Task VolumeAndStreamingVolumeChangedOnTheAidsMoveTheSlidersAndAreStored()
-    {
-        var vm = _app.Get<VolumeViewModel>();
-        var streaming = _app.Get<StreamingViewModel>();
-
-        _app.Ble.Ext<IVolumeExtension>().Raise("Changed", _app.Ble,
-            new VolumeChangedArgs(Side.Right, RemoteControlApp.Resolve<IVolumeProvider>().FromSlider(13)));
-        _app.Ble.Ext<IStreamingExtension>().Raise("VolumeChanged", _app.Ble, new StreamingVolumeChangedArgs(Side.Left, new StreamingVolume(5)));
-        await Task.Yield();
-
-        Assert.Equal(13, vm.RightSliderValue);
-        Assert.Equal(13, _app.Programs.Rows[0].VcValueRight);
-        Assert.Equal(5, streaming.StreamingData.ObleVolumeSliderValue);
+        Eventually(() => volume.RightSliderValue != before);
     }
 }

@@ -1,0 +1,91 @@
+using DRALADEX.Core.Services.PairingManager;
+using DRALADEX.Core.Services.ProgramManager;
+using RENBEVIA.Foundation.Bluetooth.Abstractions;
+using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using RENBEVIA.Plugin.BLE;
+using static StartedApp;
+
+namespace Component.RemoteControl.Tests;
+
+/// <summary>
+/// The started app at home, paired through its own pairing with a pair of stand-in aids that carry a program
+/// configuration (the phone's own pair has none, so the aids would refuse every control): two selectable programs,
+/// Universal with volume, sound balance and tinnitus control, and Music with volume; 360° zoom and side look on.
+/// </summary>
+internal static class RemoteControl
+{
+    private static readonly Lazy<HearingAid[]> Paired = new(() =>
+    {
+        var configuration = new byte[75];
+        configuration[0] = 7;
+        configuration[10] = 0x1C;
+        new byte[] { 0x13, 0x63, 0x00, 0x03, 0x81, 0x01 }.CopyTo(configuration, 18);
+        var aids = HearingAid.Pair(configuration);
+        foreach (var aid in aids)
+            aid.ComeIntoReach();
+        var pairing = Get<IPairingFacade>();
+        var found = new TaskCompletionSource<IDiscoveryResult>(TaskCreationOptions.RunContinuationsAsynchronously);
+        using var scan = new CancellationTokenSource(TimeSpan.FromSeconds(60));
+        var running = pairing.DiscoverAsync(r =>
+        {
+            if (r.IsComplete && r.HearingSystem.DiscoveryInformation().GetGuid(Side.Left) == aids[0].Radio.Id)
+                found.TrySetResult(r);
+        }, scan.Token);
+        Assert.True(pairing.PairAsync(found.Task.WaitAsync(scan.Token).GetAwaiter().GetResult(), scan.Token).GetAwaiter().GetResult());
+        scan.Cancel();
+        running.GetAwaiter().GetResult();
+        // The program table, read from the aids as the program selector of the setup reads it.
+        Get<IProgramFacade>().ReadProgramsAsync(default).GetAwaiter().GetResult();
+        return aids;
+    });
+
+    public static HearingAid[] Aids => Paired.Value;
+
+    /// <summary>Runs UI work on the app's main thread and waits (a minute at most) until it is done and the UI is idle.</summary>
+    public static void Run(Func<Task> work)
+    {
+        _ = Aids;
+        var done = new TaskCompletionSource(TaskCreationOptions.RunContinuationsAsynchronously);
+        App.Looper.Dispatch(async () =>
+        {
+            try { await work(); done.SetResult(); }
+            catch (Exception exception) { done.SetException(exception); }
+        });
+        done.Task.WaitAsync(TimeSpan.FromSeconds(60)).GetAwaiter().GetResult();
+        App.Run("show");
+    }
+
+    /// <summary>Waits (half a minute at most) until the condition holds.</summary>
+    public static void Eventually(Func<bool> condition)
+    {
+        for (var end = DateTime.UtcNow.AddSeconds(30); !condition() && DateTime.UtcNow < end;)
+            Thread.Sleep(20);
+        Assert.True(condition());
+    }
+
+    /// <summary>The page in front, read on the main thread.</summary>
+    public static Page Top
+    {
+        get
+        {
+            Page page = null!;
+            App.Looper.Invoke(() => page = App.Screen.CurrentPage);
+            return page;
+        }
+    }
+
+    /// <summary>
+    /// What the aids were sent since the last call, per aid: on their basic control, or on the characteristic that
+    /// 058 takes for the advanced control command (the one that also asks for the configuration).
+    /// </summary>
+    public static string[] Sent(bool advanced = false)
+    {
+        var written = Aids.Select(aid => advanced
+            ? aid.Radio.Services.SelectMany(s => s.Characteristics).Single(c => c.Id == Guid.Parse("00000000-0000-4000-8000-000000010007")).Written
+            : aid.BasicControl.Written).ToArray();
+        var sent = written.Select(w => string.Join(",", w.Select(Convert.ToHexString))).ToArray();
+        foreach (var list in written)
+            list.Clear();
+        return sent;
+    }
+}
