@@ -63,6 +63,7 @@ public class JobTests
 
         Run(async () =>
         {
+            await home.Refresh();
             await home.ResetToDefaultTab();
             await tabs.ClickedCommand.ExecuteAsync(Enums.Tab.Tinnitus);
         });
@@ -139,6 +140,17 @@ public class JobTests
     }
 
     [Fact]
+    public void ModesBannerOpensTheMyModeList()
+    {
+        Home();
+
+        Run(() => Get<ModesBannerViewModel>().OpenMyModeCommand.ExecuteAsync());
+
+        Assert.IsType<MyModeListViewModel>(Assert.IsType<MyModeListView>(Top).BindingContext);
+        Home();
+    }
+
+    [Fact]
     public void TopBannerOpensTheDigitalAssistantAndNormeVan()
     {
         var banner = Get<TopBannerViewModel>();
@@ -157,13 +169,15 @@ public class JobTests
     {
         var volume = Get<VolumeViewModel>();
         Run(volume.OnNavigatedTo);
-        var before = volume.RightSliderValue;
 
-        // The right aid reports its active program info (version 2) with volume position 2 in its lowest bits.
-        var info = new byte[20];
-        info[0] = 2;
-        Aids[1].ActiveProgramInfo.Notify(info);
-
-        Eventually(() => volume.RightSliderValue != before);
+        // The right aid reports its active program info (version 2) with the volume position in its lowest bits:
+        // position 0 is slider 16, position 2 slider 13; one of the two is a change whatever the aid had.
+        foreach (var (position, slider) in new[] { (0, 16), (2, 13) })
+        {
+            var info = new byte[20];
+            info[0] = (byte)position;
+            Aids[1].ActiveProgramInfo.Notify(info);
+            Eventually(() => volume.RightSliderValue == slider);
+        }
     }
 }

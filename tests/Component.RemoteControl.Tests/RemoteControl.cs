@@ -16,6 +16,8 @@ internal static class RemoteControl
 {
     private static readonly Lazy<HearingAid[]> Paired = new(() =>
     {
+        // The app first pairs the phone's own aids, so these are not yet in reach during its setup.
+        _ = App;
         var configuration = new byte[75];
         configuration[0] = 7;
         configuration[10] = 0x1C;
@@ -23,17 +25,18 @@ internal static class RemoteControl
         var aids = HearingAid.Pair(configuration);
         foreach (var aid in aids)
             aid.ComeIntoReach();
-        var pairing = Get<IPairingFacade>();
-        var found = new TaskCompletionSource<IDiscoveryResult>(TaskCreationOptions.RunContinuationsAsynchronously);
+        // The discovery's result moves on to the next system it hears, so the system is taken as it is offered.
+        var found = new TaskCompletionSource<IHearingSystem>(TaskCreationOptions.RunContinuationsAsynchronously);
         using var scan = new CancellationTokenSource(TimeSpan.FromSeconds(60));
-        var running = pairing.DiscoverAsync(r =>
+        var running = Get<IPairingFacade>().DiscoverAsync(r =>
         {
             if (r.IsComplete && r.HearingSystem.DiscoveryInformation().GetGuid(Side.Left) == aids[0].Radio.Id)
-                found.TrySetResult(r);
+                found.TrySetResult(r.HearingSystem);
         }, scan.Token);
-        Assert.True(pairing.PairAsync(found.Task.WaitAsync(scan.Token).GetAwaiter().GetResult(), scan.Token).GetAwaiter().GetResult());
+        var hearingSystem = found.Task.WaitAsync(scan.Token).GetAwaiter().GetResult();
         scan.Cancel();
         running.GetAwaiter().GetResult();
+        Assert.True(Get<IDraladexPairingService>().PairAsync(hearingSystem, default).GetAwaiter().GetResult());
         // The program table, read from the aids as the program selector of the setup reads it.
         Get<IProgramFacade>().ReadProgramsAsync(default).GetAwaiter().GetResult();
         return aids;
