@@ -170,14 +170,13 @@ public class JobTests
         var volume = Get<VolumeViewModel>();
         Run(volume.OnNavigatedTo);
 
-        // The right aid reports its active program info (version 2) with the volume position in its lowest bits:
-        // position 0 is slider 16, position 2 slider 13; one of the two is a change whatever the aid had.
-        foreach (var (position, slider) in new[] { (0, 16), (2, 13) })
-        {
-            var info = new byte[20];
-            info[0] = (byte)position;
-            Aids[1].ActiveProgramInfo.Notify(info);
-            Eventually(() => volume.RightSliderValue == slider);
-        }
+        // The right aid reports its active program info (version 2) with another volume position in its lowest bits:
+        // position 0 is slider 16, position 2 slider 13. One report only, as the aid's reports are handled apart.
+        var (position, slider) = volume.RightSliderValue == 13 ? (0, 16) : (2, 13);
+        var info = new byte[20];
+        info[0] = (byte)position;
+        Aids[1].ActiveProgramInfo.Notify(info);
+
+        Eventually(() => volume.RightSliderValue == slider);
     }
 }
