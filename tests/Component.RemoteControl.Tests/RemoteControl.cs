@@ -9,8 +9,8 @@ namespace Component.RemoteControl.Tests;
 
 /// <summary>
 /// The started app at home, paired through its own pairing with a pair of stand-in aids that carry a program
-/// configuration (the phone's own pair has none, so the aids would refuse every control): two selectable programs,
-/// Universal with volume, sound balance and tinnitus control, and Music with volume; 360° zoom and side look on.
+/// configuration (checksum 7; the phone's own pair has none, so the aids refuse every control): two selectable programs,
+/// Universal with volume, sound balance, tinnitus and CROS, and Music with volume; 360° zoom and side look on.
 /// </summary>
 internal static class RemoteControl
 {
