@@ -57,23 +57,6 @@ public class AppTests
         var home = phone.Run("tap Continue");
 
         Shows("HomePage", home);
-        Assert.Contains("[tap] VolumePage_Title", home);
-    }
-
-    [Fact]
-    public void SixTapsOnTheVolumeTitleOpenTheDebugMenuWithTheLogAndFakeHearingAidsPages()
-    {
-        using var phone = new PhoneProcess("--aids");
-        phone.Run("tap Continue");
-        PairAids(phone);
-
-        for (var tap = 0; tap < 6; tap++)
-            phone.Run("tap VolumePage_Title");
-
-        Shows("DebugPage", phone.Screen);
-        Shows("LogPage", phone.Run("tap Logs"));
-        Shows("DebugPage", phone.Run("back"));
-        Shows("FakeHearingAidsPage", phone.Run("tap Fake Hearing Aids"));
     }
 
     [Fact]

@@ -25,15 +25,9 @@ namespace DRALADEX.Core.ViewModels.Home
         /// </summary>
         public IHomeViewAware HomeViewAware { get; set; }
 
-        /// <summary>
-        /// Opening the home page shows the remote control's default tab.
-        /// </summary>
-        public async Task OnNavigatedTo(INavigationParameters parameters)
+        public Task OnNavigatedTo(INavigationParameters parameters)
         {
-            if (HomeViewAware == null)
-                return;
-            await HomeViewAware.NavigatedTo();
-            await HomeViewAware.ResetToDefaultTab();
+            return HomeViewAware?.NavigatedTo() ?? Task.CompletedTask;
         }
 
         public Task StartForegroundService()
