@@ -98,7 +98,11 @@ public sealed class PhoneApp
             case "notifications":
                 break;
             case "open":
-                Looper.Invoke(() => Notifications.ElementAt(int.Parse(rest) - 1).Value.ContentIntent.Send());
+                // A tap on the notification, or on one of its buttons by its text (a call's full-screen notification opens its screen).
+                var open = rest.Split(' ', 2);
+                var notification = Notifications.ElementAt(int.Parse(open[0]) - 1).Value;
+                var intent = open.Length > 1 ? notification.Actions.First(action => action.Title == open[1]).ActionIntent : notification.ContentIntent ?? notification.FullScreenIntent;
+                Looper.Invoke(() => intent.Send());
                 break;
             default:
                 throw new ArgumentException($"Unknown command \"{command}\".");
@@ -145,7 +149,7 @@ public sealed class PhoneApp
     }
 
     public string ShowNotifications()
-        => string.Concat(Notifications.Values.Select((notification, index) => $"  [notification {index + 1}] {notification.Title}: {notification.Text}{Environment.NewLine}"));
+        => string.Concat(Notifications.Values.Select((notification, index) => $"  [notification {index + 1}] {notification.Title}: {notification.Text}{string.Concat(notification.Actions.Select(action => $" [{action.Title}]"))}{Environment.NewLine}"));
 
     private void Settle() => Looper.WaitUntilIdle(TimeSpan.FromMilliseconds(300), TimeSpan.FromSeconds(10));
 }

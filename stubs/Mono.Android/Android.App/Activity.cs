@@ -1,7 +1,7 @@
 // Stand-in for Android.App.Activity's lifecycle (Android host API): whoever starts an activity (StartActivity, or the
 // start program standing in for the launcher) runs it through create, start and resume; the application's lifecycle
-// callbacks hear each step, as on a phone. A single-task or single-top activity that is already running gets the new
-// intent instead of a second instance.
+// callbacks hear each step, as on a phone; a finished activity is then paused, stopped and destroyed. A single-task or
+// single-top activity that is already running gets the new intent instead of a second instance.
 using Android.Content;
 using Android.OS;
 
@@ -24,11 +24,29 @@ namespace Android.App
         public Android.Views.IWindowManager WindowManager { get; } = new Android.Views.WindowManager();
 
         private bool _finished;
+        private bool _started;
 
+        /// <summary>The phone takes a finished activity down after the step in hand: paused and stopped if it was shown, then destroyed.</summary>
         public void Finish()
         {
+            if (_finished) return;
             _finished = true;
             lock (Running) Running.Remove(this);
+            var shown = _started;
+            void TearDown()
+            {
+                if (shown)
+                {
+                    PerformPause();
+                    PerformStop();
+                }
+                OnDestroy();
+                Dispatch(c => c.OnActivityDestroyed(this));
+            }
+            if (SynchronizationContext.Current is { } main)
+                main.Post(_ => TearDown(), null);
+            else
+                TearDown();
         }
 
         protected virtual void OnNewIntent(Intent intent)
@@ -52,6 +70,7 @@ namespace Android.App
 
         public void PerformStart()
         {
+            _started = true;
             OnStart();
             Dispatch(c => c.OnActivityStarted(this));
         }
@@ -72,13 +91,6 @@ namespace Android.App
         {
             OnStop();
             Dispatch(c => c.OnActivityStopped(this));
-        }
-
-        public void PerformDestroy()
-        {
-            Finish();
-            OnDestroy();
-            Dispatch(c => c.OnActivityDestroyed(this));
         }
 
         public void PerformNewIntent(Intent intent) => OnNewIntent(intent);
