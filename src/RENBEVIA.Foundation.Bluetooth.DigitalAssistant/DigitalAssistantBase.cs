@@ -1,3 +1,4 @@
+using RENBEVIA.Foundation.Bluetooth.Abstractions;
 using RENBEVIA.Foundation.Locator.Basic;
 
 namespace RENBEVIA.Foundation.Bluetooth.DigitalAssistant;
@@ -7,11 +8,8 @@ namespace RENBEVIA.Foundation.Bluetooth.DigitalAssistant;
 /// </summary>
 public static class DigitalAssistantBase
 {
-    /// <summary>
-    /// No FAPI module for the assistant is in the tree, so there is no extension factory to register: the hearing
-    /// systems report the assistant as not supported.
-    /// </summary>
     public static void Init(IBasicServiceCollection serviceCollection)
     {
+        serviceCollection.RegisterSingleton<IExtensionFactory<IDigitalAssistantExtension>, DigitalAssistantExtensionFactory>();
     }
 }

@@ -1,6 +1,7 @@
 // Stand-in for a hearing aid's FAPI end (the aid's side of a FAPI session over its request and response
 // characteristics): it joins the request packages into a message, answers the session query with its transaction
-// counter and services, and answers a request frame from its parameter values, storing what is written.
+// counter and services, and answers a request frame from its parameter values, storing what is written and doing the
+// commands it knows.
 namespace RENBEVIA.Plugin.BLE;
 
 /// <summary>One read, write or command of a request frame that reached the aid.</summary>
@@ -30,6 +31,9 @@ public sealed class FapiEnd
 
     /// <summary>The error code the aid answers for a parameter or command instead of doing it.</summary>
     public Dictionary<(uint Service, uint Parameter, int Type), byte> Errors { get; } = new();
+
+    /// <summary>What the aid does on a command of a service, given its arguments.</summary>
+    public Dictionary<(uint Service, uint Command), Action<byte[]>> Commands { get; } = new();
 
     /// <summary>Every request frame received, oldest first.</summary>
     public List<byte[]> Frames { get; } = new();
@@ -101,6 +105,8 @@ public sealed class FapiEnd
             var error = Errors.GetValueOrDefault(key);
             if (error == 0 && operation == Write)
                 Values[key] = values;
+            if (error == 0 && operation == Command)
+                Commands.GetValueOrDefault((key.Item1, key.Item2))?.Invoke(payload);
             // A read is answered with the value, a write with the value the aid took.
             var read = error == 0 && operation != Command ? Values.GetValueOrDefault(key, []) : [];
             answer.Add(error);

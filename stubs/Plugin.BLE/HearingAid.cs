@@ -14,6 +14,9 @@ namespace RENBEVIA.Plugin.BLE;
 public sealed class HearingAid
 {
     private const string Letters = "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZ ";
+    // The assistant's FAPI service and the parameter types of its inputs and outputs.
+    private const uint Assistant = 62;
+    private const int Input = 0, Output = 2;
     private static int _count, _pairs;
 
     public HearingAid(bool left = false, int? binauralId = null, byte[] configuration = null)
@@ -38,6 +41,17 @@ public sealed class HearingAid
         FapiRequest = fapi.AddCharacteristic(Guid.Parse("c8f723da-21b2-45b8-87f8-bd49a13eff49"), CharacteristicPropertyType.Write);
         FapiResponse = fapi.AddCharacteristic(Guid.Parse("c8f7690c-21b2-45b8-87f8-bd49a13eff49"), CharacteristicPropertyType.Notify);
         Fapi = new FapiEnd(FapiRequest, FapiResponse);
+        // Its assistant: available and enabled, with the id its pair shares, company code 7 and nothing streamed; its user
+        // settings as fitted, which the reset command restores.
+        AssistantId = new Guid(id, 0x4441, 0, new byte[8]);
+        Fapi.With(Assistant, 1, 0);
+        foreach (var (parameter, value) in new (uint, uint)[] { (0, 1), (2, 7), (3, 0), (4, 0), (5, 0) })
+            Fapi.Values[(Assistant, parameter, Output)] = [value];
+        Fapi.Values[(Assistant, 1, Output)] = AssistantId.ToByteArray().Select(b => (uint)b).ToArray();
+        Fapi.Values[(Assistant, 0, Input)] = [1];
+        Fapi.Values[(Assistant, 1, Input)] = [0];
+        FitAssistant();
+        Fapi.Commands[(Assistant, 0)] = _ => FitAssistant();
         var programming = Radio.AddService(Guid.Parse("00000000-0000-4000-8000-000000020000"));
         ControlRequest = programming.AddCharacteristic(Guid.Parse("00000000-0000-4000-8000-000000020001"), CharacteristicPropertyType.Write);
         ControlResponse = programming.AddCharacteristic(Guid.Parse("00000000-0000-4000-8000-000000020002"), CharacteristicPropertyType.Notify);
@@ -57,6 +71,7 @@ public sealed class HearingAid
     }
 
     public string Serial { get; }
+    public Guid AssistantId { get; }
     public Device Radio { get; }
     public FapiEnd Fapi { get; }
     public Characteristic BasicControl { get; }
@@ -67,6 +82,15 @@ public sealed class HearingAid
     public Characteristic ControlResponse { get; }
     public Characteristic DataRequest { get; }
     public Characteristic DataResponse { get; }
+
+    /// <summary>The assistant's user settings as fitted: strengths 1, SBSS off, no class-based offsets.</summary>
+    private void FitAssistant()
+    {
+        foreach (var (parameter, value) in new (uint, uint)[] { (2, 1), (3, 1), (4, 0) })
+            Fapi.Values[(Assistant, parameter, Input)] = [value];
+        for (uint offsets = 5; offsets < 17; offsets++)
+            Fapi.Values[(Assistant, offsets, Input)] = new uint[8];
+    }
 
     /// <summary>A left and a right aid of one binaural system.</summary>
     public static HearingAid[] Pair(byte[] configuration = null)

@@ -10,7 +10,6 @@ using Component.DigitalAssistant.Interfaces;
 using Component.DigitalAssistant.MAUI.Views;
 using Component.DigitalAssistant.Models;
 using Component.DigitalAssistant.ViewModel;
-using Microsoft.Maui.Networking;
 using Plugin.LocalNotification;
 
 namespace Component.DigitalAssistant.Tests;
@@ -58,14 +57,14 @@ public class AssistantTests(DaApp app)
     [Fact]
     public async Task AidsWithAnActiveAssistantAreMarkedSupportedAndTheirIdIsSyncedToTelecare()
     {
-        app.Backend.Answer($"POST /api/app/digital-assistant/{DaApp.DaId}", null);
+        app.Backend.Answer($"POST /api/app/digital-assistant/{app.DaId}", null);
         var handler = app.Get<IDigitalAssistantComponentStateHandler>();
 
         await handler.SyncDaGuidToTelecare();
 
         Assert.True(await handler.IsDigitalAssistantSupported());
         Assert.Equal("SIV1:7/24/0", await app.Config.GetConfiguration(ConfigurationKeys.LeftHiTypeUri));
-        Assert.NotEmpty(app.Backend.Received($"POST /api/app/digital-assistant/{DaApp.DaId}"));
+        Assert.NotEmpty(app.Backend.Received($"POST /api/app/digital-assistant/{app.DaId}"));
         Assert.True(await app.Config.GetConfiguration(ConfigurationKeys.IsDaIdSyncedToPatientService));
     }
 
@@ -73,15 +72,15 @@ public class AssistantTests(DaApp app)
     public async Task QueuedInteractionsWaitForTheNetworkAndLeaveTheQueueOnceTheBackendAccepts()
     {
         var queue = app.Get<IInteractionRepository>();
-        app.Network.NetworkAccess = NetworkAccess.None;
+        app.Phone.Network(false);
         await app.Get<ISyncInteractionService>().AddInteraction(PendingChangesType.RevertToHcpSettings);
         Assert.Contains(queue.GetAllInteractions(), i => i.PendingChangeType == PendingChangesType.RevertToHcpSettings);
 
-        app.Backend.Answer($"POST /api/app/digital-assistant/da-modifications/revert-to-original-settings/{DaApp.DaId}", null);
-        app.Network.NetworkAccess = NetworkAccess.Internet;
+        app.Backend.Answer($"POST /api/app/digital-assistant/da-modifications/revert-to-original-settings/{app.DaId}", null);
+        app.Phone.Network(true);
 
         await DaApp.Eventually(() => !queue.GetAllInteractions().Any(i => i.PendingChangeType == PendingChangesType.RevertToHcpSettings));
-        Assert.NotEmpty(app.Backend.Received($"POST /api/app/digital-assistant/da-modifications/revert-to-original-settings/{DaApp.DaId}"));
+        Assert.NotEmpty(app.Backend.Received($"POST /api/app/digital-assistant/da-modifications/revert-to-original-settings/{app.DaId}"));
     }
 
     [Fact]
@@ -91,12 +90,12 @@ public class AssistantTests(DaApp app)
         _ = app.Get<IDigitalAssistantConsentAdapter>();
         var session = app.Get<IChatSessionService>();
         var before = session.GetChatSessionId();
-        app.Backend.Answer($"DELETE /api/app/digital-assistant/remove-data/{DaApp.DaId}", null);
+        app.Backend.Answer($"DELETE /api/app/digital-assistant/remove-data/{app.DaId}", null);
 
         await app.Get<IConsentService>().UpdateConsent(Feature, ConsentStatus.Revoked);
 
         Assert.NotEqual(before, session.GetChatSessionId());
-        await DaApp.Eventually(() => app.Backend.Received($"DELETE /api/app/digital-assistant/remove-data/{DaApp.DaId}").Length > 0);
+        await DaApp.Eventually(() => app.Backend.Received($"DELETE /api/app/digital-assistant/remove-data/{app.DaId}").Length > 0);
     }
 
     [Fact]

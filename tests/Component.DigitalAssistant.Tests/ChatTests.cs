@@ -76,7 +76,7 @@ public class ChatTests(DaApp app)
     {
         // The stand-in aids have no data-logging service, so their fit-packet readout fails.
         await OpenChat(app, Graph(Node("Speech", "Speech", children: MlNode())));
-        app.Aids.Written.Clear();
+        var written = app.Written().Count;
         var requests = app.Backend.Requests.Count;
 
         await Choose(app, "Speech");
@@ -84,7 +84,7 @@ public class ChatTests(DaApp app)
         await DaApp.Eventually(() => app.Chips().LastOrDefault()?.Suggestion == "Retry");
         Assert.Contains(app.Texts().Last(), new[] { "HiNotConnected", "LowBattery" });
         Assert.DoesNotContain(app.Backend.Requests.Skip(requests), r => r.Request.Contains("ml-solution"));
-        Assert.Empty(app.Aids.Written);
+        Assert.Equal(written, app.Written().Count);
     }
 
     [Fact]
@@ -95,7 +95,7 @@ public class ChatTests(DaApp app)
         await app.Config.SetConfiguration(ConfigurationKeys.HaveThereBeenAnyDaChanges, true);
         await app.Config.SetConfiguration(ConfigurationKeys.originalFittingSettings, new Dictionary<string, OriginalFittingSetting>
         {
-            [DaApp.DaId.ToString()] = OriginalFittingSetting.CreateFromActorSettings(new ActorSettings { OwnVoiceStrength = "2" }, "fitting")
+            [app.DaId.ToString()] = OriginalFittingSetting.CreateFromActorSettings(new ActorSettings { OwnVoiceStrength = "2" }, "fitting")
         });
 
         await Menu(app, 0);

@@ -3,14 +3,9 @@ using Component.Contracts;
 using Component.DigitalAssistant.Chat;
 using Component.DigitalAssistant.Chat.ChatElements;
 using Component.Contracts.Models;
-using Component.DigitalAssistant.Models;
 using DryIoc;
-using Microsoft.Maui.Networking;
 using Phone;
-using RENBEVIA.Foundation.Bluetooth.Abstractions;
-using RENBEVIA.Foundation.Bluetooth.DigitalAssistant;
-using RENBEVIA.Foundation.Bluetooth.DigitalAssistant.Abstractions.Models;
-using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using RENBEVIA.Plugin.BLE;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
@@ -18,29 +13,28 @@ namespace Component.DigitalAssistant.Tests;
 
 /// <summary>
 /// The app as the phone starts it, once for all tests: first start, general consent and pairing with the stand-in
-/// aids, through the screens. The phone is online; its network takes the assistant's backend hosts to a backend on
-/// 127.0.0.1. The aids' assistant feature, which has no FAPI module in the tree, is the aids' side below.
+/// aids, through the screens. The phone is online; its network takes the assistant's backend hosts (fixed in
+/// 009's DraladexUseCaseApiConfiguration, no setting) to a backend on 127.0.0.1.
 /// </summary>
 public sealed class DaApp
 {
-    public static readonly Guid DaId = Guid.Parse("3f2504e0-4f89-11d3-9a0c-0305e82c3301");
     public readonly PhoneApp Phone;
     internal readonly LocalBackend Backend = new();
-    public readonly Network Network = new();
-    public readonly AidAssistant Aids = new();
+    /// <summary>The stand-in aids, whose assistant the app reads and writes over FAPI.</summary>
+    public readonly HearingAid[] Aids = HearingAid.Pair();
 
     public DaApp()
     {
         Phone = new PhoneApp(Directory.CreateTempSubdirectory("da-app").FullName);
-        typeof(Connectivity).GetMethod("SetCurrent", BindingFlags.NonPublic | BindingFlags.Static)!.Invoke(null, [Network]);
+        Phone.Network(true);
         // The phone was used with these aids before: the assistant's usage check runs every second instead of once a
         // day (its setting), and the aids were found ready for the assistant.
         var settings = new Component.Core.MAUI.Services.ConfigurationService();
         settings.SetConfiguration(ConfigurationKeys.DigitalAssistantUsageEvaluationInterval, TimeSpan.FromSeconds(1)).Wait();
         settings.SetConfiguration(ConfigurationKeys.ConnectedHiReadyForDigitalAssistant, true).Wait();
-        Phone.AddAids();
+        foreach (var aid in Aids)
+            aid.ComeIntoReach();
         Phone.Start();
-        DRALADEX.Maui.App.Container.RegisterInstance<IExtensionFactory<IDigitalAssistantExtension>>(Aids);
         // Its history: the assistant was enabled 300 days ago and used once since, 200 days ago.
         var usage = Get<IInternalDataCollection>();
         usage.NotifyEvent(new InternalDataCollectionEvent { EventType = "DigitalAssistant_Enabled", TimeStampUtc = DateTime.UtcNow.AddDays(-300) });
@@ -53,6 +47,12 @@ public sealed class DaApp
         // The consent component's backend setting points at this machine.
         Config.SetConfiguration(Component.Consent.Constant.ConfigurationKeys.BackendUrl, Backend.Url + "/").Wait();
     }
+
+    /// <summary>The id of the aids' assistant (a pair shares it).</summary>
+    public Guid DaId => Aids[0].AssistantId;
+
+    /// <summary>The assistant's settings that reached the aids' FAPI ends as writes (service 62).</summary>
+    public List<FapiEntry> Written() => Aids.SelectMany(aid => aid.Fapi.Entries.ToList()).Where(e => e.Service == 62 && e.Operation == 2).ToList();
 
     public T Get<T>() => DRALADEX.Maui.App.Container.Resolve<T>();
 
@@ -109,49 +109,3 @@ public sealed class DaApp
 
 [CollectionDefinition(nameof(DaApp))]
 public sealed class DaAppCollection : ICollectionFixture<DaApp>;
-
-/// <summary>The phone's network: online unless a test takes it away.</summary>
-public sealed class Network : IConnectivity
-{
-    private NetworkAccess _access = NetworkAccess.Internet;
-    public IEnumerable<ConnectionProfile> ConnectionProfiles => [ConnectionProfile.WiFi];
-    public NetworkAccess NetworkAccess
-    {
-        get => _access;
-        set
-        {
-            _access = value;
-            ConnectivityChanged?.Invoke(this, new ConnectivityChangedEventArgs(value, ConnectionProfiles));
-        }
-    }
-
-    public event EventHandler<ConnectivityChangedEventArgs> ConnectivityChanged;
-}
-
-/// <summary>
-/// The aids' assistant feature (firmware side): active, with an id, reporting its context and taking actor settings.
-/// </summary>
-public sealed class AidAssistant : IDigitalAssistantExtension, IExtensionFactory<IDigitalAssistantExtension>
-{
-    public readonly List<(Side Side, ActorSettings Settings)> Written = new();
-    public string OwnVoiceStrength = "1";
-
-    public IDigitalAssistantExtension GetExtension(IHearingSystem hearingSystem, params object[] arguments) => this;
-    public Task<bool> IsAvailableAsync(Side side, CancellationToken cancellationToken) => Task.FromResult(true);
-    public Task<bool> IsEnabledAsync(Side side, CancellationToken cancellationToken) => Task.FromResult(true);
-    public Task<Guid> GetIdAsync(Side side, CancellationToken cancellationToken) => Task.FromResult(DaApp.DaId);
-    public Task<HiTypeInformation> GetHiTypeAsync(Side side, CancellationToken cancellationToken) => Task.FromResult(new HiTypeInformation { IdentifiedCompanyCode = 7 });
-    public Task<bool> WasChangedAsync(Side side, CancellationToken cancellationToken) => Task.FromResult(true);
-    public Task<bool> ResetUserConfigurableFeatureAsync(Side side, CancellationToken cancellationToken) => Task.FromResult(true);
-    public Task<StreamingStatus> GetStreamingStatusAsync(Side side, CancellationToken cancellationToken) => Task.FromResult(new StreamingStatus());
-
-    public Task<bool> SetActorSettingsAsync(ActorSettings actorSettings, Side side, CancellationToken cancellationToken)
-    {
-        lock (Written) Written.Add((side, actorSettings));
-        OwnVoiceStrength = actorSettings.OwnVoiceStrength ?? OwnVoiceStrength;
-        return Task.FromResult(true);
-    }
-
-    public Task<DigitalAssistantContextInformationDto> GetContextInformationAsync(Side side, int programIndex = 0, CancellationToken cancellationToken = default)
-        => Task.FromResult(new DigitalAssistantContextInformationDto { DigitalAssistantId = DaApp.DaId, OwnVoiceStrength = OwnVoiceStrength, MicMode = "omni" });
-}
