@@ -11,6 +11,7 @@ using Component.DigitalAssistant.MAUI.Views;
 using Component.DigitalAssistant.Models;
 using Component.DigitalAssistant.ViewModel;
 using Plugin.LocalNotification;
+using RENBEVIA.Foundation.Bluetooth.DigitalAssistant;
 
 namespace Component.DigitalAssistant.Tests;
 
@@ -66,6 +67,25 @@ public class AssistantTests(DaApp app)
         Assert.Equal("SIV1:7/24/0", await app.Config.GetConfiguration(ConfigurationKeys.LeftHiTypeUri));
         Assert.NotEmpty(app.Backend.Received($"POST /api/app/digital-assistant/{app.DaId}"));
         Assert.True(await app.Config.GetConfiguration(ConfigurationKeys.IsDaIdSyncedToPatientService));
+    }
+
+    [Fact]
+    public async Task ActorSettingsReachBothAidsAndAreReadBackUntilTheResetRestoresTheirFitting()
+    {
+        var manager = app.Get<IDigitalAssistantManager>();
+        var offsets = new ClassBasedFrequencyOffset { Music = new Dictionary<ClassBasedFrequencyOffsetBands, int> { [ClassBasedFrequencyOffsetBands.Band02] = -4 } };
+
+        Assert.True(await manager.SetDigitalAssistantActorSettingsAsync(new ActorSettings { OwnVoiceStrength = "3", CBFS_GainOffsets = offsets }));
+        Assert.True(await manager.SetDigitalAssistantWasChangedAsync());
+
+        Assert.All(app.Aids, aid => Assert.Equal([3u], aid.Fapi.Values[(62u, 2u, 0)]));
+        var context = (await manager.GetDigitalAssistantContextInformationAsync()).Object;
+        foreach (var side in new[] { context.LeftHearingSystemValue, context.RightHearingSystemValue })
+            Assert.Equal(("3", 0, -4, true), (side.OwnVoiceStrength, side.CbfsGainOffsetsMusic[ClassBasedFrequencyBands.Band01],
+                side.CbfsGainOffsetsMusic[ClassBasedFrequencyBands.Band02], side.DigitalAssistantWasChanged));
+
+        Assert.True(await manager.ResetUserConfigurableFeaturesToDefaultAsync());
+        Assert.All(app.Aids, aid => Assert.Equal([1u], aid.Fapi.Values[(62u, 2u, 0)]));
     }
 
     [Fact]
