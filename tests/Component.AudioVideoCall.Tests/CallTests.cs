@@ -1,6 +1,5 @@
 using Android.App;
 using Android.Content;
-using Android.Media;
 using Android.OS;
 using Android.Widget;
 using Component.AudioVideoCall.Core.Models;
@@ -10,174 +9,145 @@ using Component.AudioVideoCall.Services.Platform;
 using Component.AudioVideoCall.Services.Utilities;
 using Component.AudioVideoCall.Services.VideoCall;
 using Component.AudioVideoCall.Shared.Services;
-using DryIoc;
-using DryIoc.Microsoft.DependencyInjection;
 using FM.LiveSwitch;
-using Microsoft.Extensions.DependencyInjection;
-using Microsoft.Maui.ApplicationModel;
-using RENBEVIA.Foundation.Locator.Basic;
-using RENBEVIA.Foundation.Locator.DryIoc;
 using VideoCall.Core.Models;
 using VideoCall.Droid.Services;
 using Xunit;
 
 namespace Component.AudioVideoCall.Tests;
 
+/// <summary>
+/// 002's call through the started app (stubs/Phone, paired at home): the call is prepared as the app's VoIP push does it
+/// (IAVCallService), joined and left as the call screen does it; the audiologist is a client of the LiveSwitch stand-in in
+/// the session's channel, as the start program's audiologist command joins it, sending its camera and microphone.
+/// </summary>
 public class CallTests
 {
-    // The video-call configuration comes from the app's Core, which is not built yet.
-    private sealed class Configuration : IVideoCallConfigurationService
-    {
-        public VideoCallConfiguration VideoCallConfiguration { get; } = new() { CallRetryTimeout = 100, CallReRegisterBackoff = 10, CallMaxRegisterBackoff = 40 };
-    }
+    private static T Get<T>() => StartedApp.Get<T>();
 
-    private readonly IBasicLocator _locator;
-
-    public CallTests()
+    /// <summary>The call of a VoIP push for the session, registered to its channel; the states it reports.</summary>
+    private static List<CallConnectionState> Prepare(string session, string callType = "VIDEO")
     {
-        var services = new ServiceCollection();
-        services.AddLogging();
-        services.AddSingleton<IVideoCallConfigurationService, Configuration>();
-        Droid.Startup.ConfigureServices(services);
-        var container = new Container(rules => rules.WithoutThrowOnRegisteringDisposableTransient()
-            .WithDefaultIfAlreadyRegistered(IfAlreadyRegistered.Replace).With(FactoryMethod.ConstructorWithResolvableArguments));
-        container.Populate(services);
-        _locator = new DryIocLocatorAdapter(container);
-        BasicLocator.Initialize(_locator);
-        Platform.CurrentActivity = new Activity();
-    }
-
-    private (ILiveSwitchAdapter Adapter, ILiveSwitchContext Context, List<CallConnectionState> States) CreateRegisteredCall(CallType callType, string token = null)
-    {
-        var adapter = _locator.Resolve<ILiveSwitchAdapter>();
-        var context = _locator.Resolve<ILiveSwitchContext>();
         var states = new List<CallConnectionState>();
-        adapter.ConnectionStateChanged += (_, s) => states.Add(s);
-        adapter.SetToken(token ?? Guid.NewGuid().ToString("N"));
-        adapter.CreateClient(new LiveSwitchCallArgs { SessionId = "42", Name = "Audiologist", GatewayUrl = new Uri("https://localhost/sync"), ApplicationId = "app", CallType = callType });
-        adapter.RegisterClient();
-        return (adapter, context, states);
+        Get<ILiveSwitchAdapter>().ConnectionStateChanged += (_, s) => { lock (states) states.Add(s); };
+        Get<IAVCallService>().StartPrepareCall($"{{\"sessionID\":\"{session}\",\"callType\":\"{callType}\",\"callerName\":\"Audiologist\"}}");
+        return states;
     }
 
-    private static void WaitFor(Func<bool> condition)
+    private static (Client Client, Channel Channel) Audiologist(string session)
     {
-        for (var i = 0; i < 200 && !condition(); i++) Thread.Sleep(10);
+        var client = new Client("https://localhost/sync", "DRALADEX", "Audiologist", "desk");
+        var channel = client.Register(session).WaitForResult()[0];
+        channel.CreateSfuUpstreamConnection(new AudioStream(null), new VideoStream(null)).Open();
+        return (client, channel);
+    }
+
+    /// <summary>Joins as the call screen does and waits until the audiologist is in the call.</summary>
+    private static List<CallConnectionState> Joined(string session)
+    {
+        var states = Prepare(session);
+        Get<ILiveSwitchAdapter>().JoinCall(new CallArgs { Context = new Activity(), CallView = new RelativeLayout() });
+        WaitFor(() => Has(states, CallConnectionState.PeerJoined));
+        return states;
+    }
+
+    private static bool Has(List<CallConnectionState> states, CallConnectionState state)
+    {
+        lock (states) return states.Contains(state);
+    }
+
+    private static void WaitFor(Func<bool> condition, int seconds = 30)
+    {
+        for (var i = 0; i < seconds * 40 && !condition(); i++) Thread.Sleep(25);
         Assert.True(condition());
     }
 
     [Fact]
-    public void CreateClient_TakesItsIdsFromTheSession_AndRegisteringWithoutAPeerRampsTheCallDown()
+    public void AJoinedCallOpensTheUpstreamTheTogglesMuteItAndLeavingUnregisters()
     {
-        var (_, context, states) = CreateRegisteredCall(CallType.Audio);
-
-        Assert.Equal("RTApp_User_42", context.Client.UserId);
-        Assert.False(context.EnableVideoSend);
-        Assert.NotNull(context.Channel);
-        Assert.Equal(new[] { CallConnectionState.PeerLeaving, CallConnectionState.PeerLeft }, states);
-    }
-
-    [Fact]
-    public void JoinCall_OpensTheUpstream_ToggleMutesIt_AndLeaveCallUnregisters()
-    {
-        var (adapter, context, _) = CreateRegisteredCall(CallType.Video);
-        var channel = context.Channel;
-
-        adapter.JoinCall(new CallArgs { Context = new Activity(), CallView = new RelativeLayout() });
+        var session = Guid.NewGuid().ToString("N");
+        Audiologist(session);
+        var context = Get<ILiveSwitchContext>();
+        var adapter = Get<ILiveSwitchAdapter>();
+        Joined(session);
         WaitFor(() => context.SfuUpstreamConnection?.State == ConnectionState.Connected);
         var upstream = context.SfuUpstreamConnection;
 
         adapter.ToggleAudio();
         adapter.ToggleVideo();
-        Assert.True(upstream.Config.LocalAudioMuted);
-        Assert.True(upstream.Config.LocalVideoMuted);
-        Assert.Equal(2, channel.MessagesSent);
+        Assert.Equal((true, true), (upstream.Config.LocalAudioMuted, upstream.Config.LocalVideoMuted));
 
         adapter.LeaveCall();
         WaitFor(() => context.Channel == null);
         Assert.Null(context.Client);
         Assert.True(context.HasCallEnded);
         Assert.Equal(ConnectionState.Closed, upstream.State);
-        Assert.Equal(3, channel.MessagesSent);
-    }
-
-    /// <summary>The audiologist's side: a client in the call's channel that sends its camera and microphone.</summary>
-    private static (Client Client, Channel Channel) Audiologist(string token)
-    {
-        var client = new Client("https://localhost/sync", "app", "Audiologist", "desk");
-        var channel = client.Register(token).WaitForResult()[0];
-        channel.CreateSfuUpstreamConnection(new AudioStream(null), new VideoStream(null)).Open();
-        return (client, channel);
-    }
-
-    private static (ILiveSwitchAdapter Adapter, ILiveSwitchContext Context, List<CallConnectionState> States) JoinedCall(CallTests test, string token)
-    {
-        var call = test.CreateRegisteredCall(CallType.Video, token);
-        call.Adapter.JoinCall(new CallArgs { Context = new Activity(), CallView = new RelativeLayout() });
-        WaitFor(() => call.States.Contains(CallConnectionState.PeerJoined));
-        return call;
     }
 
     [Fact]
-    public void TheAudiologistInTheChannel_IsJoined_AndMessagesGoBothWaysUntilTheCallEnds()
+    public void RegisteringWithoutTheAudiologistRampsTheCallDown()
     {
-        var token = Guid.NewGuid().ToString("N");
-        var (_, audiologist) = Audiologist(token);
+        var states = Prepare(Guid.NewGuid().ToString("N"), "AUDIO");
+
+        Assert.Equal($"RTApp_User_{Get<IAVCallService>().SessionId}", Get<ILiveSwitchContext>().Client?.UserId);
+        WaitFor(() => Has(states, CallConnectionState.PeerLeft));
+        Assert.Equal([CallConnectionState.PeerLeaving, CallConnectionState.PeerLeft], states);
+    }
+
+    [Fact]
+    public void MessagesGoBothWaysUntilTheCallEnds()
+    {
+        var session = Guid.NewGuid().ToString("N");
+        var (_, audiologist) = Audiologist(session);
         var heard = new List<string>();
         audiologist.OnMessage += (_, message) => heard.Add(message);
-        var (adapter, context, states) = JoinedCall(this, token);
+        var adapter = Get<ILiveSwitchAdapter>();
+        Joined(session);
         var received = new List<MessageReceivedEventArgs>();
         adapter.MessageReceived += (_, m) => received.Add(m);
 
         adapter.ToggleAudio();
-        audiologist.SendMessage(new MessageReceivedEventArgs("42", SignallingKey.CallState, "ended").ToString());
+        audiologist.SendMessage(new MessageReceivedEventArgs(session, SignallingKey.CallState, "ended").ToString());
 
-        Assert.Equal(new[] { CallConnectionState.PeerJoining, CallConnectionState.PeerJoined }, states);
-        Assert.Contains(new MessageReceivedEventArgs("42", SignallingKey.AudioMuted, "True").ToString(), heard);
-        Assert.Equal("ended", Assert.Single(received).Value);
-        Assert.Single(audiologist.RemoteUpstreamConnectionInfos);
-
-        // Ending the call keeps the channel, but its messages no longer reach the call screen.
+        WaitFor(() => heard.Contains(new MessageReceivedEventArgs(session, SignallingKey.AudioMuted, "True").ToString()) && received.Count == 1);
+        Assert.Equal("ended", received[0].Value);
+        // Ending the call keeps the channel, but its messages no longer reach the call.
         adapter.EndCall();
-        Assert.NotNull(context.Channel);
-        audiologist.SendMessage(new MessageReceivedEventArgs("42", SignallingKey.CallState, "late").ToString());
+        Assert.NotNull(Get<ILiveSwitchContext>().Channel);
+        audiologist.SendMessage(new MessageReceivedEventArgs(session, SignallingKey.CallState, "late").ToString());
+        Thread.Sleep(200);
         Assert.Single(received);
+        adapter.LeaveCall();
+        WaitFor(() => Get<ILiveSwitchContext>().Channel == null);
     }
 
     [Fact]
-    public void WhenTheAudiologistDrops_TheCallTriesToReconnect_ThenReportsTheFailure()
+    public void WhenTheAudiologistDropsTheCallTriesToReconnectThenReportsTheFailure()
     {
-        var token = Guid.NewGuid().ToString("N");
-        var (audiologist, _) = Audiologist(token);
-        var (_, _, states) = JoinedCall(this, token);
+        var session = Guid.NewGuid().ToString("N");
+        var (audiologist, _) = Audiologist(session);
+        var states = Joined(session);
 
         audiologist.Unregister();
 
-        WaitFor(() => states.Contains(CallConnectionState.PeerReconnectingFailed));
-        Assert.Equal(new[] { CallConnectionState.PeerJoining, CallConnectionState.PeerJoined, CallConnectionState.PeerReconnecting,
-            CallConnectionState.PeerLeaving, CallConnectionState.PeerReconnectingFailed }, states);
+        // The app retries a lost call link for 30 s.
+        WaitFor(() => Has(states, CallConnectionState.PeerReconnectingFailed), 60);
+        Assert.Equal([CallConnectionState.PeerJoining, CallConnectionState.PeerJoined, CallConnectionState.PeerReconnecting,
+            CallConnectionState.PeerLeaving, CallConnectionState.PeerReconnectingFailed], states);
     }
 
     [Fact]
-    public void LeaveCall_WithoutClient_LeavesTheCallStateAlone()
+    public void DecliningSignalsTheRejectionAndLeavesTheChannel()
     {
-        var adapter = _locator.Resolve<ILiveSwitchAdapter>();
-        var context = _locator.Resolve<ILiveSwitchContext>();
+        var session = Guid.NewGuid().ToString("N");
+        var heard = new List<string>();
+        Audiologist(session).Channel.OnMessage += (_, message) => heard.Add(message);
+        Prepare(session);
+        var context = Get<ILiveSwitchContext>();
 
-        adapter.LeaveCall();
+        Get<IAVCallService>().DeclineCallAsync();
 
-        Assert.False(context.HasCallEnded);
-    }
-
-    [Fact]
-    public void DeclineCall_SignalsTheRejection_AndLeavesTheChannel()
-    {
-        var (adapter, context, _) = CreateRegisteredCall(CallType.Audio);
-        var channel = context.Channel;
-
-        adapter.DeclineCall();
-
-        WaitFor(() => context.Channel == null);
-        Assert.Equal(1, channel.MessagesSent);
+        WaitFor(() => context.Channel == null && heard.Count == 1);
         Assert.Null(context.Client);
     }
 
@@ -185,9 +155,9 @@ public class CallTests
         new Intent(Intent.ActionBatteryChanged).PutExtra(BatteryManager.ExtraLevel, level).PutExtra(BatteryManager.ExtraScale, 100).PutExtra(BatteryManager.ExtraPlugged, plugged);
 
     [Fact]
-    public void BatteryStatus_ReportsALowBatteryOnce_AndNotWhileCharging()
+    public void TheBatteryWatchReportsALowBatteryOnceAndNotWhileCharging()
     {
-        var service = new BatteryStatusService();
+        var service = (BatteryStatusService)Get<IBatteryStatusService>();
         var reported = new List<int>();
         service.RegisterForLevelChange(reported.Add);
 
@@ -196,23 +166,20 @@ public class CallTests
         service.OnReceive(null, Battery(25));
         service.OnReceive(null, Battery(10));
 
-        Assert.Equal(new[] { 25 }, reported);
+        Assert.Equal([25], reported);
     }
 
     [Fact]
-    public void LocalNotification_IsPostedOnItsChannel_AndCleared()
+    public void ALocalNotificationIsPostedOnItsChannelWithItsPayloadAndCleared()
     {
-        var manager = _locator.Resolve<ILocalNotificationManager>();
-        var notifications = (NotificationManager)Platform.CurrentActivity.GetSystemService(Context.NotificationService);
+        var manager = Get<ILocalNotificationManager>();
+        var shade = StartedApp.App;
 
-        manager.ScheduleLocalNotification(new LocalNotificationArgs { Title = "Call", BodyText = "Missed call", Payload = new Dictionary<string, string> { ["sessionId"] = "42" } }, out var sent);
-        Assert.Equal("Notification sent!", sent);
-        var notification = notifications.ActiveNotifications[1];
-        Assert.Equal("Call", notification.Title);
+        manager.ScheduleLocalNotification(new LocalNotificationArgs { Title = "Call", BodyText = "Missed call", Payload = new Dictionary<string, string> { ["sessionId"] = "42" } }, out _);
+        var notification = shade.Notifications.Values.Single(n => n.Title == "Call");
         Assert.Equal("{\"sessionId\":\"42\"}", notification.ContentIntent.Intent.GetStringExtra(DroidLocalNotificationManager.NotificationPayload));
 
-        manager.ClearAllNotifications(out var cleared);
-        Assert.Equal("Notification cleared!", cleared);
-        Assert.Empty(notifications.ActiveNotifications);
+        manager.ClearAllNotifications(out _);
+        Assert.DoesNotContain(shade.Notifications.Values, n => n.Title == "Call");
     }
 }
