@@ -63,7 +63,7 @@ public class CallTests
     }
 
     [Fact]
-    public void AJoinedCallOpensTheUpstreamTheTogglesMuteItAndLeavingUnregisters()
+    public void AJoinedCallOpensTheUpstreamTogglesMuteItAndLeavingUnregisters()
     {
         var session = Guid.NewGuid().ToString("N");
         Audiologist(session);
