@@ -72,8 +72,9 @@ public sealed class FapiEnd
         _message.Clear();
         var body = message[6..];
         var answer = message[5] == 1 ? Session() : Answer(body);
-        // The whole answer goes back in one package: index 0, marked as the last.
-        _response.Notify([0x80, .. message[..5], .. answer]);
+        // The whole answer goes back in one package: index 0, marked as the last; it arrives as the radio delivers a
+        // notification, on another thread than the write's.
+        Task.Run(() => _response.Notify([0x80, .. message[..5], .. answer]));
         return null;
     }
 
