@@ -1,6 +1,6 @@
 // Stand-in for a D13 hearing aid in the phone's surroundings (the device side of the Plugin.BLE stand-in): its
-// advertisement, the GATT services the app talks to, its FAPI end and, when given one, its program configuration; the
-// start program and the tests put such aids within the radio's reach.
+// advertisement, the GATT services the app talks to, its FAPI end with its assistant's state and, when given one, its
+// program configuration; the start program and the tests put such aids within the radio's reach.
 using RENBEVIA.Plugin.BLE.Abstractions;
 using RENBEVIA.Plugin.BLE.Abstractions.Contracts;
 
