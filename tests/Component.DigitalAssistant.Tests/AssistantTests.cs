@@ -10,8 +10,8 @@ using Component.DigitalAssistant.Interfaces;
 using Component.DigitalAssistant.MAUI.Views;
 using Component.DigitalAssistant.Models;
 using Component.DigitalAssistant.ViewModel;
-using Microsoft.Maui.Networking;
 using Plugin.LocalNotification;
+using RENBEVIA.Foundation.Bluetooth.DigitalAssistant;
 
 namespace Component.DigitalAssistant.Tests;
 
@@ -58,30 +58,49 @@ public class AssistantTests(DaApp app)
     [Fact]
     public async Task AidsWithAnActiveAssistantAreMarkedSupportedAndTheirIdIsSyncedToTelecare()
     {
-        app.Backend.Answer($"POST /api/app/digital-assistant/{DaApp.DaId}", null);
+        app.Backend.Answer($"POST /api/app/digital-assistant/{app.DaId}", null);
         var handler = app.Get<IDigitalAssistantComponentStateHandler>();
 
         await handler.SyncDaGuidToTelecare();
 
         Assert.True(await handler.IsDigitalAssistantSupported());
         Assert.Equal("SIV1:7/24/0", await app.Config.GetConfiguration(ConfigurationKeys.LeftHiTypeUri));
-        Assert.NotEmpty(app.Backend.Received($"POST /api/app/digital-assistant/{DaApp.DaId}"));
+        Assert.NotEmpty(app.Backend.Received($"POST /api/app/digital-assistant/{app.DaId}"));
         Assert.True(await app.Config.GetConfiguration(ConfigurationKeys.IsDaIdSyncedToPatientService));
+    }
+
+    [Fact]
+    public async Task ActorSettingsReachBothAidsAndAreReadBackUntilTheResetRestoresTheirFitting()
+    {
+        var manager = app.Get<IDigitalAssistantManager>();
+        var offsets = new ClassBasedFrequencyOffset { Music = new Dictionary<ClassBasedFrequencyOffsetBands, int> { [ClassBasedFrequencyOffsetBands.Band02] = -4 } };
+
+        Assert.True(await manager.SetDigitalAssistantActorSettingsAsync(new ActorSettings { OwnVoiceStrength = "3", CBFS_GainOffsets = offsets }));
+        Assert.True(await manager.SetDigitalAssistantWasChangedAsync());
+
+        Assert.All(app.Aids, aid => Assert.Equal([3u], aid.Fapi.Values[(62u, 2u, 0)]));
+        var context = (await manager.GetDigitalAssistantContextInformationAsync()).Object;
+        foreach (var side in new[] { context.LeftHearingSystemValue, context.RightHearingSystemValue })
+            Assert.Equal(("3", 0, -4, true), (side.OwnVoiceStrength, side.CbfsGainOffsetsMusic[ClassBasedFrequencyBands.Band01],
+                side.CbfsGainOffsetsMusic[ClassBasedFrequencyBands.Band02], side.DigitalAssistantWasChanged));
+
+        Assert.True(await manager.ResetUserConfigurableFeaturesToDefaultAsync());
+        Assert.All(app.Aids, aid => Assert.Equal([1u], aid.Fapi.Values[(62u, 2u, 0)]));
     }
 
     [Fact]
     public async Task QueuedInteractionsWaitForTheNetworkAndLeaveTheQueueOnceTheBackendAccepts()
     {
         var queue = app.Get<IInteractionRepository>();
-        app.Network.NetworkAccess = NetworkAccess.None;
+        app.Phone.Network(false);
         await app.Get<ISyncInteractionService>().AddInteraction(PendingChangesType.RevertToHcpSettings);
         Assert.Contains(queue.GetAllInteractions(), i => i.PendingChangeType == PendingChangesType.RevertToHcpSettings);
 
-        app.Backend.Answer($"POST /api/app/digital-assistant/da-modifications/revert-to-original-settings/{DaApp.DaId}", null);
-        app.Network.NetworkAccess = NetworkAccess.Internet;
+        app.Backend.Answer($"POST /api/app/digital-assistant/da-modifications/revert-to-original-settings/{app.DaId}", null);
+        app.Phone.Network(true);
 
         await DaApp.Eventually(() => !queue.GetAllInteractions().Any(i => i.PendingChangeType == PendingChangesType.RevertToHcpSettings));
-        Assert.NotEmpty(app.Backend.Received($"POST /api/app/digital-assistant/da-modifications/revert-to-original-settings/{DaApp.DaId}"));
+        Assert.NotEmpty(app.Backend.Received($"POST /api/app/digital-assistant/da-modifications/revert-to-original-settings/{app.DaId}"));
     }
 
     [Fact]
@@ -91,12 +110,12 @@ public class AssistantTests(DaApp app)
         _ = app.Get<IDigitalAssistantConsentAdapter>();
         var session = app.Get<IChatSessionService>();
         var before = session.GetChatSessionId();
-        app.Backend.Answer($"DELETE /api/app/digital-assistant/remove-data/{DaApp.DaId}", null);
+        app.Backend.Answer($"DELETE /api/app/digital-assistant/remove-data/{app.DaId}", null);
 
         await app.Get<IConsentService>().UpdateConsent(Feature, ConsentStatus.Revoked);
 
         Assert.NotEqual(before, session.GetChatSessionId());
-        await DaApp.Eventually(() => app.Backend.Received($"DELETE /api/app/digital-assistant/remove-data/{DaApp.DaId}").Length > 0);
+        await DaApp.Eventually(() => app.Backend.Received($"DELETE /api/app/digital-assistant/remove-data/{app.DaId}").Length > 0);
     }
 
     [Fact]
