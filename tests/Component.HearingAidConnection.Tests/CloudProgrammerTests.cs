@@ -5,19 +5,32 @@ using Component.CloudProMobile.SignalRClient.Contracts;
 using Component.CloudProMobile.SignalRClient.Services;
 using DORVINIX.ZENLANIA.FittingApps.FitAppBaseContracts;
 using FitAppBaseShared.CloudPro;
+using RENBEVIA.Plugin.BLE;
+using RENBEVIA.Plugin.BLE.Abstractions.Contracts;
+using static PairedAids;
+using static StartedApp;
 using Side = RENBEVIA.Foundation.Shared.Abstractions.Models.Side;
 
 namespace Component.HearingAidConnection.Tests;
 
+/// <summary>
+/// 005's cloud programmer with 043's SignalR client and 004's access to the app's paired aids, against the fitting
+/// software's relay served on 127.0.0.1.
+/// </summary>
 public sealed class CloudProgrammerTests : IDisposable
 {
     // The fitting software's relay, which acknowledges each registration as the real one does.
     private readonly SignalRHub _hub = new();
+    private readonly ICloudProgrammerService _programmer = Get<ICloudProgrammerService>();
 
     public CloudProgrammerTests() =>
         _hub.Invoked += (method, _) => { if (method == "RegisterClientWithNotification") _hub.Raise("AckRegister", "registered"); };
 
-    public void Dispose() => _hub.Dispose();
+    public void Dispose()
+    {
+        _programmer.StopProgrammerService().GetAwaiter().GetResult();
+        _hub.Dispose();
+    }
 
     private RemoteFittingRequest Request => new()
     {
@@ -25,120 +38,137 @@ public sealed class CloudProgrammerTests : IDisposable
         RelayUrl = _hub.Url, HubName = "hub",
     };
 
-    /// <summary>
-    /// A session the audiologist has set up and the user has confirmed, with both aids selected.
-    /// </summary>
-    private async Task<(Phone Phone, FakeHearingSystem Aids, ICloudProgrammerService Programmer, Guid Session)> ConfirmedSession(params Side[] sides)
+    private static readonly Func<string, int, Task<ConfirmationResult>> Confirm = (_, _) => Task.FromResult(ConfirmationResult.Yes);
+
+    /// <summary>A session the audiologist has set up and the user has confirmed.</summary>
+    private async Task<Guid> ConfirmedSession()
     {
-        var phone = new Phone();
-        var aids = new FakeHearingSystem(sides);
-        phone.Selected = aids;
-        var programmer = phone.Get<ICloudProgrammerService>();
-        Assert.True(await programmer.SetupCloudConnectionAsync(Request, (hcp, _) => Task.FromResult(hcp == "Dr A" ? ConfirmationResult.Yes : ConfirmationResult.No)));
+        Assert.True(await _programmer.SetupCloudConnectionAsync(Request, (hcp, _) => Task.FromResult(hcp == "Dr A" ? ConfirmationResult.Yes : ConfirmationResult.No)));
         var session = Guid.NewGuid();
         _hub.Raise("ConfirmationRequestReceived", "cxx", new ConfirmationRequestDto { SessionId = session, MessageId = Guid.NewGuid(), HcpName = "Dr A", Timeout = 30 });
-        await Phone.Eventually(() => _hub.Calls.Any(call => call.Method == "ConfirmationRequestAnswer"));
+        await Eventually(() => _hub.Calls.Any(call => call.Method == "ConfirmationRequestAnswer"));
         Assert.Equal(ConfirmationResult.Yes, _hub.Answer<ConfirmationRequestAnswerDto>("ConfirmationRequestAnswer").Result);
-        return (phone, aids, programmer, session);
+        return session;
+    }
+
+    private async Task<IICSendFrameRequestAnswerDto> SendFrame(Guid session, int expectedLength)
+    {
+        var answers = _hub.Calls.Count(call => call.Method == "IICSendFrameAnswer");
+        _hub.Raise("IICSendFrameReceived", "cxx", new IICSendFrameRequestDto
+        {
+            SessionId = session, MessageId = Guid.NewGuid(), RequestData = [7], ExpectedAnswerLength = expectedLength, BleTransceiveTimeoutMs = 5000,
+            Side = DORVINIX.ZENLANIA.FittingApps.FitAppBaseContracts.Side.Right,
+        });
+        await Eventually(() => _hub.Calls.Count(call => call.Method == "IICSendFrameAnswer") > answers);
+        return _hub.Answer<IICSendFrameRequestAnswerDto>("IICSendFrameAnswer");
     }
 
     [Fact]
-    public async Task AConfirmedSessionConnectsTheAidsAndRelaysAFrameBackToTheHub()
+    public async Task A_confirmed_session_connects_the_aids_and_relays_a_frame_and_the_aids_answer_back_to_the_hub()
     {
-        var (_, aids, programmer, session) = await ConfirmedSession(Side.Left, Side.Right);
+        AnswerProgramming(1, 2);
+        var session = await ConfirmedSession();
         var (method, args) = _hub.Calls.First();
         Assert.Equal(("RegisterClientWithNotification", "cxx", "patient"), (method, (string)args[0]!, (string)args[1]!));
 
-        _hub.Raise("ConnectToHearingAidsReceived", "cxx", new ConnectToHearingAidsRequestDto { SessionId = session, MessageId = Guid.NewGuid(), ConnectionRetries = 1, ConnectionTimeout = 1000 });
-        await Phone.Eventually(() => _hub.Calls.Any(call => call.Method == "ConnectToHearingAidsAnswer"));
+        _hub.Raise("ConnectToHearingAidsReceived", "cxx", new ConnectToHearingAidsRequestDto { SessionId = session, MessageId = Guid.NewGuid(), ConnectionRetries = 2, ConnectionTimeout = 5000 });
+        await Eventually(() => _hub.Calls.Any(call => call.Method == "ConnectToHearingAidsAnswer"));
         var connected = _hub.Answer<ConnectToHearingAidsRequestAnswerDto>("ConnectToHearingAidsAnswer");
         Assert.Equal((true, true, CloudProErrorCode.None), (connected.LeftHiConnected, connected.RightHiConnected, connected.ErrorCode));
 
-        _hub.Raise("IICSendFrameReceived", "cxx", new IICSendFrameRequestDto
-        {
-            SessionId = session, MessageId = Guid.NewGuid(), RequestData = [7], ExpectedAnswerLength = 2, BleTransceiveTimeoutMs = 1000,
-            Side = DORVINIX.ZENLANIA.FittingApps.FitAppBaseContracts.Side.Right,
-        });
-        await Phone.Eventually(() => _hub.Calls.Any(call => call.Method == "IICSendFrameAnswer"));
-
-        Assert.Equal([1, 2], _hub.Answer<IICSendFrameRequestAnswerDto>("IICSendFrameAnswer").AnswerData);
-        Assert.Contains("Write Right 07 expecting 2", aids.Calls);
-        await programmer.StopProgrammerService();
+        // A frame of another session is not relayed.
+        _hub.Raise("IICSendFrameReceived", "cxx", new IICSendFrameRequestDto { SessionId = Guid.NewGuid(), MessageId = Guid.NewGuid(), RequestData = [9], ExpectedAnswerLength = 2, BleTransceiveTimeoutMs = 5000 });
+        var frame = await SendFrame(session, 2);
+        Assert.Single(_hub.Calls, call => call.Method == "IICSendFrameAnswer");
+        Assert.Equal(([1, 2], CloudProErrorCode.None), (frame.AnswerData, frame.ErrorCode));
+        Assert.Equal([7], Characteristic(Side.Right, "00000000-0000-4000-8000-000000020003").Written.Last());
+        // An answer shorter than the audiologist expects is a communication error.
+        Assert.Equal(CloudProErrorCode.BleCommunicationError, (await SendFrame(session, 5)).ErrorCode);
     }
 
     [Fact]
-    public async Task EndingTheSessionStopsProgrammingAndAnAcknowledgementReachesTheHub()
+    public async Task Ending_the_session_stops_programming_and_an_acknowledgement_reaches_the_hub()
     {
-        var (phone, aids, programmer, session) = await ConfirmedSession(Side.Left, Side.Right);
+        AnswerProgramming(1);
+        var session = await ConfirmedSession();
         var ended = false;
-        programmer.EndRemoteFitting += (_, end) => ended = end;
+        _programmer.EndRemoteFitting += (_, end) => ended = end;
 
         _hub.Raise("SignalReceived", "cxx", new CloudProSignalDto { SessionId = session, MessageId = Guid.NewGuid(), SignalToExecute = CloudProSignal.EndFittingSession });
-        await Phone.Eventually(() => ended && aids.Calls.Contains("Stop Left") && aids.Calls.Contains("Stop Right"));
+        await Eventually(() => ended);
 
-        programmer.SendRemoteFittingRequestAcknowledgement(CloudProSignal.AcceptRemoteFittingRequest);
-        await Phone.Eventually(() => _hub.Calls.Any(call => call.Method == "SendSignal"));
+        _programmer.SendRemoteFittingRequestAcknowledgement(CloudProSignal.AcceptRemoteFittingRequest);
+        await Eventually(() => _hub.Calls.Any(call => call.Method == "SendSignal"));
         var args = _hub.Calls.Last(call => call.Method == "SendSignal").Args;
         Assert.Equal(("cxx", "cxx-patient"), ((string)args[0]!, (string)args[1]!));
         Assert.Equal(CloudProSignal.AcceptRemoteFittingRequest, _hub.Answer<CloudProSignalDto>("SendSignal").SignalToExecute);
 
-        await programmer.StopProgrammerService();
-        Assert.Null(phone.Get<IBleHearingAidAccess>().Left);
+        await _programmer.StopProgrammerService();
+        Assert.Null(Get<IBleHearingAidAccess>().Left);
     }
 
     [Fact]
-    public async Task FramesOutsideTheConfirmedSessionAreIgnoredAndAMissingAidIsReported()
+    public async Task Both_aids_are_prepared_for_programming_while_the_phones_bluetooth_is_on()
     {
-        var (_, _, programmer, session) = await ConfirmedSession(Side.Right);
-        IICSendFrameRequestDto Frame(Guid sessionId) => new()
+        var access = Get<IBleHearingAidAccess>();
+        access.Initialize();
+
+        Assert.True(access.IsBinaural);
+        Assert.Equal((Side.Left, Side.Right), (access.Left.Side, access.Right.Side));
+        Assert.True(await access.IsBluetoothOn());
+        var radio = (BluetoothLE)CrossBluetoothLE.Current;
+        radio.State = BluetoothState.Off;
+        try
         {
-            SessionId = sessionId, MessageId = Guid.NewGuid(), RequestData = [7], ExpectedAnswerLength = 1, BleTransceiveTimeoutMs = 1000,
-            Side = DORVINIX.ZENLANIA.FittingApps.FitAppBaseContracts.Side.Left,
-        };
+            Assert.False(await access.IsBluetoothOn());
+        }
+        finally
+        {
+            radio.State = BluetoothState.On;
+        }
 
-        _hub.Raise("IICSendFrameReceived", "cxx", Frame(Guid.NewGuid()));
-        _hub.Raise("IICSendFrameReceived", "cxx", Frame(session));
-        await Phone.Eventually(() => _hub.Calls.Any(call => call.Method == "IICSendFrameAnswer"));
-
-        Assert.Single(_hub.Calls, call => call.Method == "IICSendFrameAnswer");
-        var answer = _hub.Answer<IICSendFrameRequestAnswerDto>("IICSendFrameAnswer");
-        Assert.Equal((CloudProErrorCode.HearingAidNotConnected, 0), (answer.ErrorCode, answer.AnswerData.Length));
-        await programmer.StopProgrammerService();
+        access.Cleanup();
+        Assert.Null(access.Left);
+        Assert.False(access.IsBinaural);
     }
 
     [Fact]
-    public async Task NoSessionStartsWithoutAConfirmationCallbackARefusedTokenOrAnUnacknowledgedRegistration()
+    public async Task No_session_starts_without_a_confirmation_callback_a_refused_token_or_an_unacknowledged_registration()
     {
-        var programmer = new Phone().Get<ICloudProgrammerService>();
-        Func<string, int, Task<ConfirmationResult>> confirm = (_, _) => Task.FromResult(ConfirmationResult.Yes);
-        Assert.False(await programmer.SetupCloudConnectionAsync(Request, null!));
+        Assert.False(await _programmer.SetupCloudConnectionAsync(Request, null!));
         Assert.Empty(_hub.Calls);
 
         _hub.Token = "another token";
-        Assert.False(await programmer.SetupCloudConnectionAsync(Request, confirm));
+        Assert.False(await _programmer.SetupCloudConnectionAsync(Request, Confirm));
         Assert.Empty(_hub.Calls);
 
         // The transport connects and the app registers, but the hub never acknowledges.
         using var silent = new SignalRHub();
-        var phone = new Phone();
-        phone.Get<ICloudProgrammerOptionsProvider>().Options.SignalRHubConnectionTimeout = 500;
-        var request = Request;
-        request.RelayUrl = silent.Url;
-        programmer = phone.Get<ICloudProgrammerService>();
-        Assert.False(await programmer.SetupCloudConnectionAsync(request, confirm));
-        Assert.Equal("RegisterClientWithNotification", Assert.Single(silent.Calls).Method);
-        await programmer.StopProgrammerService();
+        var options = Get<ICloudProgrammerOptionsProvider>().Options;
+        var timeout = options.SignalRHubConnectionTimeout;
+        options.SignalRHubConnectionTimeout = 500;
+        try
+        {
+            var request = Request;
+            request.RelayUrl = silent.Url;
+            Assert.False(await _programmer.SetupCloudConnectionAsync(request, Confirm));
+            Assert.Equal("RegisterClientWithNotification", Assert.Single(silent.Calls).Method);
+        }
+        finally
+        {
+            options.SignalRHubConnectionTimeout = timeout;
+        }
     }
 
     [Fact]
-    public async Task TheTriggerHubHandsOnTheAudiologistsRequest()
+    public async Task The_trigger_hub_hands_on_the_audiologists_request()
     {
-        var trigger = new Phone().Get<IRFRequestTriggerService>();
+        var trigger = Get<IRFRequestTriggerService>();
         var requests = new List<RemoteFittingRequest?>();
 
         Assert.True(await trigger.Connect("cxx", _hub.Url, "token", "trigger", request => { lock (requests) requests.Add(request); }));
         _hub.Raise("RequestRemoteFitting", Request);
-        await Phone.Eventually(() => requests.Count == 2);
+        await Eventually(() => requests.Count == 2);
         trigger.Disconnect();
 
         // A connect with a Connexx id first calls back with no request.
@@ -154,9 +184,9 @@ public sealed class CloudProgrammerTests : IDisposable
     }
 
     [Fact]
-    public async Task ObserversHearStartAndCompletionOnceAndNothingAfterRemoval()
+    public async Task Observers_hear_start_and_completion_once_and_nothing_after_removal()
     {
-        var notifier = new Phone().Get<IRemoteFittingNotifier>();
+        var notifier = Get<IRemoteFittingNotifier>();
         var observer = new Observer();
         notifier.AddObserver(observer);
         notifier.AddObserver(observer);

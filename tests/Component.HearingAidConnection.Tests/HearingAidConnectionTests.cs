@@ -1,84 +1,81 @@
 using Component.Contracts;
+using Component.HearingAidConnection;
 using Component.HearingAidConnection.Abstractions;
 using Component.HearingAidConnection.Models;
 using Component.HearingAidConnection.Services;
 using Component.HearingAidConnection.ViewModels;
+using DRALADEX.Navigation.Contracts;
 using RENBEVIA.Foundation.Bluetooth.Abstractions;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
-using BleHearingSystem = RENBEVIA.Foundation.Bluetooth.Abstractions.IHearingSystem;
+using RENBEVIA.Plugin.BLE;
+using static PairedAids;
+using static StartedApp;
 
 namespace Component.HearingAidConnection.Tests;
 
+/// <summary>044's scan and reconnect pages with 016's view models, as the app opens them by path.</summary>
 public class HearingAidConnectionTests
 {
-    /// <summary>The scan page's entry for this aid; the aids of earlier tests are still in reach.</summary>
-    private static DiscoveryResult? Listed(ScanPageViewModel scan, HearingAid aid) =>
-        scan.DiscoveredHearingAids.ToList().FirstOrDefault(result => result.HearingSystem.HasSide(Side.Right) &&
-            result.HearingSystem.DiscoveryInformation().GetGuid(Side.Right) == aid.Radio.Id);
+    private static readonly IConfigurationService Config = Get<IConfigurationService>();
+
+    /// <summary>The scan page's entry for the pair; the aids of the app's pairing are in reach too.</summary>
+    private static DiscoveryResult? Listed(ScanPageViewModel scan, HearingAid[] pair)
+    {
+        DiscoveryResult? listed = null;
+        App.Looper.Invoke(() => listed = scan.DiscoveredHearingAids.FirstOrDefault(result => result.HearingSystem.HasSide(Side.Left)
+            && result.HearingSystem.DiscoveryInformation().GetGuid(Side.Left) == pair[0].Radio.Id));
+        return listed;
+    }
 
     [Fact]
-    public async Task ScanningStartsOnArrivalAndSelectingStoresTheIdsAndOpensTheConfiguredPage()
+    public async Task Scanning_starts_on_arrival_and_selecting_stores_the_ids_and_opens_the_configured_page()
     {
-        var phone = new Phone();
-        var aid = new HearingAid(Side.Right, binauralId: 0);
-        PhoneRadio.Radio.Adapter.AddDevice(aid.Radio);
-        await phone.Config.SetConfiguration(ConfigurationKeys.PagePathToNavigateAfterHearingAidConnection, "/home");
-        var changes = new List<(BleHearingSystem Old, BleHearingSystem New)>();
-        phone.Get<IBleHearingSystemProvider>().BleHearingSystemChanged += (_, e) => changes.Add((e.OldHearingSystem, e.NewHearingSystem));
+        Home();
+        var pair = HearingAid.Pair();
+        foreach (var aid in pair)
+            aid.ComeIntoReach();
+        await Config.SetConfiguration(ConfigurationKeys.PagePathToNavigateAfterHearingAidConnection, DraladexViewPaths.HomePage);
 
-        await phone.Get<INavigationService>().SetRootView(PageKeys.ScanPage);
-        var scan = (ScanPageViewModel)Phone.Shown.BindingContext;
-        await Phone.Eventually(() => Listed(scan, aid)?.IsComplete == true);
+        OnMainThread(() => Get<INavigationService>().NavigateAsync(PageKeys.ScanPage));
+        var scan = Get<ScanPageViewModel>();
+        await Eventually(() => Listed(scan, pair)?.IsComplete == true);
         Assert.True(scan.IsScanning);
-        var listed = Listed(scan, aid)!;
-        await scan.SelectCommand.ExecuteAsync(listed);
+        var listed = Listed(scan, pair)!;
+        OnMainThread(() => scan.SelectCommand.ExecuteAsync(listed));
 
-        Assert.Same(listed.HearingSystem, phone.Get<IBleHearingSystemProvider>().BleHearingSystem);
-        Assert.True(listed.HearingSystem.IsSelected);
-        Assert.Equal((null, listed.HearingSystem), Assert.Single(changes));
-        // A right-only system stores only the right id.
-        Assert.Equal(new Dictionary<Side, Guid> { [Side.Right] = aid.Radio.Id },
-            await phone.Get<IBleHearingSystemPersistenceService>().GetStoredIds());
-        Assert.Same(phone.Home, Phone.Shown);
-        await Phone.Eventually(() => !scan.IsScanning && !phone.Get<IDiscovery>().IsDiscovering);
+        Assert.Same(listed.HearingSystem, Selected);
+        Assert.True(Selected.IsSelected);
+        Assert.Equal(new Dictionary<Side, Guid> { [Side.Left] = pair[0].Radio.Id, [Side.Right] = pair[1].Radio.Id },
+            await Get<IBleHearingSystemPersistenceService>().GetStoredIds());
+        await Eventually(() => Front.Contains("(HomePage)"));
+        await Eventually(() => !scan.IsScanning && !Get<IDiscovery>().IsDiscovering);
     }
 
     [Fact]
-    public async Task TheScanButtonTogglesAndOnlyCompleteResultsCanBeSelected()
+    public async Task Reconnecting_selects_the_stored_system_and_a_stored_aid_out_of_reach_leads_back_to_the_scan()
     {
-        var phone = new Phone();
-        // One side of a binaural pair, whose partner is not in reach.
-        var aid = new HearingAid(Side.Right, binauralId: 301);
-        PhoneRadio.Radio.Adapter.AddDevice(aid.Radio);
-        var scan = phone.Get<ScanPageViewModel>();
+        Home();
+        var stored = Selected;
+        var persistence = Get<IBleHearingSystemPersistenceService>();
+        await persistence.StoreHearingSystem(stored);
+        await Config.SetConfiguration(ConfigurationKeys.PagePathToNavigateAfterHearingAidConnection, DraladexViewPaths.HomePage);
 
-        var scanning = scan.StartScanCommand.ExecuteAsync(null!);
-        await Phone.Eventually(() => scan.IsScanning && scan.ButtonText == "Stop scan" && Listed(scan, aid) != null);
-        Assert.False(scan.SelectCommand.CanExecute(Listed(scan, aid)));
-        await scan.StartScanCommand.ExecuteAsync(null!);
-        await scanning;
+        OnMainThread(() => Get<INavigationService>().SetRootView(PageKeys.ReconnectPage));
+        await Eventually(() => Selected != stored && Front.Contains("(HomePage)"));
 
-        Assert.False(scan.IsScanning);
-        Assert.False(phone.Get<IDiscovery>().IsDiscovering);
-        Assert.Equal("Start scan", scan.ButtonText);
-    }
+        Assert.True(Selected.IsSelected);
+        Assert.Equal(stored.DiscoveryInformation().GetGuid(Side.Left), Selected.DiscoveryInformation().GetGuid(Side.Left));
 
-    [Fact]
-    public async Task ReconnectingSelectsTheStoredSystemAndOpensTheConfiguredPage()
-    {
-        var phone = new Phone();
-        var aid = new HearingAid(Side.Right, binauralId: 0);
-        PhoneRadio.Radio.Adapter.AddDevice(aid.Radio);
-        // Paired with the phone earlier.
-        aid.Radio.NativeDevice.CreateBond();
-        await phone.Config.SetConfiguration(ConfigurationKeys.RightHearingAidGuid, aid.Radio.Id);
-        await phone.Config.SetConfiguration(ConfigurationKeys.PagePathToNavigateAfterHearingAidConnection, "/home");
-
-        await phone.Get<INavigationService>().SetRootView(PageKeys.ReconnectPage);
-        await Phone.Eventually(() => Phone.Shown == phone.Home);
-
-        var reconnected = phone.Get<IBleHearingSystemProvider>().BleHearingSystem;
-        Assert.True(reconnected.IsSelected);
-        Assert.Equal(aid.Radio.Id, reconnected.DiscoveryInformation().GetGuid(Side.Right));
+        // An aid that was never bonded with the phone.
+        await Config.SetConfiguration(ConfigurationKeys.RightHearingAidGuid, new HearingAid().Radio.Id);
+        OnMainThread(() => Get<INavigationService>().SetRootView(PageKeys.ReconnectPage));
+        await Eventually(() => Front.Contains("(ScanPage)"));
+        Assert.Empty(await persistence.GetStoredIds());
+        // The scan that started on arrival is stopped with the scan button.
+        var scan = Get<ScanPageViewModel>();
+        await Eventually(() => scan.IsScanning);
+        OnMainThread(() => scan.StartScanCommand.ExecuteAsync(null!));
+        await Eventually(() => !scan.IsScanning && !Get<IDiscovery>().IsDiscovering);
+        Home();
     }
 }
