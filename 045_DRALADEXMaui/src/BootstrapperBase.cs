@@ -750,6 +750,7 @@ namespace DRALADEX.Maui
             serviceCollection.AddSingleton<IHearingSystemProvider>(x => x.GetRequiredService<HearingSystemProvider>());
             serviceCollection.AddSingleton<IArcHearingSystemProvider>(x => x.GetRequiredService<HearingSystemProvider>());
             serviceCollection.AddSingleton<IBleHearingSystemProvider>(x => x.GetRequiredService<HearingSystemProvider>());
+            serviceCollection.AddSingleton<Component.HearingAidConnection.Services.IInternalHearingSystemProvider>(x => x.GetRequiredService<HearingSystemProvider>());
             serviceCollection.AddSingleton<IHearingSystemInitializationService, HearingSystemInitializationService>();
             serviceCollection.AddSingleton<IPermissionIntentViewModelHolder, PermissionIntentViewModelHolder>();
             serviceCollection.AddSingleton<IMotionDetectionService, MotionDetectionService>();

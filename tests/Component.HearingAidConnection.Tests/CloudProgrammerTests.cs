@@ -80,7 +80,8 @@ public sealed class CloudProgrammerTests : IDisposable
         _hub.Raise("IICSendFrameReceived", "cxx", new IICSendFrameRequestDto { SessionId = Guid.NewGuid(), MessageId = Guid.NewGuid(), RequestData = [9], ExpectedAnswerLength = 2, BleTransceiveTimeoutMs = 5000 });
         var frame = await SendFrame(session, 2);
         Assert.Single(_hub.Calls, call => call.Method == "IICSendFrameAnswer");
-        Assert.Equal(([1, 2], CloudProErrorCode.None), (frame.AnswerData, frame.ErrorCode));
+        Assert.Equal(CloudProErrorCode.None, frame.ErrorCode);
+        Assert.Equal([1, 2], frame.AnswerData);
         Assert.Equal([7], Characteristic(Side.Right, "00000000-0000-4000-8000-000000020003").Written.Last());
         // An answer shorter than the audiologist expects is a communication error.
         Assert.Equal(CloudProErrorCode.BleCommunicationError, (await SendFrame(session, 5)).ErrorCode);

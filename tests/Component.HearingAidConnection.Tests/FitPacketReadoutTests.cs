@@ -20,7 +20,7 @@ public class FitPacketReadoutTests
         var side = Selected.MasterSide;
         var key = side == Side.Left ? Keys.OperationTimeCounterLeft : Keys.OperationTimeCounterRight;
         LogsFitPacket(side, number: 1, steps: 90);
-        OperationTime(side, 100);
+        await OperationTime(side, 100);
         // The app's polling interval, in milliseconds.
         await Config.SetConfiguration(Keys.FitDataPollingInterval, 200);
         var readout = Get<IFitPacketReadoutService>();
@@ -34,7 +34,7 @@ public class FitPacketReadoutTests
             await Eventually(() => Config.GetConfiguration(key).Result == 100U);
 
             // Two more quarter hours worn; the packet numbered 1 is the oldest and ends the read-out.
-            OperationTime(side, 102);
+            await OperationTime(side, 102);
             var e = await reported.Task.WaitAsync(TimeSpan.FromSeconds(30));
 
             var packet = Assert.Single(e.FitPackets);
@@ -55,7 +55,7 @@ public class FitPacketReadoutTests
     {
         var side = Selected.MasterSide;
         var fapi = LogsFitPacket(side, number: 1);
-        OperationTime(side, 300);
+        await OperationTime(side, 300);
         var historic = Get<IHistoricFitPacketReadoutService>();
 
         Assert.Equal([1U], (await historic.ReadoutPacketsSinceOtc(298)).Select(p => p.PacketNumber));

@@ -36,14 +36,22 @@ internal static class PairedAids
             .Set(7, 15, output, Each(mobility)).Set(7, 17, output, Each(0)).Set(7, 16, output, Each(0)).Set(7, 76, output, Each(steps));
     }
 
-    /// <summary>The aid's operation time counter as its active program info (version 2) sends it.</summary>
-    public static void OperationTime(Side side, uint counter)
+    /// <summary>
+    /// The aid's operation time counter as its active program info (version 2) sends it, once the app's aid has taken it.
+    /// </summary>
+    public static async Task OperationTime(Side side, uint counter)
     {
         var data = new byte[20];
         data[10] = (byte)counter;
         data[11] = (byte)(counter >> 8);
         data[12] = (byte)(counter >> 16);
         Characteristic(side, "c8f7fac0-21b2-45b8-87f8-bd49a13eff49").Notify(data);
+        await Eventually(() =>
+        {
+            // A system the app has just selected may still be starting.
+            try { return Selected.OperationTimer().GetAsync(side, default).AsTask().Result == counter; }
+            catch (AggregateException) { return false; }
+        });
     }
 
     /// <summary>
