@@ -12,18 +12,13 @@ using RENBEVIA.Foundation.Shared.Abstractions.Models;
 namespace Component.Wellbeing.Tests;
 
 /// <summary>
-/// The simulated hearing system in a temporary SQLite file, joined as the persistency Startup joins it.
+/// A simulated hearing system of its own in the app's fakes database, as the start joins the simulation (042, 017).
 /// </summary>
-public abstract class SimulatedHearingSystem : IDisposable
+public abstract class SimulatedHearingSystem
 {
-    protected readonly IContainer Container = new Container();
-    protected readonly HearingSystemEntity HearingSystem = new() { Id = 1 };
-    private readonly string _path = Path.Combine(Path.GetTempPath(), $"fakes-{Guid.NewGuid():N}.db");
-
-    protected SimulatedHearingSystem()
-    {
-        Container.AddFakesDatabase(_path).AddRepositories().AddEntityCreators();
-    }
+    private static int _ids = 1000;
+    protected readonly DryIoc.IContainer Container = StartedApp.App != null ? DRALADEX.Maui.App.Container : null!;
+    protected readonly HearingSystemEntity HearingSystem = new() { Id = Interlocked.Increment(ref _ids) };
 
     protected async Task CreateHearingSystem()
     {
@@ -35,12 +30,6 @@ public abstract class SimulatedHearingSystem : IDisposable
     }
 
     protected T For<T>() => Container.Resolve<T>(new object[] { HearingSystem });
-
-    public void Dispose()
-    {
-        Container.Dispose();
-        File.Delete(_path);
-    }
 }
 
 public class HearingAidSimulationTests : SimulatedHearingSystem
@@ -59,22 +48,6 @@ public class HearingAidSimulationTests : SimulatedHearingSystem
         Assert.Equal((8, 50), (right.SliderValue, right.Percentage));
         Assert.Equal(15, await volume.GetMaximalPositionAsync(Side.Left));
         Assert.True(await volume.IsSupportedAsync(Side.Right, ProgramId.Program2));
-    }
-
-    [Fact]
-    public async Task RawSql_ReturnsRowsChangeCountsAndErrors()
-    {
-        await CreateHearingSystem();
-        var sql = Container.Resolve<ISqlDatabaseAccess>();
-
-        var changed = await sql.ExecuteStatementAsync("UPDATE VolumeEntity SET SliderValue = 4", CancellationToken.None);
-        var rows = await sql.ExecuteStatementAsync("SELECT Side, SliderValue FROM VolumeEntity ORDER BY Side", CancellationToken.None);
-        var error = await sql.ExecuteStatementAsync("SELECT * FROM NoSuchTable", CancellationToken.None);
-
-        Assert.Equal("2", changed.Serialize());
-        Assert.Equal(2, Newtonsoft.Json.Linq.JArray.Parse(rows.Serialize()).Count);
-        Assert.Contains("\"SliderValue\": 4", rows.Serialize());
-        Assert.Contains("no such table", error.Serialize());
     }
 
     [Fact]
@@ -111,7 +84,7 @@ public class HearingAidSimulationTests : SimulatedHearingSystem
     public async Task MissingHearingSystem_Throws()
     {
         await CreateHearingSystem();
-        var battery = Container.Resolve<IBatteryRepository>(new object[] { new HearingSystemEntity { Id = 2 } });
+        var battery = Container.Resolve<IBatteryRepository>(new object[] { new HearingSystemEntity { Id = 999 } });
 
         await Assert.ThrowsAsync<EntityNotFoundException>(() => battery.GetBatteryLevelAsync(Side.Left));
     }

@@ -9,13 +9,8 @@ namespace Component.Wellbeing.Tests;
 
 public class WellbeingSimulationTests : SimulatedHearingSystem
 {
-    public WellbeingSimulationTests()
-    {
-        Container.AddWellbeingSimulation();
-    }
-
     [Fact]
-    public async Task FakeWellbeingExtension_ReadsStoredFitPacketsAtTheOffset()
+    public async Task FakeWellbeingExtension_ReadsStoredFitPacketsAtTheOffset_AndAnEmptyOnePastTheEnd()
     {
         await CreateHearingSystem();
         var extension = Container.Resolve<IFakeExtensionFactory<IWellbeingExtension>>().Create(HearingSystem);
@@ -27,17 +22,8 @@ public class WellbeingSimulationTests : SimulatedHearingSystem
         Assert.Equal(8u, (await extension.GetFitPacketAsync(Side.Right, CancellationToken.None)).PacketNumber);
         Assert.Equal(7u, (await extension.GetFitPacketAsync(Side.Left, CancellationToken.None)).PacketNumber);
         Assert.True(await extension.IsStepCounterSupportedAsync(Side.Left, CancellationToken.None));
-    }
-
-    [Fact]
-    public async Task FitPacket_OffsetPastTheEnd_GivesAnEmptyPacket()
-    {
-        await CreateHearingSystem();
-        var extension = Container.Resolve<IFakeExtensionFactory<IWellbeingExtension>>().Create(HearingSystem);
-        await For<HearingAidSimulation.Wellbeing.Interfaces.IWellbeingRepository>().AddFitPacketsAsync(new List<FitPacketDto> { new() { PacketNumber = 7 } });
-
-        await extension.SetCurrentFitPacketOffsetAsync(1, Side.Left, CancellationToken.None);
-
+        // An offset past the end gives an empty packet.
+        await extension.SetCurrentFitPacketOffsetAsync(2, Side.Left, CancellationToken.None);
         Assert.Equal(0u, (await extension.GetFitPacketAsync(Side.Left, CancellationToken.None)).PacketNumber);
     }
 
