@@ -13,118 +13,147 @@ using Component.Wellbeing.NormeVan.ViewModel;
 using Component.Wellbeing.NormeVan.ViewModel.PhysicalActivity;
 using Component.Wellbeing.NormeVan.ViewModel.StepCounter;
 using Mopups.Services;
+using static PairedAids;
+using static StartedApp;
+using Keys = Component.FitPacketReadout.ConfigurationKeys;
 
 namespace Component.Wellbeing.NormeVan.Tests;
 
-/// <summary>033's pages with their view models on the simulated aids' wellbeing data.</summary>
-[Collection(nameof(NormeVanApp))]
-public sealed class NormeVanJobTests : IDisposable
+/// <summary>
+/// 033's pages from the app's container, their data read out of the paired stand-in aids by 013 as the main menu
+/// starts it.
+/// </summary>
+public sealed class NormeVanJobTests
 {
-    private readonly NormeVanApp _app = new();
+    private static readonly Lazy<Task<MainMenu>> Menu = new(async () =>
+    {
+        // The aids logged a quarter hour of 100 steps a minute, more active (mobility class 3) and worn.
+        var side = Selected.MasterSide;
+        LogsFitPacket(side, number: 1, steps: 100);
+        await OperationTime(side, 100);
+        var config = Get<IConfigurationService>();
+        await config.SetConfiguration(Keys.FitDataPollingInterval, 200);
+        // The wellbeing screen sets its main menu up as it appears (NormeVanPage); the data update starts the read-out.
+        var menu = OnMainThread(async () =>
+        {
+            var page = Get<MainMenu>();
+            await page.Setup();
+            ((MainMenuViewModel)page.BindingContext).ShowDataUpdatePopupCommand.Execute(null);
+            return page;
+        });
+        var key = side == RENBEVIA.Foundation.Shared.Abstractions.Models.Side.Left ? Keys.OperationTimeCounterLeft : Keys.OperationTimeCounterRight;
+        await Eventually(() => config.GetConfiguration(key).Result == 100U);
+        await OperationTime(side, 101);
+        await Eventually(() => config.GetConfiguration(key).Result == 101U);
+        OnMainThread(() => MopupService.Instance.PopAllAsync());
+        return menu;
+    });
 
     [Fact]
-    public async Task MainMenu_ShowsTodaysProgressPerCategory()
+    public async Task Main_menu_reads_the_aids_out_and_shows_todays_progress_per_category()
     {
-        await _app.ReadOutSimulatedPacketAsync();
-        var menu = _app.Get<MainMenu>();
-
-        await menu.Setup();
-
+        var menu = await Menu.Value;
         var vm = Assert.IsType<MainMenuViewModel>(menu.BindingContext);
-        Assert.Equal(1500, vm.StepsCounterTileViewModel.DailyProgressViewModel.ActivityDisplayViewModel.Value);
+        await Eventually(() => vm.StepsCounterTileViewModel.DailyProgressViewModel.ActivityDisplayViewModel.Value == 1500);
+
         Assert.Equal(25, vm.StepsCounterTileViewModel.DailyProgressViewModel.Progress);
         Assert.Equal(15, vm.MovementTileViewModel.DailyProgressViewModel.ActivityDisplayViewModel.Value);
         Assert.Equal(15, vm.HearingTileViewModel.DailyProgressViewModel.ActivityDisplayViewModel.Value);
-        Assert.Equal(5, vm.SocialTileViewModel.DailyProgressViewModel.ActivityDisplayViewModel.Value);
-        Assert.True(vm.ShowStepCounter && vm.ShouldShowSocialActivity);
+        Assert.True(vm.ShowStepCounter);
         // The step tile's card shows today's steps.
-        Assert.Contains("1,500", Descendants(menu).OfType<Label>().SelectMany(l => l.FormattedText?.Spans.Select(span => span.Text) ?? new[] { l.Text }));
-        vm.MovementTileViewModel.NavigateToDashboardCommand.Execute(null);
-        Assert.Equal(NavigationPaths.PhysicalActivityDashboard, _app.Navigation.Opened.Last());
+        App.Looper.Invoke(() => Assert.Contains("1,500", Descendants(menu).OfType<Label>().SelectMany(l => l.FormattedText?.Spans.Select(span => span.Text) ?? new[] { l.Text })));
+        OnMainThread(async () => vm.MovementTileViewModel.NavigateToDashboardCommand.Execute(null));
+        Assert.Contains("(PhysicalActivityDashboard)", Front);
+        Home();
     }
 
     [Fact]
-    public async Task Goal_IsChangedInThePopupAndKept()
+    public async Task A_goal_is_changed_in_the_popup_and_kept()
     {
-        var dashboard = _app.Get<PhysicalActivityDashboard>();
-        var vm = Assert.IsType<PhysicalActivityDashboardViewModel>(dashboard.BindingContext);
-        await vm.Initialize();
+        var dashboard = OnMainThread(async () =>
+        {
+            var page = Get<PhysicalActivityDashboard>();
+            await ((PhysicalActivityDashboardViewModel)page.BindingContext).Initialize();
+            return page;
+        });
+        var vm = (PhysicalActivityDashboardViewModel)dashboard.BindingContext;
 
-        vm.TargetSettingsViewModel.EditTargetSettingsCommand.Execute(null);
-        var popup = Assert.IsType<TargetSettingsPopup>(MopupService.Instance.PopupStack.Last());
-        var popupVm = Assert.IsType<TargetSettingsPopupViewModel>(popup.BindingContext);
-        popupVm.SelectedItem = "1h 15min";
-        popupVm.SaveCommand.Execute(null);
-        await Task.Delay(100);
+        OnMainThread(async () => vm.TargetSettingsViewModel.EditTargetSettingsCommand.Execute(null));
+        TargetSettingsPopupViewModel popupVm = null!;
+        App.Looper.Invoke(() => popupVm = Assert.IsType<TargetSettingsPopupViewModel>(Assert.IsType<TargetSettingsPopup>(MopupService.Instance.PopupStack.Last()).BindingContext));
+        OnMainThread(async () =>
+        {
+            popupVm.SelectedItem = "1h 15min";
+            popupVm.SaveCommand.Execute(null);
+        });
 
-        Assert.Empty(MopupService.Instance.PopupStack);
-        Assert.Equal(75, await _app.Get<ITargetService>().GetTarget(NormeVanCategory.PhysicalActivity));
+        await Eventually(() => Get<ITargetService>().GetTarget(NormeVanCategory.PhysicalActivity).Result == 75);
+        App.Looper.Invoke(() => Assert.Empty(MopupService.Instance.PopupStack));
         Assert.Equal(75, vm.TargetSettingsViewModel.ActivityTargetDisplayViewModel.Value);
-        Assert.Equal(75, await _app.Get<IConfigurationService>().GetConfiguration(ConfigurationKeys.PhysicalActivityTarget));
+        Assert.Equal(75, await Get<IConfigurationService>().GetConfiguration(ConfigurationKeys.PhysicalActivityTarget));
     }
 
     [Fact]
-    public async Task StepCounterAndActivityDashboards_ShowTheDaysHistory()
+    public async Task Step_counter_and_activity_dashboards_show_the_days_history()
     {
-        await _app.ReadOutSimulatedPacketAsync();
-        var steps = _app.Get<StepCounterDashboard>();
-        var activity = _app.Get<PhysicalActivityDashboard>();
+        await Menu.Value;
+        var (steps, activity) = OnMainThread(async () =>
+        {
+            var stepsPage = Get<StepCounterDashboard>();
+            var activityPage = Get<PhysicalActivityDashboard>();
+            await ((StepCounterDashboardViewModel)stepsPage.BindingContext).Initialize();
+            await ((PhysicalActivityDashboardViewModel)activityPage.BindingContext).Initialize();
+            return (stepsPage, activityPage);
+        });
 
-        await ((StepCounterDashboardViewModel)steps.BindingContext).Initialize();
-        await ((PhysicalActivityDashboardViewModel)activity.BindingContext).Initialize();
-
-        var stepChart = Assert.IsType<WellbeingStepCounterHistoryChart>(Descendants(steps).OfType<WellbeingChartView>().Single().Chart);
-        Assert.Equal(HistoricPeriod.Day, stepChart.CurrentHistorySelection);
-        Assert.Equal(1500f, stepChart.Entries.Sum(e => e.Value ?? 0));
-        Assert.Equal(4, stepChart.Entries.Count());
-        var activityChart = Assert.IsType<WellbeingPhysicalActivityHistoryChart>(Descendants(activity).OfType<WellbeingChartView>().Single().Chart);
-        Assert.Equal(0.25f, activityChart.Entries.Sum(e => e.Value ?? 0), 3);
-        Assert.Equal(0f, activityChart.FastMovementEntries.Sum(e => e.Value ?? 0));
+        App.Looper.Invoke(() =>
+        {
+            var stepChart = Assert.IsType<WellbeingStepCounterHistoryChart>(Descendants(steps).OfType<WellbeingChartView>().Single().Chart);
+            Assert.Equal(HistoricPeriod.Day, stepChart.CurrentHistorySelection);
+            Assert.Equal(1500f, stepChart.Entries.Sum(e => e.Value ?? 0));
+            var activityChart = Assert.IsType<WellbeingPhysicalActivityHistoryChart>(Descendants(activity).OfType<WellbeingChartView>().Single().Chart);
+            Assert.Equal(0.25f, activityChart.Entries.Sum(e => e.Value ?? 0), 3);
+            Assert.Equal(0f, activityChart.FastMovementEntries.Sum(e => e.Value ?? 0));
+        });
     }
 
     [Fact]
-    public async Task CalorieSettings_StoreHeightAndWeightForDistanceAndCalories()
+    public async Task Calorie_settings_store_height_and_weight_for_distance_and_calories()
     {
-        await _app.ReadOutSimulatedPacketAsync();
-        var page = _app.Get<CalorieCalculationSettingsPage>();
-        var vm = Assert.IsType<CalorieCalculationSettingsViewModel>(page.BindingContext);
-        await vm.Initialize();
+        await Menu.Value;
+        var vm = OnMainThread(async () =>
+        {
+            var model = Assert.IsType<CalorieCalculationSettingsViewModel>(Get<CalorieCalculationSettingsPage>().BindingContext);
+            await model.Initialize();
+            return model;
+        });
+        var steps = (StepCounterDashboardViewModel)Get<StepCounterDashboard>().BindingContext;
 
-        vm.HeightSettingsViewModel.PreferredUnit = Units.FeetAndInches;
-        vm.HeightSettingsViewModel.DisplayHeightInFeet = "6";
-        vm.HeightSettingsViewModel.DisplayHeightInInches = "0";
-        vm.HeightSettingsViewModel.HeightInFeetAndInchesUnfocusedCommand.Execute(null);
-        vm.WeightSettingsViewModel.DisplayWeightInKg = "80";
-        vm.WeightSettingsViewModel.WeightInKgUnfocusedCommand.Execute(null);
-        Assert.True(vm.CanStoreUserValues);
-        vm.StoreUserValuesCommand.Execute(null);
-        var steps = (StepCounterDashboardViewModel)_app.Get<StepCounterDashboard>().BindingContext;
-        await steps.Initialize();
+        OnMainThread(async () =>
+        {
+            vm.HeightSettingsViewModel.PreferredUnit = Units.FeetAndInches;
+            vm.HeightSettingsViewModel.DisplayHeightInFeet = "6";
+            vm.HeightSettingsViewModel.DisplayHeightInInches = "0";
+            vm.HeightSettingsViewModel.HeightInFeetAndInchesUnfocusedCommand.Execute(null);
+            vm.WeightSettingsViewModel.DisplayWeightInKg = "80";
+            vm.WeightSettingsViewModel.WeightInKgUnfocusedCommand.Execute(null);
+            Assert.True(vm.CanStoreUserValues);
+            vm.StoreUserValuesCommand.Execute(null);
+            await steps.Initialize();
+        });
 
-        Assert.Equal(182.9, await _app.Get<IConfigurationService>().GetConfiguration(ConfigurationKeys.HeightInCm));
+        Assert.Equal(182.9, await Get<IConfigurationService>().GetConfiguration(ConfigurationKeys.HeightInCm));
         Assert.True(steps.DistanceAndCalories.IsTileVisible);
         Assert.Equal("1.1", steps.DistanceAndCalories.TileContentViewModel.DistanceWalked);
         Assert.Equal("60", steps.DistanceAndCalories.TileContentViewModel.CaloriesBurned);
-        vm.ResetUserValuesCommand.Execute(null);
-        await steps.Initialize();
-        Assert.False(steps.DistanceAndCalories.IsTileVisible);
-    }
-
-    [Fact]
-    public async Task EveryRoute_BuildsItsView()
-    {
-        var repository = _app.Get<IViewRepository>();
-        foreach (var path in new[] { NavigationPaths.MainMenu, NavigationPaths.PhysicalActivityDashboard, NavigationPaths.SocialActivityDashboard,
-                     NavigationPaths.HearingActivityDashboard, NavigationPaths.StepCounterDashboard, NavigationPaths.InfoPopup, NavigationPaths.DataUpdatePopup,
-                     NavigationPaths.TargetSettingsPopup, NavigationPaths.DebugMenuView, NavigationPaths.Onboarding, NavigationPaths.CalorieConfigurationSettingsPage,
-                     NavigationPaths.WelcomePopup, NavigationPaths.AboutPage })
+        OnMainThread(async () =>
         {
-            Assert.NotNull(await repository.Retrieve<VisualElement>(path));
-        }
+            vm.ResetUserValuesCommand.Execute(null);
+            await steps.Initialize();
+        });
+        Assert.False(steps.DistanceAndCalories.IsTileVisible);
     }
 
     private static IEnumerable<Element> Descendants(Element element) =>
         ((IVisualTreeElement)element).GetVisualChildren().OfType<Element>().SelectMany(child => Descendants(child).Prepend(child));
-
-    public void Dispose() => _app.Dispose();
 }

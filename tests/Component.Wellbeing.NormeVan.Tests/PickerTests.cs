@@ -7,20 +7,16 @@ using Component.Wellbeing.NormeVan.ViewModel;
 
 namespace Component.Wellbeing.NormeVan.Tests;
 
-// The app is built once per test, and MAUI's XAML loading is not made for two at a time: the classes share one collection.
 /// <summary>The target picker's Android handler: a wheel per value list, kept in step with the selection.</summary>
-[Collection(nameof(NormeVanApp))]
-public sealed class PickerTests : IDisposable
+public sealed class PickerTests
 {
-    private readonly NormeVanApp _app = new();
-
     [Fact]
-    public void Wheels_StartAtTheSelection_AndATurnChangesIt()
+    public void Wheels_StartAtTheSelection_AndATurnChangesIt() => StartedApp.App.Looper.Invoke(() =>
     {
         var popup = new TargetSettingsPopupViewModel(NormeVanCategory.PhysicalActivity, 75, true, null, null, null);
         var picker = new TargetSettingPicker { ItemsSource = popup.TargetList, Format = popup.StringFormat, SelectedItem = popup.SelectedItem, BackgroundColor = Colors.WhiteSmoke };
         var handler = new TargetSettingPickerHandler();
-        handler.SetMauiContext(new MauiContext(_app.Services));
+        handler.SetMauiContext(new MauiContext((IServiceProvider)DRALADEX.Maui.App.Container));
         handler.SetVirtualView(picker);
 
         var wheels = new[] { 0, 1 }.Select(i => (WheelPicker)((LinearLayout)handler.PlatformView).GetChildAt(i)).ToArray();
@@ -30,7 +26,5 @@ public sealed class PickerTests : IDisposable
         wheels[1].SelectItem(6);
 
         Assert.Equal("1h 30min", picker.SelectedItem);
-    }
-
-    public void Dispose() => _app.Dispose();
+    });
 }
