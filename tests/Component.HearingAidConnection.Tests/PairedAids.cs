@@ -45,10 +45,11 @@ internal static class PairedAids
         data[10] = (byte)counter;
         data[11] = (byte)(counter >> 8);
         data[12] = (byte)(counter >> 16);
-        Characteristic(side, "c8f7fac0-21b2-45b8-87f8-bd49a13eff49").Notify(data);
+        var info = Characteristic(side, "c8f7fac0-21b2-45b8-87f8-bd49a13eff49");
         await Eventually(() =>
         {
-            // A system the app has just selected may still be starting.
+            // Sent again until the app's aid has taken it: a system the app has just selected may still be starting.
+            info.Notify(data);
             try { return Selected.OperationTimer().GetAsync(side, default).AsTask().Result == counter; }
             catch (AggregateException) { return false; }
         });
