@@ -39,6 +39,10 @@ public sealed class Screen
             return text.ToString();
         }
 
+        // An activity of its own in front of the app's window (a call screen) shows instead of the app's pages.
+        if (Android.App.Activity.RunningActivities.LastOrDefault() is { } activity and not Microsoft.Maui.MauiAppCompatActivity)
+            return $"== ({activity.GetType().Name}) =={Environment.NewLine}";
+
         var page = CurrentPage;
         if (page == null)
             return "== (no page) ==" + Environment.NewLine;

@@ -124,6 +124,23 @@ public class AppTests
     }
 
     /// <summary>The number of the shade's notification that shows the text.</summary>
+    [Fact]
+    public void ADeclinedCallLeavesTheShadeAndAnAcceptedOneOpensTheCallScreen()
+    {
+        using var phone = new PhoneProcess();
+        phone.Run("tap Continue");
+        SetUpTelecare(phone);
+        const string call = "push Voip {\"sessionID\":\"call-7\",\"callType\":\"VIDEO\",\"callerName\":\"Audiologist\"}";
+
+        phone.Run(call);
+        Shows("BLEInstructionsPage", phone.Run("open " + Number(phone.Run("notifications"), "PushVideoTitle") + " TitleDecline"));
+        Assert.DoesNotContain("PushVideoTitle", phone.Run("notifications"));
+
+        phone.Run("audiologist join call-7");
+        phone.Run(call);
+        Shows("VideoCallActivity", phone.Run("open " + Number(phone.Run("notifications"), "PushVideoTitle") + " TitleAccept"));
+    }
+
     private static string Number(string shade, string text)
         => shade.Split('\n').First(line => line.Contains(text)).Split(']')[0].Split(' ').Last();
 }
