@@ -1,6 +1,6 @@
 // Stand-in for a D13 hearing aid in the phone's surroundings (the device side of the Plugin.BLE stand-in): its
-// advertisement, the GATT services the app talks to, its FAPI end with its assistant's state and, when given one, its
-// program configuration; the start program and the tests put such aids within the radio's reach.
+// advertisement, the GATT services the app talks to, its FAPI end (with the assistant's state when asked) and, when
+// given one, its program configuration; the start program and the tests put such aids within the radio's reach.
 using RENBEVIA.Plugin.BLE.Abstractions;
 using RENBEVIA.Plugin.BLE.Abstractions.Contracts;
 
@@ -41,17 +41,7 @@ public sealed class HearingAid
         FapiRequest = fapi.AddCharacteristic(Guid.Parse("c8f723da-21b2-45b8-87f8-bd49a13eff49"), CharacteristicPropertyType.Write);
         FapiResponse = fapi.AddCharacteristic(Guid.Parse("c8f7690c-21b2-45b8-87f8-bd49a13eff49"), CharacteristicPropertyType.Notify);
         Fapi = new FapiEnd(FapiRequest, FapiResponse);
-        // Its assistant: available and enabled, with the id its pair shares, company code 7 and nothing streamed; its user
-        // settings as fitted, which the reset command restores.
         AssistantId = new Guid(id, 0x4441, 0, new byte[8]);
-        Fapi.With(Assistant, 1, 0);
-        foreach (var (parameter, value) in new (uint, uint)[] { (0, 1), (2, 7), (3, 0), (4, 0), (5, 0) })
-            Fapi.Values[(Assistant, parameter, Output)] = [value];
-        Fapi.Values[(Assistant, 1, Output)] = AssistantId.ToByteArray().Select(b => (uint)b).ToArray();
-        Fapi.Values[(Assistant, 0, Input)] = [1];
-        Fapi.Values[(Assistant, 1, Input)] = [0];
-        FitAssistant();
-        Fapi.Commands[(Assistant, 0)] = _ => FitAssistant();
         var programming = Radio.AddService(Guid.Parse("00000000-0000-4000-8000-000000020000"));
         ControlRequest = programming.AddCharacteristic(Guid.Parse("00000000-0000-4000-8000-000000020001"), CharacteristicPropertyType.Write);
         ControlResponse = programming.AddCharacteristic(Guid.Parse("00000000-0000-4000-8000-000000020002"), CharacteristicPropertyType.Notify);
@@ -82,6 +72,24 @@ public sealed class HearingAid
     public Characteristic ControlResponse { get; }
     public Characteristic DataRequest { get; }
     public Characteristic DataResponse { get; }
+
+    /// <summary>
+    /// An aid model with the assistant: available and enabled, with the id its pair shares, company code 7 and nothing
+    /// streamed; its user settings as fitted, which the reset command restores. (An aid that offers FAPI services is
+    /// read by the app differently from one that offers none, so only the aids asked for carry it.)
+    /// </summary>
+    public HearingAid WithAssistant()
+    {
+        Fapi.With(Assistant, 1, 0);
+        foreach (var (parameter, value) in new (uint, uint)[] { (0, 1), (2, 7), (3, 0), (4, 0), (5, 0) })
+            Fapi.Values[(Assistant, parameter, Output)] = [value];
+        Fapi.Values[(Assistant, 1, Output)] = AssistantId.ToByteArray().Select(b => (uint)b).ToArray();
+        Fapi.Values[(Assistant, 0, Input)] = [1];
+        Fapi.Values[(Assistant, 1, Input)] = [0];
+        FitAssistant();
+        Fapi.Commands[(Assistant, 0)] = _ => FitAssistant();
+        return this;
+    }
 
     /// <summary>The assistant's user settings as fitted: strengths 1, SBSS off, no class-based offsets.</summary>
     private void FitAssistant()

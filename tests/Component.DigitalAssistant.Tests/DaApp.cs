@@ -21,7 +21,7 @@ public sealed class DaApp
     public readonly PhoneApp Phone;
     internal readonly LocalBackend Backend = new();
     /// <summary>The stand-in aids, whose assistant the app reads and writes over FAPI.</summary>
-    public readonly HearingAid[] Aids = HearingAid.Pair();
+    public readonly HearingAid[] Aids = HearingAid.Pair().Select(aid => aid.WithAssistant()).ToArray();
 
     public DaApp()
     {
