@@ -36,7 +36,7 @@ public sealed class PhoneApp
     public void AddAids()
     {
         foreach (var aid in RENBEVIA.Plugin.BLE.HearingAid.Pair())
-            aid.ComeIntoReach();
+            aid.WithAssistant().ComeIntoReach();
     }
 
     /// <summary>Turns the phone's network on or off.</summary>
