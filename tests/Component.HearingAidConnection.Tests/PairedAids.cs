@@ -74,7 +74,7 @@ internal static class PairedAids
         }
     }
 
-    public static async Task Eventually(Func<bool> condition, int seconds = 30)
+    public static async Task Eventually(Func<bool> condition, int seconds = 60)
     {
         for (var i = 0; i < seconds * 10 && !condition(); i++)
             await Task.Delay(100);

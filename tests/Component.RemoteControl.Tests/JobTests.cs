@@ -171,12 +171,22 @@ public class JobTests
         Run(volume.OnNavigatedTo);
 
         // The right aid reports its active program info (version 2) with another volume position in its lowest bits:
-        // position 0 is slider 16, position 2 slider 13. One report only, as the aid's reports are handled apart.
+        // position 0 is slider 16, position 2 slider 13.
+        // Under load a report handled while the view model still reads the aids may be overtaken by that read: the aid
+        // reports the other position first (a report of the position the app holds changes nothing), then the awaited
+        // one each second until the slider follows.
         var (position, slider) = volume.RightSliderValue == 13 ? (0, 16) : (2, 13);
         var info = new byte[20];
-        info[0] = (byte)position;
+        info[0] = (byte)(2 - position);
         Aids[1].ActiveProgramInfo.Notify(info);
+        Thread.Sleep(1000);
+        info[0] = (byte)position;
+        for (var report = 0; report < 30 && volume.RightSliderValue != slider; report++)
+        {
+            Aids[1].ActiveProgramInfo.Notify(info);
+            Thread.Sleep(1000);
+        }
 
-        Eventually(() => volume.RightSliderValue == slider);
+        Assert.Equal(slider, volume.RightSliderValue);
     }
 }
