@@ -173,6 +173,9 @@ namespace DRALADEX.Maui
             var ctx = RENBEVIA.Foundation.Locator.Basic.BasicLocator.CurrentBasic.Resolve<IRemoteFittingService>();
             var vm = RENBEVIA.Foundation.Locator.Basic.BasicLocator.CurrentBasic.CreateInstance<DirectRemoteFittingViewModel>();
 
+            // OnCreate handles this intent before OnStart has resolved the navigation service.
+            _navigationService ??= RENBEVIA.Foundation.Locator.Basic.BasicLocator.CurrentBasic.Resolve<INavigationService>();
+
             // Navigation is queued on the UI thread and not awaited, so the next log line can come
             // before the page appears.
             _uiThreadService.ExecuteOnUiThread(() => _navigationService.NavigateAsync(DraladexViewPaths.DirectRemoteFittingPage, null));

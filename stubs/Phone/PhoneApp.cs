@@ -1,7 +1,8 @@
 // Stand-in for Android and the phone around the app: installs the phone's platform services and main thread, starts
 // the app as Android does (RTApplication.OnCreate, then the launcher activity MainActivity through create, start and
-// resume), and carries what reaches a phone from outside: push messages as Firebase delivers them, and the
-// audiologist's side of a video call through the LiveSwitch stand-in's channels.
+// resume), and carries what reaches a phone from outside: push messages as Firebase delivers them, intents (links,
+// shortcuts, other apps) to the launcher activity, and the audiologist's side of a video call through the LiveSwitch
+// stand-in's channels.
 using Android.Content;
 using DRALADEX.Maui;
 using Firebase.Messaging;
@@ -103,6 +104,12 @@ public sealed class PhoneApp
                 var notification = Notifications.ElementAt(int.Parse(open[0]) - 1).Value;
                 var intent = open.Length > 1 ? notification.Actions.First(action => action.Title == open[1]).ActionIntent : notification.ContentIntent ?? notification.FullScreenIntent;
                 Looper.Invoke(() => intent.Send());
+                break;
+            case "intent":
+                // An intent from outside (a link, a shortcut, another app) to the app's launcher activity: "<action> [<uri>]".
+                var parts = rest.Split(' ', 2);
+                var sent = new Intent(Application, typeof(MainActivity)).SetAction(parts[0]).AddFlags(ActivityFlags.NewTask);
+                Looper.Invoke(() => Application.StartActivity(parts.Length > 1 ? sent.SetData(Android.Net.Uri.Parse(parts[1])) : sent));
                 break;
             default:
                 throw new ArgumentException($"Unknown command \"{command}\".");

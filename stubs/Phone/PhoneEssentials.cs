@@ -18,8 +18,10 @@ internal static class PhoneEssentials
     public static void Install(string dataDirectory)
     {
         Directory.CreateDirectory(dataDirectory);
-        // The app's crash-report address is not in the tree: reports go to this machine, where nothing receives them.
-        Environment.SetEnvironmentVariable("SENTRY_DSN", "http://phone@127.0.0.1:9/1");
+        // The app's crash-report address is not in the tree: reports go to this machine, where nothing receives them,
+        // unless the phone's environment names a receiver on it.
+        if (Environment.GetEnvironmentVariable("SENTRY_DSN") == null)
+            Environment.SetEnvironmentVariable("SENTRY_DSN", "http://phone@127.0.0.1:9/1");
         Set(typeof(FileSystem), "SetCurrent", new PhoneFileSystem(dataDirectory));
         Set(typeof(Preferences), "SetDefault", new PhonePreferences(dataDirectory));
         Set(typeof(SecureStorage), "SetDefault", new PhoneSecureStorage(dataDirectory));

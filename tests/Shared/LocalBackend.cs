@@ -1,3 +1,4 @@
+using System.IO.Compression;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -5,7 +6,7 @@ using Newtonsoft.Json;
 
 /// <summary>
 /// A backend on 127.0.0.1 at a free port: answers "METHOD /path?query", else "METHOD /path", with a status
-/// and JSON (else 404), and keeps each request with its Authorization header and body.
+/// and JSON (else 404), and keeps each request with its Authorization header and (unzipped) body.
 /// </summary>
 internal sealed class LocalBackend : IDisposable
 {
@@ -39,7 +40,8 @@ internal sealed class LocalBackend : IDisposable
         {
             HttpListenerContext context;
             try { context = await _listener.GetContextAsync(); } catch { return; }
-            var body = await new StreamReader(context.Request.InputStream).ReadToEndAsync();
+            var input = context.Request.Headers["Content-Encoding"] == "gzip" ? new GZipStream(context.Request.InputStream, CompressionMode.Decompress) : context.Request.InputStream;
+            var body = await new StreamReader(input).ReadToEndAsync();
             var request = $"{context.Request.HttpMethod} {context.Request.Url!.PathAndQuery}";
             lock (Requests) Requests.Add((request, context.Request.Headers["Authorization"], body));
             var (status, answer) = Answers.TryGetValue(request, out var found)

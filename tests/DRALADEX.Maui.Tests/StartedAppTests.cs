@@ -1,0 +1,142 @@
+using Android.App;
+using Android.Content;
+using Component.Contracts;
+using Component.Contracts.Models;
+using DRALADEX.Core.Services.AppRating;
+using DRALADEX.Core.Services.Managers;
+using DRALADEX.Core.Services.RateTheApp;
+using DRALADEX.Core.Services.Utilities;
+using DRALADEX.Maui;
+using DRALADEX.Navigation.Contracts;
+using Newtonsoft.Json;
+using RENBEVIA.Foundation.LifeCycle;
+using RENBEVIA.Plugin.BLE;
+using RENBEVIA.Plugin.BLE.Abstractions;
+using RENBEVIA.Plugin.BLE.Abstractions.Contracts;
+using static StartedApp;
+
+/// <summary>
+/// The jobs of the app head (045) that reach past the screen, through the app the phone starts in this process, paired
+/// and at home: links and other apps' intents, the aids' TV streamers, Firebase, the activity lifecycle, the store and
+/// crash reports.
+/// </summary>
+public class StartedAppTests
+{
+    // The app's crash reports go to this receiver: Sentry's DSN setting names it before the phone starts the app.
+    private static readonly LocalBackend CrashReports = new();
+
+    static StartedAppTests() => System.Environment.SetEnvironmentVariable("SENTRY_DSN", CrashReports.Url.Replace("http://", "http://key@") + "/1");
+
+    private static global::Phone.PhoneApp Phone => StartedApp.App;
+
+    private static async Task WaitFor(Func<bool> condition)
+    {
+        for (var i = 0; i < 300 && !condition(); i++)
+            await Task.Delay(200);
+        Assert.True(condition());
+    }
+
+    [Fact]
+    public async Task TappingATvStreamerRemovesItFromTheBondingTableOfBothAids()
+    {
+        _ = Phone;
+        // Each aid's bonding table holds one TV streamer (handle 5, type 3) until the app clears that handle.
+        var cleared = new List<byte[]>();
+        foreach (var aid in ((BluetoothLE)CrossBluetoothLE.Current).Adapter.Devices.Where(d => d.State == DeviceState.Connected))
+        {
+            var bonding = aid.Services.Single(s => s.Id == Guid.Parse("0a23ae62-c4c2-43d1-87b1-e8c83839a063"));
+            var table = new List<byte[]> { new byte[] { 5, 3, 0xA1, 0xB2, 0xC3, 0xD4, 0xE5, 0xF6 } };
+            var info = bonding.AddCharacteristic(Guid.Parse("34dfc7cb-5252-430b-ba6d-df2fe87914e7"), CharacteristicPropertyType.Notify);
+            bonding.AddCharacteristic(Guid.Parse("6efab52e-3002-4764-9430-016cef4dfc87"), CharacteristicPropertyType.Write).OnWrite = command =>
+            {
+                if (command[0] == 2)
+                {
+                    lock (cleared) cleared.Add(command);
+                    table.RemoveAll(entry => entry[0] == command[1]);
+                }
+                else
+                {
+                    table.ForEach(info.Notify);
+                    info.Notify([0]);
+                }
+                return null;
+            };
+        }
+
+        OnMainThread(() => Get<INavigationService>().NavigateAsync(DraladexViewPaths.TvSoundUnpairingPage));
+        Assert.Contains("  TV Streamer (Address: A1-B2-C3-D4-E5-F6)", Phone.Show());
+        Phone.Run("tap TV Streamer (Address: A1-B2-C3-D4-E5-F6)");
+
+        await WaitFor(() => Phone.Show().Contains("Unpair_TvSound_NoDevices"));
+        Assert.Equal(2, cleared.Count(command => command.SequenceEqual(new byte[] { 2, 5 })));
+    }
+
+    [Fact]
+    public async Task TheAppKeepsTheFirebaseTokenItRegisteredWith()
+    {
+        _ = Phone;
+        var tokens = Get<INotificationTokens>();
+        await WaitFor(() => tokens.DeviceToken != null);
+
+        Assert.Equal(Firebase.Messaging.FirebaseMessaging.Instance.GetToken().Result.ToString(), tokens.DeviceToken);
+        Assert.True(Get<IPlatformService>().AreTokensGenerated());
+    }
+
+    [Fact]
+    public async Task LinksAndIntentsFromOutsideOpenTheirPages()
+    {
+        Home();
+        // The wearing-time partner's link back opens the wearing-time consent; a belroto link only brings the app forward.
+        Phone.Run("intent android.intent.action.VIEW fenrorenremote://wearingtime");
+        await WaitFor(() => Front.Contains("(FenroRenConsentPageView)"));
+        Phone.Run("intent android.intent.action.VIEW belroto://open");
+        Assert.Contains("(FenroRenConsentPageView)", Front);
+
+        // A tap on the assistant's local notification hands its request to the activity, which opens the assistant.
+        var request = JsonConvert.SerializeObject(new LocalNotificationRequest { NotificationId = 7, ReturningData = "DigitalAssistant_RarelyUsed_Notification" });
+        Phone.Looper.Invoke(() => Phone.Application.StartActivity(new Intent(Phone.Application, typeof(MainActivity)).SetAction("android.intent.action.MAIN")
+            .PutExtra("Plugin.LocalNotification.RETURN_REQUEST", request).AddFlags(ActivityFlags.NewTask)));
+        await WaitFor(() => Front.Contains("(DigitalAssistantWelcomePage)"));
+
+        // Direct remote fitting opens when the activity is created by its intent (the app was closed before).
+        Phone.Looper.Invoke(Activity.RunningActivities.OfType<MainActivity>().Single().Finish);
+        Phone.Run("intent DirectRemoteFitting");
+        await WaitFor(() => Front.Contains("(DirectRemoteFittingPage)"));
+    }
+
+    [Fact]
+    public void TheAppGoingToTheBackgroundAndBackTellsTheLifecycleObserver()
+    {
+        var lifecycle = Get<ILifeCycleManager>();
+        var activity = Activity.RunningActivities.OfType<MainActivity>().Last();
+
+        Phone.Looper.Invoke(() => { activity.PerformPause(); activity.PerformStop(); });
+        Assert.Equal(AppState.Background, lifecycle.AppState);
+        Phone.Looper.Invoke(() => { activity.PerformStart(); activity.PerformResume(); });
+        Assert.Equal(AppState.Foreground, lifecycle.AppState);
+    }
+
+    [Fact]
+    public async Task RatingAsksPlayForAReviewOrOpensTheStorePageAndPlayOffersNoUpdate()
+    {
+        // This phone has no store: the review request ends without a review and the update check finds none.
+        await Get<INativeAppRatingPopupService>().RequestReview().WaitAsync(TimeSpan.FromSeconds(30));
+        Assert.False(await Get<IUpdateInfoService>().IsUpdateAvailable().WaitAsync(TimeSpan.FromSeconds(30)));
+
+        OnMainThread(() => Get<IRateTheAppManager>().LaunchStore());
+        Assert.Contains(Context.StartedActivities, intent => intent.Action == Intent.ActionView && intent.DataString == "market://details?id=" + Phone.Application.PackageName);
+    }
+
+    [Fact]
+    public async Task ACrashReportCarriesTheHearingSystemContext()
+    {
+        _ = Phone;
+        Sentry.SentrySdk.CaptureException(new InvalidOperationException("A crash"));
+        await Sentry.SentrySdk.FlushAsync(TimeSpan.FromSeconds(30));
+
+        await WaitFor(() => CrashReports.Received("POST /api/1/envelope").Any(report => report!.Contains("A crash")));
+        var report = CrashReports.Received("POST /api/1/envelope").First(body => body!.Contains("A crash"))!;
+        Assert.Contains("\"Hearing System\":{\"ha_platform_l\"", report);
+        Assert.Contains("\"Pairing Type\":\"BleBi\"", report);
+    }
+}
