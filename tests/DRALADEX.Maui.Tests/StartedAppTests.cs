@@ -64,7 +64,7 @@ public class StartedAppTests
         }
 
         OnMainThread(() => Get<INavigationService>().NavigateAsync(DraladexViewPaths.TvSoundUnpairingPage));
-        Assert.Contains("  TV Streamer (Address: A1-B2-C3-D4-E5-F6)", Phone.Show());
+        await WaitFor(() => Phone.Show().Contains("  TV Streamer (Address: A1-B2-C3-D4-E5-F6)"));
         Phone.Run("tap TV Streamer (Address: A1-B2-C3-D4-E5-F6)");
 
         await WaitFor(() => Phone.Show().Contains("Unpair_TvSound_NoDevices"));
@@ -134,8 +134,8 @@ public class StartedAppTests
         Sentry.SentrySdk.CaptureException(new InvalidOperationException("A crash"));
         await Sentry.SentrySdk.FlushAsync(TimeSpan.FromSeconds(30));
 
-        await WaitFor(() => CrashReports.Received("POST /api/1/envelope").Any(report => report!.Contains("A crash")));
-        var report = CrashReports.Received("POST /api/1/envelope").First(body => body!.Contains("A crash"))!;
+        string? report = null;
+        await WaitFor(() => (report = CrashReports.Received("POST /api/1/envelope").FirstOrDefault(body => body!.Contains("A crash"))) != null);
         Assert.Contains("\"Hearing System\":{\"ha_platform_l\"", report);
         Assert.Contains("\"Pairing Type\":\"BleBi\"", report);
     }
