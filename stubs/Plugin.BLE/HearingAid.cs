@@ -16,7 +16,7 @@ public sealed class HearingAid
     private const string Letters = "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZ ";
     // The assistant's FAPI service and the parameter types of its inputs and outputs.
     private const uint Assistant = 62;
-    private const int Input = 0, Output = 2;
+    private const int Input = 0, Output = 2, ProductInput = 3;
     private static int _count, _pairs;
 
     public HearingAid(bool left = false, int? binauralId = null, byte[] configuration = null)
@@ -81,6 +81,10 @@ public sealed class HearingAid
     public HearingAid WithAssistant()
     {
         Fapi.With(Assistant, 1, 0);
+        // Like every aid that offers FAPI services, it reports its programs through the program handling service (35,
+        // read for the configuration when no configuration file is offered): two, both Universal.
+        Fapi.With(35, 4, 0).Values[(35, 0, ProductInput)] = [1];
+        Fapi.Values[(35, 7, ProductInput)] = [1];
         foreach (var (parameter, value) in new (uint, uint)[] { (0, 1), (2, 7), (3, 0), (4, 0), (5, 0) })
             Fapi.Values[(Assistant, parameter, Output)] = [value];
         Fapi.Values[(Assistant, 1, Output)] = AssistantId.ToByteArray().Select(b => (uint)b).ToArray();

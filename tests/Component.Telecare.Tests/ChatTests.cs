@@ -2,6 +2,8 @@ using Component.Contracts;
 using Component.Telecare.Chat.Enums;
 using Component.Telecare.Chat.Models.ChatElement;
 using Component.Telecare.Chat.ViewModels;
+using RENBEVIA.Foundation.Bluetooth.Abstractions;
+using RENBEVIA.Foundation.Shared.Abstractions.Models;
 
 namespace Component.Telecare.Tests;
 
@@ -52,6 +54,9 @@ public class ChatTests(TelecareApp app)
         await app.Main(() => chat.FourBandEqualizeApplyCommand.ExecuteAsync("abc"));
 
         Assert.Single(app.Backend.Received("GET /api/app/equalizer-settings/abc"));
+        // The aids were switched to the settings' program slot (the second program) first.
+        var aids = app.Get<DRALADEX.Core.RemoteControl.HearingSystemProvider.IHearingSystemProvider>().BleHearingSystem;
+        Assert.Equal(ProgramId.Program2, await aids.Program().GetAsync(Side.Left, default));
         Assert.Empty(app.Backend.Received("POST /api/app/equalizer-settings"));
         // Once the HCP's settings have played a while, the app asks whether they sound right.
         await app.Answer("Yes");

@@ -21,10 +21,8 @@ public sealed class TelecareApp : IDisposable
         Current = this;
         Phone = new PhoneApp(Path.Combine(Path.GetTempPath(), $"telecare-{Guid.NewGuid():N}"));
         Phone.Network(true);
-        // A pair of an aid model without the assistant, which offers no FAPI service (with one, the app found no program
-        // for the equalizer's program write; not yet understood).
-        foreach (var aid in RENBEVIA.Plugin.BLE.HearingAid.Pair())
-            aid.ComeIntoReach();
+        // The start program's pair of aids, within reach.
+        Phone.AddAids();
         Phone.Start();
         // First run: consent, then the pairing of the aids in reach, to the home page.
         foreach (var tap in new[] { "Continue", "Bluetooth hearing aids", "Continue", "Select", "Continue" })
