@@ -3,6 +3,8 @@ using Android.Content;
 using Android.OS;
 using Android.Widget;
 using Component.AudioVideoCall.Core.Models;
+using Component.AudioVideoCall.Droid;
+using Component.AudioVideoCall.Droid.Views;
 using Component.AudioVideoCall.Models.LiveSwitch;
 using Component.AudioVideoCall.Services.LiveSwitch;
 using Component.AudioVideoCall.Services.Platform;
@@ -149,6 +151,46 @@ public class CallTests
 
         WaitFor(() => context.Channel == null && heard.Count == 1);
         Assert.Null(context.Client);
+    }
+
+    /// <summary>The call screen of the prepared call, opened as the accepted call's notification opens it.</summary>
+    private static VideoCallActivity CallScreen(string session)
+    {
+        Prepare(session);
+        StartedApp.App.Looper.Invoke(() => Application.Context.StartActivity(new Intent(Application.Context, typeof(VideoCallActivity)).AddFlags(ActivityFlags.NewTask)));
+        WaitFor(() => VideoCallActivity.IsRunning);
+        return Activity.RunningActivities.OfType<VideoCallActivity>().Last();
+    }
+
+    private static bool Closed(Activity screen) => !Activity.RunningActivities.Contains(screen);
+
+    [Fact]
+    public void TheCallScreenCountsTheCallTimeAndItsLeaveButtonEndsTheCallForBothSides()
+    {
+        var session = Guid.NewGuid().ToString("N");
+        var heard = new List<string>();
+        Audiologist(session).Channel.OnMessage += (_, message) => { lock (heard) heard.Add(message); };
+        var screen = CallScreen(session);
+
+        // The time counts from the audiologist's joining.
+        WaitFor(() => screen.FindViewById<TextView>(Resource.Id.txtTime).Text?.StartsWith("00:0") == true);
+        StartedApp.App.Looper.Invoke(() => screen.FindViewById<Button>(Resource.Id.leaveButton).PerformClick());
+
+        var ended = new MessageReceivedEventArgs(session, SignallingKey.CallState, "Ended").ToString();
+        WaitFor(() => Closed(screen) && Get<ILiveSwitchContext>().Channel == null);
+        lock (heard) Assert.Contains(ended, heard);
+    }
+
+    [Fact]
+    public void TheAudiologistsEndMessageClosesTheCallScreen()
+    {
+        var session = Guid.NewGuid().ToString("N");
+        var (_, audiologist) = Audiologist(session);
+        var screen = CallScreen(session);
+
+        audiologist.SendMessage(new MessageReceivedEventArgs(session, SignallingKey.CallState, "ended").ToString());
+
+        WaitFor(() => Closed(screen));
     }
 
     private static Intent Battery(int level, int plugged = 0) =>

@@ -1,5 +1,5 @@
-// Stand-in for Android.Widget.TextView and Button (Android host API): a text, and a button's click (a tap on a
-// screen, which is not here, raises it).
+// Stand-in for Android.Widget.TextView and Button (Android host API): a text, and a button, whose click is the view's
+// (PerformClick stands in for a tap).
 namespace Android.Widget
 {
     public class TextView : Android.Views.View
@@ -9,6 +9,5 @@ namespace Android.Widget
 
     public class Button : TextView
     {
-        public event EventHandler Click;
     }
 }
