@@ -1,4 +1,5 @@
 using Android.App;
+using Android.Media;
 using Android.Content;
 using Android.OS;
 using Android.Widget;
@@ -11,6 +12,9 @@ using Component.AudioVideoCall.Services.Platform;
 using Component.AudioVideoCall.Services.Utilities;
 using Component.AudioVideoCall.Services.VideoCall;
 using Component.AudioVideoCall.Shared.Services;
+using Component.Consent.Abstraction.Enum;
+using Component.Contracts.Models;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using FM.LiveSwitch;
 using VideoCall.Core.Models;
 using VideoCall.Droid.Services;
@@ -191,6 +195,34 @@ public class CallTests
         audiologist.SendMessage(new MessageReceivedEventArgs(session, SignallingKey.CallState, "ended").ToString());
 
         WaitFor(() => Closed(screen));
+    }
+
+    [Fact]
+    public void AnIncomingCallRingsVibratesAndHoldsTheAudioFocusUntilTheAudiologistLeaves()
+    {
+        var session = Guid.NewGuid().ToString("N");
+        var (_, audiologist) = Audiologist(session);
+        var ringtone = RingtoneManager.GetRingtone(Application.Context, RingtoneManager.GetDefaultUri(RingtoneType.Ringtone));
+        var vibrator = (Vibrator)Application.Context.GetSystemService(Context.VibratorService);
+        var audio = (AudioManager)Application.Context.GetSystemService(Context.BelroTo);
+        // VoIP pushes reach a Telecare pairing with the Telecare consent given.
+        var configuration = Get<IFoundationConfigurationManager>();
+        var pairing = configuration.PairingType;
+        Get<Component.Consent.Abstraction.IConsentService>().UpdateConsent("Telecare", ConsentStatus.Consented).GetAwaiter().GetResult();
+        configuration.PairingType = PairingType.Telecare;
+        try
+        {
+            StartedApp.App.Push("Voip", $"{{\"sessionID\":\"{session}\",\"callType\":\"VIDEO\",\"callerName\":\"Audiologist\"}}");
+            WaitFor(() => ringtone.IsPlaying && vibrator.Pattern != null && audio.Focus == AudioFocus.GainTransient);
+
+            audiologist.SendMessage(new MessageReceivedEventArgs(session, SignallingKey.CallState, "Left").ToString());
+
+            WaitFor(() => !ringtone.IsPlaying && vibrator.Pattern == null && audio.Focus == null);
+        }
+        finally
+        {
+            configuration.PairingType = pairing;
+        }
     }
 
     private static Intent Battery(int level, int plugged = 0) =>

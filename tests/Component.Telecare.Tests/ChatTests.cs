@@ -85,7 +85,7 @@ public class ChatTests(TelecareApp app)
     }
 
     [Fact]
-    public async Task TheHcpDetailsShowTheOpeningHoursFromTheCulturesFirstDay()
+    public async Task TheHcpDetailsShowTheOpeningHoursFromTheCulturesFirstDayAndOpenTheDialerAndTheWebsite()
     {
         var chat = await OpenChat();
         app.Backend.Answer("GET /api/app/hcp", new
@@ -96,7 +96,8 @@ public class ChatTests(TelecareApp app)
                 ["Tuesday"] = [new { Opening = "09:00:00", Closing = "12:00:00" }],
                 ["Sunday"] = [new { Opening = "09:00:00", Closing = "12:00:00" }],
                 ["monday"] = [new { Opening = "14:30:00", Closing = "18:00:00" }, new { Opening = "08:00:00", Closing = "12:00:00" }]
-            }
+            },
+            Website = "https://hcp.example/"
         });
 
         await app.Main(() => chat.ShowAudiologistInfoCommand.ExecuteAsync(null));
@@ -106,5 +107,15 @@ public class ChatTests(TelecareApp app)
         var firstDay = app.Get<ICultureInfoService>().GetCurrentCulture().DateTimeFormat.FirstDayOfWeek;
         Assert.Equal(firstDay.ToString().ToUpperInvariant(), info.AudiologistOpeningHoursList[0].DayString);
         Assert.StartsWith("08", info.AudiologistOpeningHoursList.Single(d => d.DayString == "MONDAY").Slots[0].Opening);
+
+        var opened = Android.Content.Context.StartedActivities.Count;
+        await app.Main(() =>
+        {
+            info.HcpPhoneNumberCommand.Execute(null);
+            info.HcpWebsiteCommand.Execute(null);
+            return Task.CompletedTask;
+        });
+        var intents = await TelecareApp.Until(() => Android.Content.Context.StartedActivities.Count >= opened + 2 ? Android.Content.Context.StartedActivities.Skip(opened).ToList() : null);
+        Assert.Equal(["android.intent.action.DIAL tel:+49 9131 1", "android.intent.action.VIEW https://hcp.example/"], intents.Select(i => $"{i.Action} {i.Data}"));
     }
 }
