@@ -75,8 +75,8 @@ public sealed class HearingAid
 
     /// <summary>
     /// An aid model with the assistant: available and enabled, with the id its pair shares, company code 7 and nothing
-    /// streamed; its user settings as fitted, which the reset command restores. (An aid that offers FAPI services is
-    /// read by the app differently from one that offers none, so only the aids asked for carry it.)
+    /// streamed; its user settings as fitted, which the reset command restores; its two programs. (An aid that offers
+    /// FAPI services is read by the app differently from one that offers none, so only the aids asked for carry it.)
     /// </summary>
     public HearingAid WithAssistant()
     {
