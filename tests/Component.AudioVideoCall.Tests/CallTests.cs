@@ -1,14 +1,20 @@
 using Android.App;
+using Android.Media;
 using Android.Content;
 using Android.OS;
 using Android.Widget;
 using Component.AudioVideoCall.Core.Models;
+using Component.AudioVideoCall.Droid;
+using Component.AudioVideoCall.Droid.Views;
 using Component.AudioVideoCall.Models.LiveSwitch;
 using Component.AudioVideoCall.Services.LiveSwitch;
 using Component.AudioVideoCall.Services.Platform;
 using Component.AudioVideoCall.Services.Utilities;
 using Component.AudioVideoCall.Services.VideoCall;
 using Component.AudioVideoCall.Shared.Services;
+using Component.Consent.Abstraction.Enum;
+using Component.Contracts.Models;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using FM.LiveSwitch;
 using VideoCall.Core.Models;
 using VideoCall.Droid.Services;
@@ -149,6 +155,74 @@ public class CallTests
 
         WaitFor(() => context.Channel == null && heard.Count == 1);
         Assert.Null(context.Client);
+    }
+
+    /// <summary>The call screen of the prepared call, opened as the accepted call's notification opens it.</summary>
+    private static VideoCallActivity CallScreen(string session)
+    {
+        Prepare(session);
+        StartedApp.App.Looper.Invoke(() => Application.Context.StartActivity(new Intent(Application.Context, typeof(VideoCallActivity)).AddFlags(ActivityFlags.NewTask)));
+        WaitFor(() => VideoCallActivity.IsRunning);
+        return Activity.RunningActivities.OfType<VideoCallActivity>().Last();
+    }
+
+    private static bool Closed(Activity screen) => !Activity.RunningActivities.Contains(screen);
+
+    [Fact]
+    public void TheCallScreenCountsTheCallTimeAndItsLeaveButtonEndsTheCallForBothSides()
+    {
+        var session = Guid.NewGuid().ToString("N");
+        var heard = new List<string>();
+        Audiologist(session).Channel.OnMessage += (_, message) => { lock (heard) heard.Add(message); };
+        var screen = CallScreen(session);
+
+        // The time counts from the audiologist's joining.
+        WaitFor(() => screen.FindViewById<TextView>(Resource.Id.txtTime).Text?.StartsWith("00:0") == true);
+        StartedApp.App.Looper.Invoke(() => screen.FindViewById<Button>(Resource.Id.leaveButton).PerformClick());
+
+        var ended = new MessageReceivedEventArgs(session, SignallingKey.CallState, "Ended").ToString();
+        WaitFor(() => Closed(screen) && Get<ILiveSwitchContext>().Channel == null);
+        lock (heard) Assert.Contains(ended, heard);
+    }
+
+    [Fact]
+    public void TheAudiologistsEndMessageClosesTheCallScreen()
+    {
+        var session = Guid.NewGuid().ToString("N");
+        var (_, audiologist) = Audiologist(session);
+        var screen = CallScreen(session);
+
+        audiologist.SendMessage(new MessageReceivedEventArgs(session, SignallingKey.CallState, "ended").ToString());
+
+        WaitFor(() => Closed(screen));
+    }
+
+    [Fact]
+    public void AnIncomingCallRingsVibratesAndHoldsTheAudioFocusUntilTheAudiologistLeaves()
+    {
+        var session = Guid.NewGuid().ToString("N");
+        var (_, audiologist) = Audiologist(session);
+        var ringtone = RingtoneManager.GetRingtone(Application.Context, RingtoneManager.GetDefaultUri(RingtoneType.Ringtone));
+        var vibrator = (Vibrator)Application.Context.GetSystemService(Context.VibratorService);
+        var audio = (AudioManager)Application.Context.GetSystemService(Context.BelroTo);
+        // VoIP pushes reach a Telecare pairing with the Telecare consent given.
+        var configuration = Get<IFoundationConfigurationManager>();
+        var pairing = configuration.PairingType;
+        Get<Component.Consent.Abstraction.IConsentService>().UpdateConsent("Telecare", ConsentStatus.Consented).GetAwaiter().GetResult();
+        configuration.PairingType = PairingType.Telecare;
+        try
+        {
+            StartedApp.App.Push("Voip", $"{{\"sessionID\":\"{session}\",\"callType\":\"VIDEO\",\"callerName\":\"Audiologist\"}}");
+            WaitFor(() => ringtone.IsPlaying && vibrator.Pattern != null && audio.Focus == AudioFocus.GainTransient);
+
+            audiologist.SendMessage(new MessageReceivedEventArgs(session, SignallingKey.CallState, "Left").ToString());
+
+            WaitFor(() => !ringtone.IsPlaying && vibrator.Pattern == null && audio.Focus == null);
+        }
+        finally
+        {
+            configuration.PairingType = pairing;
+        }
     }
 
     private static Intent Battery(int level, int plugged = 0) =>

@@ -2,6 +2,8 @@ using Component.Contracts;
 using Component.Telecare.Chat.Enums;
 using Component.Telecare.Chat.Models.ChatElement;
 using Component.Telecare.Chat.ViewModels;
+using RENBEVIA.Foundation.Bluetooth.Abstractions;
+using RENBEVIA.Foundation.Shared.Abstractions.Models;
 
 namespace Component.Telecare.Tests;
 
@@ -52,6 +54,9 @@ public class ChatTests(TelecareApp app)
         await app.Main(() => chat.FourBandEqualizeApplyCommand.ExecuteAsync("abc"));
 
         Assert.Single(app.Backend.Received("GET /api/app/equalizer-settings/abc"));
+        // The aids were switched to the settings' program slot (the second program) first.
+        var aids = app.Get<DRALADEX.Core.RemoteControl.HearingSystemProvider.IHearingSystemProvider>().BleHearingSystem;
+        Assert.Equal(ProgramId.Program2, await aids.Program().GetAsync(Side.Left, default));
         Assert.Empty(app.Backend.Received("POST /api/app/equalizer-settings"));
         // Once the HCP's settings have played a while, the app asks whether they sound right.
         await app.Answer("Yes");
@@ -80,7 +85,7 @@ public class ChatTests(TelecareApp app)
     }
 
     [Fact]
-    public async Task TheHcpDetailsShowTheOpeningHoursFromTheCulturesFirstDay()
+    public async Task TheHcpDetailsShowTheOpeningHoursFromTheCulturesFirstDayAndOpenTheDialerAndTheWebsite()
     {
         var chat = await OpenChat();
         app.Backend.Answer("GET /api/app/hcp", new
@@ -91,7 +96,8 @@ public class ChatTests(TelecareApp app)
                 ["Tuesday"] = [new { Opening = "09:00:00", Closing = "12:00:00" }],
                 ["Sunday"] = [new { Opening = "09:00:00", Closing = "12:00:00" }],
                 ["monday"] = [new { Opening = "14:30:00", Closing = "18:00:00" }, new { Opening = "08:00:00", Closing = "12:00:00" }]
-            }
+            },
+            Website = "https://hcp.example/"
         });
 
         await app.Main(() => chat.ShowAudiologistInfoCommand.ExecuteAsync(null));
@@ -101,5 +107,15 @@ public class ChatTests(TelecareApp app)
         var firstDay = app.Get<ICultureInfoService>().GetCurrentCulture().DateTimeFormat.FirstDayOfWeek;
         Assert.Equal(firstDay.ToString().ToUpperInvariant(), info.AudiologistOpeningHoursList[0].DayString);
         Assert.StartsWith("08", info.AudiologistOpeningHoursList.Single(d => d.DayString == "MONDAY").Slots[0].Opening);
+
+        var opened = Android.Content.Context.StartedActivities.Count;
+        await app.Main(() =>
+        {
+            info.HcpPhoneNumberCommand.Execute(null);
+            info.HcpWebsiteCommand.Execute(null);
+            return Task.CompletedTask;
+        });
+        var intents = await TelecareApp.Until(() => Android.Content.Context.StartedActivities.Count >= opened + 2 ? Android.Content.Context.StartedActivities.Skip(opened).ToList() : null);
+        Assert.Equal(["android.intent.action.DIAL tel:+49 9131 1", "android.intent.action.VIEW https://hcp.example/"], intents.Select(i => $"{i.Action} {i.Data}"));
     }
 }
