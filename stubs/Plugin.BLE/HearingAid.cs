@@ -36,6 +36,14 @@ public sealed class HearingAid
         BasicControl = hi.AddCharacteristic(Guid.Parse("c8f747ac-21b2-45b8-87f8-bd49a13eff49"), CharacteristicPropertyType.Write);
         // Active program info, version 2 (20 bytes); byte 6 is the streaming source.
         ActiveProgramInfo = hi.AddCharacteristic(Guid.Parse("c8f7fac0-21b2-45b8-87f8-bd49a13eff49"), CharacteristicPropertyType.Read | CharacteristicPropertyType.Notify, new byte[20]);
+        // What the phone reads when it reconnects a bonded aid without its advertisement: side, own and partner id,
+        // identifiers (firmware and hardware system id of a D13, type, brand) and serial.
+        hi.AddCharacteristic(Guid.Parse("00000000-0000-4000-8000-000000010001"), CharacteristicPropertyType.Read, [left ? (byte)0 : (byte)1]);
+        hi.AddCharacteristic(Guid.Parse("00000000-0000-4000-8000-000000010002"), CharacteristicPropertyType.Read, System.Text.Encoding.UTF8.GetBytes($"{(left ? 'L' : 'R')}{id:X5}"));
+        hi.AddCharacteristic(Guid.Parse("00000000-0000-4000-8000-000000010003"), CharacteristicPropertyType.Read, System.Text.Encoding.UTF8.GetBytes($"{(left ? 'R' : 'L')}{id:X5}"));
+        hi.AddCharacteristic(Guid.Parse("00000000-0000-4000-8000-00000001000c"), CharacteristicPropertyType.Read, [2, 20, 0, 0, 0, 0, 0, 0, 0, 0]);
+        Radio.AddService(Guid.Parse("0000180a-0000-1000-8000-00805f9b34fb"))
+            .AddCharacteristic(Guid.Parse("00002a25-0000-1000-8000-00805f9b34fb"), CharacteristicPropertyType.Read, System.Text.Encoding.UTF8.GetBytes(Serial));
         Radio.AddService(Guid.Parse("0a23ae62-c4c2-43d1-87b1-e8c83839a063"));
         var fapi = Radio.AddService(Guid.Parse("d1d4dc2a-215f-44d2-b44c-0f4de3c91af2"));
         FapiRequest = fapi.AddCharacteristic(Guid.Parse("c8f723da-21b2-45b8-87f8-bd49a13eff49"), CharacteristicPropertyType.Write);

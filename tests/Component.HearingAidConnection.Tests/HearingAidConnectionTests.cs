@@ -38,4 +38,36 @@ public class HearingAidConnectionTests
             await Get<IBleHearingSystemPersistenceService>().GetStoredIds());
         await Eventually(() => Front.Contains("(HomePage)"));
     }
+
+    [Fact]
+    public async Task The_reconnect_page_reconnects_the_stored_system_and_deleting_it_goes_back_to_scan()
+    {
+        Home();
+        await Config.SetConfiguration(ConfigurationKeys.PagePathToNavigateAfterHearingAidConnection, DraladexViewPaths.HomePage);
+        var persistence = Get<IBleHearingSystemPersistenceService>();
+        var stored = await persistence.GetStoredIds();
+        var before = Selected;
+
+        App.Looper.Dispatch(() => Get<INavigationService>().NavigateAsync(PageKeys.ReconnectPage));
+
+        // The bonded aids are read again through the radio and the system built from them is selected.
+        await Eventually(() => Selected != before && Selected.IsSelected);
+        Assert.Equal(stored.Values, new[] { Side.Left, Side.Right }.Select(side => Selected.DiscoveryInformation().GetGuid(side)));
+        await Eventually(() => Front.Contains("(HomePage)"));
+
+        // With no page to go on to, the user stays on the reconnect page and deletes the stored system there.
+        await Config.SetConfiguration(ConfigurationKeys.PagePathToNavigateAfterHearingAidConnection, string.Empty);
+        try
+        {
+            OnMainThread(() => Get<INavigationService>().NavigateAsync(PageKeys.ReconnectPage));
+            await Eventually(() => !Get<ReconnectPageViewModel>().IsScanning);
+            App.Run("tap Delete stored HIs");
+            await Eventually(() => Front.Contains("(ScanPage)"));
+            Assert.Empty(await persistence.GetStoredIds());
+        }
+        finally
+        {
+            await persistence.StoreHearingSystem(Selected);
+        }
+    }
 }
