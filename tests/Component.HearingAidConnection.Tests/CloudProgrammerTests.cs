@@ -64,7 +64,7 @@ public sealed class CloudProgrammerTests : IDisposable
     }
 
     [Fact]
-    public async Task A_confirmed_session_connects_the_aids_and_relays_a_frame_and_the_aids_answer_back_to_the_hub()
+    public async Task A_confirmed_session_connects_the_aids_relays_a_frame_whose_answer_goes_back_to_the_hub_and_stopping_ends_programming()
     {
         AnswerProgramming(1, 2);
         var session = await ConfirmedSession();
@@ -85,6 +85,12 @@ public sealed class CloudProgrammerTests : IDisposable
         Assert.Equal([7], Characteristic(Side.Right, "00000000-0000-4000-8000-000000020003").Written.Last());
         // An answer shorter than the audiologist expects is a communication error.
         Assert.Equal(CloudProErrorCode.BleCommunicationError, (await SendFrame(session, 5)).ErrorCode);
+
+        // Stopping the programmer stops programming on both aids (control command 2).
+        var control = new[] { Side.Left, Side.Right }.Select(side => Characteristic(side, "00000000-0000-4000-8000-000000020001")).ToList();
+        var stops = control.Select(c => c.Written.Count(command => command[0] == 2)).ToList();
+        await _programmer.StopProgrammerService();
+        await Eventually(() => control.Select(c => c.Written.Count(command => command[0] == 2)).SequenceEqual(stops.Select(n => n + 1)));
     }
 
     [Fact]
