@@ -17,6 +17,7 @@ public class FitPacketReadoutTests
     [Fact]
     public async Task Polling_first_stores_the_counter_then_reports_the_packets_logged_since_it()
     {
+        await SelectNewPairLoggingWellbeing();
         var side = Selected.MasterSide;
         var key = side == Side.Left ? Keys.OperationTimeCounterLeft : Keys.OperationTimeCounterRight;
         LogsFitPacket(side, number: 1, steps: 90);
@@ -53,6 +54,7 @@ public class FitPacketReadoutTests
     [Fact]
     public async Task The_historic_read_out_gives_the_master_sides_packets_since_a_counter_and_a_failed_read_is_tried_five_times()
     {
+        await SelectNewPairLoggingWellbeing();
         var side = Selected.MasterSide;
         var fapi = LogsFitPacket(side, number: 1);
         await OperationTime(side, 300);
