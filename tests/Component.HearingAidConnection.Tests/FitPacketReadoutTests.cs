@@ -1,7 +1,11 @@
 using Component.Contracts;
 using Component.FitPacketReadout.Events;
 using Component.FitPacketReadout.Interfaces;
+using Component.HearingAidConnection.Models;
+using Component.HearingAidConnection.ViewModels;
 using FapiAccessLayer;
+using RENBEVIA.Foundation.Bluetooth.Abstractions;
+using RENBEVIA.Plugin.BLE;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
 using static PairedAids;
 using static StartedApp;
@@ -13,6 +17,21 @@ namespace Component.HearingAidConnection.Tests;
 public class FitPacketReadoutTests
 {
     private static readonly IConfigurationService Config = Get<IConfigurationService>();
+
+    /// <summary>
+    /// A new pair that logs wellbeing data (data-logging contract 9.9) from the start, found through 058's discovery and
+    /// selected with the scan page's select as the app selects a found system: the app reads an aid's FAPI contracts
+    /// once, so the aids it selected at its start (without that contract) are not read out.
+    /// </summary>
+    private static async Task SelectNewPairLoggingWellbeing()
+    {
+        var pair = HearingAid.Pair();
+        foreach (var aid in pair)
+            aid.Fapi.With(7, 9, 9);
+        var found = new DiscoveryResult(await HearingAids.DiscoverAsync(Get<IDiscovery>(), pair));
+        App.Looper.Invoke(() => _ = Get<ScanPageViewModel>().SelectCommand.ExecuteAsync(found));
+        await Eventually(() => Selected == found.HearingSystem && Selected.IsSelected);
+    }
 
     [Fact]
     public async Task Polling_first_stores_the_counter_then_reports_the_packets_logged_since_it()

@@ -1,7 +1,5 @@
 using FapiAccessLayer;
 using Component.HearingAidConnection.Abstractions;
-using Component.HearingAidConnection.Models;
-using Component.HearingAidConnection.ViewModels;
 using RENBEVIA.Foundation.Bluetooth.Abstractions;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
 using RENBEVIA.Plugin.BLE;
@@ -23,28 +21,15 @@ internal static class PairedAids
     public static FapiEnd Fapi(Side side) => (FapiEnd)Characteristic(side, "c8f723da-21b2-45b8-87f8-bd49a13eff49").OnWrite.Target!;
 
     /// <summary>
-    /// A new pair that logs wellbeing data (data-logging contract 9.9) from the start, found through 058's discovery and
-    /// selected with the scan page's select as the app selects a found system: the app reads an aid's FAPI contracts
-    /// once, so the aids the app selected at its start (without that contract) would not be read out.
-    /// </summary>
-    public static async Task SelectNewPairLoggingWellbeing()
-    {
-        var pair = HearingAid.Pair();
-        foreach (var aid in pair)
-            aid.Fapi.With(7, 9, 9);
-        var found = new DiscoveryResult(await HearingAids.DiscoverAsync(Get<IDiscovery>(), pair));
-        App.Looper.Invoke(() => _ = Get<ScanPageViewModel>().SelectCommand.ExecuteAsync(found));
-        await Eventually(() => Selected == found.HearingSystem && Selected.IsSelected);
-    }
-
-    /// <summary>
-    /// The aid (of a pair logging wellbeing data) logs one fit packet of the given number, steps per minute
+    /// The aid logs wellbeing data (data-logging contract 9.9): one fit packet of the given number, steps per minute
     /// and mobility class.
     /// </summary>
     public static FapiEnd LogsFitPacket(Side side, uint number, uint steps = 100, uint mobility = 3)
     {
         const FapiParameterType output = FapiParameterType.ClientOutputStatus;
         var fapi = Fapi(side);
+        if (!fapi.Contracts.Any(c => c.Service == 7))
+            fapi.With(7, 9, 9);
         uint[] Each(uint value) => Enumerable.Repeat(value, 15).ToArray();
         return fapi.Set(7, 0, FapiParameterType.ClientInput, 1).Set(7, 13, output, number).Set(7, 74, output, 0)
             .Set(7, 18, output, Each(0x111111)).Set(7, 19, output, Each(0x1F2B)).Set(7, 14, output, Each(0))
