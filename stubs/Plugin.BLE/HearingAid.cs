@@ -1,6 +1,7 @@
 // Stand-in for a D13 hearing aid in the phone's surroundings (the device side of the Plugin.BLE stand-in): its
 // advertisement, the GATT services the app talks to, its FAPI end (with the assistant's state when asked) and, when
-// given one, its program configuration; the start program and the tests put such aids within the radio's reach.
+// given one, its program configuration, or, as the newer model asked for, its configuration, modes and streaming in
+// FAPI services and characteristics; the start program and the tests put such aids within the radio's reach.
 using RENBEVIA.Plugin.BLE.Abstractions;
 using RENBEVIA.Plugin.BLE.Abstractions.Contracts;
 
@@ -17,6 +18,12 @@ public sealed class HearingAid
     // The assistant's FAPI service and the parameter types of its inputs and outputs.
     private const uint Assistant = 62;
     private const int Input = 0, Output = 2;
+    // The newer model's FAPI services: program handling, the baby boomer modes (boost, relax, mask) and the temporary
+    // settings of My Mode; the parameter types they answer with.
+    private const uint ProgramHandling = 35, BabyBoomer = 50, TemporaryHiSettings = 57;
+    private const int ClientOutput = 1, ClientOutputStatus = 2, ProductInput = 3;
+    // D13's streaming source code of the TV streamer.
+    private const byte TvStreamer = 4;
     private static int _count, _pairs;
 
     public HearingAid(bool left = false, int? binauralId = null, byte[] configuration = null)
@@ -65,7 +72,9 @@ public sealed class HearingAid
     public Device Radio { get; }
     public FapiEnd Fapi { get; }
     public Characteristic BasicControl { get; }
-    public Characteristic ActiveProgramInfo { get; }
+    public Characteristic ActiveProgramInfo { get; private set; }
+    public Characteristic AdvancedControl { get; private set; }
+    public Characteristic ObleVolume { get; private set; }
     public Characteristic FapiRequest { get; }
     public Characteristic FapiResponse { get; }
     public Characteristic ControlRequest { get; }
@@ -89,6 +98,48 @@ public sealed class HearingAid
         FitAssistant();
         Fapi.Commands[(Assistant, 0)] = _ => FitAssistant();
         return this;
+    }
+
+    /// <summary>
+    /// The newer aid model, whose configuration is in its FAPI services instead of a configuration file (the app takes
+    /// an aid with such a file for another platform, whose streaming sources it cannot read): two programs, each with
+    /// the boost, relax and mask modes and My Mode's temporary settings; active program info version 7 (every mode off,
+    /// one TV box bonded); the advanced control command, on which it starts or stops streaming from the TV, and the
+    /// OBLE streaming volume.
+    /// </summary>
+    public HearingAid WithModesAndStreaming()
+    {
+        Fapi.With(ProgramHandling, 4, 0).With(BabyBoomer, 3, 0).With(TemporaryHiSettings, 1, 0);
+        // The number of programs less one; the program name label.
+        Fapi.Values[(ProgramHandling, 0, ProductInput)] = [1];
+        Fapi.Values[(ProgramHandling, 7, ProductInput)] = [0];
+        for (uint mode = 0; mode < 3; mode++)
+            Fapi.Values[(BabyBoomer, mode, ClientOutputStatus)] = [1];
+        Fapi.Values[(TemporaryHiSettings, 0, ClientOutput)] = [1];
+        var hi = (Service)ActiveProgramInfo.Service;
+        hi.Characteristics.Remove(ActiveProgramInfo);
+        // Byte 3, bits 5 and 6: no baby boomer or mask mode; byte 17: the bonded TV boxes.
+        var info = new byte[20];
+        info[3] = 0x60;
+        info[17] = 1;
+        ActiveProgramInfo = hi.AddCharacteristic(Guid.Parse("f9252eea-7236-4cc4-a9e0-bd72724dc7d6"), CharacteristicPropertyType.Read | CharacteristicPropertyType.Notify, info);
+        AdvancedControl = hi.AddCharacteristic(Guid.Parse("00000000-0000-4000-8000-000000010007"), CharacteristicPropertyType.Write);
+        AdvancedControl.OnWrite = command =>
+        {
+            if (command is [0x14, 0x01, 0, 0, var start])
+                StreamFromTv(start == 1);
+            return null;
+        };
+        ObleVolume = hi.AddCharacteristic(Guid.Parse("00000000-0000-4000-8000-000000010004"), CharacteristicPropertyType.Read | CharacteristicPropertyType.Write | CharacteristicPropertyType.Notify, [0, 0]);
+        return this;
+    }
+
+    /// <summary>The aid starts or stops streaming from the TV and reports its new source (byte 6).</summary>
+    public void StreamFromTv(bool start)
+    {
+        var info = ActiveProgramInfo.Value.ToArray();
+        info[6] = start ? TvStreamer : (byte)0;
+        ActiveProgramInfo.Notify(info);
     }
 
     /// <summary>The assistant's user settings as fitted: strengths 1, SBSS off, no class-based offsets.</summary>

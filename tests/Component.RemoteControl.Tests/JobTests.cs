@@ -1,7 +1,10 @@
 using Component.RemoteControl.Contracts;
 using Component.RemoteControl.MAUI.Views;
 using Component.RemoteControl.Models;
+using Component.RemoteControl.Contracts.Internals;
 using Component.RemoteControl.ViewModels;
+using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using RENBEVIA.Plugin.BLE;
 using static Component.RemoteControl.Tests.RemoteControl;
 using static StartedApp;
 using INavigationService = Component.Contracts.INavigationService;
@@ -10,11 +13,30 @@ namespace Component.RemoteControl.Tests;
 
 /// <summary>
 /// 021's jobs through the started app: its own view models and pages from its container and navigation, down to
-/// what the stand-in aids are sent (basic control: 4 volume, 5 program, 6 sound balance, 7 tinnitus, 8 CROS).
+/// what the stand-in aids are sent (basic control: 4 volume, 5 program, 6 sound balance, 7 tinnitus, 8 CROS; FAPI
+/// commands of the newer model: 50 baby boomer and mask modes, 57 My Mode).
 /// </summary>
 public class JobTests
 {
     private const string ProgramList = "Component.RemoteControl/view/programlistingview";
+
+    /// <summary>The newer model's pair, streaming nothing as the app has heard; their FAPI record is cleared.</summary>
+    private static HearingAid[] NotStreaming()
+    {
+        var aids = NewerAids;
+        foreach (var aid in aids)
+        {
+            aid.StreamFromTv(false);
+            aid.Fapi.Entries.Clear();
+        }
+
+        Eventually(() => !Get<IStreamService>().IsStreamingOnGoing().GetAwaiter().GetResult());
+        return aids;
+    }
+
+    /// <summary>The FAPI commands the aid did: its service and first argument.</summary>
+    private static (uint, byte)[] Commands(HearingAid aid) =>
+        aid.Fapi.Entries.ToArray().Where(e => e.Operation == 3).Select(e => (e.Service, e.Arguments[0])).ToArray();
 
     /// <summary>The home page's remote control, as its HomeView joins it.</summary>
     private static (HomeViewModel Home, TabControlViewModel Tabs) HomeView()
@@ -140,26 +162,77 @@ public class JobTests
     }
 
     [Fact]
-    public void ModesBannerOpensTheMyModeList()
+    public void TvSourceStartsTheTvOnBothAidsAndTheStreamingSliderSetsItsVolume()
     {
+        var aids = NotStreaming();
+        var streaming = Get<StreamingViewModel>();
+        Run(streaming.OnNavigatedTo, aids);
+
+        // Advanced control command 0x14 0x01 starts the TV box; the aids then report the TV streamer as their source.
+        Run(() => streaming.TvSource.TvSourceCommand.ExecuteAsync(), aids);
+        Assert.All(aids, aid => Assert.Equal("1401000001", Convert.ToHexString(aid.AdvancedControl.Written.Last())));
+        Eventually(() => streaming.IsStreamingFromTvStreamerDevice);
+        var level = aids[0].ObleVolume.Value is [6, 1] ? 8 : 7;
+        Run(() =>
+        {
+            streaming.StreamingData.ObleVolumeSliderValue = level;
+            return streaming.OnStreamingValueChangedCommand!.ExecuteAsync();
+        }, aids);
+
+        // The OBLE volume: the level less one, and on.
+        Assert.All(aids, aid => Assert.Equal(new[] { (byte)(level - 1), (byte)1 }, aid.ObleVolume.Value));
+    }
+
+    [Fact]
+    public void ModesBannerSwitchesBabyBoomerAndItsMyModeListSetsMyModeOnBothAids()
+    {
+        var aids = NotStreaming();
+        var banner = Get<ModesBannerViewModel>();
         Home();
 
-        Run(() => Get<ModesBannerViewModel>().OpenMyModeCommand.ExecuteAsync());
+        Run(() => banner.BabyBoomerCommand.ExecuteAsync(BabyBoomer.Relax), aids);
+        Assert.All(aids, aid => Assert.Contains(Commands(aid), c => c == (50, 2)));
+        Run(() => banner.OpenMyModeCommand.ExecuteAsync(), aids);
+        var list = Assert.IsType<MyModeListViewModel>(Assert.IsType<MyModeListView>(Top).BindingContext);
+        Run(() =>
+        {
+            list.SelectedMode = list.MyModes.Single(mode => mode.MyMode == TemporaryHearingInstrumentSetting.MusicMode);
+            list.SetMyModeCommand.Execute(null);
+            return Task.CompletedTask;
+        }, aids);
 
-        Assert.IsType<MyModeListViewModel>(Assert.IsType<MyModeListView>(Top).BindingContext);
+        // The list goes back once the mode is written.
+        Eventually(() => Top is not MyModeListView);
+        Assert.All(aids, aid => Assert.Contains(Commands(aid), c => c == (57, 3)));
         Home();
     }
 
     [Fact]
-    public void TopBannerOpensTheDigitalAssistantAndNormeVan()
+    public void TopBannerTurnsMaskModeOnAndOpensTheDigitalAssistantAndNormeVan()
     {
+        var aids = NotStreaming();
         var banner = Get<TopBannerViewModel>();
 
         Home();
-        Run(() => banner.DigitalAssistantCommand.ExecuteAsync());
+        // The first toggle explains the mask mode in a dialog before the aids are switched.
+        var toggled = new TaskCompletionSource(TaskCreationOptions.RunContinuationsAsynchronously);
+        App.Looper.Dispatch(async () =>
+        {
+            await banner.MaskModeCommand.ExecuteAsync();
+            toggled.SetResult();
+        });
+        for (var end = DateTime.UtcNow.AddSeconds(60); !toggled.Task.IsCompleted && DateTime.UtcNow < end; Thread.Sleep(50))
+            if (App.Show().Contains("[button] Ok"))
+                App.Run("tap Ok");
+        Assert.True(toggled.Task.IsCompleted);
+        // The baby boomer service's command with mode 3, the mask.
+        Assert.All(aids, aid => Assert.Contains(Commands(aid), c => c == (50, 3)));
+
+        Home();
+        Run(() => banner.DigitalAssistantCommand.ExecuteAsync(), aids);
         Assert.Contains("(DigitalAssistantWelcomePage)", Front);
         Home();
-        Run(() => banner.NormeVanCommand.ExecuteAsync());
+        Run(() => banner.NormeVanCommand.ExecuteAsync(), aids);
         Assert.Contains("(NormeVanPage)", Front);
         Home();
     }

@@ -2,6 +2,7 @@ using DRALADEX.Core.Services.PairingManager;
 using DRALADEX.Core.Services.ProgramManager;
 using RENBEVIA.Foundation.Bluetooth.Abstractions;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using Component.RemoteControl.Contracts.Internals;
 using RENBEVIA.Plugin.BLE;
 using static StartedApp;
 
@@ -10,21 +11,44 @@ namespace Component.RemoteControl.Tests;
 /// <summary>
 /// The started app at home, paired through its own pairing with a pair of stand-in aids that carry a program
 /// configuration (checksum 7; the phone's own pair has none, so the aids refuse every control): two selectable programs,
-/// Universal with volume, sound balance, tinnitus and CROS, and Music with volume; 360° zoom and side look on.
+/// Universal with volume, sound balance, tinnitus and CROS, and Music with volume; 360° zoom and side look on. The tests
+/// of the modes and of streaming pair the newer model's aids instead, whose configuration is in FAPI services: the app
+/// takes an aid with a configuration file for a platform whose streaming source it cannot read, and the modes are only
+/// switched on once the aids report no stream.
 /// </summary>
 internal static class RemoteControl
 {
-    private static readonly Lazy<HearingAid[]> Paired = new(() =>
+    private static readonly Lazy<HearingAid[]> Configured = new(() =>
     {
-        // The app first pairs the phone's own aids, so these are not yet in reach during its setup.
-        _ = App;
         var configuration = new byte[75];
         configuration[0] = 7;
         configuration[10] = 0x1C;
         new byte[] { 0x13, 0x63, 0x00, 0x03, 0x81, 0x01 }.CopyTo(configuration, 18);
-        var aids = HearingAid.Pair(configuration);
+        return InReach(HearingAid.Pair(configuration));
+    });
+
+    /// <summary>A pair of the newer aid model (stand-in aids), which offers the modes and streams from the TV.</summary>
+    private static readonly Lazy<HearingAid[]> Newer = new(() => InReach(HearingAid.Pair().Select(aid => aid.WithModesAndStreaming()).ToArray()));
+
+    public static HearingAid[] Aids => PairedWith(Configured.Value);
+
+    /// <summary>The newer model's pair, paired through the app's own pairing in place of the configured one.</summary>
+    public static HearingAid[] NewerAids => PairedWith(Newer.Value);
+
+    private static HearingAid[] InReach(HearingAid[] aids)
+    {
+        // The app first pairs the phone's own aids, so these are not yet in reach during its setup.
+        _ = App;
         foreach (var aid in aids)
             aid.ComeIntoReach();
+        return aids;
+    }
+
+    /// <summary>The app's hearing system is the given pair, paired through its own pairing when it is not yet.</summary>
+    private static HearingAid[] PairedWith(HearingAid[] aids)
+    {
+        if (Get<IHearingSystemProvider>().BleHearingSystem?.DiscoveryInformation().GetGuid(Side.Left) == aids[0].Radio.Id)
+            return aids;
         // The discovery's result moves on to the next system it hears, so the system is taken as it is offered.
         var found = new TaskCompletionSource<IHearingSystem>(TaskCreationOptions.RunContinuationsAsynchronously);
         using var scan = new CancellationTokenSource(TimeSpan.FromSeconds(60));
@@ -40,14 +64,12 @@ internal static class RemoteControl
         // The program table, read from the aids as the program selector of the setup reads it.
         Get<IProgramFacade>().ReadProgramsAsync(default).GetAwaiter().GetResult();
         return aids;
-    });
-
-    public static HearingAid[] Aids => Paired.Value;
+    }
 
     /// <summary>Runs UI work on the app's main thread and waits (a minute at most) until it is done and the UI is idle.</summary>
-    public static void Run(Func<Task> work)
+    public static void Run(Func<Task> work, HearingAid[] aids = null)
     {
-        _ = Aids;
+        _ = aids ?? Aids;
         var done = new TaskCompletionSource(TaskCreationOptions.RunContinuationsAsynchronously);
         App.Looper.Dispatch(async () =>
         {
