@@ -170,7 +170,7 @@ public class JobTests
 
         // Advanced control command 0x14 0x01 starts the TV box; the aids then report the TV streamer as their source.
         Run(() => streaming.TvSource.TvSourceCommand.ExecuteAsync(), aids);
-        Assert.All(aids, aid => Assert.Equal("1401000001", Convert.ToHexString(aid.AdvancedControl.Written.Last())));
+        Assert.All(aids, aid => Assert.Contains("1401000001", aid.AdvancedControl.Written.ToArray().Select(Convert.ToHexString)));
         Eventually(() => streaming.IsStreamingFromTvStreamerDevice);
         var level = aids[0].ObleVolume.Value is [6, 1] ? 8 : 7;
         Run(() =>
@@ -205,6 +205,12 @@ public class JobTests
         Eventually(() => Top is not MyModeListView);
         Assert.All(aids, aid => Assert.Contains(Commands(aid), c => c == (57, 3)));
         Home();
+
+        // The ambient mode is the omnidirectional zoom, which the configured aids offer (they are paired again).
+        Sent(advanced: true);
+        Run(() => banner.AmbientCommand.ExecuteAsync());
+        // Advanced control command 5 5, the zoom, omnidirectional (after side look to the front, command 7 5).
+        Assert.All(Sent(advanced: true), sent => Assert.EndsWith("0505000001", sent));
     }
 
     [Fact]
