@@ -3,6 +3,8 @@ using Component.RemoteControl.MAUI.Views;
 using Component.RemoteControl.Models;
 using Component.RemoteControl.Contracts.Internals;
 using Component.RemoteControl.ViewModels;
+using RENBEVIA.Foundation.Bluetooth.Abstractions;
+using RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
 using RENBEVIA.Plugin.BLE;
 using static Component.RemoteControl.Tests.RemoteControl;
@@ -30,7 +32,9 @@ public class JobTests
             aid.Fapi.Entries.Clear();
         }
 
-        Eventually(() => !Get<IStreamService>().IsStreamingOnGoing().GetAwaiter().GetResult());
+        var hearingSystem = Get<IHearingSystemProvider>().BleHearingSystem;
+        Eventually(() => hearingSystem.Sides.All(side =>
+            hearingSystem.Streaming().GetSourceAsync(side, default).AsTask().GetAwaiter().GetResult() == StreamingSource.HearingDevice));
         return aids;
     }
 

@@ -21,8 +21,8 @@ internal class DependentFeature : IDependentFeature
   public event EventHandler<BabyBoomerStateChangedArgs> BabyBoomerChanged;
 
   /// <summary>
-  /// Only an active streaming source counts as a limitation here; any source other than None yields
-  /// Streaming, otherwise None.
+  /// Only an active streaming source counts as a limitation here; any source other than None or the
+  /// hearing device's own sound (no accessory streams) yields Streaming, otherwise None.
   /// </summary>
   public async Task<ModeLimitations> GetModeLimitationAsync(
     IHearingSystem hearingSystem,
@@ -31,7 +31,7 @@ internal class DependentFeature : IDependentFeature
   {
     side.ThrowIfUnknown();
     StreamingSource streamingSource = await hearingSystem.Streaming().GetSourceAsync(side, cancellationToken);
-    if (streamingSource != StreamingSource.None)
+    if (streamingSource is not (StreamingSource.None or StreamingSource.HearingDevice))
     {
       Log.Message($"Limitation: Streaming {streamingSource} must be disabled before Baby Boomer related feature can be enabled.");
       return ModeLimitations.StreamingEnabled;

@@ -67,6 +67,11 @@ public enum StreamingSource
     /// </summary>
     TvStreamer,
 
+    /// <summary>
+    /// No accessory streams; the hearing aid plays its own sound (telecoil included).
+    /// </summary>
+    HearingDevice,
+
     // Sources the remote control names that no other name covers.
     EmbeddedStreaming,
     InternalResource,
@@ -79,8 +84,6 @@ public enum StreamingSource
     NoSource = None,
     Stopped = None,
     IDLE = None,
-    // 058's name for no accessory stream (the hearing aid plays its own sound, telecoil included).
-    HearingDevice = None,
     Idle = None,
     StreamingUnknown = Unknown,
     A2dpStreaming = A2DP,
