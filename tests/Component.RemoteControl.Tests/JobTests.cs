@@ -22,20 +22,23 @@ public class JobTests
 {
     private const string ProgramList = "Component.RemoteControl/view/programlistingview";
 
-    /// <summary>The newer model's pair, streaming nothing as the app has heard; their FAPI record is cleared.</summary>
+    /// <summary>The newer model's pair, streaming nothing as the app has heard.</summary>
     private static HearingAid[] NotStreaming()
     {
         var aids = NewerAids;
         foreach (var aid in aids)
-        {
             aid.StreamFromTv(false);
-            aid.Fapi.Entries.Clear();
-        }
 
+        Heard(StreamingSource.HearingDevice);
+        return aids;
+    }
+
+    /// <summary>Waits until the app has heard the source from both aids.</summary>
+    private static void Heard(StreamingSource source)
+    {
         var hearingSystem = Get<IHearingSystemProvider>().BleHearingSystem;
         Eventually(() => hearingSystem.Sides.All(side =>
-            hearingSystem.Streaming().GetSourceAsync(side, default).AsTask().GetAwaiter().GetResult() == StreamingSource.HearingDevice));
-        return aids;
+            hearingSystem.Streaming().GetSourceAsync(side, default).AsTask().GetAwaiter().GetResult() == source));
     }
 
     /// <summary>The FAPI commands the aid did: its service and first argument.</summary>
@@ -175,6 +178,7 @@ public class JobTests
         // Advanced control command 0x14 0x01 starts the TV box; the aids then report the TV streamer as their source.
         Run(() => streaming.TvSource.TvSourceCommand.ExecuteAsync(), aids);
         Assert.All(aids, aid => Assert.Contains("1401000001", aid.AdvancedControl.Written.ToArray().Select(Convert.ToHexString)));
+        Heard(StreamingSource.TvStreamer);
         Eventually(() => streaming.IsStreamingFromTvStreamerDevice);
         var level = aids[0].ObleVolume.Value is [6, 1] ? 8 : 7;
         Run(() =>
