@@ -1,9 +1,7 @@
 using Component.RemoteControl.Contracts;
 using Component.RemoteControl.MAUI.Views;
 using Component.RemoteControl.Models;
-using Component.RemoteControl.Contracts.Internals;
 using Component.RemoteControl.ViewModels;
-using RENBEVIA.Foundation.Bluetooth.Abstractions;
 using RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
 using RENBEVIA.Plugin.BLE;
@@ -21,29 +19,6 @@ namespace Component.RemoteControl.Tests;
 public class JobTests
 {
     private const string ProgramList = "Component.RemoteControl/view/programlistingview";
-
-    /// <summary>The newer model's pair, streaming nothing as the app has heard.</summary>
-    private static HearingAid[] NotStreaming()
-    {
-        var aids = NewerAids;
-        foreach (var aid in aids)
-            aid.StreamFromTv(false);
-
-        Heard(StreamingSource.HearingDevice);
-        return aids;
-    }
-
-    /// <summary>Waits until the app has heard the source from both aids.</summary>
-    private static void Heard(StreamingSource source)
-    {
-        var hearingSystem = Get<IHearingSystemProvider>().BleHearingSystem;
-        Eventually(() => hearingSystem.Sides.All(side =>
-            hearingSystem.Streaming().GetSourceAsync(side, default).AsTask().GetAwaiter().GetResult() == source));
-    }
-
-    /// <summary>The FAPI commands the aid did: its service and first argument.</summary>
-    private static (uint, byte)[] Commands(HearingAid aid) =>
-        aid.Fapi.Entries.ToArray().Where(e => e.Operation == 3).Select(e => (e.Service, e.Arguments[0])).ToArray();
 
     /// <summary>The home page's remote control, as its HomeView joins it.</summary>
     private static (HomeViewModel Home, TabControlViewModel Tabs) HomeView()
@@ -229,16 +204,7 @@ public class JobTests
 
         Home();
         // The first toggle explains the mask mode in a dialog before the aids are switched.
-        var toggled = new TaskCompletionSource(TaskCreationOptions.RunContinuationsAsynchronously);
-        App.Looper.Dispatch(async () =>
-        {
-            await banner.MaskModeCommand.ExecuteAsync();
-            toggled.SetResult();
-        });
-        for (var end = DateTime.UtcNow.AddSeconds(60); !toggled.Task.IsCompleted && DateTime.UtcNow < end; Thread.Sleep(50))
-            if (App.Show().Contains("[button] Ok"))
-                App.Run("tap Ok");
-        Assert.True(toggled.Task.IsCompleted);
+        Assert.Equal(1, RunAcknowledging(() => banner.MaskModeCommand.ExecuteAsync()));
         // The baby boomer service's command with mode 3, the mask.
         Assert.All(aids, aid => Assert.Contains(Commands(aid), c => c == (50, 3)));
 

@@ -1,6 +1,7 @@
 using DRALADEX.Core.Services.PairingManager;
 using DRALADEX.Core.Services.ProgramManager;
 using RENBEVIA.Foundation.Bluetooth.Abstractions;
+using RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
 using Component.RemoteControl.Contracts.Internals;
 using RENBEVIA.Plugin.BLE;
@@ -64,6 +65,53 @@ internal static class RemoteControl
         // The program table, read from the aids as the program selector of the setup reads it.
         Get<IProgramFacade>().ReadProgramsAsync(default).GetAwaiter().GetResult();
         return aids;
+    }
+
+    /// <summary>The newer model's pair, streaming nothing as the app has heard.</summary>
+    public static HearingAid[] NotStreaming()
+    {
+        var aids = NewerAids;
+        foreach (var aid in aids)
+            aid.StreamFromTv(false);
+
+        Heard(StreamingSource.HearingDevice);
+        return aids;
+    }
+
+    /// <summary>Waits until the app has heard the source from both aids.</summary>
+    public static void Heard(StreamingSource source)
+    {
+        var hearingSystem = Get<IHearingSystemProvider>().BleHearingSystem;
+        Eventually(() => hearingSystem.Sides.All(side =>
+            hearingSystem.Streaming().GetSourceAsync(side, default).AsTask().GetAwaiter().GetResult() == source));
+    }
+
+    /// <summary>The FAPI commands the aid did: its service and first argument.</summary>
+    public static (uint, byte)[] Commands(HearingAid aid) =>
+        aid.Fapi.Entries.ToArray().Where(e => e.Operation == 3).Select(e => (e.Service, e.Arguments[0])).ToArray();
+
+    /// <summary>
+    /// Runs UI work on the app's main thread and waits (a minute at most) until it is done, acknowledging each dialog it
+    /// shows with Ok; gives the number of dialogs.
+    /// </summary>
+    public static int RunAcknowledging(Func<Task> work)
+    {
+        var done = new TaskCompletionSource(TaskCreationOptions.RunContinuationsAsynchronously);
+        App.Looper.Dispatch(async () =>
+        {
+            await work();
+            done.SetResult();
+        });
+        var dialogs = 0;
+        for (var end = DateTime.UtcNow.AddSeconds(60); !done.Task.IsCompleted && DateTime.UtcNow < end; Thread.Sleep(50))
+            if (App.Show().Contains("[button] Ok"))
+            {
+                App.Run("tap Ok");
+                dialogs++;
+            }
+
+        Assert.True(done.Task.IsCompleted);
+        return dialogs;
     }
 
     /// <summary>Runs UI work on the app's main thread and waits (a minute at most) until it is done and the UI is idle.</summary>

@@ -1,4 +1,6 @@
 using Component.RemoteControl.ViewModels;
+using RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
+using RENBEVIA.Foundation.Shared.Abstractions.Models;
 using static Component.RemoteControl.Tests.RemoteControl;
 using static StartedApp;
 using INavigationService = Component.Contracts.INavigationService;
@@ -23,6 +25,22 @@ public class RuleTests
         Run(() => volume.OpenDebugCommand.ExecuteAsync());
 
         Assert.Contains("(DebugPage)", Front);
+        Home();
+    }
+
+    [Fact]
+    public void WhileTheAidsStreamTheModesBannerExplainsInsteadOfSwitchingAMode()
+    {
+        var aids = NewerAids;
+        foreach (var aid in aids)
+            aid.StreamFromTv(true);
+        Heard(StreamingSource.TvStreamer);
+        var banner = Get<ModesBannerViewModel>();
+        Home();
+
+        Assert.Equal(1, RunAcknowledging(() => banner.BabyBoomerCommand.ExecuteAsync(BabyBoomer.Boost)));
+
+        Assert.All(aids, aid => Assert.DoesNotContain(Commands(aid), c => c == (50, 1)));
         Home();
     }
 
