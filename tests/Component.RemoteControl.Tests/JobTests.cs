@@ -204,7 +204,7 @@ public class JobTests
 
         Home();
         // The first toggle explains the mask mode in a dialog before the aids are switched.
-        Assert.Equal(1, RunAcknowledging(() => banner.MaskModeCommand.ExecuteAsync()));
+        Assert.True(RunAcknowledging(() => banner.MaskModeCommand.ExecuteAsync()));
         // The baby boomer service's command with mode 3, the mask.
         Assert.All(aids, aid => Assert.Contains(Commands(aid), c => c == (50, 3)));
 

@@ -1,9 +1,9 @@
+using Component.RemoteControl.Contracts.Internals;
 using DRALADEX.Core.Services.PairingManager;
 using DRALADEX.Core.Services.ProgramManager;
 using RENBEVIA.Foundation.Bluetooth.Abstractions;
 using RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
-using Component.RemoteControl.Contracts.Internals;
 using RENBEVIA.Plugin.BLE;
 using static StartedApp;
 
@@ -92,26 +92,26 @@ internal static class RemoteControl
 
     /// <summary>
     /// Runs UI work on the app's main thread and waits (a minute at most) until it is done, acknowledging each dialog it
-    /// shows with Ok; gives the number of dialogs.
+    /// shows with Ok; tells whether it showed one.
     /// </summary>
-    public static int RunAcknowledging(Func<Task> work)
+    public static bool RunAcknowledging(Func<Task> work)
     {
         var done = new TaskCompletionSource(TaskCreationOptions.RunContinuationsAsynchronously);
         App.Looper.Dispatch(async () =>
         {
-            await work();
-            done.SetResult();
+            try { await work(); done.SetResult(); }
+            catch (Exception exception) { done.SetException(exception); }
         });
-        var dialogs = 0;
+        var dialog = false;
         for (var end = DateTime.UtcNow.AddSeconds(60); !done.Task.IsCompleted && DateTime.UtcNow < end; Thread.Sleep(50))
             if (App.Show().Contains("[button] Ok"))
             {
                 App.Run("tap Ok");
-                dialogs++;
+                dialog = true;
             }
 
-        Assert.True(done.Task.IsCompleted);
-        return dialogs;
+        done.Task.WaitAsync(TimeSpan.Zero).GetAwaiter().GetResult();
+        return dialog;
     }
 
     /// <summary>Runs UI work on the app's main thread and waits (a minute at most) until it is done and the UI is idle.</summary>

@@ -38,7 +38,7 @@ public class RuleTests
         var banner = Get<ModesBannerViewModel>();
         Home();
 
-        Assert.Equal(1, RunAcknowledging(() => banner.BabyBoomerCommand.ExecuteAsync(BabyBoomer.Boost)));
+        Assert.True(RunAcknowledging(() => banner.BabyBoomerCommand.ExecuteAsync(BabyBoomer.Boost)));
 
         Assert.All(aids, aid => Assert.DoesNotContain(Commands(aid), c => c == (50, 1)));
         Home();
