@@ -2,6 +2,9 @@ using Component.RemoteControl.Contracts;
 using Component.RemoteControl.MAUI.Views;
 using Component.RemoteControl.Models;
 using Component.RemoteControl.ViewModels;
+using RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
+using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using RENBEVIA.Plugin.BLE;
 using static Component.RemoteControl.Tests.RemoteControl;
 using static StartedApp;
 using INavigationService = Component.Contracts.INavigationService;
@@ -10,7 +13,8 @@ namespace Component.RemoteControl.Tests;
 
 /// <summary>
 /// 021's jobs through the started app: its own view models and pages from its container and navigation, down to
-/// what the stand-in aids are sent (basic control: 4 volume, 5 program, 6 sound balance, 7 tinnitus, 8 CROS).
+/// what the stand-in aids are sent (basic control: 4 volume, 5 program, 6 sound balance, 7 tinnitus, 8 CROS; FAPI
+/// commands of the newer model: 50 baby boomer and mask modes, 57 My Mode).
 /// </summary>
 public class JobTests
 {
@@ -140,26 +144,75 @@ public class JobTests
     }
 
     [Fact]
-    public void ModesBannerOpensTheMyModeList()
+    public void TvSourceStartsTheTvOnBothAidsAndTheStreamingSliderSetsItsVolume()
     {
-        Home();
+        var aids = NotStreaming();
+        var streaming = Get<StreamingViewModel>();
+        Run(streaming.OnNavigatedTo, aids);
 
-        Run(() => Get<ModesBannerViewModel>().OpenMyModeCommand.ExecuteAsync());
+        // Advanced control command 0x14 0x01 starts the TV box; the aids then report the TV streamer as their source.
+        Run(() => streaming.TvSource.TvSourceCommand.ExecuteAsync(), aids);
+        Assert.All(aids, aid => Assert.Contains("1401000001", aid.AdvancedControl.Written.ToArray().Select(Convert.ToHexString)));
+        Heard(StreamingSource.TvStreamer);
+        Eventually(() => streaming.IsStreamingFromTvStreamerDevice);
+        var level = aids[0].ObleVolume.Value is [6, 1] ? 8 : 7;
+        Run(() =>
+        {
+            streaming.StreamingData.ObleVolumeSliderValue = level;
+            return streaming.OnStreamingValueChangedCommand!.ExecuteAsync();
+        }, aids);
 
-        Assert.IsType<MyModeListViewModel>(Assert.IsType<MyModeListView>(Top).BindingContext);
-        Home();
+        // The OBLE volume: the level less one, and on.
+        Assert.All(aids, aid => Assert.Equal(new[] { (byte)(level - 1), (byte)1 }, aid.ObleVolume.Value));
     }
 
     [Fact]
-    public void TopBannerOpensTheDigitalAssistantAndNormeVan()
+    public void ModesBannerSwitchesBabyBoomerAndItsMyModeListSetsMyModeOnBothAids()
     {
+        var aids = NotStreaming();
+        var banner = Get<ModesBannerViewModel>();
+        Home();
+
+        Run(() => banner.BabyBoomerCommand.ExecuteAsync(BabyBoomer.Relax), aids);
+        Assert.All(aids, aid => Assert.Contains(Commands(aid), c => c == (50, 2)));
+        Run(() => banner.OpenMyModeCommand.ExecuteAsync(), aids);
+        var list = Assert.IsType<MyModeListViewModel>(Assert.IsType<MyModeListView>(Top).BindingContext);
+        Run(() =>
+        {
+            list.SelectedMode = list.MyModes.Single(mode => mode.MyMode == TemporaryHearingInstrumentSetting.MusicMode);
+            list.SetMyModeCommand.Execute(null);
+            return Task.CompletedTask;
+        }, aids);
+
+        // The list goes back once the mode is written.
+        Eventually(() => Top is not MyModeListView);
+        Assert.All(aids, aid => Assert.Contains(Commands(aid), c => c == (57, 3)));
+        Home();
+
+        // The ambient mode is the omnidirectional zoom, which the configured aids offer (they are paired again).
+        Sent(advanced: true);
+        Run(() => banner.AmbientCommand.ExecuteAsync());
+        // Advanced control command 5 5, the zoom, omnidirectional (after side look to the front, command 7 5).
+        Assert.All(Sent(advanced: true), sent => Assert.EndsWith("0505000001", sent));
+    }
+
+    [Fact]
+    public void TopBannerTurnsMaskModeOnAndOpensTheDigitalAssistantAndNormeVan()
+    {
+        var aids = NotStreaming();
         var banner = Get<TopBannerViewModel>();
 
         Home();
-        Run(() => banner.DigitalAssistantCommand.ExecuteAsync());
+        // The first toggle explains the mask mode in a dialog before the aids are switched.
+        Assert.True(RunAcknowledging(() => banner.MaskModeCommand.ExecuteAsync()));
+        // The baby boomer service's command with mode 3, the mask.
+        Assert.All(aids, aid => Assert.Contains(Commands(aid), c => c == (50, 3)));
+
+        Home();
+        Run(() => banner.DigitalAssistantCommand.ExecuteAsync(), aids);
         Assert.Contains("(DigitalAssistantWelcomePage)", Front);
         Home();
-        Run(() => banner.NormeVanCommand.ExecuteAsync());
+        Run(() => banner.NormeVanCommand.ExecuteAsync(), aids);
         Assert.Contains("(NormeVanPage)", Front);
         Home();
     }
