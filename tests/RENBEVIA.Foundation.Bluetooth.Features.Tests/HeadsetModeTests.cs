@@ -105,7 +105,7 @@ public class HeadsetModeTests
         var aid = Aid(new HearingAid(left: true), 1, 2);
         var hs = await Foundation.ConnectAsync(aid);
         // 058's checksum extension stores the transaction counter as the active checksum.
-        await Foundation.Locator.Resolve<IHearingInstrumentParameterChecker>().SetValueAsync(
+        await StartedApp.Get<IHearingInstrumentParameterChecker>().SetValueAsync(
             HearingInstrumentParameterKeys.CurrentlyActiveChecksum(Side.Left, hs.DiscoveryInformation().GetGuid(Side.Left)),
             new HearingInstrumentParameter<int>(aid.Fapi.TransactionCounter, aid.Fapi.TransactionCounter), default);
 

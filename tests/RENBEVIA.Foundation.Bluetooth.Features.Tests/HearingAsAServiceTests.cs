@@ -2,12 +2,23 @@ using FapiAccessLayer;
 using RENBEVIA.Foundation.Bluetooth.Abstractions;
 using RENBEVIA.Foundation.Bluetooth.HearingAsAService.Abstractions;
 using RENBEVIA.Foundation.Bluetooth.HearingAsAService.Abstractions.Models;
+using RENBEVIA.Foundation.Locator.Basic;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
 
 namespace RENBEVIA.Foundation.Bluetooth.Features.Tests;
 
+/// <summary>
+/// 062 has no caller in the app (its Init is not run by the bootstrapper), so it is registered on the started app's
+/// container as its Init does, and reached through the app's own 058.
+/// </summary>
 public class HearingAsAServiceTests
 {
+    static HearingAsAServiceTests()
+    {
+        _ = StartedApp.App;
+        HearingAsAService.HearingAsAService.Init((IBasicServiceCollection)BasicLocator.CurrentBasic);
+    }
+
     private const uint Service = 61;
     private const FapiParameterType Input = FapiParameterType.ClientInput;
     private const FapiParameterType Output = FapiParameterType.ClientOutputStatus;

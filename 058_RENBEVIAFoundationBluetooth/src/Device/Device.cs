@@ -1017,7 +1017,10 @@ namespace RENBEVIA.Foundation.Bluetooth.Device
                 LastInvokedEventType = EventType.Connected;
                 Log.Message("Connected.", ToString(), LogChannels.Bluetooth);
 
-                await _gapService.UpdateConnectionConfigurationAsync(this, CancellationToken.None);
+                if (await _gapService.UpdateConnectionConfigurationAsync(this, CancellationToken.None))
+                {
+                    SetConnectionDetails(ConnectionDetails.Established);
+                }
             }
             catch (Exception e)
             {

@@ -49,10 +49,11 @@ internal class DeviceStateExtension : IDeviceStateExtension, IExtension
   private void OnLeftConnectionDetailsChanged(object sender, ConnectionDetails e)
   {
     Side side = Side.Left;
-    // Only Connected and Disconnected produce a status event; other detail values raise just the
-    // details event.
+    // Only Established (the device's status becomes Connected) and Disconnected produce a status
+    // event; other detail values raise just the details event.
     switch (e)
     {
+      case ConnectionDetails.Established:
       case ConnectionDetails.Connected:
         EventHandler<ConnectionStatusChangedArgs> connectionStatusChanged1 = this.ConnectionStatusChanged;
         connectionStatusChanged1?.InvokeAsFireAndForget<ConnectionStatusChangedArgs>((object) this, new ConnectionStatusChangedArgs(side, ConnectionStatus.Connected));
@@ -73,6 +74,7 @@ internal class DeviceStateExtension : IDeviceStateExtension, IExtension
     Side side = Side.Right;
     switch (e)
     {
+      case ConnectionDetails.Established:
       case ConnectionDetails.Connected:
         EventHandler<ConnectionStatusChangedArgs> connectionStatusChanged1 = this.ConnectionStatusChanged;
         connectionStatusChanged1?.InvokeAsFireAndForget<ConnectionStatusChangedArgs>((object) this, new ConnectionStatusChangedArgs(side, ConnectionStatus.Connected));

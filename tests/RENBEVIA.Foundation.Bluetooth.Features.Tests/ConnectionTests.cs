@@ -1,0 +1,64 @@
+using Android.App;
+using Component.HearingAidConnection.Abstractions;
+using RENBEVIA.Foundation.Bluetooth.Abstractions;
+using RENBEVIA.Foundation.LifeCycle;
+using RENBEVIA.Plugin.BLE;
+using RENBEVIA.Plugin.BLE.Abstractions.Contracts;
+using static StartedApp;
+
+namespace RENBEVIA.Foundation.Bluetooth.Features.Tests;
+
+/// <summary>058's lost links and 047's app states, on the hearing system the started app has paired.</summary>
+public class ConnectionTests
+{
+    private static readonly IConnectionStateProvider Shown = Get<IConnectionStateProvider>();
+
+    /// <summary>The stand-in aid of the paired system's master side, as the phone's radio holds it.</summary>
+    private static global::RENBEVIA.Plugin.BLE.Device Master()
+    {
+        var hs = Get<IBleHearingSystemProvider>().BleHearingSystem;
+        return ((BluetoothLE)CrossBluetoothLE.Current).Adapter.Devices.Single(d => d.Id == hs.DiscoveryInformation().GetGuid(hs.MasterSide));
+    }
+
+    private static async Task Until(Func<bool> condition, string what)
+    {
+        for (var i = 0; i < 600 && !condition(); i++)
+            await Task.Delay(100);
+        Assert.True(condition(), what);
+    }
+
+    [Fact]
+    public async Task ALostLinkShowsTheAidsDisconnectedUntilTheAppHasReconnectedThem()
+    {
+        Home();
+        await Until(() => Shown.ConnectionState == ConnectionState.Connected, "connected at home");
+        var states = new List<ConnectionState>();
+        Shown.ConnectionStateChanged += (_, e) => { lock (states) states.Add(e.ConnectionState); };
+
+        // The aid's link drops (connection timeout, as when it goes out of reach for a moment).
+        ((BluetoothLE)CrossBluetoothLE.Current).Adapter.LoseConnection(Master(), 8);
+
+        await Until(() => { lock (states) return states.Count > 1 && states[^1] == ConnectionState.Connected; }, "reconnected");
+        Assert.Equal(ConnectionState.Disconnected, states[0]);
+    }
+
+    [Fact]
+    public async Task InTheBackgroundALostAidIsReconnectedOnlyOnceTheAppIsBackInFront()
+    {
+        Home();
+        await Until(() => Shown.ConnectionState == ConnectionState.Connected, "connected at home");
+        var lifeCycle = Get<ILifeCycleManager>();
+        var main = Activity.RunningActivities.Single();
+
+        App.Looper.Invoke(() => { main.PerformPause(); main.PerformStop(); });
+        Assert.Equal(AppState.Background, lifeCycle.AppState);
+        ((BluetoothLE)CrossBluetoothLE.Current).Adapter.LoseConnection(Master(), 8);
+        await Until(() => Shown.ConnectionState == ConnectionState.Disconnected, "disconnected");
+        await Task.Delay(1000);
+        Assert.Equal(DeviceState.Disconnected, Master().State);
+
+        App.Looper.Invoke(() => { main.PerformStart(); main.PerformResume(); });
+        Assert.Equal(AppState.Foreground, lifeCycle.AppState);
+        await Until(() => Shown.ConnectionState == ConnectionState.Connected, "reconnected in front");
+    }
+}
