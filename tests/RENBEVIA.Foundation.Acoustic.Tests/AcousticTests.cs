@@ -1,3 +1,4 @@
+using DRALADEX.Core.RemoteControl.HearingSystemProvider;
 using RENBEVIA.Foundation.Acoustic.Abstractions;
 using RENBEVIA.Foundation.Acoustic.Abstractions.Models;
 using RENBEVIA.Foundation.Persistency.Abstractions;
@@ -23,10 +24,14 @@ public class AcousticTests
     private readonly IVolumeProvider _volumes = Foundation.Resolve<IVolumeProvider>();
 
     [Fact]
-    public async Task PairingByTonesGivesBothSidesOneAddressThatLoadsBackAndGetsOneVolumeTone()
+    public async Task AidsPairedOnTheAppsAcousticScreensShareOneAddressThatLoadsBackAndGetsOneVolumeTone()
     {
         using var speaker = new Speaker();
-        var created = await _factory.CreateAsync(new HashSet<Side> { Side.Left, Side.Right }, Brand.Siemens, default);
+        if (RunningApp.Top.GetType().Name == "WelcomePage")
+            RunningApp.Phone.Run("tap Continue");
+        foreach (var line in new[] { "tap Hearing aids without Bluetooth", "tap Siemens", "tap Connect", "tap Yes" })
+            RunningApp.Phone.Run(line);
+        var created = RunningApp.Get<IHearingSystemProvider>().ArcHearingSystem;
 
         var pairing = speaker.Tones();
         Assert.Equal((0x62, Broadcast), pairing[0]);
@@ -36,9 +41,10 @@ public class AcousticTests
 
         var loaded = await _factory.LoadAsync(created.Sides.ToDictionary(s => s, s => created.DeviceInformation().GetGuid(s)), default);
         speaker.Played.Clear();
-        // Slider 10 of 15 is position 5; one tone to the master side reaches both aids.
+        // Slider 10 of 15 is position 5; one tone to the master side reaches both aids, from the app's system as from the loaded one.
+        Assert.True(await created.Volume().WriteAsync(_volumes.FromSlider(10), default, ReceiverSide.All));
         Assert.True(await loaded.Volume().WriteAsync(_volumes.FromSlider(10), default, ReceiverSide.All));
-        Assert.Equal(new[] { ((byte)(0x10 + 5), (byte)(SiemensId << 4 | address)) }, speaker.Tones());
+        Assert.Equal(Enumerable.Repeat(((byte)(0x10 + 5), (byte)(SiemensId << 4 | address)), 2), speaker.Tones());
     }
 
     [Fact]

@@ -32,9 +32,31 @@ public class AudioTests
     }
 
     [Fact]
+    public async Task TheAppsToneCheckLetsATonePlayAtAnyPhoneVolume()
+    {
+        using var speaker = new Speaker();
+        try
+        {
+            // The bootstrapper checks the Bluetooth adapter, the stream and the brand volume, none of which the phone's
+            // manager tests; the volume thresholds are not asked for.
+            _volume.SetVolume(15);
+            Assert.True(await _tones.SendToneAsync(1, 1, default));
+            _volume.SetVolume(1);
+            Assert.True(await _tones.SendToneAsync(1, 1, default));
+            Assert.Equal(2, speaker.Played.Count);
+        }
+        finally
+        {
+            _volume.SetVolume(10);
+        }
+    }
+
+    [Fact]
     public async Task ThePhoneVolumeMustLieBetweenTheThresholdsUnlessTheCheckIsOff()
     {
         using var speaker = new Speaker();
+        var appCheck = _soundPlayManager.GetTonePlayCheck();
+        _soundPlayManager.SetTonePlayCheck(TonePlayCheck.VolumeTooLow | TonePlayCheck.VolumeTooHigh);
         try
         {
             // Of 15 steps: below 50 % (7.5) is too low, above 90 % (13.5, rounded to 14) too high.
@@ -57,8 +79,7 @@ public class AudioTests
         }
         finally
         {
-            _soundPlayManager.SetTonePlayCheck(TonePlayCheck.VolumeTooLow | TonePlayCheck.VolumeTooHigh
-                | TonePlayCheck.HeadsetConnected | TonePlayCheck.CallInProgress | TonePlayCheck.DoNotDisturb);
+            _soundPlayManager.SetTonePlayCheck(appCheck);
             _volume.SetVolume(10);
         }
     }
@@ -67,6 +88,8 @@ public class AudioTests
     public async Task TheRingStreamPlaysTonesAndIsCheckedOnItsOwnVolume()
     {
         using var speaker = new Speaker();
+        var appCheck = _soundPlayManager.GetTonePlayCheck();
+        _soundPlayManager.SetTonePlayCheck(TonePlayCheck.VolumeTooLow);
         _volume.SetVolume(2);
         _soundPlayManager.SetDeviceStream(OutputStream.Ring);
         try
@@ -77,6 +100,7 @@ public class AudioTests
         finally
         {
             _soundPlayManager.SetDeviceStream(OutputStream.Media);
+            _soundPlayManager.SetTonePlayCheck(appCheck);
             _volume.SetVolume(10);
         }
     }

@@ -1,32 +1,14 @@
 using Android.Media;
-using DryIoc;
-using RENBEVIA.Foundation.Audio.Abstractions.Models;
-using RENBEVIA.Foundation.Locator.DryIoc;
 
-// The phone's audio state and its speaker are process-wide, so the tests run one after another.
+// One app per process, and the phone's audio state and speaker are process-wide: the tests run one after another.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace RENBEVIA.Foundation.Acoustic.Tests;
 
-/// <summary>
-/// Acoustic.Init (with Audio.Init) as the app's bootstrapper runs it, once per process, on a
-/// container built with the app's rules; then the locator-initialized listeners run.
-/// </summary>
+/// <summary>054 and 056 as the started app's bootstrapper registered them (Acoustic.Init with Audio.Init, the volume check).</summary>
 internal static class Foundation
 {
-    private static readonly Lazy<DryIocLocatorAdapter> Instance = new(() =>
-    {
-        var container = new Container(rules => rules.WithoutThrowOnRegisteringDisposableTransient()
-            .WithDefaultIfAlreadyRegistered(IfAlreadyRegistered.Replace)
-            .With(FactoryMethod.ConstructorWithResolvableArguments));
-        var locator = new DryIocLocatorAdapter(container);
-        Droid.Acoustic.Init(locator, locator, OutputStream.Media);
-        foreach (var listener in locator.GetAllOnInitializedListener())
-            listener(locator);
-        return locator;
-    });
-
-    public static T Resolve<T>() where T : class => Instance.Value.Resolve<T>();
+    public static T Resolve<T>() where T : class => RunningApp.Get<T>();
 }
 
 /// <summary>Records what reaches the phone's speaker and decodes each control tone back to its bytes.</summary>
