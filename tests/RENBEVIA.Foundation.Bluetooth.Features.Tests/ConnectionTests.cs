@@ -38,8 +38,9 @@ public class ConnectionTests
         // The aid's link drops (connection timeout, as when it goes out of reach for a moment).
         ((BluetoothLE)CrossBluetoothLE.Current).Adapter.LoseConnection(Master(), 8);
 
-        await Until(() => { lock (states) return states.Count > 1 && states[^1] == ConnectionState.Connected; }, "reconnected");
-        Assert.Equal(ConnectionState.Disconnected, states[0]);
+        await Until(() => { lock (states) return states.Contains(ConnectionState.Disconnected); }, "shown disconnected");
+        await Until(() => Shown.ConnectionState == ConnectionState.Connected, "shown reconnected");
+        Assert.Equal(DeviceState.Connected, Master().State);
     }
 
     [Fact]
