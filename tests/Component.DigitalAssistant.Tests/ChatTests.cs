@@ -5,6 +5,8 @@ using Component.DigitalAssistant.Chat;
 using Component.DigitalAssistant.Chat.ChatElements;
 using Component.DigitalAssistant.Chat.Enums;
 using Component.DigitalAssistant.Configuration;
+using Component.DigitalAssistant.Interfaces;
+using RENBEVIA.Foundation.Bluetooth.DigitalAssistant;
 using Component.DigitalAssistant.Models;
 using Component.DigitalAssistant.ViewModel;
 using Component.DigitalAssistant.ViewModel.BriviviaAssistant;
@@ -74,12 +76,12 @@ public class ChatTests(DaApp app)
     [Fact]
     public async Task WithoutAReadoutOfTheAidsTheChatAsksNoSolutionAndOffersARetry()
     {
-        // The stand-in aids have no data-logging service, so their fit-packet readout fails.
         await OpenChat(app, Graph(Node("Speech", "Speech", children: MlNode())));
         var written = app.Written().Count;
         var requests = app.Backend.Requests.Count;
 
-        await Choose(app, "Speech");
+        using (app.Unreadable())
+            await Choose(app, "Speech");
 
         await DaApp.Eventually(() => app.Chips().LastOrDefault()?.Suggestion == "Retry");
         Assert.Contains(app.Texts().Last(), new[] { "HiNotConnected", "LowBattery" });
@@ -102,10 +104,58 @@ public class ChatTests(DaApp app)
 
         await DaApp.Eventually(() => app.Texts().LastOrDefault() == "What bothers you?");
         Assert.Contains(app.Backend.Requests, r => r.Request.Contains("dialogRootNodeName=DialogStart"));
-        // The stand-in aids have no data-logging service, so their context cannot be read and the revert stays off.
-        await app.Ui(() => ((DigitalAssistantViewModel)app.Front.BindingContext).OpenSettingsCommand.ExecuteAsync(null));
+        // While the aids' assistant cannot be read, the revert stays off.
+        using (app.Unreadable())
+            await app.Ui(() => ((DigitalAssistantViewModel)app.Front.BindingContext).OpenSettingsCommand.ExecuteAsync(null));
         var menu = (DaActionAlertViewModel)app.Front.BindingContext;
         Assert.False(menu.Actions[2].IsEnabled);
         app.Phone.Run("back");
+    }
+
+    [Fact]
+    public async Task TheMlBackendsSolutionIsWrittenToBothAidsAndItsStateKeptInTheCloud()
+    {
+        app.Backend.Answer("POST /api/app/digital-assistant/v2/ml-solution", new MlResponse
+        {
+            SolutionAction = SolutionAction.First,
+            Solution = new ResponsePayload { OwnVoiceStrength = "4", BackendState = new BackendState { solution_key = "DA_OwnVoice" } }
+        });
+        await OpenChat(app, Graph(Node("Speech", "Speech", children: MlNode())));
+        var states = app.Backend.Received($"POST /api/backend-state/{app.DaId}").Length;
+
+        await Choose(app, "Speech");
+
+        // The backend's state is kept once the solution is on the aids.
+        await DaApp.Eventually(() => app.Backend.Received($"POST /api/backend-state/{app.DaId}").Length > states);
+        Assert.All(app.Aids, aid => Assert.Equal([4u], aid.Fapi.Values[(62u, 2u, 0)]));
+        Assert.Contains(app.DaId.ToString(), app.Backend.Received("POST /api/app/digital-assistant/v2/ml-solution").Last());
+        Assert.Contains("DA_OwnVoice", app.Backend.Received($"POST /api/backend-state/{app.DaId}").Last());
+        Assert.True(await app.Config.GetConfiguration(ConfigurationKeys.HaveThereBeenAnyDaChanges));
+    }
+
+    [Fact]
+    public async Task TheFittingBackedUpInTheCloudAtTheFirstReadoutIsWrittenBackByTheRevert()
+    {
+        var manager = app.Get<IDigitalAssistantManager>();
+        Assert.True(await manager.ResetUserConfigurableFeaturesToDefaultAsync());
+        await app.Config.SetConfiguration(ConfigurationKeys.HaveThereBeenAnyDaChanges, false);
+        app.Backend.Answers.Remove($"GET /api/hcp-settings/{app.DaId}");
+        await OpenChat(app, Graph(Node("Speech", "Speech")));
+        var backups = app.Backend.Received($"POST /api/hcp-settings/{app.DaId}").Length;
+
+        // Reading the aids for the menu backs their fitting up in the cloud and on the phone.
+        await app.Ui(() => ((DigitalAssistantViewModel)app.Front.BindingContext).OpenSettingsCommand.ExecuteAsync(null));
+        app.Phone.Run("back");
+        await DaApp.Eventually(() => app.Backend.Received($"POST /api/hcp-settings/{app.DaId}").Length > backups);
+        Assert.Contains("\"OwnVoiceStrength\":\"1\"", app.Backend.Received($"POST /api/hcp-settings/{app.DaId}").Last());
+        await DaApp.Eventually(() => app.Config.GetConfiguration(ConfigurationKeys.originalFittingSettings).Result?.GetValueOrDefault(app.DaId.ToString())?.OwnVoiceStrength == "1");
+
+        // A solution changed the aids since.
+        Assert.True(await manager.SetDigitalAssistantActorSettingsAsync(new ActorSettings { OwnVoiceStrength = "5" }));
+        await app.Config.SetConfiguration(ConfigurationKeys.HaveThereBeenAnyDaChanges, true);
+        await Menu(app, 2);
+
+        await DaApp.Eventually(() => app.Aids.All(aid => aid.Fapi.Values[(62u, 2u, 0)].SequenceEqual([1u])));
+        Assert.False(await app.Config.GetConfiguration(ConfigurationKeys.HaveThereBeenAnyDaChanges));
     }
 }

@@ -33,7 +33,11 @@ public sealed class DaApp
         settings.SetConfiguration(ConfigurationKeys.DigitalAssistantUsageEvaluationInterval, TimeSpan.FromSeconds(1)).Wait();
         settings.SetConfiguration(ConfigurationKeys.ConnectedHiReadyForDigitalAssistant, true).Wait();
         foreach (var aid in Aids)
+        {
+            // Their data logging (FAPI service 7, version 2.1) is switched off: the assistant reads them without fit packets.
+            aid.Fapi.With(7, 2, 1).Values[(7, 0, 0)] = [0];
             aid.ComeIntoReach();
+        }
         Phone.Start();
         // Its history: the assistant was enabled 300 days ago and used once since, 200 days ago.
         var usage = Get<IInternalDataCollection>();
@@ -53,6 +57,19 @@ public sealed class DaApp
 
     /// <summary>The assistant's settings that reached the aids' FAPI ends as writes (service 62).</summary>
     public List<FapiEntry> Written() => Aids.SelectMany(aid => aid.Fapi.Entries.ToList()).Where(e => e.Service == 62 && e.Operation == 2).ToList();
+
+    /// <summary>Until disposed, the aids answer the assistant's own-voice strength with an error, so their assistant cannot be read.</summary>
+    public IDisposable Unreadable()
+    {
+        foreach (var aid in Aids)
+            aid.Fapi.Errors[(62, 2, 0)] = 1;
+        return new Restore(() => Array.ForEach(Aids, aid => aid.Fapi.Errors.Remove((62, 2, 0))));
+    }
+
+    private sealed class Restore(Action restore) : IDisposable
+    {
+        public void Dispose() => restore();
+    }
 
     public T Get<T>() => DRALADEX.Maui.App.Container.Resolve<T>();
 
