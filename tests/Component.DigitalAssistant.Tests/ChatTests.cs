@@ -36,10 +36,14 @@ public class ChatTests(DaApp app)
         await app.Get<IDigitalAssistantComponentStateHandler>().UpdateDigitalAssistantInfo();
         app.Backend.Answer("HEAD /api/graphdata", null);
         app.Backend.Answer("GET /api/dialogroot", new DialogRootGraphData { DialogRoot = graph, StandardNodeTexts = new StandardNodeTexts() });
+        // A chat that an earlier test left is restarted, so that it follows this graph.
+        var earlier = app.Texts().Count > 0;
+        var graphs = app.Backend.Received("GET /api/dialogroot").Length;
         await app.Ui(() => app.Get<INavigationService>().NavigateAsync(DigitalAssistantNavigationPaths.DA_CHAT_PAGE));
         await app.Shown<MAUI.Views.DigitalAssistantPage>();
-        if (app.Texts().LastOrDefault() != "What bothers you?")
+        if (earlier)
             await Menu(app, 0);
+        await DaApp.Eventually(() => app.Backend.Received("GET /api/dialogroot").Length > graphs);
         await DaApp.Eventually(() => app.Texts().LastOrDefault() == "What bothers you?");
     }
 

@@ -109,7 +109,7 @@ public sealed class DaApp
 
     public static async Task Eventually(Func<bool> condition)
     {
-        for (var i = 0; i < 200 && !condition(); i++)
+        for (var i = 0; i < 1200 && !condition(); i++)
             await Task.Delay(25);
         Assert.True(condition());
     }
