@@ -37,6 +37,57 @@ public class AssistantTests(DaApp app)
         await app.Shown<DigitalAssistantPage>();
     }
 
+    private async Task<DAOperationalConsentViewModel> OperationalConsentPage()
+    {
+        await app.Ui(() => app.Get<INavigationService>().NavigateAsync(DigitalAssistantNavigationPaths.DA_OP_CONSENT_PAGE));
+        return (DAOperationalConsentViewModel)(await app.Shown<DAOperationalConsentPage>()).BindingContext;
+    }
+
+    [Fact]
+    public async Task DecliningTheOperationalConsentOnlyWarnsOfflineAndOnlineRejectsItDeletesThePatientDataAndGoesHome()
+    {
+        var consent = app.Get<IConsentService>();
+        await consent.UpdateConsent(Feature, ConsentStatus.NotGiven);
+        var operational = await OperationalConsentPage();
+        app.Backend.Answer($"DELETE /api/app/digital-assistant/remove-data/{app.DaId}", null);
+        var deletions = app.Backend.Received($"DELETE /api/app/digital-assistant/remove-data/{app.DaId}").Length;
+
+        app.Phone.Network(false);
+        try
+        {
+            app.Phone.Looper.Invoke(() => operational.CancelButtonClickedCommand.Execute(null));
+            await DaApp.Eventually(() => app.Phone.Screen.Dialog != null);
+            app.Phone.Run($"tap {app.Phone.Screen.Dialog.ButtonTexts.First()}");
+            Assert.Equal(ConsentStatus.NotGiven, await consent.GetConsentStatus(Feature));
+        }
+        finally
+        {
+            app.Phone.Network(true);
+        }
+        await app.Ui(() => operational.CancelButtonClickedCommand.ExecuteAsync(null));
+
+        Assert.Equal(ConsentStatus.Rejected, await consent.GetConsentStatus(Feature));
+        await DaApp.Eventually(() => app.Backend.Received($"DELETE /api/app/digital-assistant/remove-data/{app.DaId}").Length > deletions);
+        await app.Shown<DRALADEX.Maui.Views.Home.HomePage>();
+    }
+
+    [Fact]
+    public async Task TheOperationalConsentTextIsFetchedAgainOnRetryAndSkippingItIsRecorded()
+    {
+        var consent = app.Get<IConsentService>();
+        await consent.UpdateConsent(Feature, ConsentStatus.NotGiven);
+        var operational = await OperationalConsentPage();
+        app.Phone.Looper.Invoke(() => operational.OperationalConsentLegalText = null);
+
+        await app.Ui(() => operational.DPCPrivacyFetchRetryClickedCommand.ExecuteAsync(null));
+        Assert.False(string.IsNullOrEmpty(operational.OperationalConsentLegalText));
+        Assert.True(operational.IsLegalTextAvailable);
+
+        await app.Ui(() => operational.DPCPrivacyFetchSkipClickedCommand.ExecuteAsync(null));
+        Assert.Equal(ConsentStatus.Skipped, await consent.GetConsentStatus(Feature));
+        await app.Shown<DRALADEX.Maui.Views.Home.HomePage>();
+    }
+
     [Fact]
     public async Task AgreeingToTheServedPrivacyTextIsAcknowledgedAndStartsTheChat()
     {

@@ -162,4 +162,25 @@ public class ChatTests(DaApp app)
         await DaApp.Eventually(() => app.Aids.All(aid => aid.Fapi.Values[(62u, 2u, 0)].SequenceEqual([1u])));
         Assert.False(await app.Config.GetConfiguration(ConfigurationKeys.HaveThereBeenAnyDaChanges));
     }
+
+    [Fact]
+    public async Task AVideoInTheChatPlaysOnTheVideoPageWhoseBackButtonReturnsToTheChat()
+    {
+        const string video = "https://videos.example/hearing-aid-care.mp4";
+        await OpenChat(app, Graph(new DigitalAssistantNode
+        {
+            Name = "Care", SelectionText = "Care", ContentType = "video", ContentTitle = "Care", DisplayText = ["Watch this"],
+            ContentPath = video, PreviewPath = "https://videos.example/hearing-aid-care.jpg"
+        }));
+        await Choose(app, "Care");
+        VideoChatElement Video() => app.OnMain(() => app.Get<IChatContentHandler>().ChatElementsInHistory.OfType<VideoChatElement>().LastOrDefault());
+        await DaApp.Eventually(() => Video() != null);
+
+        await app.Ui(Video().Interaction);
+        var player = (VideoViewModel)(await app.Shown<MAUI.Views.VideoPage.VideoPage>()).BindingContext;
+        Assert.Equal(video, player.VideoUri);
+
+        app.Phone.Looper.Invoke(() => player.BackButtonClickedCommand.Execute(null));
+        await app.Shown<MAUI.Views.DigitalAssistantPage>();
+    }
 }

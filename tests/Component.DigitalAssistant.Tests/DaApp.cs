@@ -100,7 +100,7 @@ public sealed class DaApp
     public List<SuggestionChatElement> Chips() => OnMain(() => Get<IChatContentHandler>().ChatElementsInHistory
         .SelectMany(e => e is GroupedTextSuggestionChatElement g ? g.Suggestions : []).ToList());
 
-    private T OnMain<T>(Func<T> read)
+    public T OnMain<T>(Func<T> read)
     {
         var result = default(T);
         Phone.Looper.Invoke(() => result = read());
