@@ -199,4 +199,19 @@ public class AssistantTests(DaApp app)
         // The next reminder waits twice as long.
         Assert.Equal(TimeSpan.FromDays(14), await app.Config.GetConfiguration(ConfigurationKeys.DigitalAssistantNotificationFrequencyDays));
     }
+
+    [Fact]
+    public async Task AProblemTheAssistantCouldNotSolveIsSentToTheHcpsChat()
+    {
+        // The Telecare backend setting points at this machine.
+        await app.Ui(() => app.Config.SetConfiguration(GlobalConfigurationKeys.BackendUrl, app.Backend.Url));
+        app.Backend.Answer("GET /api/app/hcp", new { HcpName = "Dr Ana" });
+        app.Backend.Answer("GET /api/app/chat/messages", Array.Empty<object>());
+        app.Backend.Answer("POST /api/app/chat/messages", new { });
+
+        app.Phone.Looper.Invoke(() => app.Get<IDigitalAssistantNavigator>().NavigateToChatServiceAndSendMessageToHcp("My own voice sounds too loud"));
+
+        await app.Shown<Component.Telecare.Chat.Maui.Views.AudiologistView>();
+        await DaApp.Eventually(() => app.Backend.Received("POST /api/app/chat/messages").Any(m => m.Contains("My own voice sounds too loud")));
+    }
 }
