@@ -170,4 +170,54 @@ public class ConsentFlowTests
         Assert.Equal([ConsentStatus.UserCancelled], answers);
         Assert.Equal(0, ConsentPages);
     }
+
+    [Fact]
+    public async Task DenyingAFeaturesOperationalConsentStoresItAndEndsTheRequest()
+    {
+        await FittedInGermany();
+        await Consents.UpdateConsent("General", ConsentStatus.Consented);
+        await Consents.UpdateConsent("Telecare", ConsentStatus.NotSet);
+        var telecare = Begin(() => Consents.RequestConsentFromUser("Telecare"));
+
+        var setup = await Shown<OperationalConsentSetupViewModel>();
+        await OnMain(() => setup.DeniededCommand.ExecuteAsync(null));
+
+        Assert.Equal(ConsentStatus.Deny, await telecare.WaitAsync(TimeSpan.FromSeconds(30)));
+        Assert.Equal(ConsentStatus.Deny, await Consents.GetConsentStatus("Telecare"));
+        Assert.Equal(0, ConsentPages);
+    }
+
+    [Fact]
+    public async Task SettingUpTelecareFromItsWelcomeEndsTheFlowAsConsented()
+    {
+        await FittedInGermany();
+        var navigation = Get<IConsentNavigationService>();
+        var answers = new List<ConsentStatus>();
+        navigation.ConsentRequestCompleted += (_, e) => answers.Add(e.ConsentStatus);
+        await OnMain(() => navigation.NavigateAsync("/telecarewelcome"));
+
+        var welcome = await Shown<TelecareViewModel>();
+        await OnMain(() => welcome.SetUpTelecareCommand.ExecuteAsync(null));
+
+        Assert.Equal([ConsentStatus.Consented], answers);
+        Assert.Equal(0, ConsentPages);
+    }
+
+    [Fact]
+    public async Task ChoosingDataSharingInTheNotificationAsksForTheDataConsent()
+    {
+        await FittedInGermany();
+        await Consents.UpdateConsent("General", ConsentStatus.Consented);
+        await Consents.UpdateDataCollectionConsent("General", ConsentStatus.NotRequested);
+        await OnMain(() => Consents.ShowDataCollectionConsentNotification("General"));
+
+        var popup = await Shown<DataCollectionConsentPopUpViewModel>();
+        var request = Begin(async () => { await popup.DataSharingClickedCommand.ExecuteAsync(null); return true; });
+
+        var page = await Shown<DataCollectionConsentPageViewModel>();
+        await Eventually(() => Task.FromResult(page.LegalText != null));
+        await OnMain(() => Get<IConsentNavigationService>().CompleteConsentAsync(ConsentStatus.UserCancelled));
+        await request.WaitAsync(TimeSpan.FromSeconds(30));
+        Assert.Equal(0, ConsentPages);
+    }
 }
