@@ -34,8 +34,8 @@ public sealed class DaApp
         settings.SetConfiguration(ConfigurationKeys.ConnectedHiReadyForDigitalAssistant, true).Wait();
         foreach (var aid in Aids)
         {
-            // Their data logging (FAPI service 7, version 2.1) is switched off: the assistant reads them without fit packets.
-            aid.Fapi.With(7, 2, 1).Values[(7, 0, 0)] = [0];
+            // Their data logging (FAPI service 7, version 9.9) is switched off: the assistant reads them without fit packets.
+            aid.Fapi.With(7, 9, 9).Values[(7, 0, 0)] = [0];
             aid.ComeIntoReach();
         }
         Phone.Start();
