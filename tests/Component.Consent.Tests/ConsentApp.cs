@@ -71,8 +71,10 @@ internal static class ConsentApp
     /// <summary>The view model of the page (or popup) in front once it is a T.</summary>
     public static async Task<T> Shown<T>()
     {
-        await Eventually(() => Task.FromResult(RunningApp.Top?.BindingContext is T));
-        return (T)RunningApp.Top.BindingContext;
+        // Read once per look, so that a page coming over it in between is not cast.
+        object shown = null;
+        await Eventually(() => Task.FromResult((shown = RunningApp.Top?.BindingContext is T t ? t : shown) != null));
+        return (T)shown!;
     }
 
     /// <summary>The consent flow's pages shown over the app's own (its modal stack).</summary>

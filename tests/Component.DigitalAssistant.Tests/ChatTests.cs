@@ -85,9 +85,10 @@ public class ChatTests(DaApp app)
         var requests = app.Backend.Requests.Count;
 
         using (app.Unreadable())
+        {
             await Choose(app, "Speech");
-
-        await DaApp.Eventually(() => app.Chips().LastOrDefault()?.Suggestion == "Retry");
+            await DaApp.Eventually(() => app.Chips().LastOrDefault()?.Suggestion == "Retry");
+        }
         Assert.Contains(app.Texts().Last(), new[] { "HiNotConnected", "LowBattery" });
         Assert.DoesNotContain(app.Backend.Requests.Skip(requests), r => r.Request.Contains("ml-solution"));
         Assert.Equal(written, app.Written().Count);

@@ -88,8 +88,10 @@ public sealed class DaApp
 
     public async Task<T> Shown<T>() where T : Page
     {
-        await Eventually(() => Front is T);
-        return (T)Front;
+        // Read once per look: a loader dialog may come over the page at any moment.
+        T shown = null;
+        await Eventually(() => (shown = Front as T ?? shown) != null);
+        return shown;
     }
 
     /// <summary>The chat as the user reads it: texts and offered choices, grouped ones included (read on the main thread, which writes it).</summary>
