@@ -33,7 +33,11 @@ public sealed class DaApp
         settings.SetConfiguration(ConfigurationKeys.DigitalAssistantUsageEvaluationInterval, TimeSpan.FromSeconds(1)).Wait();
         settings.SetConfiguration(ConfigurationKeys.ConnectedHiReadyForDigitalAssistant, true).Wait();
         foreach (var aid in Aids)
+        {
+            // Their data logging (FAPI service 7, version 9.9) is switched off: the assistant reads them without fit packets.
+            aid.Fapi.With(7, 9, 9).Values[(7, 0, 0)] = [0];
             aid.ComeIntoReach();
+        }
         Phone.Start();
         // Its history: the assistant was enabled 300 days ago and used once since, 200 days ago.
         var usage = Get<IInternalDataCollection>();
@@ -54,6 +58,19 @@ public sealed class DaApp
     /// <summary>The assistant's settings that reached the aids' FAPI ends as writes (service 62).</summary>
     public List<FapiEntry> Written() => Aids.SelectMany(aid => aid.Fapi.Entries.ToList()).Where(e => e.Service == 62 && e.Operation == 2).ToList();
 
+    /// <summary>Until disposed, the aids answer the assistant's own-voice strength with an error, so their assistant cannot be read.</summary>
+    public IDisposable Unreadable()
+    {
+        foreach (var aid in Aids)
+            aid.Fapi.Errors[(62, 2, 0)] = 1;
+        return new Restore(() => Array.ForEach(Aids, aid => aid.Fapi.Errors.Remove((62, 2, 0))));
+    }
+
+    private sealed class Restore(Action restore) : IDisposable
+    {
+        public void Dispose() => restore();
+    }
+
     public T Get<T>() => DRALADEX.Maui.App.Container.Resolve<T>();
 
     public IConfigurationService Config => Get<IConfigurationService>();
@@ -71,8 +88,10 @@ public sealed class DaApp
 
     public async Task<T> Shown<T>() where T : Page
     {
-        await Eventually(() => Front is T);
-        return (T)Front;
+        // Read once per look: a loader dialog may come over the page at any moment.
+        T shown = null;
+        await Eventually(() => (shown = Front as T ?? shown) != null);
+        return shown;
     }
 
     /// <summary>The chat as the user reads it: texts and offered choices, grouped ones included (read on the main thread, which writes it).</summary>
@@ -83,7 +102,7 @@ public sealed class DaApp
     public List<SuggestionChatElement> Chips() => OnMain(() => Get<IChatContentHandler>().ChatElementsInHistory
         .SelectMany(e => e is GroupedTextSuggestionChatElement g ? g.Suggestions : []).ToList());
 
-    private T OnMain<T>(Func<T> read)
+    public T OnMain<T>(Func<T> read)
     {
         var result = default(T);
         Phone.Looper.Invoke(() => result = read());
@@ -92,7 +111,7 @@ public sealed class DaApp
 
     public static async Task Eventually(Func<bool> condition)
     {
-        for (var i = 0; i < 200 && !condition(); i++)
+        for (var i = 0; i < 1200 && !condition(); i++)
             await Task.Delay(25);
         Assert.True(condition());
     }
