@@ -16,6 +16,7 @@ using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Dispatching;
+using RENBEVIA.Foundation.Bluetooth.Abstractions;
 using RENBEVIA.Foundation.Bluetooth.Wellbeing.Abstractions.Models;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
 using SQLite;
@@ -42,6 +43,18 @@ public class WellbeingDataPagesTests
         Assert.True(condition());
     }
 
+    /// <summary>The debug menu that a tap on the movement dashboard's "today" header opens, then its entry's page.</summary>
+    private static T FromDebugMenu<T>(string entry)
+    {
+        Home();
+        OnMainThread(() => Get<INavigationService>().NavigateAsync(NavigationPaths.PhysicalActivityDashboard));
+        App.Run("tap Wellbeing_Header_Today");
+        App.Run("tap " + entry);
+        object context = null!;
+        App.Looper.Invoke(() => context = App.Screen.CurrentPage.BindingContext);
+        return Assert.IsType<T>(context);
+    }
+
     private static FitPacketDto Packet(uint id, uint number) => new() { FitPacketID = id, PacketNumber = number };
 
     [Fact]
@@ -55,8 +68,8 @@ public class WellbeingDataPagesTests
 
         Assert.Equal(40, viewModel.NumberOfPackages);
         var raw = Open<RawDataViewModel>(NavigationPaths.RawDataPage);
-        // The days of the fake data, not those another test stored.
-        bool Fake(dynamic day) => !day.Name.StartsWith("2000-");
+        // The days of the fake data, not those other tests stored (1999 and 2000).
+        bool Fake(dynamic day) => string.CompareOrdinal(day.Name, "2001") > 0;
         await Eventually(() => raw.Activities.Where(Fake).Sum(day => day.WearingTime[0].Duration.TotalMinutes) == 2 * 96 * 15);
         Assert.All(raw.Activities.Where(Fake), day => Assert.Equal(2, day.StepCounter.Count));
 
@@ -94,5 +107,47 @@ public class WellbeingDataPagesTests
         Assert.Equal([TimeSpan.FromMinutes(36 * 5), TimeSpan.Zero], today.ModerateMovement.Select(v => v.Duration));
         Assert.Equal(TimeSpan.FromMinutes(36 * 4), today.FastMovement[0].Duration);
         Assert.Single(days[1].Social);
+    }
+
+    [Fact]
+    public async Task SyncReminderPage_ShowsTheSyncSettings_AndSavesWhatIsTyped()
+    {
+        var config = Get<IConfigurationService>();
+        var latest = new DateTime(2001, 2, 3, 4, 5, 0);
+        await config.SetConfiguration(SyncTimeTrigger.LatestFitPacketReceived, latest);
+        await config.SetConfiguration(SyncTimeTrigger.PopupShownForMissedOperationTimeHours, 4);
+
+        var page = FromDebugMenu<SyncReminderDebugPageViewModel>("Sync reminder");
+        await Eventually(() => page.PopupShownForMissedOperationTimeHours == 4);
+        App.Run("type 1 6");
+        App.Run("type 3 7");
+        App.Run("tap Save");
+
+        await Eventually(() => config.GetConfiguration(SyncTimeTrigger.PopupShownForMissedOperationTimeHours).Result == 7);
+        Assert.Equal(6, await config.GetConfiguration(SyncTimeTrigger.ElapsedDaysSincePreviousSync));
+        Assert.Equal(latest, await config.GetConfiguration(SyncTimeTrigger.LatestFitPacketReceived));
+    }
+
+    [Fact]
+    public async Task LongTermActivityPage_ShowsWhatTheMasterAidLogged_AndWhatNoStoredPacketHolds()
+    {
+        // The aid logged 100 hours more active (mobility class 3) and 50,000 steps since its logging was reset.
+        const FapiAccessLayer.FapiParameterType output = FapiAccessLayer.FapiParameterType.ClientOutputStatus;
+        var side = PairedAids.Selected.MasterSide;
+        PairedAids.LogsFitPacket(side, number: 1).Set(7, 35, output, 0, 0, 0, 360000, 0, 0).Set(7, 86, output, 50000).With(15, 4, 0).Set(15, 0, output, 40);
+        // The app learns the aid's services anew with its transaction counter.
+        await PairedAids.Selected.Fapi().GetTransactionCounterAsync(side, default);
+        // A stored packet of the aid holds a quarter hour more active.
+        var packet = Packet(1, 1);
+        foreach (var package in packet.FitPackages) package.MobilityClass = 3;
+        await Get<FitPacketRepository>().AddAsync([StoredFitPacket.From(packet, side, new DateTime(1999, 1, 1, 0, 0, 0, DateTimeKind.Utc))]);
+
+        var page = FromDebugMenu<LongTermActivityDebugPageViewModel>("Long-term activity");
+        await Eventually(() => page.TotalLongTermActivity != null);
+
+        var (total, stored, missing) = (page.TotalLongTermActivity, page.CatchedUpLongTermActivity, page.MissingLongTermActivity.MissedActivity);
+        Assert.Equal((TimeSpan.FromHours(100), 50000u), (total.MoreActive, total.Steps));
+        Assert.Equal(total.MoreActive - stored.MoreActive, missing.MoreActive);
+        Assert.Equal((int)missing.WearingTime.TotalHours, await Get<IConfigurationService>().GetConfiguration(SyncTimeTrigger.MissedOperationTimeHours));
     }
 }

@@ -66,25 +66,30 @@ public class WelcomePopupViewModel : BaseViewModel
 }
 
 /// <summary>
-/// The debug menu: buttons that open the wellbeing data debug pages (035).
+/// The debug menu, shown as a popup: buttons that close it and open the wellbeing data debug pages (035).
 /// </summary>
 public class DebugMenuViewModel : BaseViewModel
 {
-    public DebugMenuViewModel(INavigationService navigationService)
+    public DebugMenuViewModel(INavigationService navigationService, IPopupNavigationService popupNavigationService)
     {
+        DebugMenuItem Item(string label, string path) => new(label, new Command.AsyncCommand(async _ =>
+        {
+            await popupNavigationService.RemovePopupAsync();
+            await navigationService.NavigateAsync(path);
+        }));
         DebugMenuEntries = new[]
         {
-            new DebugMenuEntry("Raw data", new Command.AsyncCommand(_ => navigationService.NavigateAsync(NavigationPaths.RawDataPage))),
-            new DebugMenuEntry("Fit packets", new Command.AsyncCommand(_ => navigationService.NavigateAsync(NavigationPaths.FitbitPackagePage))),
-            new DebugMenuEntry("Sync reminder", new Command.AsyncCommand(_ => navigationService.NavigateAsync(NavigationPaths.SyncReminderDebugPage))),
-            new DebugMenuEntry("Long-term activity", new Command.AsyncCommand(_ => navigationService.NavigateAsync(NavigationPaths.LongTermActivityDebugPage)))
+            Item("Raw data", NavigationPaths.RawDataPage),
+            Item("Fit packets", NavigationPaths.FitbitPackagePage),
+            Item("Sync reminder", NavigationPaths.SyncReminderDebugPage),
+            Item("Long-term activity", NavigationPaths.LongTermActivityDebugPage)
         };
-        CloseDebugMenuCommand = new Command.AsyncCommand(_ => navigationService.GoBackAsync());
+        CloseDebugMenuCommand = new Command.AsyncCommand(_ => popupNavigationService.RemovePopupAsync());
     }
 
-    public IReadOnlyList<DebugMenuEntry> DebugMenuEntries { get; }
+    public IReadOnlyList<DebugMenuItem> DebugMenuEntries { get; }
 
     public ICommand CloseDebugMenuCommand { get; }
 }
 
-public record DebugMenuEntry(string Label, ICommand Command);
+public record DebugMenuItem(string Label, ICommand Command);

@@ -8,7 +8,7 @@ namespace Component.Wellbeing.NormeVan.ViewModel.PhysicalActivity;
 
 /// <summary>
 /// The movement dashboard: today's movement against the target, moderate and fast minutes, the
-/// history and the target; a tap on the "today" header opens the debug menu.
+/// history and the target; a tap on the "today" header opens the debug menu popup.
 /// </summary>
 public class PhysicalActivityDashboardViewModel : DashboardViewModelBase
 {
@@ -16,7 +16,7 @@ public class PhysicalActivityDashboardViewModel : DashboardViewModelBase
     private bool _shouldShowInfoBanner;
 
     public PhysicalActivityDashboardViewModel(IWellbeingDataService dataService, ITargetService targetService, IDateTimeProvider dateTimeProvider,
-        IConfigurationService configurationService, INavigationService navigationService, IPopupNavigationService popupNavigationService,
+        IConfigurationService configurationService, IPopupNavigationService popupNavigationService,
         ILocalizationService localizationService, IThemeProvider themeProvider)
         : base(dataService, targetService, dateTimeProvider)
     {
@@ -33,7 +33,7 @@ public class PhysicalActivityDashboardViewModel : DashboardViewModelBase
             await _configurationService.SetConfiguration(ConfigurationKeys.PhysicalInfoBannerClosed, true);
             ShouldShowInfoBanner = false;
         });
-        ShowWellbeingDebugMenuCommand = new Command.AsyncCommand(_ => navigationService.NavigateAsync(NavigationPaths.DebugMenuView));
+        ShowWellbeingDebugMenuCommand = new Command.AsyncCommand(_ => popupNavigationService.ShowPopupAsync(NavigationPaths.DebugMenuView));
     }
 
     public TileViewModel Movement { get; }
