@@ -11,6 +11,8 @@ using Component.Wellbeing.NormeVan.ViewModel.Settings;
 using Component.Wellbeing.NormeVan.MAUI.Views.StepCounter;
 using Component.Wellbeing.NormeVan.ViewModel;
 using Component.Wellbeing.NormeVan.ViewModel.PhysicalActivity;
+using Component.Wellbeing.NormeVan.ViewModel.SocialActivity;
+using Component.RemoteControl.Contracts;
 using Component.Wellbeing.NormeVan.ViewModel.StepCounter;
 using Mopups.Services;
 using static PairedAids;
@@ -21,7 +23,7 @@ namespace Component.Wellbeing.NormeVan.Tests;
 
 /// <summary>
 /// 033's pages from the app's container, their data read out of the paired stand-in aids by 013 as the main menu
-/// starts it.
+/// starts it; the wellbeing screen (045) as the home page's banner opens it.
 /// </summary>
 public sealed class NormeVanJobTests
 {
@@ -152,6 +154,43 @@ public sealed class NormeVanJobTests
             await steps.Initialize();
         });
         Assert.False(steps.DistanceAndCalories.IsTileVisible);
+    }
+
+    [Fact]
+    public async Task The_wellbeing_screen_sets_its_main_menu_up_as_it_appears()
+    {
+        await Menu.Value;
+        Home();
+        OnMainThread(() => Get<IRemoteControlClientFeatureHelper>().OpenNormeVanAsync());
+
+        // The hearing tile shows its target of 8 hours once the menu has read its targets.
+        await Eventually(() => App.Show().Contains("8Wellbeing_HoursAbbreviation"));
+        Assert.Contains("(NormeVanPage)", Front);
+        Home();
+    }
+
+    [Fact]
+    public async Task Social_dashboard_keeps_its_banner_closed_and_shows_the_categorys_info()
+    {
+        await Menu.Value;
+        var config = Get<IConfigurationService>();
+        await config.SetConfiguration(ConfigurationKeys.SocialInfoBannerClosed, false);
+        Home();
+        OnMainThread(() => Get<INavigationService>().NavigateAsync(NavigationPaths.SocialActivityDashboard));
+        SocialActivityDashboardViewModel vm = null!;
+        App.Looper.Invoke(() => vm = (SocialActivityDashboardViewModel)App.Screen.CurrentPage.BindingContext);
+        await Eventually(() => vm.ShouldShowInfoBanner);
+
+        App.Run("tap ✕");
+        Assert.False(vm.ShouldShowInfoBanner);
+        Assert.True(await config.GetConfiguration(ConfigurationKeys.SocialInfoBannerClosed));
+
+        OnMainThread(async () => vm.SocialActivity.TileContentViewModel.ActivityTileInfoIconCommand.Execute(InfoPopupType.DefaultPopupView));
+        var popup = "";
+        App.Looper.Invoke(() => popup = ((InfoPopupViewModel)App.Screen.CurrentPage.BindingContext).Title);
+        Assert.Equal("Wellbeing_InfoPopup_Social_Title", popup);
+        App.Run("back");
+        Home();
     }
 
     private static IEnumerable<Element> Descendants(Element element) =>

@@ -22,6 +22,8 @@ public class WellbeingSimulationTests : SimulatedHearingSystem
         Assert.Equal(8u, (await extension.GetFitPacketAsync(Side.Right, CancellationToken.None)).PacketNumber);
         Assert.Equal(7u, (await extension.GetFitPacketAsync(Side.Left, CancellationToken.None)).PacketNumber);
         Assert.True(await extension.IsStepCounterSupportedAsync(Side.Left, CancellationToken.None));
+        // The simulated aids log data and detect the own voice.
+        Assert.True(await extension.IsDataLoggingEnabledAsync(Side.Right, CancellationToken.None) && await extension.GetOwnVoiceDetectionEnabledAsync(Side.Left, CancellationToken.None));
         // An offset past the end gives an empty packet.
         await extension.SetCurrentFitPacketOffsetAsync(2, Side.Left, CancellationToken.None);
         Assert.Equal(0u, (await extension.GetFitPacketAsync(Side.Left, CancellationToken.None)).PacketNumber);
