@@ -157,7 +157,7 @@ public sealed class NormeVanJobTests
     }
 
     [Fact]
-    public async Task The_wellbeing_screen_sets_its_main_menu_up_as_it_appears()
+    public async Task The_wellbeing_screen_sets_its_main_menu_up_as_it_appears_and_its_welcome_popup_closes_over_it()
     {
         await Menu.Value;
         Home();
@@ -165,6 +165,10 @@ public sealed class NormeVanJobTests
 
         // The hearing tile shows its target of 8 hours once the menu has read its targets.
         await Eventually(() => App.Show().Contains("8Wellbeing_HoursAbbreviation"));
+        // The welcome popup over it closes and leaves the screen.
+        OnMainThread(() => Get<IPopupNavigationService>().ShowPopupAsync(NavigationPaths.WelcomePopup));
+        App.Run("tap Wellbeing_Welcome_Button");
+        App.Looper.Invoke(() => Assert.Empty(MopupService.Instance.PopupStack));
         Assert.Contains("(NormeVanPage)", Front);
         Home();
     }

@@ -53,13 +53,13 @@ public class DataUpdatePopupViewModel : BaseViewModel
 }
 
 /// <summary>
-/// The welcome shown on the first visit; closing it goes back to the menu.
+/// The welcome, shown as a popup; closing it removes the popup and leaves the menu.
 /// </summary>
 public class WelcomePopupViewModel : BaseViewModel
 {
-    public WelcomePopupViewModel(INavigationService navigationService)
+    public WelcomePopupViewModel(IPopupNavigationService popupNavigationService)
     {
-        CloseWelcomePopupCommand = new Command.AsyncCommand(_ => navigationService.GoBackAsync());
+        CloseWelcomePopupCommand = new Command.AsyncCommand(_ => popupNavigationService.RemovePopupAsync());
     }
 
     public ICommand CloseWelcomePopupCommand { get; }
