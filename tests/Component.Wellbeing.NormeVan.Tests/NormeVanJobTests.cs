@@ -197,6 +197,20 @@ public sealed class NormeVanJobTests
         Home();
     }
 
+    [Fact]
+    public void The_wellbeing_onboarding_page_joins_the_apps_onboarding()
+    {
+        OnMainThread(() => Wellbeing.MAUI.Startup.RegisterWellbeingOnboarding(Get<IOnboardingService>()));
+        OnMainThread(() => Get<IOnboardingService>().Show(Component.Contracts.Models.OnboardingScope.NotSeenAllButWelcome));
+
+        App.Looper.Invoke(() =>
+        {
+            var features = (Component.Onboarding.ViewModels.FeaturePageShellViewModel)MopupService.Instance.PopupStack.Last().BindingContext;
+            Assert.Contains(features.OnboardingContentViews, view => view is MAUI.Views.Onboarding.WellbeingOnboardingPage);
+        });
+        OnMainThread(() => MopupService.Instance.PopAllAsync());
+    }
+
     private static IEnumerable<Element> Descendants(Element element) =>
         ((IVisualTreeElement)element).GetVisualChildren().OfType<Element>().SelectMany(child => Descendants(child).Prepend(child));
 }
