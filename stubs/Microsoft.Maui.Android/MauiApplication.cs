@@ -27,7 +27,6 @@ namespace Microsoft.Maui
             RegisterActivityLifecycleCallbacks(new CurrentActivityTracker());
             Current = this;
             IPlatformApplication.Current = this;
-            Controls.DependencyService.Register<Controls.Internals.IFontNamedSizeService, FontNamedSizeService>();
             Services = CreateMauiApp().Services;
             Application = Services.GetRequiredService<IApplication>();
             base.OnCreate();

@@ -43,18 +43,6 @@ public class WellbeingDataPagesTests
         Assert.True(condition());
     }
 
-    /// <summary>The debug menu that a tap on the movement dashboard's "today" header opens, then its entry's page.</summary>
-    private static T FromDebugMenu<T>(string entry)
-    {
-        Home();
-        OnMainThread(() => Get<INavigationService>().NavigateAsync(NavigationPaths.PhysicalActivityDashboard));
-        App.Run("tap Wellbeing_Header_Today");
-        App.Run("tap " + entry);
-        object context = null!;
-        App.Looper.Invoke(() => context = App.Screen.CurrentPage.BindingContext);
-        return Assert.IsType<T>(context);
-    }
-
     private static FitPacketDto Packet(uint id, uint number) => new() { FitPacketID = id, PacketNumber = number };
 
     [Fact]
@@ -117,7 +105,7 @@ public class WellbeingDataPagesTests
         await config.SetConfiguration(SyncTimeTrigger.LatestFitPacketReceived, latest);
         await config.SetConfiguration(SyncTimeTrigger.PopupShownForMissedOperationTimeHours, 4);
 
-        var page = FromDebugMenu<SyncReminderDebugPageViewModel>("Sync reminder");
+        var page = Open<SyncReminderDebugPageViewModel>(NavigationPaths.SyncReminderDebugPage);
         await Eventually(() => page.PopupShownForMissedOperationTimeHours == 4);
         App.Run("type 1 6");
         App.Run("type 3 7");
@@ -142,7 +130,7 @@ public class WellbeingDataPagesTests
         foreach (var package in packet.FitPackages) package.MobilityClass = 3;
         await Get<FitPacketRepository>().AddAsync([StoredFitPacket.From(packet, side, new DateTime(1999, 1, 1, 0, 0, 0, DateTimeKind.Utc))]);
 
-        var page = FromDebugMenu<LongTermActivityDebugPageViewModel>("Long-term activity");
+        var page = Open<LongTermActivityDebugPageViewModel>(NavigationPaths.LongTermActivityDebugPage);
         await Eventually(() => page.TotalLongTermActivity != null);
 
         var (total, stored, missing) = (page.TotalLongTermActivity, page.CatchedUpLongTermActivity, page.MissingLongTermActivity.MissedActivity);
