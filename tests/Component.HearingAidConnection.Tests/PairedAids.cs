@@ -29,7 +29,11 @@ internal static class PairedAids
         const FapiParameterType output = FapiParameterType.ClientOutputStatus;
         var fapi = Fapi(side);
         if (!fapi.Contracts.Any(c => c.Service == 7))
+        {
             fapi.With(7, 9, 9);
+            // The app may have learnt the aid's services before: it learns them anew with the transaction counter.
+            Eventually(() => Selected.Fapi().GetTransactionCounterAsync(side, default).ContinueWith(read => read.IsCompletedSuccessfully).Result).GetAwaiter().GetResult();
+        }
         uint[] Each(uint value) => Enumerable.Repeat(value, 15).ToArray();
         return fapi.Set(7, 0, FapiParameterType.ClientInput, 1).Set(7, 13, output, number).Set(7, 74, output, 0)
             .Set(7, 18, output, Each(0x111111)).Set(7, 19, output, Each(0x1F2B)).Set(7, 14, output, Each(0))
