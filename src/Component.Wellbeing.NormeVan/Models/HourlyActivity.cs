@@ -20,13 +20,11 @@ public class HourlyActivity
 
     public int ConversationMinutes { get; set; }
 
-    public int StreamingMinutes { get; set; }
-
     public int WearingMinutes { get; set; }
 
     public int MovementMinutes => ModerateMinutes + FastMinutes;
 
-    public int SocialMinutes => ConversationMinutes + StreamingMinutes;
+    public int SocialMinutes => ConversationMinutes;
 
     public static HourlyActivity Sum(DateTime start, IEnumerable<HourlyActivity> hours)
     {
@@ -37,7 +35,6 @@ public class HourlyActivity
             sum.ModerateMinutes += hour.ModerateMinutes;
             sum.FastMinutes += hour.FastMinutes;
             sum.ConversationMinutes += hour.ConversationMinutes;
-            sum.StreamingMinutes += hour.StreamingMinutes;
             sum.WearingMinutes += hour.WearingMinutes;
         }
 

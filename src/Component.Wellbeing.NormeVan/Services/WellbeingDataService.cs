@@ -14,8 +14,8 @@ namespace Component.Wellbeing.NormeVan.Services;
 /// one package per minute; the packets of a read-out are consecutive and the last minute ends when
 /// the read-out started. Per minute (this build's reading of the package fields): StepCounter is
 /// the steps, MobilityClass 2 and 3 (less and more active) are moderate movement and 4 and 5
-/// (sports, strenuous sports) fast movement, OwnVoice above 0 is a minute of conversation, Class6
-/// above 0 a minute of streaming, and a minute with classified sound (Classes above 0) is worn.
+/// (sports, strenuous sports) fast movement, OwnVoice above 0 is a minute of conversation (the
+/// social activity), and a minute with classified sound (Classes above 0) is worn.
 /// Only the packets of the master side are counted, so that two aids do not count a minute twice.
 /// </summary>
 public class WellbeingDataService : IWellbeingDataService
@@ -138,11 +138,6 @@ public class WellbeingDataService : IWellbeingDataService
         if (package.OwnVoice > 0)
         {
             hour.ConversationMinutes += MinutesPerPackage;
-        }
-
-        if (package.Class6 > 0)
-        {
-            hour.StreamingMinutes += MinutesPerPackage;
         }
 
         if (package.Classes > 0)
