@@ -100,8 +100,7 @@ public sealed class HearingAid
         Fapi.With(Assistant, 1, 0);
         // Like every aid that offers FAPI services, it reports its programs through the program handling service (35,
         // read for the configuration when no configuration file is offered): two, both Universal.
-        Fapi.With(ProgramHandling, 4, 0).Values[(ProgramHandling, 0, ProductInput)] = [1];
-        Fapi.Values[(ProgramHandling, 7, ProductInput)] = [1];
+        WithPrograms(label: 1);
         foreach (var (parameter, value) in new (uint, uint)[] { (0, 1), (2, 7), (3, 0), (4, 0), (5, 0) })
             Fapi.Values[(Assistant, parameter, Output)] = [value];
         Fapi.Values[(Assistant, 1, Output)] = AssistantId.ToByteArray().Select(b => (uint)b).ToArray();
@@ -121,10 +120,8 @@ public sealed class HearingAid
     /// </summary>
     public HearingAid WithModesAndStreaming()
     {
-        Fapi.With(ProgramHandling, 4, 0).With(BabyBoomer, 3, 0).With(TemporaryHiSettings, 1, 0);
-        // The number of programs less one; the program name label.
-        Fapi.Values[(ProgramHandling, 0, ProductInput)] = [1];
-        Fapi.Values[(ProgramHandling, 7, ProductInput)] = [0];
+        WithPrograms(label: 0);
+        Fapi.With(BabyBoomer, 3, 0).With(TemporaryHiSettings, 1, 0);
         for (uint mode = 0; mode < 3; mode++)
             Fapi.Values[(BabyBoomer, mode, ClientOutputStatus)] = [1];
         Fapi.Values[(TemporaryHiSettings, 0, ClientOutput)] = [1];
@@ -144,6 +141,13 @@ public sealed class HearingAid
         };
         ObleVolume = hi.AddCharacteristic(Guid.Parse("00000000-0000-4000-8000-000000010004"), CharacteristicPropertyType.Read | CharacteristicPropertyType.Write | CharacteristicPropertyType.Notify, [0, 0]);
         return this;
+    }
+
+    /// <summary>Two programs in the program handling service (4.0): the number of programs less one; the name label.</summary>
+    private void WithPrograms(uint label)
+    {
+        Fapi.With(ProgramHandling, 4, 0).Values[(ProgramHandling, 0, ProductInput)] = [1];
+        Fapi.Values[(ProgramHandling, 7, ProductInput)] = [label];
     }
 
     /// <summary>The aid starts or stops streaming from the TV and reports its new source (byte 6).</summary>
