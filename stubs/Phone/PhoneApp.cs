@@ -11,14 +11,16 @@ using Microsoft.Maui.Dispatching;
 
 namespace Phone;
 
-public sealed class PhoneApp
+public sealed partial class PhoneApp
 {
+    private readonly string _dataDirectory;
     private Client _audiologist;
     private Channel _audiologistChannel;
     private string _session;
 
     public PhoneApp(string dataDirectory)
     {
+        _dataDirectory = dataDirectory;
         PhoneEssentials.Install(dataDirectory);
         Looper = new MainLooper();
         Looper.Crashed += exception => Crashes.Add(exception);
@@ -30,6 +32,9 @@ public sealed class PhoneApp
     public Screen Screen { get; } = new();
 
     public List<Exception> Crashes { get; } = new();
+
+    /// <summary>What a command had to say beside the screen (the backend's answers), shown once.</summary>
+    public List<string> Said { get; } = new();
 
     public RTApplication Application { get; private set; }
 
@@ -98,6 +103,9 @@ public sealed class PhoneApp
                 break;
             case "notifications":
                 break;
+            case "network":
+                Network(rest.Trim().ToLowerInvariant() == "on");
+                break;
             case "open":
                 // A tap on the notification, or on one of its buttons by its text (a call's full-screen notification opens its screen).
                 var open = rest.Split(' ', 2);
@@ -140,6 +148,10 @@ public sealed class PhoneApp
                 break;
             case "leave":
                 _audiologist.Unregister();
+                break;
+            default:
+                // The audiologist's side on the backend (chat, lessons, fitting, ...).
+                Said.Add(Backend.Run(action));
                 break;
         }
     }

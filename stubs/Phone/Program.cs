@@ -11,6 +11,7 @@ var phone = new PhoneApp(dataDirectory);
 // --aids: a binaural pair of hearing aids is within the radio's reach, as around a phone.
 if (args.Contains("--aids"))
     phone.AddAids();
+phone.StartBackend();
 phone.Start();
 screen.Write(phone.Show() + "> ");
 while (Console.ReadLine() is { } line)
@@ -28,6 +29,9 @@ while (Console.ReadLine() is { } line)
         Console.Error.WriteLine(exception);
     }
 
+    foreach (var said in phone.Said)
+        screen.WriteLine(said);
+    phone.Said.Clear();
     foreach (var crash in phone.Crashes)
         screen.WriteLine($"! the app failed: {crash.GetBaseException().Message}");
     phone.Crashes.Clear();
