@@ -3,7 +3,7 @@
 using System.Net;
 using System.Net.Sockets;
 
-namespace Backend;
+namespace Backends;
 
 public sealed class BackendServer : IDisposable
 {

@@ -4,12 +4,12 @@ namespace Phone;
 
 public sealed partial class PhoneApp
 {
-    public Backend.BackendServer Backend { get; private set; }
+    public Backends.BackendServer Backend { get; private set; }
 
     /// <summary>Starts the backend in the data folder and points the app's settings at it; call before Start.</summary>
     public void StartBackend()
     {
-        Backend = new Backend.BackendServer(Path.Combine(_dataDirectory, "backend"), Push);
+        Backend = new Backends.BackendServer(Path.Combine(_dataDirectory, "backend"), Push);
         WriteBackendSettings(Backend.Url);
     }
 
