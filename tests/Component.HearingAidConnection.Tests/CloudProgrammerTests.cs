@@ -20,7 +20,7 @@ namespace Component.HearingAidConnection.Tests;
 public sealed class CloudProgrammerTests : IDisposable
 {
     // The fitting software's relay, which acknowledges each registration as the real one does.
-    private readonly SignalRHub _hub = new();
+    private readonly Backends.FittingHub _hub = new();
     private readonly ICloudProgrammerService _programmer = Get<ICloudProgrammerService>();
 
     public CloudProgrammerTests() =>
@@ -150,7 +150,7 @@ public sealed class CloudProgrammerTests : IDisposable
         Assert.Empty(_hub.Calls);
 
         // The transport connects and the app registers, but the hub never acknowledges.
-        using var silent = new SignalRHub();
+        using var silent = new Backends.FittingHub();
         var options = Get<ICloudProgrammerOptionsProvider>().Options;
         var timeout = options.SignalRHubConnectionTimeout;
         options.SignalRHubConnectionTimeout = 500;

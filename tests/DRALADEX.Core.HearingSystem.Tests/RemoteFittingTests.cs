@@ -16,7 +16,7 @@ public class RemoteFittingTests
     public async Task ATappedRemoteFittingNotificationStartsTheSessionOnTheAudiologistsHub_AndItsEndIsReported()
     {
         // The fitting software's relay, named by the push's payload; it acknowledges each registration.
-        using var hub = new SignalRHub();
+        using var hub = new Backends.FittingHub();
         hub.Invoked += (method, _) => { if (method == "RegisterClientWithNotification") hub.Raise("AckRegister", "registered"); };
         var host = StartedApp.Get<IRemoteFittingService>();
         var ended = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);

@@ -1,3 +1,5 @@
+// Stand-in for the remote-fitting relay of the fitting software (a SignalR 2 hub; no server package is served here),
+// from what 043's SignalR client calls.
 using System.Collections.Concurrent;
 using System.Net;
 using System.Net.Sockets;
@@ -5,13 +7,15 @@ using System.Text;
 using System.Web;
 using Newtonsoft.Json.Linq;
 
+namespace Backends;
+
 /// <summary>
 /// A SignalR 2 hub served on 127.0.0.1, as the fitting software's relay serves one: negotiate, the
 /// server-sent-events transport the client picks, start, send (hub invocations, answered by id) and
 /// abort. It records the calls the app makes and calls the app's hub methods. A set Token refuses
 /// other bearer tokens.
 /// </summary>
-internal sealed class SignalRHub : IDisposable
+public sealed class FittingHub : IDisposable
 {
     private readonly HttpListener _listener = new();
     private readonly object _lock = new();
@@ -24,7 +28,7 @@ internal sealed class SignalRHub : IDisposable
     public event Action<string, JArray>? Invoked;
     public string? Token;
 
-    public SignalRHub()
+    public FittingHub()
     {
         var port = new TcpListener(IPAddress.Loopback, 0);
         port.Start();
