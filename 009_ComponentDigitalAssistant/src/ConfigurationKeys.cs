@@ -12,6 +12,11 @@ namespace Component.DigitalAssistant;
 /// </summary>
 public static class ConfigurationKeys
 {
+	/// <summary>
+	/// The use-case API's address (ending in "/api/") in place of the environment's, such as one on this machine; null
+	/// means the environment's address.
+	/// </summary>
+	public static readonly ConfigurationKey<string> UseCaseApiUrl = new(Constants.DAFeatureKey, nameof(UseCaseApiUrl), defaultValue: null);
 	public static readonly ConfigurationKey<bool> IsConnectedToTelecareSupported = new(Constants.DAFeatureKey, nameof(IsConnectedToTelecareSupported), defaultValue: false);
 
 	#region ChatSettingsBasedKeys

@@ -1,4 +1,3 @@
-using System.Reflection;
 using Component.Contracts;
 using Component.DigitalAssistant.Chat;
 using Component.DigitalAssistant.Chat.ChatElements;
@@ -13,8 +12,8 @@ namespace Component.DigitalAssistant.Tests;
 
 /// <summary>
 /// The app as the phone starts it, once for all tests: first start, general consent and pairing with the stand-in
-/// aids, through the screens. The phone is online; its network takes the assistant's backend hosts (fixed in
-/// 009's DraladexUseCaseApiConfiguration, no setting) to a backend on 127.0.0.1.
+/// aids, through the screens. The phone is online; the assistant's use-case API setting (009) and the consent
+/// component's backend setting point at a backend on 127.0.0.1.
 /// </summary>
 public sealed class DaApp
 {
@@ -45,10 +44,7 @@ public sealed class DaApp
         usage.NotifyEvent(new InternalDataCollectionEvent { EventType = "DigitalAssistant_Used", TimeStampUtc = DateTime.UtcNow.AddDays(-200) });
         foreach (var step in new[] { "tap Continue", "tap Bluetooth hearing aids", "tap Continue", "tap Select", "tap Continue" })
             Phone.Run(step);
-        // The phone's network: the app's own HTTP client reaches the backend hosts at this machine's backend.
-        typeof(HttpMessageInvoker).GetField("_handler", BindingFlags.NonPublic | BindingFlags.Instance)!
-            .SetValue(Get<HttpClient>(), new ToLocalBackend(Backend.Url));
-        // The consent component's backend setting points at this machine.
+        Config.SetConfiguration(ConfigurationKeys.UseCaseApiUrl, Backend.Url + "/api/").Wait();
         Config.SetConfiguration(Component.Consent.Constant.ConfigurationKeys.BackendUrl, Backend.Url + "/").Wait();
     }
 
@@ -114,15 +110,6 @@ public sealed class DaApp
         for (var i = 0; i < 1200 && !condition(); i++)
             await Task.Delay(25);
         Assert.True(condition());
-    }
-
-    private sealed class ToLocalBackend(string url) : DelegatingHandler(new SocketsHttpHandler())
-    {
-        protected override Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
-        {
-            request.RequestUri = new Uri(url + request.RequestUri!.PathAndQuery);
-            return base.SendAsync(request, cancellationToken);
-        }
     }
 }
 

@@ -1,12 +1,11 @@
-using Microsoft.Extensions.Http;
-using Microsoft.Extensions.Options;
+using Component.Contracts;
+using Component.HaDataProvider.Utils;
 
 namespace Component.Onboarding.Tests;
 
 /// <summary>
-/// The started app (paired, at home) with the phone's network on and the partner backends on 127.0.0.1. The wearing-
-/// time partner's address is fixed in 014's code with no setting, so the phone's network takes the component's named
-/// HTTP client ("haDataProvider") to this machine's backend.
+/// The started app (paired, at home) with the phone's network on and the partner backends on 127.0.0.1, which 014's
+/// partner address setting names.
 /// </summary>
 internal static class Partner
 {
@@ -14,8 +13,7 @@ internal static class Partner
     {
         var backend = new LocalBackend();
         StartedApp.App.Network(true);
-        StartedApp.Get<IOptionsMonitor<HttpClientFactoryOptions>>().Get("haDataProvider").HttpMessageHandlerBuilderActions
-            .Add(handler => handler.PrimaryHandler = new ToLocalBackend(backend.Url));
+        StartedApp.Get<IConfigurationService>().SetConfiguration(ConfigurationConstant.RtAppApiBaseUrl, backend.Url).Wait();
         return backend;
     });
 
@@ -50,14 +48,5 @@ internal static class Partner
         for (var i = 0; i < 5 && !StartedApp.Front.Contains("(HomePage)"); i++)
             StartedApp.App.Run("back");
         Assert.Contains("(HomePage)", StartedApp.Front);
-    }
-
-    private sealed class ToLocalBackend(string url) : DelegatingHandler(new SocketsHttpHandler())
-    {
-        protected override Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
-        {
-            request.RequestUri = new Uri(url + request.RequestUri!.PathAndQuery);
-            return base.SendAsync(request, cancellationToken);
-        }
     }
 }

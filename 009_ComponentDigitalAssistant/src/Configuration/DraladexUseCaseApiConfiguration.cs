@@ -1,5 +1,7 @@
 using System;
+using Component.Contracts;
 using Component.Contracts.Models;
+using Microsoft.Extensions.DependencyInjection;
 
 namespace Component.DigitalAssistant.Configuration;
 
@@ -32,6 +34,9 @@ public static class DraladexUseCaseApiConfiguration
 
     private static Uri GetBaseUrl(Contracts.Models.Environment backendEnvironment)
     {
+        // A configured address (ending in "/api/") takes the place of the environment's, such as one on this machine.
+        if (Startup.ServiceProvider?.GetService<IConfigurationService>()?.GetConfiguration(ConfigurationKeys.UseCaseApiUrl).GetAwaiter().GetResult() is { } configured)
+            return new Uri(configured);
         // Any value other than Development or Staging, including an undefined one, resolves to the
         // production URL.
         return backendEnvironment switch

@@ -192,10 +192,13 @@ public class FenroRenDataExchangeService : IWearingTimeDataExchangeService, ICon
     }
 
     /// <summary>
-    /// Maps the configured environment to its base URL, or an empty string for any other value.
+    /// The configured partner address, else maps the configured environment to its base URL, or an empty string for
+    /// any other value.
     /// </summary>
     private async Task<string> GetRtAppApiBaseUrl()
     {
+        if (await _configurationService.GetConfiguration(ConfigurationConstant.RtAppApiBaseUrl) is { } configured)
+            return configured;
         var environment = await _configurationService.GetConfiguration<Environment>(GlobalConfigurationKeys.Environment);
 
         switch (environment)

@@ -13,6 +13,12 @@ public static class ConfigurationConstant
     public static readonly string RtAppApiBaseUrlProd = "https://rtapp-api.cloudapi.example";
 
     /// <summary>
+    /// The partner API's address in place of the environment's, such as one on this machine; null means the
+    /// environment's address.
+    /// </summary>
+    public static readonly ConfigurationKey<string> RtAppApiBaseUrl = new("HaDataProvider", nameof(RtAppApiBaseUrl), null);
+
+    /// <summary>
     /// Both keys carry a null default, so missing credentials read back as null.
     /// </summary>
     public static readonly ConfigurationKey<string> RtAppBasicAuthUsername = new("HaDataProvider", nameof(RtAppBasicAuthUsername), null);
