@@ -83,6 +83,8 @@ namespace DRALADEX.Core.Components
             Component.UI.Elements.MAUI.Startup.Configure(serviceProvider);
             Component.Telecare.Core.MAUI.Startup.Configure(serviceProvider);
             Component.HearingAidConnection.MAUI.Startup.Configure(serviceProvider);
+            // Made now, so that it follows the remote fitting from the start.
+            serviceProvider.GetService<ViewModels.DirectRemoteFitting.DirectRemoteFittingViewModel>();
         }
 
         /// <summary>
