@@ -83,8 +83,9 @@ namespace DRALADEX.Core.Components
             Component.UI.Elements.MAUI.Startup.Configure(serviceProvider);
             Component.Telecare.Core.MAUI.Startup.Configure(serviceProvider);
             Component.HearingAidConnection.MAUI.Startup.Configure(serviceProvider);
-            // Made now, so that it follows the remote fitting from the start.
+            // Made now, so that they follow the remote fitting and answer the wearing-time push requests from the start.
             serviceProvider.GetService<ViewModels.DirectRemoteFitting.DirectRemoteFittingViewModel>();
+            serviceProvider.GetService<Services.WearingTime.IWearingTimeSync>();
         }
 
         /// <summary>

@@ -1,9 +1,46 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using Component.HaDataProvider.Models;
+using Component.HaDataProvider.Services;
+using Component.HearingAidConnection.Abstractions;
+using RENBEVIA.Foundation.Bluetooth.Abstractions;
+using RENBEVIA.Foundation.Logger;
+
 namespace DRALADEX.Core.Services.WearingTime
 {
     /// <summary>
-    /// Registered by the app head; nothing calls its members yet.
+    /// Answers the data-sync page's request for a wearing-time push (014/015): each aid's operation time counter (from its active program information), with
+    /// its serial number and when it was read, goes to the partner; an aid that cannot be read is left out.
     /// </summary>
     public class WearingTimeSync : IWearingTimeSync
     {
+        public WearingTimeSync(IWearingTimeDataExchangeService exchange, IBleHearingSystemProvider hearingSystemProvider)
+        {
+            exchange.WearingTimePushRequested += async (_, _) =>
+            {
+                var data = new Dictionary<string, WearingTimeData>();
+                var hearingSystem = hearingSystemProvider.BleHearingSystem;
+                foreach (var side in hearingSystem?.Sides ?? [])
+                {
+                    try
+                    {
+                        data[side.ToString()] = new WearingTimeData
+                        {
+                            SerialNumber = hearingSystem.DiscoveryInformation().GetSerialNumber(side),
+                            WearingTimeCounter = (int)await hearingSystem.OperationTimer().GetAsync(side, CancellationToken.None),
+                            RecordingTime = DateTime.UtcNow.ToString("o"),
+                            UtcOffset = TimeZoneInfo.Local.GetUtcOffset(DateTime.Now).ToString(),
+                        };
+                    }
+                    catch (Exception exception)
+                    {
+                        Log.Error($"[WearingTimeSync] The {side} aid's operation time could not be read: {exception.Message}");
+                    }
+                }
+
+                await exchange.ShareWearingTimeDataAsync(data);
+            };
+        }
     }
 }
