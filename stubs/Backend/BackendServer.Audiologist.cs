@@ -32,7 +32,7 @@ public sealed partial class BackendServer
                 "chat" => Chat(new JObject { ["Message"] = rest }),
                 "lesson" => Lesson(int.Parse(rest)),
                 "equalizer" => Equalizer(rest.Split(' ').Select(int.Parse).ToArray()),
-                "show" => Load(rest + ".json", "nothing yet").ToString(),
+                "show" => Load(rest + ".json", new JArray()).ToString(),
                 _ => throw new ArgumentException($"Unknown backend command \"{command}\" (chat, lesson, equalizer, fitting, show)."),
             };
         }

@@ -9,6 +9,7 @@ using DRALADEX.Core.Services.Utilities;
 using DRALADEX.Maui;
 using DRALADEX.Navigation.Contracts;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using RENBEVIA.Foundation.LifeCycle;
 using RENBEVIA.Plugin.BLE;
 using RENBEVIA.Plugin.BLE.Abstractions;
@@ -22,11 +23,6 @@ using static StartedApp;
 /// </summary>
 public class StartedAppTests
 {
-    // The app's crash reports go to this receiver: Sentry's DSN setting names it before the phone starts the app.
-    private static readonly LocalBackend CrashReports = new();
-
-    static StartedAppTests() => System.Environment.SetEnvironmentVariable("SENTRY_DSN", CrashReports.Url.Replace("http://", "http://key@") + "/1");
-
     private static global::Phone.PhoneApp Phone => StartedApp.App;
 
     private static async Task WaitFor(Func<bool> condition)
@@ -134,8 +130,9 @@ public class StartedAppTests
         Sentry.SentrySdk.CaptureException(new InvalidOperationException("A crash"));
         await Sentry.SentrySdk.FlushAsync(TimeSpan.FromSeconds(30));
 
+        // The start program's backend stand-in receives them (the phone's Sentry DSN names it).
         string? report = null;
-        await WaitFor(() => (report = CrashReports.Received("POST /api/1/envelope").FirstOrDefault(body => body!.Contains("A crash"))) != null);
+        await WaitFor(() => (report = JArray.Parse(Phone.Backend.Run("show crash-reports")).Select(r => (string)r["Envelope"]!).FirstOrDefault(e => e.Contains("A crash"))) != null);
         Assert.Contains("\"Hearing System\":{\"ha_platform_l\"", report);
         Assert.Contains("\"Pairing Type\":\"BleBi\"", report);
     }

@@ -2,7 +2,7 @@ using Microsoft.Maui.Controls;
 using Phone;
 
 /// <summary>
-/// The app as the phone starts it (stubs/Phone), once per test process, in a fresh data directory and with a binaural
+/// The app as the start program starts it (stubs/Phone, with its backend stand-in), once per test process, in a fresh data directory and with a binaural
 /// pair of stand-in aids in reach; the tests use its own services and screens.
 /// </summary>
 internal static class RunningApp
@@ -11,6 +11,7 @@ internal static class RunningApp
     {
         var phone = new PhoneApp(Directory.CreateTempSubdirectory("draladex-app-").FullName);
         phone.AddAids();
+        phone.StartBackend();
         phone.Start();
         return phone;
     });

@@ -3,7 +3,7 @@ using Phone;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
-/// The app as the phone starts it (stubs/Phone), once per test process: a fresh data folder, a binaural pair of
+/// The app as the start program starts it (stubs/Phone, with its backend stand-in), once per test process: a fresh data folder, a binaural pair of
 /// stand-in aids in reach, then the first run's consent and pairing screens, which leave the app at home.
 /// </summary>
 internal static class StartedApp
@@ -12,6 +12,7 @@ internal static class StartedApp
     {
         var phone = new PhoneApp(Directory.CreateTempSubdirectory("draladex-app-").FullName);
         phone.AddAids();
+        phone.StartBackend();
         phone.Start();
         foreach (var step in new[] { "tap Continue", "tap Bluetooth hearing aids", "tap Continue", "tap Select", "tap Continue" })
             phone.Run(step);
