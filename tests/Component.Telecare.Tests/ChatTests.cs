@@ -2,6 +2,7 @@ using Component.Contracts;
 using Component.Telecare.Chat.Enums;
 using Component.Telecare.Chat.Models.ChatElement;
 using Component.Telecare.Chat.ViewModels;
+using Newtonsoft.Json.Linq;
 using RENBEVIA.Foundation.Bluetooth.Abstractions;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
 
@@ -12,65 +13,59 @@ public class ChatTests(TelecareApp app)
 {
     private static string[] Texts(AudiologistViewModel chat) => chat.History.OfType<TextChatElement>().Select(e => e.Message).ToArray();
 
-    /// <summary>The chat, opened at the path that a tapped chat notification names, once its history is loaded.</summary>
-    private async Task<AudiologistViewModel> OpenChat()
+    private JToken[] Chat => app.Stored("chat").ToArray();
+
+    /// <summary>The audiologist's message, then the chat, opened at the path that a tapped chat notification names, once it shows it.</summary>
+    private async Task<AudiologistViewModel> OpenChat(string message)
     {
-        app.Backend.Answer("GET /api/app/hcp", new { HcpName = "Dr Ana" });
-        app.Backend.Answer("GET /api/app/chat/messages", new object[]
-        {
-            new { Id = "2", Message = "Hi", MessageType = "Text", MessageOrigin = "APP", CreateDate = DateTime.UtcNow.AddMinutes(-4), ReadOnDate = DateTime.UtcNow },
-            new { Id = "1", Message = "Hello", MessageType = "Text", MessageOrigin = "PORTAL", CreateDate = DateTime.UtcNow.AddMinutes(-5) }
-        });
-        app.Backend.Answer("PUT /api/app/chat/messages/read", Array.Empty<string>());
-        app.Backend.Answer("POST /api/app/chat/messages", new { });
-        lock (app.Backend.Requests) app.Backend.Requests.Clear();
+        app.Backend.Run("chat " + message);
         var chat = await app.Open<AudiologistViewModel>("/telecare.chat/audiologistview");
-        return await TelecareApp.Until(() => Texts(chat).Length >= 2 ? chat : null);
+        return await TelecareApp.Until(() => Texts(chat).Contains(message) ? chat : null);
     }
 
     [Fact]
-    public async Task ChatLoadsTheHistoryMarksPortalMessagesReadAndSends()
+    public async Task TheAudiologistsMessageShowsIsMarkedReadAndTheReplyReachesTheBackend()
     {
-        var chat = await OpenChat();
+        var hello = $"Hello {Guid.NewGuid():N}";
+        var chat = await OpenChat(hello);
 
-        Assert.Equal("Dr Ana", chat.HcpProfileName);
-        Assert.Equal(["Hello", "Hi"], Texts(chat)[..2]);
-        Assert.Equal(["[\"1\"]"], app.Backend.Received("PUT /api/app/chat/messages/read"));
+        Assert.Equal("Dr Ana Berg", chat.HcpProfileName);
+        await TelecareApp.Until(() => Chat.Single(m => (string)m["Message"]! == hello)["ReadOnDate"]!.Type == JTokenType.Date ? "" : null);
 
-        chat.InputMessage = "Thanks";
+        var thanks = $"Thanks {Guid.NewGuid():N}";
+        chat.InputMessage = thanks;
         await app.Main(() => chat.SendMessageCommand.ExecuteAsync(ChatElementType.Text));
 
-        Assert.Contains("\"Message\":\"Thanks\"", Assert.Single(app.Backend.Received("POST /api/app/chat/messages")));
-        Assert.Equal("Thanks", Texts(chat)[^1]);
+        Assert.Equal("APP", (string)Chat.Single(m => (string)m["Message"]! == thanks)["MessageOrigin"]!);
+        Assert.Equal([hello, thanks], Texts(chat)[^2..]);
     }
 
     [Fact]
     public async Task ApplyingTheHcpEqualizerPostsTheStatusOnceConfirmed()
     {
-        var chat = await OpenChat();
-        app.Backend.Answer("GET /api/app/equalizer-settings/abc", new { ProgramSlot = 1, Band1 = 3, Band2 = -3, Band3 = 0, Band4 = 6, Valid = true });
-        app.Backend.Answer("POST /api/app/equalizer-settings/abc/apply", new { });
+        var chat = await OpenChat($"Hello {Guid.NewGuid():N}");
+        var id = app.Backend.Run("equalizer 1 3 -3 0 6").Split(' ')[2];
 
-        await app.Main(() => chat.FourBandEqualizeApplyCommand.ExecuteAsync("abc"));
+        await app.Main(() => chat.FourBandEqualizeApplyCommand.ExecuteAsync(id));
 
-        Assert.Single(app.Backend.Received("GET /api/app/equalizer-settings/abc"));
         // The aids were switched to the settings' program slot (the second program) first.
         var aids = app.Get<DRALADEX.Core.RemoteControl.HearingSystemProvider.IHearingSystemProvider>().BleHearingSystem;
         Assert.Equal(ProgramId.Program2, await aids.Program().GetAsync(Side.Left, default));
-        Assert.Empty(app.Backend.Received("POST /api/app/equalizer-settings"));
+        Assert.Null(app.Stored("equalizer-settings")[id]!["ApplyStatus"]);
         // Once the HCP's settings have played a while, the app asks whether they sound right.
         await app.Answer("Yes");
-        await TelecareApp.Until(() => app.Backend.Received("POST /api/app/equalizer-settings/abc/apply").SingleOrDefault());
+        await TelecareApp.Until(() => app.Stored("equalizer-settings")[id]!["ApplyStatus"]);
     }
 
     [Fact]
     public async Task OfflineAMessageIsKeptAndNotSent()
     {
-        var chat = await OpenChat();
+        var chat = await OpenChat($"Hello {Guid.NewGuid():N}");
+        var offline = $"Offline {Guid.NewGuid():N}";
         app.Phone.Network(false);
         try
         {
-            chat.InputMessage = "Offline";
+            chat.InputMessage = offline;
             var sent = app.Main(() => chat.SendMessageCommand.ExecuteAsync(ChatElementType.Text));
             await app.Answer("Ok");
             await sent;
@@ -80,17 +75,17 @@ public class ChatTests(TelecareApp app)
             app.Phone.Network(true);
         }
 
-        Assert.Equal("Offline", chat.InputMessage);
-        Assert.Empty(app.Backend.Received("POST /api/app/chat/messages"));
+        Assert.Equal(offline, chat.InputMessage);
+        Assert.DoesNotContain(Chat, m => (string)m["Message"]! == offline);
     }
 
     [Fact]
     public async Task TheHcpDetailsShowTheOpeningHoursFromTheCulturesFirstDayAndOpenTheDialerAndTheWebsite()
     {
-        var chat = await OpenChat();
-        app.Backend.Answer("GET /api/app/hcp", new
+        // The operator's details of the HCP (lessons stay activated).
+        app.Operate("hcp", new
         {
-            HcpName = "Dr Ana", PhoneNumber = "+49 9131 1", Email = "ana@hcp.example",
+            HcpName = "Dr Ana Berg", IsTelecareLessonActivated = true, PhoneNumber = "+49 9131 1", Email = "ana@hcp.example",
             OpeningHours = new Dictionary<string, object[]>
             {
                 ["Tuesday"] = [new { Opening = "09:00:00", Closing = "12:00:00" }],
@@ -99,11 +94,12 @@ public class ChatTests(TelecareApp app)
             },
             Website = "https://hcp.example/"
         });
+        var chat = await OpenChat($"Hello {Guid.NewGuid():N}");
 
         await app.Main(() => chat.ShowAudiologistInfoCommand.ExecuteAsync(null));
         var info = await TelecareApp.Until(() => app.Phone.Screen.CurrentPage?.BindingContext is AudiologistInfoViewModel { AudiologistOpeningHoursList.Count: 3 } model ? model : null);
 
-        Assert.Equal("Dr Ana", info.HcpProfileName);
+        Assert.Equal("Dr Ana Berg", info.HcpProfileName);
         var firstDay = app.Get<ICultureInfoService>().GetCurrentCulture().DateTimeFormat.FirstDayOfWeek;
         Assert.Equal(firstDay.ToString().ToUpperInvariant(), info.AudiologistOpeningHoursList[0].DayString);
         Assert.StartsWith("08", info.AudiologistOpeningHoursList.Single(d => d.DayString == "MONDAY").Slots[0].Opening);

@@ -8,7 +8,8 @@ public class DailySatisfactionTests(TelecareApp app)
 {
     private async Task<TrainingViewModel> OpenTraining()
     {
-        app.Backend.Answer("GET /api/app/dailysatisfaction/questions", new
+        // The operator's questionnaire.
+        app.Operate("questionnaire", new
         {
             InitialQuestionId = 1,
             Questions = new object[]
@@ -17,9 +18,6 @@ public class DailySatisfactionTests(TelecareApp app)
                 new { QuestionId = 2, QuestionTitle = "Where?", Options = new[] { new { OptionId = 20, OptionTitle = "At work" } } }
             }
         });
-        app.Backend.Answer("GET /api/app/dailysatisfaction/rating", new { Rating = Rating.Three });
-        app.Backend.Answer("POST /api/app/dailysatisfaction/rating", new { });
-        lock (app.Backend.Requests) app.Backend.Requests.Clear();
         // Opened at the path that the app's menus and reminders name.
         return await app.Open<TrainingViewModel>("/telecare.dailysatisfaction/training");
     }
@@ -28,18 +26,20 @@ public class DailySatisfactionTests(TelecareApp app)
     public async Task RatingAGoodDayPostsIt()
     {
         var training = await OpenTraining();
+        var ratings = app.Stored("ratings").Count();
 
         var rated = app.Main(() => training.EmoticonClick.ExecuteAsync(EmoticonState.Satisfied));
         await app.Answer("Ok");
         await rated;
 
-        Assert.Contains("\"SatisfactionRating\":5", Assert.Single(app.Backend.Received("POST /api/app/dailysatisfaction/rating")));
+        Assert.Equal(5, (int)Assert.Single(app.Stored("ratings").Skip(ratings))["SatisfactionRating"]!);
     }
 
     [Fact]
     public async Task ALowRatingAsksTheQuestionnaireAndFinishingPostsTheAnswers()
     {
         var training = await OpenTraining();
+        var ratings = app.Stored("ratings").Count();
         await app.Main(() => training.EmoticonClick.ExecuteAsync(EmoticonState.Unhappy));
         var questionnaire = await TelecareApp.Until(() => app.Phone.Screen.CurrentPage?.BindingContext as DailySatisfactionQuestionnaireViewModel);
 
@@ -53,7 +53,8 @@ public class DailySatisfactionTests(TelecareApp app)
         await app.Answer("Ok");
         await finished;
 
-        Assert.Equal("{\"SatisfactionRating\":2,\"IsDaEnabled\":false,\"QuestionAnswerResponses\":[{\"QuestionId\":1,\"OptionId\":10},{\"QuestionId\":2,\"OptionId\":20}]}",
-            Assert.Single(app.Backend.Received("POST /api/app/dailysatisfaction/rating")));
+        var posted = Assert.Single(app.Stored("ratings").Skip(ratings));
+        Assert.Equal((2, false, "[{\"QuestionId\":1,\"OptionId\":10},{\"QuestionId\":2,\"OptionId\":20}]"),
+            ((int)posted["SatisfactionRating"]!, (bool)posted["IsDaEnabled"]!, posted["QuestionAnswerResponses"]!.ToString(Newtonsoft.Json.Formatting.None)));
     }
 }

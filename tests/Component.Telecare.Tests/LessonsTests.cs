@@ -10,21 +10,23 @@ namespace Component.Telecare.Tests;
 [Collection(nameof(TelecareApp))]
 public class LessonsTests(TelecareApp app)
 {
-    private static object Lesson(int id, GroupType group, bool rated) => new
+    private static object Lesson(int id, GroupType group) => new
     {
-        LessonId = id, Title = $"Lesson {id}", Description = $"About {id}", IsRated = rated,
-        LessonCategory = new { CategoryName = group, Title = group.ToString() },
+        LessonId = id, Title = $"Lesson {id}", Description = $"About {id}",
+        LessonCategory = new { CategoryName = group.ToString(), Title = group.ToString() },
         AnswerOptions = new[] { new { OptionId = 7, OptionText = "Too loud" } }
     };
 
-    /// <summary>The lessons page of a Telecare pairing, at the path that a tapped lessons notification names.</summary>
+    /// <summary>
+    /// The lessons page of a Telecare pairing, at the path that a tapped lessons notification names, once the audiologist
+    /// has assigned the operator's three lessons.
+    /// </summary>
     private async Task<HearingLessonsViewModel> OpenLessons()
     {
         app.Get<IFoundationConfigurationManager>().PairingType = PairingType.Telecare;
-        app.Backend.Answer("GET /api/app/hcp", new { HcpName = "Dr Ana", IsTelecareLessonActivated = true });
-        app.Backend.Answer("GET /api/app/hearing-lessons", new[] { Lesson(1, GroupType.GROUP, false), Lesson(3, GroupType.SURROUNDINGS, false), Lesson(2, GroupType.SURROUNDINGS, true) });
-        app.Backend.Answer("POST /api/app/hearing-lessons/answer", new { });
-        lock (app.Backend.Requests) app.Backend.Requests.Clear();
+        app.Operate("lessons", new[] { Lesson(1, GroupType.GROUP), Lesson(3, GroupType.SURROUNDINGS), Lesson(2, GroupType.SURROUNDINGS) });
+        foreach (var id in new[] { 1, 2, 3 })
+            app.Backend.Run($"lesson {id}");
         var lessons = await app.Open<HearingLessonsViewModel>("/telecare.lessons/hearinglessons");
         return await TelecareApp.Until(() => lessons.HearingLessonsDataList?.Count == 3 ? lessons : null);
     }
@@ -41,7 +43,8 @@ public class LessonsTests(TelecareApp app)
             return Task.CompletedTask;
         });
 
-        Assert.Equal(33, lessons.LessonProgress);
+        // The lessons rated so far (the bad-rating test rates one) count.
+        Assert.Equal(lessons.HearingLessonsDataList.Count(l => l.IsRated) * 100 / 3, lessons.LessonProgress);
         Assert.Equal([2, 3], lessons.CurrentHearingLessons.Select(l => l.LessonId));
         var details = await TelecareApp.Until(() => app.Phone.Screen.CurrentPage?.BindingContext as HearingLessonDetailsViewModel);
         await TelecareApp.Until(() => details.HearingLessonDetail?.LessonId == 3 ? details : null);
@@ -62,7 +65,7 @@ public class LessonsTests(TelecareApp app)
         var success = await TelecareApp.Until(() => app.Phone.Screen.CurrentPage?.BindingContext as RatingSuccessViewModel);
         await app.Main(() => success.StartNextLessonCommand.ExecuteAsync(null));
 
-        Assert.Contains("\"LessonId\":1,\"OptionId\":7,\"Rating\":0", Assert.Single(app.Backend.Received("POST /api/app/hearing-lessons/answer")));
+        Assert.Contains(app.Stored("lesson-answers"), a => ((int)a["LessonId"]!, (int)a["OptionId"]!, (int)a["Rating"]!) == (1, 7, 0));
         await TelecareApp.Until(() => app.Phone.Screen.CurrentPage?.BindingContext as HearingLessonsViewModel);
     }
 }

@@ -1,5 +1,8 @@
+using Backends;
 using Component.Contracts;
 using Mopups.Services;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using Phone;
 
 // One app per test process: the app's container, locator and MAUI application are process-wide.
@@ -11,28 +14,36 @@ namespace Component.Telecare.Tests;
 public sealed class TelecareCollection : ICollectionFixture<TelecareApp>;
 
 /// <summary>
-/// The app as the phone starts it, once for all tests, with the phone's network on and the app's backend URL
-/// setting pointing at the Telecare backend served on 127.0.0.1.
+/// The app as the start program starts it, once for all tests: the backend stand-in on 127.0.0.1 with the app's
+/// settings pointing at it, the phone's network on, the Telecare pairing of the aids in reach.
 /// </summary>
 public sealed class TelecareApp : IDisposable
 {
     public TelecareApp()
     {
         Current = this;
-        Phone = new PhoneApp(Path.Combine(Path.GetTempPath(), $"telecare-{Guid.NewGuid():N}"));
+        Phone = new PhoneApp(_folder);
         Phone.Network(true);
-        // The start program's pair of aids, within reach.
+        // The start program's pair of aids, within reach, and its backend.
         Phone.AddAids();
+        Phone.StartBackend();
         Phone.Start();
-        // First run: consent, then the pairing of the aids in reach, to the home page.
-        foreach (var tap in new[] { "Continue", "Bluetooth hearing aids", "Continue", "Select", "Continue" })
-            Phone.Run("tap " + tap);
-        Main(() => Get<IConfigurationService>().SetConfiguration(GlobalConfigurationKeys.BackendUrl, Backend.Url)).Wait();
+        // First run: consent, then the Telecare code and consent, and the pairing of the aids in reach, to the home page.
+        foreach (var step in new[] { "tap Continue", "tap Telecare code", "type 1 ABC123", "tap Continue", "tap Agree", "tap Continue", "tap Select", "tap Continue" })
+            Phone.Run(step);
     }
+
+    private readonly string _folder = Path.Combine(Path.GetTempPath(), $"telecare-{Guid.NewGuid():N}");
 
     private static TelecareApp Current { get; set; }
 
-    internal LocalBackend Backend { get; } = new();
+    internal BackendServer Backend => Phone.Backend;
+
+    /// <summary>What the backend holds under the name (its file), such as the chat; empty before anything arrived.</summary>
+    internal JToken Stored(string name) => JToken.Parse(Backend.Run("show " + name));
+
+    /// <summary>An operator's data file of the backend (such as the HCP's details), as the operator writes it.</summary>
+    internal void Operate(string name, object data) => File.WriteAllText(Path.Combine(_folder, "backend", name + ".json"), JsonConvert.SerializeObject(data));
 
     public PhoneApp Phone { get; }
 
