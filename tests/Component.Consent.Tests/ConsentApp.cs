@@ -10,8 +10,9 @@ using Component.Contracts;
 namespace Component.Consent.Tests;
 
 /// <summary>
-/// The app as the phone starts it (first-run screen), with the phone's network on and the consent backend setting
-/// (006's BackendUrl, which also serves 001's Telecare patient-id call) pointing at a backend on 127.0.0.1.
+/// The app as the start program starts it (first-run screen), with the phone's network on. The consent backend setting
+/// (006's BackendUrl, which also serves 001's Telecare patient-id call) names the start program's backend stand-in or,
+/// for answers the tests choose, a backend on 127.0.0.1 with canned answers.
 /// </summary>
 internal static class ConsentApp
 {
@@ -19,10 +20,8 @@ internal static class ConsentApp
 
     private static readonly Lazy<LocalBackend> Started = new(() =>
     {
-        var backend = new LocalBackend();
         RunningApp.Phone.Network(true);
-        RunningApp.Get<IConfigurationService>().SetConfiguration(Constant.ConfigurationKeys.BackendUrl, backend.Url).Wait();
-        return backend;
+        return new LocalBackend();
     });
 
     public static LocalBackend Backend => Started.Value;
@@ -42,9 +41,7 @@ internal static class ConsentApp
     /// </summary>
     public static async Task FittedInGermany(bool dataCollectionAllowed = true, string upid = Upid, string country = "DE")
     {
-        await OnMain(() => Get<IConsentNavigationService>().CompleteConsentAsync(Abstraction.Enum.ConsentStatus.UserCancelled));
-        await Get<IFittingCountryService>().SaveFittingCountry(new IsoCountry { EnglishShortName = country, Alpha2Code = country });
-        await Get<IDataCollectionAdapter>().ResetUniquePatientId();
+        await AtTheBackend(Backend.Url, country);
         Backend.Answer("GET /api/patients/meta/upid", new { Upid = upid });
         Backend.Answer($"GET /api/DataCollection/id/{upid}/verify", new { Exists = true });
         Backend.Answer($"GET /api/DataCollection/IsAllowed/{country}",
@@ -53,6 +50,19 @@ internal static class ConsentApp
             Backend.Answer($"GET /api/DataCollection/LegalText/{service}",
                 new { LegalTexts = new[] { new LegalTextElement { Version = "1.0", Title = "Help us", Text = $"{service} collects", Language = "en" } } });
         Backend.Answer($"POST /api/app/DataCollection/UpdateConsent/{upid}", new { });
+    }
+
+    /// <summary>
+    /// Fitting country Germany (or the one given) at the backend (default: the stand-in, whose patient id, countries and
+    /// texts count); the id and the general texts the phone kept from before are forgotten and no consent flow is left open.
+    /// </summary>
+    public static async Task AtTheBackend(string? url = null, string country = "DE")
+    {
+        await Get<IConfigurationService>().SetConfiguration(Constant.ConfigurationKeys.BackendUrl, url ?? RunningApp.Phone.Backend.Url);
+        await Get<IConfigurationService>().DeleteConfiguration(((Services.ConsentTextService)Get<Abstraction.Services.IConsentTextService>()).CreateDataCollectionTextConfigurationKey("General"));
+        await OnMain(() => Get<IConsentNavigationService>().CompleteConsentAsync(Abstraction.Enum.ConsentStatus.UserCancelled));
+        await Get<IFittingCountryService>().SaveFittingCountry(new IsoCountry { EnglishShortName = country, Alpha2Code = country });
+        await Get<IDataCollectionAdapter>().ResetUniquePatientId();
     }
 
     /// <summary>Starts work on the app's main thread, as a tap does, and hands back its task without waiting for it.</summary>

@@ -8,6 +8,7 @@ using Component.Consent.ViewModels.Components;
 using Component.Consent.ViewModels.DataCollection;
 using Component.Consent.ViewModels.Operational;
 using Component.Contracts;
+using Newtonsoft.Json.Linq;
 using static Component.Consent.Tests.ConsentApp;
 
 namespace Component.Consent.Tests;
@@ -94,7 +95,8 @@ public class ConsentFlowTests
     [Fact]
     public async Task DataCollectionConsentIsAskedOnceItsGuardsPassAndTheConsentedTextIsKept()
     {
-        await FittedInGermany();
+        // The start program's backend: its patient id, countries and legal texts.
+        await AtTheBackend();
         await Consents.UpdateConsent("General", ConsentStatus.Consented);
         await Consents.UpdateDataCollectionConsent("General", ConsentStatus.NotRequested);
         var request = Begin(() => Consents.RequestDataCollectionConsentFromUser("General"));
@@ -106,7 +108,11 @@ public class ConsentFlowTests
         await OnMain(() => thankYou.CloseCommand.ExecuteAsync(null));
 
         Assert.Equal(ConsentStatus.Consented, await request.WaitAsync(TimeSpan.FromSeconds(30)));
+        Assert.Contains("The app may send how you use it", page.LegalText);
         Assert.Equal(page.LegalText, (await Get<IConsentTextService>().RetrieveConsentedDataCollectionText("General"))!.Text);
+        // The consent reached the backend for the patient it knows.
+        await Eventually(() => Task.FromResult(JArray.Parse(RunningApp.Phone.Backend.Run("show consents")).Any(c =>
+            ((string?)c["FeatureKey"], (bool)c["ConsentStatus"]!, (bool)c["IsOperationalConsent"]!, (string?)c["Upid"]) == ("General", true, false, JObject.Parse(RunningApp.Phone.Backend.Run("show patient"))["Upid"]!.ToString()))));
         Assert.True(await Consents.IsDataCollectionAllowed("General"));
         Assert.Equal(ConsentStatus.Consented, await Begin(() => Consents.RequestDataCollectionConsentFromUser("General")));
     }

@@ -20,6 +20,9 @@ public class AssistantTests(DaApp app)
 {
     private const string Feature = "DigitalAssistant";
 
+    /// <summary>How many of the assistant's requests of that kind (removals, synced ids, reverts) the stand-in holds.</summary>
+    private int Held(string name) => app.Stored(name).Count(r => (string?)r["Id"] == app.DaId.ToString());
+
     [Fact]
     public async Task FromItsNotificationTheAssistantAsksTheOperationalConsentThenStartsTheChat()
     {
@@ -49,8 +52,8 @@ public class AssistantTests(DaApp app)
         var consent = app.Get<IConsentService>();
         await consent.UpdateConsent(Feature, ConsentStatus.NotGiven);
         var operational = await OperationalConsentPage();
-        app.Backend.Answer($"DELETE /api/app/digital-assistant/remove-data/{app.DaId}", null);
-        var deletions = app.Backend.Received($"DELETE /api/app/digital-assistant/remove-data/{app.DaId}").Length;
+        app.UseStandIn(true);
+        var deletions = Held("assistant-removals");
 
         app.Phone.Network(false);
         try
@@ -67,7 +70,7 @@ public class AssistantTests(DaApp app)
         await app.Ui(() => operational.CancelButtonClickedCommand.ExecuteAsync(null));
 
         Assert.Equal(ConsentStatus.Rejected, await consent.GetConsentStatus(Feature));
-        await DaApp.Eventually(() => app.Backend.Received($"DELETE /api/app/digital-assistant/remove-data/{app.DaId}").Length > deletions);
+        await DaApp.Eventually(() => Held("assistant-removals") > deletions);
         await app.Shown<DRALADEX.Maui.Views.Home.HomePage>();
     }
 
@@ -109,14 +112,14 @@ public class AssistantTests(DaApp app)
     [Fact]
     public async Task AidsWithAnActiveAssistantAreMarkedSupportedAndTheirIdIsSyncedToTelecare()
     {
-        app.Backend.Answer($"POST /api/app/digital-assistant/{app.DaId}", null);
+        app.UseStandIn(true);
         var handler = app.Get<IDigitalAssistantComponentStateHandler>();
 
         await handler.SyncDaGuidToTelecare();
 
         Assert.True(await handler.IsDigitalAssistantSupported());
         Assert.Equal("SIV1:7/24/0", await app.Config.GetConfiguration(ConfigurationKeys.LeftHiTypeUri));
-        Assert.NotEmpty(app.Backend.Received($"POST /api/app/digital-assistant/{app.DaId}"));
+        Assert.True(Held("assistant-ids") > 0);
         Assert.True(await app.Config.GetConfiguration(ConfigurationKeys.IsDaIdSyncedToPatientService));
     }
 
@@ -147,11 +150,12 @@ public class AssistantTests(DaApp app)
         await app.Get<ISyncInteractionService>().AddInteraction(PendingChangesType.RevertToHcpSettings);
         Assert.Contains(queue.GetAllInteractions(), i => i.PendingChangeType == PendingChangesType.RevertToHcpSettings);
 
-        app.Backend.Answer($"POST /api/app/digital-assistant/da-modifications/revert-to-original-settings/{app.DaId}", null);
+        app.UseStandIn(true);
+        var reverts = Held("assistant-reverts");
         app.Phone.Network(true);
 
         await DaApp.Eventually(() => !queue.GetAllInteractions().Any(i => i.PendingChangeType == PendingChangesType.RevertToHcpSettings));
-        Assert.NotEmpty(app.Backend.Received($"POST /api/app/digital-assistant/da-modifications/revert-to-original-settings/{app.DaId}"));
+        Assert.True(Held("assistant-reverts") > reverts);
     }
 
     [Fact]
@@ -161,12 +165,13 @@ public class AssistantTests(DaApp app)
         _ = app.Get<IDigitalAssistantConsentAdapter>();
         var session = app.Get<IChatSessionService>();
         var before = session.GetChatSessionId();
-        app.Backend.Answer($"DELETE /api/app/digital-assistant/remove-data/{app.DaId}", null);
+        app.UseStandIn(true);
+        var deletions = Held("assistant-removals");
 
         await app.Get<IConsentService>().UpdateConsent(Feature, ConsentStatus.Revoked);
 
         Assert.NotEqual(before, session.GetChatSessionId());
-        await DaApp.Eventually(() => app.Backend.Received($"DELETE /api/app/digital-assistant/remove-data/{app.DaId}").Length > 0);
+        await DaApp.Eventually(() => Held("assistant-removals") > deletions);
     }
 
     [Fact]
@@ -203,15 +208,10 @@ public class AssistantTests(DaApp app)
     [Fact]
     public async Task AProblemTheAssistantCouldNotSolveIsSentToTheHcpsChat()
     {
-        // The Telecare backend setting points at this machine.
-        await app.Ui(() => app.Config.SetConfiguration(GlobalConfigurationKeys.BackendUrl, app.Backend.Url));
-        app.Backend.Answer("GET /api/app/hcp", new { HcpName = "Dr Ana" });
-        app.Backend.Answer("GET /api/app/chat/messages", Array.Empty<object>());
-        app.Backend.Answer("POST /api/app/chat/messages", new { });
-
+        // The Telecare backend setting names the start program's backend stand-in.
         app.Phone.Looper.Invoke(() => app.Get<IDigitalAssistantNavigator>().NavigateToChatServiceAndSendMessageToHcp("My own voice sounds too loud"));
 
         await app.Shown<Component.Telecare.Chat.Maui.Views.AudiologistView>();
-        await DaApp.Eventually(() => app.Backend.Received("POST /api/app/chat/messages").Any(m => m.Contains("My own voice sounds too loud")));
+        await DaApp.Eventually(() => app.Stored("chat").Any(m => (string?)m["Message"] == "My own voice sounds too loud" && (string?)m["MessageOrigin"] == "APP"));
     }
 }

@@ -1,4 +1,5 @@
 using System.Net;
+using Newtonsoft.Json.Linq;
 using Component.Contracts;
 using Component.DigitalAssistant.Abstractions.Interfaces;
 using Component.DigitalAssistant.Chat;
@@ -27,15 +28,23 @@ public class ChatTests(DaApp app)
     };
 
     /// <summary>Hi, then (after an auto-processed step) the question with its choices.</summary>
-    internal static DigitalAssistantNode Graph(params DigitalAssistantNode[] choices) =>
-        Node("Introduction", display: "Hi", children: Node("Intro2", children: Node("Question", display: "What bothers you?", children: choices)));
+    internal static DigitalAssistantNode Graph(params DigitalAssistantNode[] choices) => Graph("What bothers you?", choices);
 
-    /// <summary>Opens a new chat on the chat page, the backend serving the graph, the aids known to the assistant.</summary>
-    internal static async Task OpenChat(DaApp app, DigitalAssistantNode graph)
+    internal static DigitalAssistantNode Graph(string question, params DigitalAssistantNode[] choices) =>
+        Node("Introduction", display: "Hi", children: Node("Intro2", children: Node("Question", display: question, children: choices)));
+
+    /// <summary>
+    /// Opens a new chat on the chat page, the backend (the stand-in: the operator's dialog root, whose question is then
+    /// the chat's own) serving the graph, the aids known to the assistant.
+    /// </summary>
+    internal static async Task OpenChat(DaApp app, DigitalAssistantNode graph, bool standIn = false)
     {
         await app.Get<IDigitalAssistantComponentStateHandler>().UpdateDigitalAssistantInfo();
+        app.UseStandIn(standIn);
+        var root = new DialogRootGraphData { DialogRoot = graph, StandardNodeTexts = new StandardNodeTexts() };
+        app.Operate("dialog-root", root);
         app.Backend.Answer("HEAD /api/graphdata", null);
-        app.Backend.Answer("GET /api/dialogroot", new DialogRootGraphData { DialogRoot = graph, StandardNodeTexts = new StandardNodeTexts() });
+        app.Backend.Answer("GET /api/dialogroot", root);
         // A chat that an earlier test left is restarted, so that it follows this graph.
         var earlier = app.Texts().Count > 0;
         var graphs = app.Backend.Received("GET /api/dialogroot").Length;
@@ -43,8 +52,8 @@ public class ChatTests(DaApp app)
         await app.Shown<MAUI.Views.DigitalAssistantPage>();
         if (earlier)
             await Menu(app, 0);
-        await DaApp.Eventually(() => app.Backend.Received("GET /api/dialogroot").Length > graphs);
-        await DaApp.Eventually(() => app.Texts().LastOrDefault() == "What bothers you?");
+        await DaApp.Eventually(() => standIn || app.Backend.Received("GET /api/dialogroot").Length > graphs);
+        await DaApp.Eventually(() => app.Texts().LastOrDefault() == graph.Children[0].Children[0].DisplayText[0]);
     }
 
     /// <summary>Opens the chat's settings menu, chooses the entry and confirms it.</summary>
@@ -120,21 +129,17 @@ public class ChatTests(DaApp app)
     [Fact]
     public async Task TheMlBackendsSolutionIsWrittenToBothAidsAndItsStateKeptInTheCloud()
     {
-        app.Backend.Answer("POST /api/app/digital-assistant/v2/ml-solution", new MlResponse
-        {
-            SolutionAction = SolutionAction.First,
-            Solution = new ResponsePayload { OwnVoiceStrength = "4", BackendState = new BackendState { solution_key = "DA_OwnVoice" } }
-        });
-        await OpenChat(app, Graph(Node("Speech", "Speech", children: MlNode())));
-        var states = app.Backend.Received($"POST /api/backend-state/{app.DaId}").Length;
+        // The operator's solutions for speech, and a speech choice that says so (the stand-in's backend).
+        app.Operate("ml-solutions", new[] { new { When = new { Problem = "Speech" }, Solutions = new[] { new { OwnVoiceStrength = "4" } } } });
+        var speech = Node("Speech", "Speech", children: MlNode());
+        speech.State["Problem"] = "Speech";
+        await OpenChat(app, Graph($"What bothers you? {Guid.NewGuid():N}", speech), standIn: true);
 
         await Choose(app, "Speech");
 
         // The backend's state is kept once the solution is on the aids.
-        await DaApp.Eventually(() => app.Backend.Received($"POST /api/backend-state/{app.DaId}").Length > states);
+        await DaApp.Eventually(() => (string?)(app.Stored("backend-state") as JObject)?[app.DaId.ToString()]?["solution_key"] == "solution-0");
         Assert.All(app.Aids, aid => Assert.Equal([4u], aid.Fapi.Values[(62u, 2u, 0)]));
-        Assert.Contains(app.DaId.ToString(), app.Backend.Received("POST /api/app/digital-assistant/v2/ml-solution").Last());
-        Assert.Contains("DA_OwnVoice", app.Backend.Received($"POST /api/backend-state/{app.DaId}").Last());
         Assert.True(await app.Config.GetConfiguration(ConfigurationKeys.HaveThereBeenAnyDaChanges));
     }
 
@@ -144,15 +149,13 @@ public class ChatTests(DaApp app)
         var manager = app.Get<IDigitalAssistantManager>();
         Assert.True(await manager.ResetUserConfigurableFeaturesToDefaultAsync());
         await app.Config.SetConfiguration(ConfigurationKeys.HaveThereBeenAnyDaChanges, false);
-        app.Backend.Answers.Remove($"GET /api/hcp-settings/{app.DaId}");
-        await OpenChat(app, Graph(Node("Speech", "Speech")));
-        var backups = app.Backend.Received($"POST /api/hcp-settings/{app.DaId}").Length;
+        // The stand-in's backend holds no backup of this assistant yet.
+        await OpenChat(app, Graph($"What bothers you? {Guid.NewGuid():N}", Node("Speech", "Speech")), standIn: true);
 
         // Reading the aids for the menu backs their fitting up in the cloud and on the phone.
         await app.Ui(() => ((DigitalAssistantViewModel)app.Front.BindingContext).OpenSettingsCommand.ExecuteAsync(null));
         app.Phone.Run("back");
-        await DaApp.Eventually(() => app.Backend.Received($"POST /api/hcp-settings/{app.DaId}").Length > backups);
-        Assert.Contains("\"OwnVoiceStrength\":\"1\"", app.Backend.Received($"POST /api/hcp-settings/{app.DaId}").Last());
+        await DaApp.Eventually(() => (string?)(app.Stored("hcp-settings") as JObject)?[app.DaId.ToString()]?["OwnVoiceStrength"] == "1");
         await DaApp.Eventually(() => app.Config.GetConfiguration(ConfigurationKeys.originalFittingSettings).Result?.GetValueOrDefault(app.DaId.ToString())?.OwnVoiceStrength == "1");
 
         // A solution changed the aids since.
@@ -162,6 +165,8 @@ public class ChatTests(DaApp app)
 
         await DaApp.Eventually(() => app.Aids.All(aid => aid.Fapi.Values[(62u, 2u, 0)].SequenceEqual([1u])));
         Assert.False(await app.Config.GetConfiguration(ConfigurationKeys.HaveThereBeenAnyDaChanges));
+        // The revert reaches the backend.
+        await DaApp.Eventually(() => app.Stored("assistant-reverts").Any(r => (string?)r["Id"] == app.DaId.ToString()));
     }
 
     [Fact]

@@ -3,6 +3,8 @@ using Component.DigitalAssistant.Chat;
 using Component.DigitalAssistant.Chat.ChatElements;
 using Component.Contracts.Models;
 using DryIoc;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using Phone;
 using RENBEVIA.Plugin.BLE;
 
@@ -12,8 +14,9 @@ namespace Component.DigitalAssistant.Tests;
 
 /// <summary>
 /// The app as the phone starts it, once for all tests: first start, general consent and pairing with the stand-in
-/// aids, through the screens. The phone is online; the assistant's use-case API setting (009) and the consent
-/// component's backend setting point at a backend on 127.0.0.1.
+/// aids, through the screens, with the start program's backend stand-in. The phone is online; the assistant's use-case
+/// API setting (009) names the stand-in or, for answers the tests choose, a backend on 127.0.0.1 with canned answers,
+/// which the consent component's backend setting names.
 /// </summary>
 public sealed class DaApp
 {
@@ -24,7 +27,7 @@ public sealed class DaApp
 
     public DaApp()
     {
-        Phone = new PhoneApp(Directory.CreateTempSubdirectory("da-app").FullName);
+        Phone = new PhoneApp(_folder);
         Phone.Network(true);
         // The phone was used with these aids before: the assistant's usage check runs every second instead of once a
         // day (its setting), and the aids were found ready for the assistant.
@@ -37,6 +40,7 @@ public sealed class DaApp
             aid.Fapi.With(7, 9, 9).Values[(7, 0, 0)] = [0];
             aid.ComeIntoReach();
         }
+        Phone.StartBackend();
         Phone.Start();
         // Its history: the assistant was enabled 300 days ago and used once since, 200 days ago.
         var usage = Get<IInternalDataCollection>();
@@ -44,9 +48,20 @@ public sealed class DaApp
         usage.NotifyEvent(new InternalDataCollectionEvent { EventType = "DigitalAssistant_Used", TimeStampUtc = DateTime.UtcNow.AddDays(-200) });
         foreach (var step in new[] { "tap Continue", "tap Bluetooth hearing aids", "tap Continue", "tap Select", "tap Continue" })
             Phone.Run(step);
-        Config.SetConfiguration(ConfigurationKeys.UseCaseApiUrl, Backend.Url + "/api/").Wait();
+        UseStandIn(false);
         Config.SetConfiguration(Component.Consent.Constant.ConfigurationKeys.BackendUrl, Backend.Url + "/").Wait();
     }
+
+    private readonly string _folder = Directory.CreateTempSubdirectory("da-app").FullName;
+
+    /// <summary>The assistant's use-case API is the backend stand-in, or the backend with canned answers.</summary>
+    public void UseStandIn(bool standIn) => Config.SetConfiguration(ConfigurationKeys.UseCaseApiUrl, (standIn ? Phone.Backend.Url : Backend.Url) + "/api/").Wait();
+
+    /// <summary>What the stand-in holds under the name (its file), such as the assistant's backend state.</summary>
+    public JToken Stored(string name) => JToken.Parse(Phone.Backend.Run("show " + name));
+
+    /// <summary>An operator's data file of the stand-in (such as the dialog root), as the operator writes it.</summary>
+    public void Operate(string name, object data) => File.WriteAllText(Path.Combine(_folder, "backend", name + ".json"), JsonConvert.SerializeObject(data));
 
     /// <summary>The id of the aids' assistant (a pair shares it).</summary>
     public Guid DaId => Aids[0].AssistantId;

@@ -9,7 +9,10 @@ using Keys = Component.DataCollection.Models.DataCollectionConfigurationKeys;
 
 namespace Component.Onboarding.Tests;
 
-/// <summary>034 in the paired app: usage events stored in the app's database and sent to the telemetry backend its settings name.</summary>
+/// <summary>
+/// 034 in the paired app: usage events stored in the app's database and sent to the telemetry backend its settings name
+/// (the backend stand-in; answers of other statuses from the canned backend).
+/// </summary>
 public sealed class DataCollectionTests
 {
     private const string Telemetry = "POST /telemetry";
@@ -38,11 +41,11 @@ public sealed class DataCollectionTests
     [Fact]
     public async Task ATrackedEventIsStoredAndSentToTheBackend()
     {
+        Set(Keys.BackendUrl, StartedApp.App.Backend.Url + "/telemetry");
         var name = "RCChange-" + Guid.NewGuid().ToString("N");
         await Tracking.TrackEvent(new DataTrackingEvent(name).Add("Volume", 3));
 
-        var request = Backend.Requests.Last(r => r.Request == Telemetry);
-        var batch = JObject.Parse(request.Body!);
+        var batch = Stored("telemetry").Last();
         Assert.Equal("HiUsage", (string)batch["TaltalinDocumentType"]!);
         var payload = Assert.Single((JArray)batch["Payload"]!, p => (string)p["EventType"]! == name);
         // The payload goes out in its ISerializable form: the field count, then each key and value.

@@ -1,23 +1,30 @@
 using Component.Contracts;
 using Component.HaDataProvider.Utils;
+using Newtonsoft.Json.Linq;
 
 namespace Component.Onboarding.Tests;
 
 /// <summary>
-/// The started app (paired, at home) with the phone's network on and the partner backends on 127.0.0.1, which 014's
-/// partner address setting names.
+/// The started app (paired, at home) with the phone's network on. The partners are the start program's backend stand-in,
+/// or, for error statuses, a backend on 127.0.0.1 with canned answers: 014's partner address setting names one of them.
 /// </summary>
 internal static class Partner
 {
     private static readonly Lazy<LocalBackend> Started = new(() =>
     {
-        var backend = new LocalBackend();
         StartedApp.App.Network(true);
-        StartedApp.Get<IConfigurationService>().SetConfiguration(ConfigurationConstant.RtAppApiBaseUrl, backend.Url).Wait();
-        return backend;
+        return new LocalBackend();
     });
 
+    /// <summary>The backend with canned answers.</summary>
     public static LocalBackend Backend => Started.Value;
+
+    /// <summary>014's partner address names the backend with canned answers, or the stand-in.</summary>
+    public static void Canned(bool canned) => StartedApp.Get<IConfigurationService>()
+        .SetConfiguration(ConfigurationConstant.RtAppApiBaseUrl, canned ? Backend.Url : StartedApp.App.Backend.Url).Wait();
+
+    /// <summary>What the stand-in holds under the name (its file), such as the partner's consents.</summary>
+    public static JArray Stored(string name) => JArray.Parse(StartedApp.App.Backend.Run("show " + name));
 
     public static T Get<T>()
     {
