@@ -1,10 +1,14 @@
 // Stand-in for Microsoft.Maui.MauiApplication and MauiAppCompatActivity (MAUI's Android build): the application builds
-// the MauiApp and its IApplication when Android creates the process; an activity that Android creates makes the app's
-// window, as MAUI's activity does, and the activity in front is Platform.CurrentActivity.
+// the MauiApp and its IApplication when Android creates the process, and gives the application its handler with the
+// app's MAUI context, whose animation manager ticks as the phone's animator does (its animations are off, so each
+// animation finishes at once); an activity that Android creates makes the app's window, as MAUI's activity does, and
+// the activity in front is Platform.CurrentActivity.
 using Android.App;
 using Android.OS;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Maui.Animations;
 using Microsoft.Maui.ApplicationModel;
+using Microsoft.Maui.Handlers;
 
 namespace Microsoft.Maui
 {
@@ -29,7 +33,33 @@ namespace Microsoft.Maui
             IPlatformApplication.Current = this;
             Services = CreateMauiApp().Services;
             Application = Services.GetRequiredService<IApplication>();
+            var handler = new PhoneApplicationHandler(this);
+            handler.SetMauiContext(new MauiContext(new PhoneServices(Services)));
+            Application.Handler = handler;
             base.OnCreate();
+        }
+
+        private sealed class PhoneApplicationHandler(MauiApplication application) : ApplicationHandler
+        {
+            protected override object CreatePlatformElement() => application;
+        }
+
+        /// <summary>The app's services, with the animation manager of this phone.</summary>
+        private sealed class PhoneServices(IServiceProvider services) : IServiceProvider, IKeyedServiceProvider
+        {
+            private readonly IAnimationManager _animations = new AnimationManager(new AnimatorTicker());
+
+            public object GetService(Type serviceType) => serviceType == typeof(IAnimationManager) ? _animations : services.GetService(serviceType);
+
+            public object GetKeyedService(Type serviceType, object serviceKey) => (services as IKeyedServiceProvider)?.GetKeyedService(serviceType, serviceKey);
+
+            public object GetRequiredKeyedService(Type serviceType, object serviceKey) => ((IKeyedServiceProvider)services).GetRequiredKeyedService(serviceType, serviceKey);
+        }
+
+        /// <summary>Android's animator: the phone's animator duration scale is off, so animations are not run but finished.</summary>
+        private sealed class AnimatorTicker : Ticker
+        {
+            public AnimatorTicker() => SystemEnabled = false;
         }
 
         /// <summary>The activity last created, started or resumed is the one in front.</summary>
