@@ -643,7 +643,7 @@ namespace DRALADEX.Maui
             // Share.Default and Browser.Default are MAUI's static instances, wrapped in factories
             // so they can be injected and replaced in tests.
             serviceCollection.AddSingleton<Microsoft.Maui.ApplicationModel.DataTransfer.IShare>(_ => Microsoft.Maui.ApplicationModel.DataTransfer.Share.Default);
-            serviceCollection.AddSingleton<Microsoft.Maui.Storage.IFileSystem, Microsoft.Maui.Storage.FileSystemImplementation>();
+            serviceCollection.AddSingleton<Microsoft.Maui.Storage.IFileSystem>(_ => Microsoft.Maui.Storage.FileSystem.Current);
             serviceCollection.AddSingleton<IFileSystemHelper, FileSystemHelper>();
             serviceCollection.AddTransient<ILogShareService, LogShareService>();
             serviceCollection.AddTransient<ILogExportService, LogExportService>();

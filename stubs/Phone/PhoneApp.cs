@@ -14,6 +14,7 @@ namespace Phone;
 public sealed partial class PhoneApp
 {
     private readonly string _dataDirectory;
+    private readonly Dictionary<RENBEVIA.Plugin.BLE.Characteristic, int> _seen = new();
     private Client _audiologist;
     private Channel _audiologistChannel;
     private string _session;
@@ -38,12 +39,21 @@ public sealed partial class PhoneApp
 
     public RTApplication Application { get; private set; }
 
-    /// <summary>A left and a right aid of one binaural hearing system come within the radio's reach.</summary>
-    public void AddAids()
+    /// <summary>
+    /// A left and a right aid of one binaural hearing system come within the radio's reach: aids with the assistant
+    /// and data logging, or the newer model (modes, mask mode and streaming from a TV streamer) with data logging.
+    /// </summary>
+    public void AddAids(bool newer = false)
     {
         foreach (var aid in RENBEVIA.Plugin.BLE.HearingAid.Pair())
-            aid.WithAssistant().ComeIntoReach();
+        {
+            (newer ? aid.WithModesAndStreaming() : aid.WithAssistant()).WithDataLogging().WithUserControls().ComeIntoReach();
+            Aids.Add(aid);
+        }
     }
+
+    /// <summary>The aids in the phone's surroundings, left and right of each pair, in the order they came.</summary>
+    public List<RENBEVIA.Plugin.BLE.HearingAid> Aids { get; } = new();
 
     /// <summary>Turns the phone's network on or off.</summary>
     public void Network(bool on)
@@ -88,6 +98,14 @@ public sealed partial class PhoneApp
             case "toggle":
                 Looper.Invoke(() => Screen.Toggle(int.Parse(rest)));
                 break;
+            case "slide":
+                var slid = rest.Split(' ', 2);
+                Looper.Invoke(() => Screen.Slide(int.Parse(slid[0]), double.Parse(slid[1], System.Globalization.CultureInfo.InvariantCulture)));
+                break;
+            case "pick":
+                var picked = rest.Split(' ', 2);
+                Looper.Invoke(() => Screen.Pick(int.Parse(picked[0]), picked.Length > 1 ? picked[1] : string.Empty));
+                break;
             case "back":
                 Looper.Invoke(Screen.Back);
                 break;
@@ -106,12 +124,41 @@ public sealed partial class PhoneApp
             case "network":
                 Network(rest.Trim().ToLowerInvariant() == "on");
                 break;
+            case "bluetooth":
+                ((RENBEVIA.Plugin.BLE.BluetoothLE)RENBEVIA.Plugin.BLE.CrossBluetoothLE.Current).State =
+                    rest.Trim().ToLowerInvariant() == "on" ? RENBEVIA.Plugin.BLE.Abstractions.Contracts.BluetoothState.On : RENBEVIA.Plugin.BLE.Abstractions.Contracts.BluetoothState.Off;
+                break;
+            case "aids":
+                // What the app wrote to the aids' control commands since the last look: "left 04 0C", ...
+                foreach (var (each, index) in Aids.Select((each, index) => (each, index)))
+                {
+                    foreach (var control in new[] { each.BasicControl, each.AdvancedControl }.Where(c => c != null))
+                    {
+                        var seen = _seen.GetValueOrDefault(control);
+                        Said.AddRange(control.Written.Skip(seen).Select(written => $"{(index % 2 == 0 ? "left" : "right")} {Convert.ToHexString(written)}"));
+                        _seen[control] = control.Written.Count;
+                    }
+                }
+                break;
+            case "aid":
+                // "<left|right> volume <position>": the user changes that aid's volume on the aid (the last pair in reach).
+                var aid = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+                if (aid.Length != 3 || aid[1] != "volume")
+                    throw new ArgumentException("aid <left|right> volume <position>");
+                Aids[Aids.Count - (aid[0] == "left" ? 2 : 1)].ChangeVolume(int.Parse(aid[2]));
+                break;
             case "open":
                 // A tap on the notification, or on one of its buttons by its text (a call's full-screen notification opens its screen).
                 var open = rest.Split(' ', 2);
-                var notification = Notifications.ElementAt(int.Parse(open[0]) - 1).Value;
+                var (id, notification) = Notifications.ElementAt(int.Parse(open[0]) - 1);
                 var intent = open.Length > 1 ? notification.Actions.First(action => action.Title == open[1]).ActionIntent : notification.ContentIntent ?? notification.FullScreenIntent;
-                Looper.Invoke(() => intent.Send());
+                Looper.Invoke(() =>
+                {
+                    // A notification that cancels itself leaves the shade when it is tapped.
+                    if (open.Length == 1 && notification.AutoCancel)
+                        Manager.Cancel(id);
+                    intent.Send();
+                });
                 break;
             case "intent":
                 // An intent from outside (a link, a shortcut, another app) to the app's launcher activity: "<action> [<uri>]".
@@ -157,8 +204,10 @@ public sealed partial class PhoneApp
     }
 
     /// <summary>The notification shade: the notifications shown in the status bar.</summary>
-    public IReadOnlyDictionary<int, Android.App.Notification> Notifications
-        => ((Android.App.NotificationManager)Android.App.Application.Context.GetSystemService(Context.NotificationService)).ActiveNotifications;
+    public IReadOnlyDictionary<int, Android.App.Notification> Notifications => Manager.ActiveNotifications;
+
+    private static Android.App.NotificationManager Manager
+        => (Android.App.NotificationManager)Android.App.Application.Context.GetSystemService(Context.NotificationService);
 
     public string Show()
     {

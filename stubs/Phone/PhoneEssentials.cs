@@ -1,10 +1,13 @@
 // Stand-in for the phone's MAUI Essentials platform services (Android host): MAUI on plain net10.0 has no file system,
 // preferences, secure storage, connectivity, device or app information, so the phone installs its own, as Android's
 // MAUI build does. The app's files live in one folder of this machine; the phone's network is off until turned on
-// (the app then reaches backends served on this machine only).
+// (the app then reaches backends served on this machine only). The app's own storage (the process's home and local
+// data folders, as Android gives an app its files folder) is that folder too. Sharing shows the phone's share sheet,
+// which keeps a copy of each shared file in the folder's "shared" folder; no other app is installed to receive it.
 using System.Reflection;
 using System.Text.Json;
 using Microsoft.Maui.ApplicationModel;
+using Microsoft.Maui.ApplicationModel.DataTransfer;
 using Microsoft.Maui.Devices;
 using Microsoft.Maui.Networking;
 using Microsoft.Maui.Storage;
@@ -15,9 +18,14 @@ internal static class PhoneEssentials
 {
     public static PhoneNetwork Network { get; } = new();
 
+    /// <summary>The share sheet in front, while one is shown: its title and what is shared.</summary>
+    public static (string Title, string[] Items)? ShareSheet { get; set; }
+
     public static void Install(string dataDirectory)
     {
         Directory.CreateDirectory(dataDirectory);
+        Environment.SetEnvironmentVariable("HOME", dataDirectory);
+        Environment.SetEnvironmentVariable("XDG_DATA_HOME", Directory.CreateDirectory(Path.Combine(dataDirectory, ".local", "share")).FullName);
         // The app's crash-report address is not in the tree: reports go to this machine, where nothing receives them,
         // unless the phone's environment names a receiver on it.
         if (Environment.GetEnvironmentVariable("SENTRY_DSN") == null)
@@ -29,6 +37,9 @@ internal static class PhoneEssentials
         Set(typeof(AppInfo), "SetCurrent", new PhoneAppInfo());
         Set(typeof(DeviceInfo), "SetCurrent", new PhoneDeviceInfo());
         Set(typeof(Launcher), "SetDefault", new PhoneLauncher());
+        Set(typeof(Share), "SetDefault", new PhoneShare(dataDirectory));
+        // The phone's Bluetooth bonds outlive the app.
+        Android.Bluetooth.BluetoothDevice.BondsFile = Path.Combine(dataDirectory, "bluetooth-bonds");
     }
 
     private static void Set(Type essential, string method, object implementation)
@@ -129,6 +140,29 @@ internal static class PhoneEssentials
         public DevicePlatform Platform => DevicePlatform.Android;
         public DeviceIdiom Idiom => DeviceIdiom.Phone;
         public DeviceType DeviceType => DeviceType.Physical;
+    }
+
+    /// <summary>The share sheet: it shows what the app shares and keeps a copy of each file in the data folder.</summary>
+    private sealed class PhoneShare(string dataDirectory) : IShare
+    {
+        public Task RequestAsync(ShareTextRequest request) => Sheet(request.Title, request.Text ?? request.Uri);
+
+        public Task RequestAsync(ShareFileRequest request) => Sheet(request.Title, Keep(request.File));
+
+        public Task RequestAsync(ShareMultipleFilesRequest request) => Sheet(request.Title, request.Files.Select(Keep).ToArray());
+
+        private string Keep(ShareFile file)
+        {
+            var kept = Path.Combine(Directory.CreateDirectory(Path.Combine(dataDirectory, "shared")).FullName, file.FileName);
+            File.Copy(file.FullPath, kept, overwrite: true);
+            return kept;
+        }
+
+        private static Task Sheet(string title, params string[] items)
+        {
+            ShareSheet = (title, items);
+            return Task.CompletedTask;
+        }
     }
 
     /// <summary>Links open in the app that answers them: the phone has a browser for web links and no other app installed.</summary>

@@ -8,9 +8,12 @@ Console.SetOut(Console.Error);
 
 var dataDirectory = args.FirstOrDefault(arg => !arg.StartsWith("--")) ?? Path.Combine(Path.GetTempPath(), "phone-app-data");
 var phone = new PhoneApp(dataDirectory);
-// --aids: a binaural pair of hearing aids is within the radio's reach, as around a phone.
+// --aids: a binaural pair of hearing aids is within the radio's reach, as around a phone; --newer-aids: a pair of the
+// newer model.
 if (args.Contains("--aids"))
     phone.AddAids();
+if (args.Contains("--newer-aids"))
+    phone.AddAids(newer: true);
 phone.StartBackend();
 phone.Start();
 screen.Write(phone.Show() + "> ");

@@ -1,10 +1,15 @@
-// Stand-in for the phone's screen: shows the page in front (or the dialog or popup over it) as text, element by
-// element in layout order, and does what a finger would: tap a button, a tappable text or a list item, type into an
-// entry, flip a switch, go back, open the drawer.
+// Stand-in for the phone's screen: shows the page in front (or the dialog, share sheet, popup or activity of the app's
+// own over it) as text, element by element in layout order, and does what a finger would: tap a button, a tappable
+// text, span, image or area, or a list item, type into an entry, flip a switch, move a slider and lift the finger,
+// turn a picker, go back, open the drawer.
 using System.Collections;
 using System.Text;
 using Android.App;
+using Component.Wellbeing.NormeVan.MAUI.Views.CustomView;
+using Component.RemoteControl.MAUI.Views.CustomControls;
 using Mopups.Services;
+using SkiaSharp.Views.Maui;
+using SkiaSharp.Views.Maui.Controls;
 using MauiApplication = Microsoft.Maui.Controls.Application;
 
 namespace Phone;
@@ -27,6 +32,9 @@ public sealed class Screen
 
     public AlertDialog Dialog => Android.App.Dialog.ShownDialogs.OfType<AlertDialog>().LastOrDefault();
 
+    /// <summary>An activity of the app's own in front of the app's window (a call screen), if one is.</summary>
+    private static Activity OwnActivity => Activity.RunningActivities.LastOrDefault() is { } activity and not Microsoft.Maui.MauiAppCompatActivity ? activity : null;
+
     public string Show()
     {
         var text = new StringBuilder();
@@ -39,9 +47,36 @@ public sealed class Screen
             return text.ToString();
         }
 
+        if (PhoneEssentials.ShareSheet is { } sheet)
+        {
+            text.AppendLine($"== share: {sheet.Title} ==");
+            foreach (var item in sheet.Items)
+                text.AppendLine($"  {item}");
+            return text.ToString();
+        }
+
         // An activity of its own in front of the app's window (a call screen) shows instead of the app's pages.
-        if (Android.App.Activity.RunningActivities.LastOrDefault() is { } activity and not Microsoft.Maui.MauiAppCompatActivity)
-            return $"== ({activity.GetType().Name}) =={Environment.NewLine}";
+        if (OwnActivity is { } activity)
+        {
+            text.AppendLine($"== ({activity.GetType().Name}) ==");
+            foreach (var view in Views(activity.ContentView))
+            {
+                switch (view)
+                {
+                    case Android.Widget.Button button:
+                        text.AppendLine($"  [button] {ViewName(button)}");
+                        break;
+                    case Android.Widget.TextView { Text.Length: > 0 } label:
+                        text.AppendLine($"  {label.Text}");
+                        break;
+                    case { } other when other.HasOnClickListeners():
+                        text.AppendLine($"  [tap] {ViewName(other)}");
+                        break;
+                }
+            }
+
+            return text.ToString();
+        }
 
         var page = CurrentPage;
         if (page == null)
@@ -49,12 +84,18 @@ public sealed class Screen
         text.AppendLine($"== {page.Title} ({page.GetType().Name}) ==");
         var entries = 0;
         var switches = 0;
+        var sliders = 0;
+        var pickers = 0;
         foreach (var element in Elements(page))
         {
+            if (TextlessTapName(element) is { } name)
+                text.AppendLine($"  [tap] {name}");
             switch (element)
             {
                 case Label label when !string.IsNullOrWhiteSpace(LabelText(label)):
                     text.AppendLine(TapTarget(label) != null ? $"  [tap] {LabelText(label)}" : $"  {LabelText(label)}");
+                    foreach (var span in TappableSpans(label))
+                        text.AppendLine($"  [tap] {Escaped(span.Text)}");
                     break;
                 case Button button:
                     text.AppendLine($"  [button] {button.Text}");
@@ -67,6 +108,18 @@ public sealed class Screen
                     break;
                 case CheckBox box:
                     text.AppendLine($"  [switch {++switches}] {(box.IsChecked ? "on" : "off")}");
+                    break;
+                case Slider slider:
+                    text.AppendLine($"  [slider {++sliders}] {slider.Value:0.##} ({slider.Minimum:0.##}..{slider.Maximum:0.##})");
+                    break;
+                case SKCanvasView circular when CircularValues(circular) is var (value, minimum, maximum):
+                    text.AppendLine($"  [slider {++sliders}] {value:0.##} ({minimum:0.##}..{maximum:0.##})");
+                    break;
+                case Picker picker:
+                    text.AppendLine($"  [picker {++pickers}] {(picker.SelectedIndex >= 0 ? picker.Items[picker.SelectedIndex] : "")} ({string.Join(" | ", picker.Items)})");
+                    break;
+                case TargetSettingPicker wheels:
+                    text.AppendLine($"  [picker {++pickers}] {wheels.SelectedItem} ({string.Join("; ", wheels.ItemsSource.Select(wheel => $"{wheel.Unit}: {string.Join(" | ", wheel)}"))})");
                     break;
                 case ItemsView or ListView:
                     foreach (var item in Items(element))
@@ -90,9 +143,24 @@ public sealed class Screen
             return;
         }
 
+        if (OwnActivity is { } activity)
+        {
+            var view = Views(activity.ContentView).FirstOrDefault(v => (v is Android.Widget.Button || v.HasOnClickListeners()) && Matches(ViewName(v), text)
+                                                                        || v is Android.Widget.TextView { Text.Length: > 0 } label && label.HasOnClickListeners() && Matches(label.Text, text))
+                       ?? throw new InvalidOperationException($"Nothing to tap with the text \"{text}\".");
+            view.PerformClick();
+            return;
+        }
+
         var page = CurrentPage;
         foreach (var element in Elements(page).Concat(Lists(page)))
         {
+            if (Matches(TextlessTapName(element), text) && element is View tappable)
+            {
+                Tapped(tappable.GestureRecognizers.OfType<TapGestureRecognizer>().First(), tappable);
+                return;
+            }
+
             switch (element)
             {
                 case Button button when Matches(button.Text, text) && button.IsEnabled:
@@ -100,6 +168,9 @@ public sealed class Screen
                     return;
                 case Label label when Matches(LabelText(label), text) && TapTarget(label) is { } target:
                     Tapped(target.Tap, target.View);
+                    return;
+                case Label label when TappableSpans(label).FirstOrDefault(span => Matches(Escaped(span.Text), text)) is { } span:
+                    Tapped(span.GestureRecognizers.OfType<TapGestureRecognizer>().First(), label);
                     return;
                 case ListView list when Items(list).FirstOrDefault(item => Shows(list, item, text)) is { } item:
                     list.NotifyRowTapped(Items(list).IndexOf(item), null);
@@ -138,6 +209,52 @@ public sealed class Screen
         }
     }
 
+    /// <summary>
+    /// The finger moves slider n to the value and lifts: the remote control's slider snaps to whole steps and reports
+    /// the lift (its handler's stop-tracking touch), a plain slider completes its drag, a circular slider takes the
+    /// value and the finger's release.
+    /// </summary>
+    public void Slide(int number, double value)
+    {
+        var slider = Elements(CurrentPage).Where(element => element is Slider || element is SKCanvasView canvas && CircularValues(canvas) != null).ElementAt(number - 1);
+        switch (slider)
+        {
+            case VerticalCustomSlider vertical:
+                vertical.OnSliderValueChanged(Math.Round(value));
+                vertical.OnSliderStopTrackingTouch();
+                break;
+            case Slider plain:
+                ((ISlider)plain).DragStarted();
+                plain.Value = value;
+                ((ISlider)plain).DragCompleted();
+                break;
+            case SKCanvasView circular:
+                circular.GetType().GetProperty("LowValue")!.SetValue(circular, value);
+                ((ISKCanvasViewController)circular).OnTouch(new SKTouchEventArgs(SKTouchAction.Released, SkiaSharp.SKPoint.Empty));
+                break;
+        }
+    }
+
+    /// <summary>
+    /// Picker n shows the item: a picker selects the item with that text; a wheel picker turns each wheel to its value,
+    /// given in wheel order ("1 30").
+    /// </summary>
+    public void Pick(int number, string item)
+    {
+        switch (Elements(CurrentPage).Where(element => element is Picker or TargetSettingPicker).ElementAt(number - 1))
+        {
+            case Picker picker:
+                picker.SelectedIndex = picker.Items.IndexOf(picker.Items.First(shown => Matches(shown, item)));
+                break;
+            case TargetSettingPicker wheels:
+                var values = item.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+                if (values.Length != wheels.ItemsSource.Count || wheels.ItemsSource.Where((wheel, i) => !wheel.Contains(values[i])).Any())
+                    throw new InvalidOperationException($"The wheels show no \"{item}\".");
+                wheels.ChangeSelectedItem(wheels.ItemsSource.Select((wheel, i) => (wheel.Unit, values[i])).ToDictionary(pair => pair.Unit, pair => pair.Item2));
+                break;
+        }
+    }
+
     public void Back()
     {
         if (Dialog is { Cancelable: true } dialog)
@@ -146,9 +263,23 @@ public sealed class Screen
             return;
         }
 
+        if (PhoneEssentials.ShareSheet != null)
+        {
+            PhoneEssentials.ShareSheet = null;
+            return;
+        }
+
+        if (OwnActivity is { } activity)
+        {
+            activity.OnBackPressed();
+            return;
+        }
+
+        // A popup is asked first, as Mopups does on Android; it closes unless it keeps the back press.
         if (MopupService.Instance.PopupStack.Count > 0)
         {
-            _ = MopupService.Instance.PopAsync();
+            if (!MopupService.Instance.PopupStack[^1].SendBackButtonPressed())
+                _ = MopupService.Instance.PopAsync();
             return;
         }
 
@@ -230,10 +361,28 @@ public sealed class Screen
         }
     }
 
+    /// <summary>An activity's visible views in layout order.</summary>
+    private static IEnumerable<Android.Views.View> Views(Android.Views.View view)
+    {
+        if (view is not { Visibility: Android.Views.ViewStates.Visible })
+            yield break;
+        yield return view;
+        if (view is Android.Views.ViewGroup group)
+            for (var i = 0; i < group.ChildCount; i++)
+                foreach (var descendant in Views(group.GetChildAt(i)))
+                    yield return descendant;
+    }
+
+    /// <summary>What names an activity's view: its text, else its description, else its id's name.</summary>
+    private static string ViewName(Android.Views.View view)
+        => view is Android.Widget.TextView { Text.Length: > 0 } text ? text.Text
+            : view.ContentDescription ?? (view.Id != 0 ? view.Resources.GetResourceEntryName(view.Id) : view.GetType().Name);
+
     /// <summary>Whether the item shows the text: its own text, or a text of the view its template makes.</summary>
     private static bool Shows(Element list, object item, string text)
         => Matches(ItemText(item), text)
-           || Template(list) is { } template && Elements(Realize(template, item, list)).OfType<Label>().Any(label => Matches(LabelText(label), text));
+           || Template(list) is { } template && Realize(template, item, list) is var row
+           && Elements(row).Prepend(row).OfType<Label>().Any(label => Matches(LabelText(label), text));
 
     private static DataTemplate Template(Element view) => view switch
     {
@@ -283,9 +432,41 @@ public sealed class Screen
 
     private static string CellText(Cell cell) => cell is TextCell textCell ? textCell.Text : cell.GetType().Name;
 
-    private static string LabelText(Label label) => label.FormattedText?.ToString() ?? label.Text;
+    private static string LabelText(Label label) => Escaped(label.FormattedText?.ToString() ?? label.Text);
+
+    /// <summary>A font icon's glyph (a private-use character) is shown by its code, as "\ue901".</summary>
+    private static string Escaped(string text)
+        => text == null || !text.Any(IsPrivateUse) ? text : string.Concat(text.Select(c => IsPrivateUse(c) ? $"\\u{(int)c:x4}" : c.ToString()));
+
+    private static bool IsPrivateUse(char c) => c is >= '\ue000' and <= '\uf8ff' || char.IsSurrogate(c);
+
+    private static IEnumerable<Span> TappableSpans(Label label)
+        => label.FormattedText?.Spans.Where(span => span.GestureRecognizers.OfType<TapGestureRecognizer>().Any() && !string.IsNullOrWhiteSpace(span.Text)) ?? [];
 
     private static bool Matches(string shown, string text) => string.Equals(shown?.Trim(), text.Trim(), StringComparison.OrdinalIgnoreCase);
+
+    /// <summary>
+    /// A view with a tap of its own that shows no text (an image, an icon-only tab, a tappable area): it is named by its
+    /// AutomationId, else by the image it shows, else by its tap's command parameter, else by the command's name on its
+    /// view model.
+    /// </summary>
+    private static string TextlessTapName(Element element)
+    {
+        if (element is not View view || view.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is not { } tap
+            || view is Label || Elements(view).Any(e => e is Label label && !string.IsNullOrWhiteSpace(LabelText(label)) || e is Button))
+            return null;
+        var image = view as Image ?? Elements(view).OfType<Image>().FirstOrDefault();
+        return view.AutomationId
+               ?? (image?.Source as FileImageSource)?.File
+               ?? tap.CommandParameter?.ToString()
+               ?? view.BindingContext?.GetType().GetProperties().FirstOrDefault(p => p.GetIndexParameters().Length == 0 && tap.Command != null && ReferenceEquals(p.GetValue(view.BindingContext), tap.Command))?.Name;
+    }
+
+    /// <summary>A circular slider (a canvas that takes touches) shows its value and range.</summary>
+    private static (double Value, double Minimum, double Maximum)? CircularValues(SKCanvasView canvas)
+        => canvas.GetType().GetProperty("LowValue") is { } value && canvas.GetType().GetProperty("MinValue") is { } minimum && canvas.GetType().GetProperty("MaxValue") is { } maximum
+            ? ((double)value.GetValue(canvas)!, (double)minimum.GetValue(canvas)!, (double)maximum.GetValue(canvas)!)
+            : null;
 
     /// <summary>The text's own tap, or that of the nearest view around it that takes taps.</summary>
     private static (TapGestureRecognizer Tap, View View)? TapTarget(Element element)

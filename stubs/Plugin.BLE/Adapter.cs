@@ -1,5 +1,7 @@
 // Stand-in for the BLE plugin's adapter (the phone's Bluetooth LE hardware): scans see the added devices'
-// advertisements, connects and disconnects change the device's state, and a lost link is raised on request.
+// advertisements, connects and disconnects change the device's state, and a lost link is raised on request. The paired
+// devices are the phone's bonded ones, in reach or not; a connect to a device out of reach fails once the radio gives
+// up, after a few seconds.
 using RENBEVIA.Plugin.BLE.Abstractions;
 using RENBEVIA.Plugin.BLE.Abstractions.Contracts;
 using RENBEVIA.Plugin.BLE.Abstractions.EventArgs;
@@ -9,7 +11,9 @@ namespace RENBEVIA.Plugin.BLE;
 
 public class Adapter : IAdapter
 {
+    private static readonly TimeSpan ConnectTimeout = TimeSpan.FromSeconds(3);
     private readonly List<Device> _devices = new();
+    private readonly Dictionary<string, Device> _outOfReach = new();
     private CancellationTokenSource _scan;
 
     public event EventHandler<DeviceEventArgs> DeviceAdvertised;
@@ -33,6 +37,14 @@ public class Adapter : IAdapter
         lock (_devices) _devices.Add(device);
         if (IsScanning && device.AdvertisementRecords.Count > 0)
             DeviceAdvertised?.Invoke(this, new DeviceEventArgs { Device = device });
+    }
+
+    /// <summary>Takes a device out of reach; a link to it is lost.</summary>
+    public void RemoveDevice(Device device)
+    {
+        lock (_devices) _devices.Remove(device);
+        if (device.State == DeviceState.Connected)
+            LoseConnection(device, 8, "Connection timeout");
     }
 
     public async Task StartScanningForDevicesAsync(Guid[] serviceUuids = null, CancellationToken cancellationToken = default)
@@ -60,15 +72,17 @@ public class Adapter : IAdapter
         return Task.CompletedTask;
     }
 
-    public Task ConnectToDeviceAsync(IDevice device, ConnectParameters connectParameters = default, CancellationToken cancellationToken = default)
+    public async Task ConnectToDeviceAsync(IDevice device, ConnectParameters connectParameters = default, CancellationToken cancellationToken = default)
     {
         var own = (Device)device;
         cancellationToken.ThrowIfCancellationRequested();
         if (!Devices.Contains(own))
+        {
+            await Task.Delay(ConnectTimeout, cancellationToken);
             throw new DeviceConnectionException(new DeviceErrorEventArgs { Device = device, ErrorCode = 133, ErrorMessage = "Device is out of reach." });
+        }
         own.State = DeviceState.Connected;
         DeviceConnected?.Invoke(this, new DeviceEventArgs { Device = device });
-        return Task.CompletedTask;
     }
 
     public Task DisconnectDeviceAsync(IDevice device)
@@ -85,7 +99,20 @@ public class Adapter : IAdapter
         DeviceConnectionLost?.Invoke(this, new DeviceErrorEventArgs { Device = device, ErrorCode = errorCode, ErrorMessage = errorMessage, ErrorDomain = string.Empty });
     }
 
-    public IReadOnlyList<IDevice> GetPairedDevices() => Devices.Where(d => d.Bonded).ToList();
+    /// <summary>The phone's bonded devices: the one in reach with the address, else the device known by address and name only.</summary>
+    public IReadOnlyList<IDevice> GetPairedDevices() =>
+        new Android.Bluetooth.BluetoothManager().Adapter.BondedDevices
+            .Select(bonded => Devices.FirstOrDefault(d => d.NativeDevice.Address == bonded.Address) ?? OutOfReach(bonded)).ToList();
+
+    private Device OutOfReach(Android.Bluetooth.BluetoothDevice bonded)
+    {
+        lock (_outOfReach)
+        {
+            if (!_outOfReach.TryGetValue(bonded.Address, out var device))
+                _outOfReach[bonded.Address] = device = new Device(new Guid([.. new byte[10], .. bonded.Address.Split(':').Select(b => Convert.ToByte(b, 16))]), bonded.Name);
+            return device;
+        }
+    }
 
     public IReadOnlyList<IDevice> GetSystemConnectedOrPairedDevices(Guid[] services = null) =>
         Devices.Where(d => (d.Bonded || d.State == DeviceState.Connected)

@@ -1,7 +1,7 @@
 // Stand-in for a hearing aid's FAPI end (the aid's side of a FAPI session over its request and response
 // characteristics): it joins the request packages into a message, answers the session query with its transaction
-// counter and services, and answers a request frame from its parameter values, storing what is written and doing the
-// commands it knows.
+// counter and services, and answers a request frame from its parameter values (a program's own, where it has one),
+// storing what is written, doing what follows a write and the commands it knows.
 namespace RENBEVIA.Plugin.BLE;
 
 /// <summary>One read, write or command of a request frame that reached the aid.</summary>
@@ -28,6 +28,12 @@ public sealed class FapiEnd
     public List<(uint Service, Version Version)> Contracts { get; } = new();
 
     public Dictionary<(uint Service, uint Parameter, int Type), uint[]> Values { get; } = new();
+
+    /// <summary>A program's own value of a parameter (a request names the program); the others take Values.</summary>
+    public Dictionary<(uint Service, uint Parameter, int Type, int Program), uint[]> ProgramValues { get; } = new();
+
+    /// <summary>What the aid does after a parameter is written, given the value it took.</summary>
+    public Dictionary<(uint Service, uint Parameter, int Type), Action<uint[]>> OnWritten { get; } = new();
 
     /// <summary>The error code the aid answers for a parameter or command instead of doing it.</summary>
     public Dictionary<(uint Service, uint Parameter, int Type), byte> Errors { get; } = new();
@@ -97,19 +103,26 @@ public sealed class FapiEnd
         for (var n = 0; n < count; n++)
         {
             int operation = reader.ReadByte(), service = reader.ReadByte(), parameter = reader.ReadByte(), type = reader.ReadByte();
-            reader.ReadByte();
+            int program = reader.ReadByte();
             int bits = reader.ReadByte(), length = reader.ReadUInt16(), index = reader.ReadUInt16();
             var payload = reader.ReadBytes(reader.ReadUInt16());
             var key = ((uint)service, (uint)parameter, type);
             var values = operation == Write ? Unpack(payload, bits, index != ushort.MaxValue ? 1 : Math.Max(1, length)) : [];
             Entries.Add(new FapiEntry(accessMode, operation, key.Item1, key.Item2, type, bits, values, operation == Command ? payload : []));
             var error = Errors.GetValueOrDefault(key);
+            var own = (key.Item1, key.Item2, key.type, program);
             if (error == 0 && operation == Write)
-                Values[key] = values;
+            {
+                if (ProgramValues.ContainsKey(own))
+                    ProgramValues[own] = values;
+                else
+                    Values[key] = values;
+                OnWritten.GetValueOrDefault(key)?.Invoke(values);
+            }
             if (error == 0 && operation == Command)
                 Commands.GetValueOrDefault((key.Item1, key.Item2))?.Invoke(payload);
             // A read is answered with the value, a write with the value the aid took.
-            var read = error == 0 && operation != Command ? Values.GetValueOrDefault(key, []) : [];
+            var read = error == 0 && operation != Command ? ProgramValues.GetValueOrDefault(own) ?? Values.GetValueOrDefault(key, []) : [];
             answer.Add(error);
             answer.AddRange(BitConverter.GetBytes((ushort)read.Length));
             answer.AddRange(Pack(read, bits));

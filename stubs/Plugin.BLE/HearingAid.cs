@@ -1,7 +1,8 @@
 // Stand-in for a D13 hearing aid in the phone's surroundings (the device side of the Plugin.BLE stand-in): its
-// advertisement, the GATT services the app talks to, its FAPI end (with the assistant's state when asked) and, when
-// given one, its program configuration, or, as the newer model asked for, its configuration, modes and streaming in
-// FAPI services and characteristics; the start program and the tests put such aids within the radio's reach.
+// advertisement, the GATT services the app talks to (its device information with serial and firmware revision), its
+// FAPI end (with the assistant's state and data logging when asked) and, when given one, its program configuration,
+// or, as the newer model asked for, its configuration, modes and streaming in FAPI services and characteristics; the
+// start program and the tests put such aids within the radio's reach.
 using RENBEVIA.Plugin.BLE.Abstractions;
 using RENBEVIA.Plugin.BLE.Abstractions.Contracts;
 
@@ -20,8 +21,8 @@ public sealed class HearingAid
     private const int Input = 0, Output = 2;
     // The newer model's FAPI services: program handling, the baby boomer modes (boost, relax, mask) and the temporary
     // settings of My Mode; the parameter types they answer with.
-    private const uint ProgramHandling = 35, BabyBoomer = 50, TemporaryHiSettings = 57;
-    private const int ClientOutput = 1, ClientOutputStatus = 2, ProductInput = 3;
+    private const uint ProgramHandling = 35, BabyBoomer = 50, TemporaryHiSettings = 57, DataLogging = 7, UserControl = 36, Indicators = 18;
+    private const int ClientInput = 0, ClientOutput = 1, ClientOutputStatus = 2, ProductInput = 3;
     // D13's streaming source code of the TV streamer.
     private const byte TvStreamer = 4;
     private static int _count, _pairs;
@@ -49,8 +50,10 @@ public sealed class HearingAid
         hi.AddCharacteristic(Guid.Parse("00000000-0000-4000-8000-000000010002"), CharacteristicPropertyType.Read, System.Text.Encoding.UTF8.GetBytes($"{(left ? 'L' : 'R')}{id:X5}"));
         hi.AddCharacteristic(Guid.Parse("00000000-0000-4000-8000-000000010003"), CharacteristicPropertyType.Read, System.Text.Encoding.UTF8.GetBytes($"{(left ? 'R' : 'L')}{id:X5}"));
         hi.AddCharacteristic(Guid.Parse("00000000-0000-4000-8000-00000001000c"), CharacteristicPropertyType.Read, [2, 20, 0, 0, 0, 0, 0, 0, 0, 0]);
-        Radio.AddService(Guid.Parse("0000180a-0000-1000-8000-00805f9b34fb"))
-            .AddCharacteristic(Guid.Parse("00002a25-0000-1000-8000-00805f9b34fb"), CharacteristicPropertyType.Read, System.Text.Encoding.UTF8.GetBytes(Serial));
+        // Device information: the serial number and the firmware revision.
+        var deviceInformation = Radio.AddService(Guid.Parse("0000180a-0000-1000-8000-00805f9b34fb"));
+        deviceInformation.AddCharacteristic(Guid.Parse("00002a25-0000-1000-8000-00805f9b34fb"), CharacteristicPropertyType.Read, System.Text.Encoding.UTF8.GetBytes(Serial));
+        deviceInformation.AddCharacteristic(Guid.Parse("00002a26-0000-1000-8000-00805f9b34fb"), CharacteristicPropertyType.Read, System.Text.Encoding.UTF8.GetBytes(FirmwareRevision));
         Radio.AddService(Guid.Parse("0a23ae62-c4c2-43d1-87b1-e8c83839a063"));
         var fapi = Radio.AddService(Guid.Parse("d1d4dc2a-215f-44d2-b44c-0f4de3c91af2"));
         FapiRequest = fapi.AddCharacteristic(Guid.Parse("c8f723da-21b2-45b8-87f8-bd49a13eff49"), CharacteristicPropertyType.Write);
@@ -62,6 +65,18 @@ public sealed class HearingAid
         ControlResponse = programming.AddCharacteristic(Guid.Parse("00000000-0000-4000-8000-000000020002"), CharacteristicPropertyType.Notify);
         DataRequest = programming.AddCharacteristic(Guid.Parse("00000000-0000-4000-8000-000000020003"), CharacteristicPropertyType.Write);
         DataResponse = programming.AddCharacteristic(Guid.Parse("00000000-0000-4000-8000-000000020004"), CharacteristicPropertyType.Notify);
+        // Programming: each control command is answered with its id and Success (10), the version query (12) with 1.2;
+        // each I2C frame is answered with the frame (the stand-in has no I2C memory of its own).
+        ControlRequest.OnWrite = command =>
+        {
+            ControlResponse.Notify(command[0] == 12 ? [12, 10, 1, 2] : [command[0], 10]);
+            return null;
+        };
+        DataRequest.OnWrite = frame =>
+        {
+            DataResponse.Notify(frame);
+            return null;
+        };
         if (configuration == null)
             return;
         // The checksum (first three bytes of the file, read back to front), then the file in frames of 19 bytes.
@@ -76,6 +91,7 @@ public sealed class HearingAid
     }
 
     public string Serial { get; }
+    public string FirmwareRevision => "4.7.0";
     public Guid AssistantId { get; }
     public Device Radio { get; }
     public FapiEnd Fapi { get; }
@@ -99,8 +115,9 @@ public sealed class HearingAid
     {
         Fapi.With(Assistant, 1, 0);
         // Like every aid that offers FAPI services, it reports its programs through the program handling service (35,
-        // read for the configuration when no configuration file is offered): two, both Universal.
+        // read for the configuration when no configuration file is offered): two, Universal and Music.
         WithPrograms(label: 1);
+        Fapi.ProgramValues[(ProgramHandling, 7, ProductInput, 1)] = [6];
         foreach (var (parameter, value) in new (uint, uint)[] { (0, 1), (2, 7), (3, 0), (4, 0), (5, 0) })
             Fapi.Values[(Assistant, parameter, Output)] = [value];
         Fapi.Values[(Assistant, 1, Output)] = AssistantId.ToByteArray().Select(b => (uint)b).ToArray();
@@ -143,6 +160,53 @@ public sealed class HearingAid
         return this;
     }
 
+    /// <summary>
+    /// The aid logs wellbeing data (the data logging service, 9.9), with logging switched on and nothing logged yet.
+    /// </summary>
+    public HearingAid WithDataLogging()
+    {
+        Fapi.With(DataLogging, 9, 9).Values[(DataLogging, 0, ClientInput)] = [1];
+        return this;
+    }
+
+    /// <summary>
+    /// The user's settings of the aid: call control by tapping (user control 7.0: available to the app, tapping off,
+    /// power-on delay off) and the indicators (3.2: battery interval 0, call control indicator off, low battery
+    /// indicator on). As an aid reports its state, its active program info follows a written power-on delay (byte 4,
+    /// bits 5-7: off, else the delay plus one) and battery interval (byte 4, bits 3-4).
+    /// </summary>
+    public HearingAid WithUserControls()
+    {
+        Fapi.With(UserControl, 7, 0).With(Indicators, 3, 2);
+        foreach (var (service, parameter, type, value) in new (uint, uint, int, uint)[]
+                 {
+                     (UserControl, 3, ClientOutput, 1), (UserControl, 1, ClientOutput, 2), (UserControl, 17, ClientInput, 0),
+                     (UserControl, 12, ClientInput, 0), (UserControl, 13, ClientInput, 0),
+                     (Indicators, 0, ClientInput, 0), (Indicators, 2, ClientInput, 0), (Indicators, 3, ClientInput, 1)
+                 })
+            Fapi.Values[(service, parameter, type)] = [value];
+        void PowerOnDelay(uint[] _)
+        {
+            var delay = Fapi.Values[(UserControl, 13, ClientInput)][0] == 0 ? 0 : Fapi.Values[(UserControl, 12, ClientInput)][0] + 1;
+            Report(4, 0xE0, (byte)(delay << 5));
+        }
+        Fapi.OnWritten[(UserControl, 12, ClientInput)] = PowerOnDelay;
+        Fapi.OnWritten[(UserControl, 13, ClientInput)] = PowerOnDelay;
+        Fapi.OnWritten[(Indicators, 0, ClientInput)] = interval => Report(4, 0x18, (byte)(interval[0] << 3));
+        return this;
+    }
+
+    /// <summary>The aid's volume is changed on the aid (its button): its active program info reports the new position.</summary>
+    public void ChangeVolume(int position) => Report(0, 0x0F, (byte)position);
+
+    /// <summary>The aid reports its active program info with the given bits of one byte changed.</summary>
+    private void Report(int index, byte mask, byte bits)
+    {
+        var info = ActiveProgramInfo.Value.ToArray();
+        info[index] = (byte)(info[index] & ~mask | bits & mask);
+        ActiveProgramInfo.Notify(info);
+    }
+
     /// <summary>Two programs in the program handling service (4.0): the number of programs less one; the name label.</summary>
     private void WithPrograms(uint label)
     {
@@ -176,4 +240,7 @@ public sealed class HearingAid
 
     /// <summary>The aid comes within the phone's radio reach and advertises.</summary>
     public void ComeIntoReach() => ((BluetoothLE)CrossBluetoothLE.Current).Adapter.AddDevice(Radio);
+
+    /// <summary>The aid leaves the radio's reach: it is no longer advertised or reached, and a link to it is lost.</summary>
+    public void LeaveReach() => ((BluetoothLE)CrossBluetoothLE.Current).Adapter.RemoveDevice(Radio);
 }

@@ -1,11 +1,17 @@
 // Stand-in for SkiaSharp.Views.Maui.Controls.SKCanvasView: a view painted with Skia. With no screen here,
 // InvalidateSurface, and each new size from layout, paint into an offscreen surface of the view's laid-out size
-// (nothing before layout).
+// (nothing before layout); a touch the screen hands to the view (its controller's OnTouch, as the platform view does)
+// reaches OnTouch while touches are enabled.
 using SkiaSharp.Views.Maui;
 
 namespace SkiaSharp.Views.Maui.Controls
 {
-    public class SKCanvasView : View
+    public interface ISKCanvasViewController : IViewController
+    {
+        void OnTouch(SKTouchEventArgs e);
+    }
+
+    public class SKCanvasView : View, ISKCanvasViewController
     {
         public event EventHandler<SKPaintSurfaceEventArgs> PaintSurface;
 
@@ -29,8 +35,13 @@ namespace SkiaSharp.Views.Maui.Controls
 
         protected virtual void OnPaintSurface(SKPaintSurfaceEventArgs e) => PaintSurface?.Invoke(this, e);
 
-        // Touches reach OnTouch only while this is set; with no screen here, nothing raises them.
         public bool EnableTouchEvents { get; set; }
+
+        void ISKCanvasViewController.OnTouch(SKTouchEventArgs e)
+        {
+            if (EnableTouchEvents)
+                OnTouch(e);
+        }
 
         protected virtual void OnTouch(SKTouchEventArgs e)
         {

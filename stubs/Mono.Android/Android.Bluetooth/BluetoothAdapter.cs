@@ -57,6 +57,9 @@ namespace Android.Bluetooth
         private readonly List<(IBluetoothProfileServiceListener Listener, ProfileType Profile)> _proxies = new();
         private bool _enabled = true;
 
+        /// <summary>The devices bonded to the phone.</summary>
+        public ICollection<BluetoothDevice> BondedDevices => BluetoothDevice.Bonded;
+
         public bool Enable() => Switch(true);
 
         public bool Disable() => Switch(false);

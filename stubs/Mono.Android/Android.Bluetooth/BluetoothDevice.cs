@@ -1,6 +1,7 @@
 // Stand-in for Android.Bluetooth.BluetoothDevice and its enums (Android host API): a remote device known to the
 // phone; bonding it succeeds at once and is announced by the bond-state broadcast, as the phone's OS does. The phone
-// keeps the bonded devices; Profiles are the hearing-aid profiles the remote device offers (whoever plays it says so).
+// keeps the bonded devices by address, in its bonds file when the phone names one, so that bonds outlive the app as on
+// a phone; Profiles are the hearing-aid profiles the remote device offers (whoever plays it says so).
 using Android.App;
 using Android.Content;
 
@@ -30,6 +31,29 @@ namespace Android.Bluetooth
         {
             Address = address;
             Name = name;
+            lock (BondedDevices)
+            {
+                if (BondedDevices.Any(d => d.Address == address))
+                {
+                    BondState = Bond.Bonded;
+                    BondedDevices.Add(this);
+                }
+            }
+        }
+
+        private static string _bondsFile;
+
+        /// <summary>The phone's record of its bonds (an address and a name a line), which the phone stand-in names.</summary>
+        public static string BondsFile
+        {
+            get => _bondsFile;
+            set
+            {
+                _bondsFile = value;
+                if (!File.Exists(value)) return;
+                foreach (var bond in File.ReadAllLines(value).Select(line => line.Split('\t')))
+                    lock (BondedDevices) BondedDevices.Add(new BluetoothDevice(bond[0], bond.ElementAtOrDefault(1)) { BondState = Bond.Bonded });
+            }
         }
 
         public string Address { get; }
@@ -38,9 +62,10 @@ namespace Android.Bluetooth
 
         private static readonly List<BluetoothDevice> BondedDevices = new();
 
+        /// <summary>The bonded devices, one a address (the one the phone learnt last).</summary>
         internal static BluetoothDevice[] Bonded
         {
-            get { lock (BondedDevices) return BondedDevices.ToArray(); }
+            get { lock (BondedDevices) return BondedDevices.GroupBy(d => d.Address).Select(g => g.Last()).ToArray(); }
         }
 
         public Bond BondState { get; private set; } = Bond.None;
@@ -65,8 +90,14 @@ namespace Android.Bluetooth
             BondState = state;
             lock (BondedDevices)
             {
-                BondedDevices.Remove(this);
+                foreach (var known in BondedDevices.Where(d => d.Address == Address).ToList())
+                {
+                    known.BondState = state;
+                    BondedDevices.Remove(known);
+                }
                 if (state == Bond.Bonded) BondedDevices.Add(this);
+                if (BondsFile != null)
+                    File.WriteAllLines(BondsFile, Bonded.Select(d => d.Address + "\t" + d.Name));
             }
             var intent = new Intent(ActionBondStateChanged);
             intent.PutExtra(ExtraDevice, this);

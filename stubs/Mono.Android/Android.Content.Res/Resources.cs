@@ -22,6 +22,11 @@ namespace Android.Content.Res
                 .FirstOrDefault(f => f is { IsLiteral: true }) is { } field ? (int)field.GetRawConstantValue() : 0;
         }
 
+        /// <summary>The name of a resource id of any type in the table.</summary>
+        public string GetResourceEntryName(int resid) =>
+            new[] { "id", "layout", "drawable", "string" }.Select(type => NameOf(resid, type)).FirstOrDefault(name => name != null)
+            ?? throw new NotFoundException("Unable to find resource ID #0x" + resid.ToString("x"));
+
         /// <summary>Whether an id of that type is in the table.</summary>
         internal static bool Holds(int id, string type) =>
             Table(platform: false).Select(r => r.GetNestedType(type, BindingFlags.Public | BindingFlags.IgnoreCase)).Where(t => t != null)

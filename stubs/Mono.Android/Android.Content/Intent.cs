@@ -4,6 +4,7 @@ namespace Android.Content
     public partial class Intent
     {
         public const string ActionView = "android.intent.action.VIEW";
+        public const string ActionMain = "android.intent.action.MAIN";
         public const string ActionBatteryChanged = "android.intent.action.BATTERY_CHANGED";
 
         public Intent(Context packageContext, Type type)

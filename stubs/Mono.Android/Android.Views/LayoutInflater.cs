@@ -1,6 +1,7 @@
 // Stand-in for Android.Views.LayoutInflater (Android host API): builds a layout's view tree from the layout XML that its
 // app ships (aapt would compile it; here the app embeds Resources/layout/NAME.xml as "layout/NAME.xml"): each element
-// becomes the Android view of its tag, with the id that android:id names in the resource table.
+// becomes the Android view of its tag, with the id that android:id names in the resource table, its visibility and its
+// literal text.
 using System.Xml.Linq;
 
 namespace Android.Views
@@ -31,6 +32,14 @@ namespace Android.Views
                 : Activator.CreateInstance(type));
             if ((string)element.Attribute(AndroidNs + "id") is { } id)
                 view.Id = context.Resources.GetIdentifier(id[(id.IndexOf('/') + 1)..], "id", context.PackageName);
+            view.Visibility = (string)element.Attribute(AndroidNs + "visibility") switch
+            {
+                "invisible" => ViewStates.Invisible,
+                "gone" => ViewStates.Gone,
+                _ => ViewStates.Visible
+            };
+            if (view is Android.Widget.TextView text && (string)element.Attribute(AndroidNs + "text") is { } literal && !literal.StartsWith('@'))
+                text.Text = literal;
             foreach (var child in element.Elements())
                 ((ViewGroup)view).AddView(Build(context, child));
             return view;

@@ -39,6 +39,8 @@ namespace Android.Views
         {
         }
 
+        public bool HasOnClickListeners() => Click != null;
+
         public bool PerformClick()
         {
             Click?.Invoke(this, EventArgs.Empty);
