@@ -178,7 +178,7 @@ public class CallTests
 
         // The time counts from the audiologist's joining.
         WaitFor(() => screen.FindViewById<TextView>(Resource.Id.txtTime).Text?.StartsWith("00:0") == true);
-        StartedApp.App.Looper.Invoke(() => screen.FindViewById<Button>(Resource.Id.leaveButton).PerformClick());
+        StartedApp.App.Run("tap leaveButton");
 
         var ended = new MessageReceivedEventArgs(session, SignallingKey.CallState, "Ended").ToString();
         WaitFor(() => Closed(screen) && Get<ILiveSwitchContext>().Channel == null);

@@ -23,7 +23,8 @@ public class ConsentFlowTests
         await OnMain(() => { ((DRALADEX.Maui.App)Application.Current!).ShowLaunchPage(); return Task.CompletedTask; });
         var welcome = await Shown<GeneralConsentViewModel>();
 
-        await OnMain(() => welcome.TermsAndConditionsCommand.ExecuteAsync(null));
+        // The terms-and-conditions link in the disclaimer.
+        RunningApp.Phone.Run("tap AppDisclaimer2");
         await Shown<TermsAndConditionsViewModel>();
         RunningApp.Phone.Run("back");
         await OnMain(() => RunningApp.Top.GetVisualTreeDescendants().OfType<CountryPickerView>().Single().OpenCountrySearch());

@@ -50,6 +50,9 @@ public class SettingsTests
         await OnMain(() => { consentSwitch.IsToggled = false; return Task.CompletedTask; });
         var dialog = await Shown<DialogAndPopUpPageViewModel>();
         Assert.True(dialog.IsDestructive);
+        // The phone's back key does not dismiss the question: only its buttons answer it.
+        RunningApp.Phone.Run("back");
+        Assert.Same(dialog, await Shown<DialogAndPopUpPageViewModel>());
         await OnMain(() => { dialog.CancelCommand.Execute(null); return Task.CompletedTask; });
         await Eventually(() => Task.FromResult(consentSwitch.IsToggled));
         Assert.Equal(ConsentStatus.Consented, await Consents.GetConsentStatus("Telecare"));

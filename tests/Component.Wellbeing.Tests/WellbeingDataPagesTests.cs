@@ -61,14 +61,15 @@ public class WellbeingDataPagesTests
         await Eventually(() => raw.Activities.Where(Fake).Sum(day => day.WearingTime[0].Duration.TotalMinutes) == 2 * 96 * 15);
         Assert.All(raw.Activities.Where(Fake), day => Assert.Equal(2, day.StepCounter.Count));
 
-        var export = Get<FitbitPackageViewModel>();
-        var exported = false;
-        export.DataExportEvent += (_, _) => exported = true;
-        OnMainThread(() => export.ExportDbToCsvCommand.ExecuteAsync(null));
-        using var archive = ZipFile.OpenRead(FitbitPackageViewModel.ArchivePath);
+        // The export goes to the phone's share sheet, which keeps the shared archive.
+        Open<FitbitPackageViewModel>(NavigationPaths.FitbitPackagePage);
+        App.Run("tap Export DB to CSV");
+        var sheet = Array.Empty<string>();
+        await Eventually(() => (sheet = App.Show().Split(Environment.NewLine))[0].StartsWith("== share: Wellbeing data CSV export"));
+        App.Run("back");
+        using var archive = ZipFile.OpenRead(sheet[1].Trim());
         using var csv = new StreamReader(archive.Entries.Single().Open());
         var rows = (await csv.ReadToEndAsync()).Split('\n');
-        Assert.True(exported);
         Assert.True(rows.Length >= 1 + 2 * 2 * 96 * 15);
         Assert.StartsWith("Side,FitPacketId,PacketNumber,EndUtc,Package,Class1", rows[0]);
     }

@@ -92,11 +92,13 @@ public class StartedAppTests
         Phone.Run("intent android.intent.action.VIEW belroto://open");
         Assert.Contains("(FenroRenConsentPageView)", Front);
 
-        // A tap on the assistant's local notification hands its request to the activity, which opens the assistant.
-        var request = JsonConvert.SerializeObject(new LocalNotificationRequest { NotificationId = 7, ReturningData = "DigitalAssistant_RarelyUsed_Notification" });
-        Phone.Looper.Invoke(() => Phone.Application.StartActivity(new Intent(Phone.Application, typeof(MainActivity)).SetAction("android.intent.action.MAIN")
-            .PutExtra("Plugin.LocalNotification.RETURN_REQUEST", request).AddFlags(ActivityFlags.NewTask)));
+        // The assistant's local notification shows in the shade once due; a tap on it hands its request to the activity,
+        // which opens the assistant, and it leaves the shade.
+        await Get<ILocalNotificationService>().ShowNotification(new LocalNotificationRequest { NotificationId = 7, Title = "Your assistant", ReturningData = "DigitalAssistant_RarelyUsed_Notification" });
+        await WaitFor(() => Phone.ShowNotifications().Contains("Your assistant"));
+        Phone.Run("open " + Phone.ShowNotifications().Split('\n').First(line => line.Contains("Your assistant")).Split(']')[0].Split(' ').Last());
         await WaitFor(() => Front.Contains("(DigitalAssistantWelcomePage)"));
+        Assert.DoesNotContain("Your assistant", Phone.ShowNotifications());
 
         // Direct remote fitting opens when the activity is created by its intent (the app was closed before).
         Phone.Looper.Invoke(Activity.RunningActivities.OfType<MainActivity>().Single().Finish);

@@ -35,7 +35,7 @@ public class DebugPagesTests
     }
 
     [Fact]
-    public void Log_viewer_shows_the_app_log_filters_it_and_clears_it()
+    public void Log_viewer_shows_the_app_log_filters_it_shares_it_and_clears_it()
     {
         OpenDebugMenu();
         Log.Warning("battery low on the left aid");
@@ -47,6 +47,15 @@ public class DebugPagesTests
         App.Run("tap Filter");
         Assert.Contains("battery low on the left aid", App.Show());
         Assert.DoesNotContain("scan started", App.Show());
+
+        // The log goes to the phone's share sheet as a file.
+        App.Run("tap Share");
+        var sheet = App.Show().Split(Environment.NewLine);
+        for (var i = 0; i < 100 && !sheet[0].StartsWith("== share:"); i++, Thread.Sleep(100))
+            sheet = App.Show().Split(Environment.NewLine);
+        Assert.Equal("== share: Share log file ==", sheet[0]);
+        Assert.Contains("battery low on the left aid", File.ReadAllText(sheet[1].Trim()));
+        App.Run("back");
 
         App.Run("tap Clear");
         Assert.DoesNotContain("battery low on the left aid", App.Show());
@@ -64,7 +73,7 @@ public class DebugPagesTests
         var fake = Assert.Single(FakeHearingSystems.FakeBleHearingSystems).HearingSystem;
 
         // The brand picker.
-        App.Looper.Invoke(() => ((dynamic)App.Screen.CurrentPage.BindingContext).SelectedBrand = "Telravio");
+        App.Run("pick 1 Telravio");
         App.Run("tap Set for all");
         Assert.Contains("Set the brand to Telravio on 2 hearing aid(s)", App.Show());
         App.Run("tap OK");
