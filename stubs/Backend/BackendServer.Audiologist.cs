@@ -102,7 +102,7 @@ public sealed partial class BackendServer
                     return "no answer from the app";
                 var result = answer.Task.Result;
                 return (int?)result["ErrorCode"] is > 0
-                    ? $"error {result["ErrorCode"]}: {result["ErrorText"]}"
+                    ? $"error {result["ErrorCode"]}: {result["ErrorText"]?.ToString().Split('\n')[0]}"
                     : $"answer from the {words[1]} aid: {BitConverter.ToString(result["AnswerData"]?.ToObject<byte[]>() ?? [])}";
             case "end":
                 Hub.Raise("SignalReceived", Audiologist, new JObject { ["SessionId"] = _session, ["MessageId"] = Guid.NewGuid(), ["SignalToExecute"] = 2 });

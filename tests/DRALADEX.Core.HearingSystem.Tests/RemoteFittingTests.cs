@@ -3,8 +3,15 @@ using Backends;
 using Component.CloudProMobile.BleHearingAidAccess.Contracts;
 using Component.CloudProMobile.CloudProgrammer.Contracts;
 using Component.CloudProMobile.SignalRClient.Contracts;
+using Component.Consent.Abstraction;
+using Component.Consent.Abstraction.Enum;
+using Component.Contracts.Models;
 using DORVINIX.ZENLANIA.FittingApps.FitAppBaseContracts;
 using DRALADEX.Core.Models;
+using Component.HearingAidConnection.Abstractions;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
+using RENBEVIA.Foundation.Bluetooth.Abstractions;
+using Side = RENBEVIA.Foundation.Shared.Abstractions.Models.Side;
 using DRALADEX.Core.ViewModels.DirectRemoteFitting;
 using DRALADEX.Maui;
 using DRALADEX.Maui.Models;
@@ -21,11 +28,7 @@ public class RemoteFittingTests : IDisposable
     public RemoteFittingTests() =>
         _hub.Invoked += (method, _) => { if (method == "RegisterClientWithNotification") _hub.Raise("AckRegister", "registered"); };
 
-    public void Dispose()
-    {
-        StartedApp.Get<IRemoteFittingService>().StopRemoteFitting();
-        _hub.Dispose();
-    }
+    public void Dispose() => _hub.Dispose();
 
     /// <summary>The phone's tap on the fitting notification hands its intent, with the audiologist's request, to the running app.</summary>
     private void TapFittingNotification() => StartedApp.App.Looper.Invoke(() => Android.App.Application.Context.StartActivity(
@@ -50,25 +53,43 @@ public class RemoteFittingTests : IDisposable
     }
 
     [Fact]
-    public async Task ATappedRemoteFittingNotificationStartsTheSessionThatTheUserConfirms_AndItsStateAndEndAreShown()
+    public async Task TheAudiologistsSessionThatTheUserConfirmsRelaysAFrameToTheAids_AndItsStateAndEndAreShown()
     {
-        var host = StartedApp.Get<IRemoteFittingService>();
+        // A Telecare user: the push of the start program's backend stand-in reaches the app.
+        var pairing = StartedApp.Get<IFoundationConfigurationManager>();
+        var paired = pairing.PairingType;
+        await StartedApp.Get<IConsentService>().UpdateConsent("Telecare", ConsentStatus.Consented);
+        pairing.PairingType = PairingType.TelecareWithRemoteControl;
         var page = StartedApp.Get<DirectRemoteFittingViewModel>();
-        var ended = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
-        EventHandler<bool> onEnd = (_, end) => ended.TrySetResult(end);
-        host.EndRemoteFittingEvent += onEnd;
+        var backend = StartedApp.App.Backend;
+        // The aids of an earlier session may still be leaving programming (seconds for an aid that never began): they
+        // are free once their programming opens and closes again.
+        var programming = StartedApp.Get<IBleHearingSystemProvider>().BleHearingSystem.TaltalinProgrammingService();
+        foreach (var side in new[] { Side.Left, Side.Right })
+        {
+            await programming.StartAsync(side, default, false);
+            await programming.StopAsync(side, default);
+        }
 
-        TapFittingNotification();
-        await Pairing.Until(() => _hub.Calls.Any(call => call.Method == "RegisterClientWithNotification"));
-        var session = Guid.NewGuid();
-        Assert.Equal(ConfirmationResult.Yes, await Confirmation(session, 30, "Yes"));
-        Assert.Equal("Your audiologist is fitting your hearing aids.", page.State);
+        try
+        {
+            backend.Run("fitting start");
+            var shade = StartedApp.App.ShowNotifications();
+            StartedApp.App.Run("open " + shade.Split('\n').First(line => line.Contains("DirectRemoteFittingPushNotificationTitle")).Split(']')[0].Split(' ').Last());
+            await Pairing.Until(() => StartedApp.App.Screen.Dialog?.Message?.Contains("Dr Ana Berg") == true);
+            StartedApp.App.Run("tap Yes");
+            await Pairing.Until(() => backend.Run("fitting") == "aids connected: left True, right True");
+            Assert.Equal("Your audiologist is fitting your hearing aids.", page.State);
 
-        _hub.Raise("SignalReceived", "cxx", new CloudProSignalDto { SessionId = session, MessageId = Guid.NewGuid(), SignalToExecute = CloudProSignal.EndFittingSession });
+            Assert.Equal("answer from the right aid: 0A-0B", backend.Run("fitting frame right 0a0b"));
 
-        Assert.True(await ended.Task.WaitAsync(TimeSpan.FromSeconds(60)));
-        Assert.Equal("The remote fitting has ended.", page.State);
-        host.EndRemoteFittingEvent -= onEnd;
+            backend.Run("fitting end");
+            await Pairing.Until(() => page.State == "The remote fitting has ended.");
+        }
+        finally
+        {
+            pairing.PairingType = paired;
+        }
     }
 
     [Fact]
@@ -80,6 +101,7 @@ public class RemoteFittingTests : IDisposable
         Assert.Equal(ConfirmationResult.TimeoutExceeded, await Confirmation(Guid.NewGuid(), 1, null));
         StartedApp.App.Run("tap No");
         Assert.Equal(ConfirmationResult.No, await Confirmation(Guid.NewGuid(), 30, "No"));
+        await StartedApp.Get<ICloudProgrammerService>().StopProgrammerService();
     }
 
     [Fact]

@@ -39,6 +39,7 @@ namespace DRALADEX.Core.Localization
         public const string SettingsPageTitle = nameof(SettingsPageTitle);
         public const string TitleAccept = nameof(TitleAccept);
         public const string TitleDecline = nameof(TitleDecline);
+        public const string TrainingPageTitle = nameof(TrainingPageTitle);
         public const string Yes = nameof(Yes);
     }
 }

@@ -1,6 +1,8 @@
 using System;
 using System.Threading.Tasks;
+using System.Linq;
 using Component.Contracts;
+using Component.Telecare.Lessons.Models;
 using DRALADEX.Core.Localization;
 using DRALADEX.Core.ViewModels.Help;
 using DRALADEX.Core.ViewModels.Home;
@@ -10,6 +12,7 @@ using DRALADEX.Navigation.MainDrawer;
 using DRALADEX.Navigation.MVVM;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
+using RENBEVIA.Foundation.TaskExtension;
 
 namespace DRALADEX.Core.Services.Helpers
 {
@@ -46,24 +49,29 @@ namespace DRALADEX.Core.Services.Helpers
 
         /// <summary>
         /// The drawer's pages: the control (home) page first, then the settings and help. Their
-        /// view models are the app's single instances, so each page keeps its state.
+        /// view models are the app's single instances, so each page keeps its state. A Telecare
+        /// pairing also offers the daily satisfaction (028's training page).
         /// </summary>
         private MasterPageItem[] CreateMasterPageItems()
         {
             var localizationService = _serviceProvider.GetRequiredService<ILocalizationService>();
-            MasterPageItem Item(PropertyChangedHandlerBase viewModel, string titleKey) => new MasterPageItemBuilder()
+            MasterPageItem Item(PropertyChangedHandlerBase viewModel, string titleKey, Action navigate = null) => new MasterPageItemBuilder()
                 .WithViewModel(viewModel)
                 .WithTitleKey(titleKey)
                 .WithTitle(localizationService.GetLocalizedString(titleKey))
                 .WithAutomationId(titleKey)
+                .WithCustomNavigation(navigate)
                 .Build();
 
             return new[]
             {
                 Item(_serviceProvider.GetRequiredService<HomeViewModel>(), LocalizationKeys.ControlPageTitle),
+                _serviceProvider.GetRequiredService<IPairingTypeService>().GetPairingType().IsTelecarePairing()
+                    ? Item(null, LocalizationKeys.TrainingPageTitle, () => _navigationService.NavigateAsync(Component.Telecare.DailySatisfaction.NavigationPaths.DailySatisfaction).AsFireAndForget())
+                    : null,
                 Item(_serviceProvider.GetRequiredService<SettingsViewModel>(), LocalizationKeys.SettingsPageTitle),
                 Item(_serviceProvider.GetRequiredService<HelpViewModel>(), LocalizationKeys.HelpPageTitle)
-            };
+            }.Where(item => item != null).ToArray();
         }
     }
 }
