@@ -81,13 +81,10 @@ public sealed class NormeVanJobTests
         var vm = (PhysicalActivityDashboardViewModel)dashboard.BindingContext;
 
         OnMainThread(async () => vm.TargetSettingsViewModel.EditTargetSettingsCommand.Execute(null));
-        TargetSettingsPopupViewModel popupVm = null!;
-        App.Looper.Invoke(() => popupVm = Assert.IsType<TargetSettingsPopupViewModel>(Assert.IsType<TargetSettingsPopup>(MopupService.Instance.PopupStack.Last()).BindingContext));
-        OnMainThread(async () =>
-        {
-            popupVm.SelectedItem = "1h 15min";
-            popupVm.SaveCommand.Execute(null);
-        });
+        App.Looper.Invoke(() => Assert.IsType<TargetSettingsPopup>(MopupService.Instance.PopupStack.Last()));
+        // The wheels turned to 1 h and 15 min, then saved.
+        App.Run("pick 1 1 15");
+        App.Run("tap Wellbeing_TargetSettings_SaveButton");
 
         await Eventually(() => Get<ITargetService>().GetTarget(NormeVanCategory.PhysicalActivity).Result == 75);
         App.Looper.Invoke(() => Assert.Empty(MopupService.Instance.PopupStack));
