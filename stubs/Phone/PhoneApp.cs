@@ -109,6 +109,10 @@ public sealed partial class PhoneApp
             case "back":
                 Looper.Invoke(Screen.Back);
                 break;
+            case "close":
+                // The user swipes the app away from the recent apps.
+                Looper.Invoke(Android.App.Activity.RemoveTask);
+                break;
             case "drawer":
                 Looper.Invoke(Screen.OpenDrawer);
                 break;

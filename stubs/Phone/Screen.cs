@@ -78,6 +78,9 @@ public sealed class Screen
             return text.ToString();
         }
 
+        // Without an activity of the app the phone shows its home screen.
+        if (!Activity.RunningActivities.Any())
+            return "== (home screen) ==" + Environment.NewLine;
         var page = CurrentPage;
         if (page == null)
             return "== (no page) ==" + Environment.NewLine;
@@ -456,9 +459,7 @@ public sealed class Screen
             || view is Label || Elements(view).Any(e => e is Label label && !string.IsNullOrWhiteSpace(LabelText(label)) || e is Button))
             return null;
         var image = view as Image ?? Elements(view).OfType<Image>().FirstOrDefault();
-        return view.AutomationId
-               ?? (image?.Source as FileImageSource)?.File
-               ?? tap.CommandParameter?.ToString()
+        return new[] { view.AutomationId, (image?.Source as FileImageSource)?.File, tap.CommandParameter?.ToString() }.FirstOrDefault(name => !string.IsNullOrEmpty(name))
                ?? view.BindingContext?.GetType().GetProperties().FirstOrDefault(p => p.GetIndexParameters().Length == 0 && tap.Command != null && ReferenceEquals(p.GetValue(view.BindingContext), tap.Command))?.Name;
     }
 

@@ -1,7 +1,8 @@
 // Stand-in for Android.App.Activity's lifecycle (Android host API): whoever starts an activity (StartActivity, or the
 // start program standing in for the launcher) runs it through create, start and resume; the application's lifecycle
 // callbacks hear each step, as on a phone; a finished activity is then paused, stopped and destroyed. A single-task or
-// single-top activity that is already running gets the new intent instead of a second instance.
+// single-top activity that is already running gets the new intent instead of a second instance. The user can remove
+// the app's task from the recent apps.
 using Android.Content;
 using Android.OS;
 
@@ -25,6 +26,18 @@ namespace Android.App
 
         private bool _finished;
         private bool _started;
+
+        /// <summary>
+        /// The user removes the app's task from the recent apps: its activities finish and the services it runs hear of
+        /// it; the process lives on.
+        /// </summary>
+        public static void RemoveTask()
+        {
+            var root = RunningActivities.FirstOrDefault()?.Intent;
+            foreach (var activity in RunningActivities.Reverse())
+                activity.Finish();
+            Service.TaskRemoved(root);
+        }
 
         /// <summary>The phone takes a finished activity down after the step in hand: paused and stopped if it was shown, then destroyed.</summary>
         public void Finish()

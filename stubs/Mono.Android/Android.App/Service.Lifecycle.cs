@@ -32,6 +32,15 @@ namespace Android.App
         {
         }
 
+        /// <summary>The app's task was removed from the recent apps: each running service hears of it.</summary>
+        internal static void TaskRemoved(Intent rootIntent)
+        {
+            List<Service> running;
+            lock (Running) running = Running.Values.ToList();
+            foreach (var service in running)
+                service.OnTaskRemoved(rootIntent);
+        }
+
         public virtual StartCommandResult OnStartCommand(Intent intent, StartCommandFlags flags, int startId) => StartCommandResult.Sticky;
 
         public void StartForeground(int id, Notification notification, Android.Content.PM.ForegroundService foregroundServiceType)
