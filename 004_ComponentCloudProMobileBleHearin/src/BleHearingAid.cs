@@ -115,7 +115,7 @@ namespace Component.CloudProMobile.BleHearingAidAccess
           Log(LogLevel.Information, $"HI programming response received with length {taltalinProgrammingResponse.Data.Length} for {Side} HI [{_id}]");
         }
         // Only answer.Length bytes are copied. If the response is shorter, Array.Copy throws, and
-        // the catch below wraps that as BleCommunicationError.
+        // the catch below wraps that as RECEIVING_DATA_FAILED.
         Array.Copy(taltalinProgrammingResponse.Data, answer, answer.Length);
         Log(LogLevel.Information, $"IICSendFrame response length is {answer.Length} of {Side} HI",
           CreateDictionaryWith(LogKeyDetails, "Data: " + BitConverter.ToString(answer)));
@@ -125,8 +125,8 @@ namespace Component.CloudProMobile.BleHearingAidAccess
         // A cancellation is reported as an interruption when the link is down, and as a service
         // timeout otherwise.
         var exception = ConnectionStatus == ConnectionStatus.Disconnected ? 
-          new TaltalinProgrammingServiceException(CloudProErrorCode.HearingAidConnectionError, $"{nameof(I2CSendFrame)}: {Side} HI got disconnected" ) : 
-          new TaltalinProgrammingServiceException(CloudProErrorCode.BleCommunicationError, $"{nameof(I2CSendFrame)}: Timeout for {Side} HI occured");
+          new TaltalinProgrammingServiceException(CloudProErrorCode.HEARING_AID_COMMUNICATION_INTERRUPTED, $"{nameof(I2CSendFrame)}: {Side} HI got disconnected" ) : 
+          new TaltalinProgrammingServiceException(CloudProErrorCode.TALTALIN_PROGRAMMING_SERVICE_TIMEOUT, $"{nameof(I2CSendFrame)}: Timeout for {Side} HI occured");
         Log(LogLevel.Error, exception.Message);
         throw exception;
       }
@@ -139,7 +139,7 @@ namespace Component.CloudProMobile.BleHearingAidAccess
           // Don't wrap exceptions twice
           throw;
         }
-        throw new TaltalinProgrammingServiceException(CloudProErrorCode.BleCommunicationError, e.Message, e);
+        throw new TaltalinProgrammingServiceException(CloudProErrorCode.RECEIVING_DATA_FAILED, e.Message, e);
       }
     }
 

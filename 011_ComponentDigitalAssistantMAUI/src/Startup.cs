@@ -101,7 +101,7 @@ public static class Startup {
         // Exact match is the only case that gets the DigitalAssistant chat and welcome pages; any
         // other AppRecord falls to the Evvidor pages. InitAppRecord must therefore run before
         // Configure.
-        if (AppRecord == AppRecord.Brivivia) {
+        if (AppRecord == AppRecord.DigitalAssistant) {
             viewRepository.Register<DigitalAssistantPage>(DigitalAssistantNavigationPaths.DA_CHAT_PAGE);
             viewRepository.Register<DigitalAssistantWelcomePage>(DigitalAssistantNavigationPaths.DA_WELCOME_PAGE);
         }

@@ -85,7 +85,7 @@ namespace Component.Telecare.Lessons.MAUI
         {
             // Only this brand gets its own colour scheme; every other brand falls back to the
             // default mapping.
-            if (brandDisplayId == BrandDisplayId.Evvidor)
+            if (brandDisplayId == BrandDisplayId.BestNoIdentifier)
             {
                 return new EvvidorColorMapping(colorPalette);
             }

@@ -101,11 +101,11 @@ namespace RENBEVIA.Foundation.ActivityDetection
         {
             try
             {
-                // Resets to NoData first, so the devices get NoData rather than keeping the last
+                // Resets to Unknown first, so the devices get Unknown rather than keeping the last
                 // activity, and a later identical detection is not dropped as a duplicate.
-                CurrentMotionInformation = MotionInformation.NoData;
+                CurrentMotionInformation = MotionInformation.Unknown;
                 await WriteMotionInfoAsync(_hearingSystem, CurrentMotionInformation, cancellationToken,
-                    ReceiverSide.All);
+                    ReceiverSide.BothSides);
                 var couldBeStopped = await StopActivityDetectionNative(cancellationToken);
                 // The null check matters because stop can be called after a start that had no
                 // hearing system.
@@ -148,7 +148,7 @@ namespace RENBEVIA.Foundation.ActivityDetection
         /// is not used; each side writes to its own receiver side.
         /// </summary>
         protected static async Task WriteMotionInfoAsync(IHearingSystem hearingSystem, MotionInformation motionInformation, CancellationToken cancellationToken,
-            ReceiverSide receiverSide = ReceiverSide.All)
+            ReceiverSide receiverSide = ReceiverSide.BothSides)
         {
             try
             {
@@ -192,7 +192,7 @@ namespace RENBEVIA.Foundation.ActivityDetection
             // Fire-and-forget write with a 10-second timeout, so the OS callback thread does not
             // wait on Bluetooth.
             Task.Run(async () => await WriteMotionInfoAsync(_hearingSystem, motionInformation,
-                    new CancellationTokenSource(10000).Token, ReceiverSide.All));
+                    new CancellationTokenSource(10000).Token, ReceiverSide.BothSides));
         }
 
         /// <summary>

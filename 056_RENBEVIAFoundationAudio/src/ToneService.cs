@@ -146,17 +146,17 @@ internal class ToneService : IToneService
 
         switch (status)
         {
-            case SoundPlayStatus.Success:
+            case SoundPlayStatus.Normal:
                 return;
             case SoundPlayStatus.VolumeTooLow:
                 throw new VolumeTooLowException();
             case SoundPlayStatus.VolumeTooHigh:
                 throw new VolumeTooHighException();
-            case SoundPlayStatus.WiredHeadsetConnected:
+            case SoundPlayStatus.ExternalHeadsetConnected:
                 throw new ExternalAudioHeadsetConnectedException();
             case SoundPlayStatus.CallInProgress:
                 throw new AudioCallInProgressException();
-            case SoundPlayStatus.DoNotDisturb:
+            case SoundPlayStatus.DoNotDisturbActivated:
                 throw new DoNotDisturbModeActivatedException();
             default:
                 Log.Warning($"Unknown error code for Sanity check! Status [{status}]");

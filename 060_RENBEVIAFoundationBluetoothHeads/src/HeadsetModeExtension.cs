@@ -156,7 +156,7 @@ namespace RENBEVIA.Foundation.Bluetooth.HeadsetMode
             await Task.WhenAll(tasks);
             // True if at least one side streams from headset mode. All sides are queried even when
             // the first already matches.
-            return tasks.Any(t => t.Result == StreamingSource.HeadSetMode);
+            return tasks.Any(t => t.Result == StreamingSource.HeadsetMode);
         }
 
         public async ValueTask<bool> IsSupportedAsync(Side side, CancellationToken cancellationToken)
@@ -281,14 +281,14 @@ namespace RENBEVIA.Foundation.Bluetooth.HeadsetMode
         /// </summary>
         private void OnStreamingSourceChanged(object? sender, StreamingSourceChangedArgs e)
         {
-            if ((e.Source == StreamingSource.HeadSetMode) && !_headsetModeActive)
+            if ((e.Source == StreamingSource.HeadsetMode) && !_headsetModeActive)
             {
                 _logger.LogInformation("Headset Mode Streaming was started.", _hearingSystem.ToString(e.Side));
                 _headsetModeActive = true;
                 StreamingActiveChanged?.Invoke(this, _headsetModeActive);
             }
 
-            if ((e.Source != StreamingSource.HeadSetMode) && _headsetModeActive)
+            if ((e.Source != StreamingSource.HeadsetMode) && _headsetModeActive)
             {
                 _logger.LogInformation("Headset Mode Streaming was stopped.", _hearingSystem.ToString(e.Side));
                 _headsetModeActive = false;

@@ -49,7 +49,7 @@ namespace RENBEVIA.Foundation.Bluetooth.HeadsetMode
         private void HearingSystemSelectionStateChanged(object? sender, SelectionStatus e)
         {
             // Removing the entry means the next GetExtension builds a fresh extension.
-            if (e == SelectionStatus.NotSelected && sender is IHearingSystem hearingSystem)
+            if (e == SelectionStatus.Unselected && sender is IHearingSystem hearingSystem)
             {
                 Extensions.Remove(hearingSystem);
                 hearingSystem.SelectionStatusChanged -= HearingSystemSelectionStateChanged;

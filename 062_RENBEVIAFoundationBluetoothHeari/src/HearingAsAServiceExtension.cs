@@ -202,7 +202,7 @@ namespace RENBEVIA.Foundation.Bluetooth.HearingAsAService
                     _logger.LogInformation(
                         "Hearing Aid is in status no leasing device.",
                         _hearingSystem.ToString(side));
-                    return LeasingStatus.NotSupported;
+                    return LeasingStatus.NoLeasingDevice;
                 }
 
                 if (haasStatusStep == HaaSStatusStep_1_0.Leasing_ongoing)
@@ -218,7 +218,7 @@ namespace RENBEVIA.Foundation.Bluetooth.HearingAsAService
                     _logger.LogInformation(
                         "Hearing Aid is in status beeping.",
                         _hearingSystem.ToString(side));
-                    return LeasingStatus.Warning;
+                    return LeasingStatus.BeepingHearingAid;
                 }
 
                 if (haasStatusStep == HaaSStatusStep_1_0.Muting)
@@ -226,7 +226,7 @@ namespace RENBEVIA.Foundation.Bluetooth.HearingAsAService
                     _logger.LogInformation(
                         "Hearing Aid is in status muting.",
                         _hearingSystem.ToString(side));
-                    return LeasingStatus.ShutDown;
+                    return LeasingStatus.MutingHearingAid;
                 }
 
                 _logger.LogInformation(

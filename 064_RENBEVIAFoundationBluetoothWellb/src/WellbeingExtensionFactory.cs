@@ -83,7 +83,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Wellbeing
         private void HearingSystemSelectionStateChanged(object sender, SelectionStatus e)
         {
             // Only deselection drops the cache; any other status keeps the existing extension.
-            if (e != SelectionStatus.NotSelected)
+            if (e != SelectionStatus.Unselected)
             {
                 return;
             }

@@ -71,9 +71,9 @@ public class DataLoggerExtension : IDataLoggerExtension
     private void SanityCheck(
         Side side)
     {
-        if (side == Side.Unknown)
+        if (side == Side.Invalid)
         {
-            throw new InvalidSideException(Side.Unknown);
+            throw new InvalidSideException(Side.Invalid);
         }
 
         if (_hearingSystem == null)

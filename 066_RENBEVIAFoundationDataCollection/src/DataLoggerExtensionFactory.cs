@@ -57,12 +57,12 @@ public class DataLoggerExtensionFactory: IExtensionFactory<IDataLoggerExtension>
 
 
     /// <summary>
-    /// Only the NotSelected status removes the entry and unsubscribes the handler, so a later
+    /// Only the Unselected status removes the entry and unsubscribes the handler, so a later
     /// GetExtension call builds a fresh extension and subscribes again.
     /// </summary>
     private void HearingSystemSelectionStatusChanged(object sender, SelectionStatus e)
     {
-        if (e == SelectionStatus.NotSelected)
+        if (e == SelectionStatus.Unselected)
         {
             IHearingSystem? hearingSystem = sender as IHearingSystem;
             if (hearingSystem != null)

@@ -69,5 +69,9 @@ namespace Component.Branding.Abstractions.Enums
         ///  PHD Record.
         /// </summary>
         PHD = 12,
+
+        // Other names the callers use for the values above.
+        EvvidorAssist = Evvidor,
+        DigitalAssistant = Brivivia
     }
 }

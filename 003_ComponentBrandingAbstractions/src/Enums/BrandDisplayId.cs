@@ -107,6 +107,10 @@ namespace Component.Branding.Abstractions.Enums
         TelravioFrance = 1050,
         Telriria_IL = 1051,
         WestonHos = 1052,
-        WestonMit = 1053
+        WestonMit = 1053,
+
+        // Other names the callers use for the values above.
+        BestNoIdentifier = Evvidor,
+        Dravenia = DraveNia
     }
 }

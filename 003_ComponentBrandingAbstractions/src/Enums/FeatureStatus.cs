@@ -18,6 +18,10 @@ namespace Component.Branding.Abstractions.Enums
         /// <summary>
         ///  Explicitly disabled.
         /// </summary>
-        Disabled
+        Disabled,
+
+        // Other names the callers use for the values above.
+        FeatureAvailable = Enabled,
+        On = Enabled
     }
 }

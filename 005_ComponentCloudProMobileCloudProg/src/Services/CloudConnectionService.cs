@@ -126,7 +126,7 @@ namespace Component.CloudProMobile.CloudProgrammer.Services
         {
             answer.SessionId = requestDto.SessionId;
             answer.MessageId = requestDto.MessageId;
-            answer.ErrorCode = CloudProErrorCode.DtoVersionNotSupported;
+            answer.ErrorCode = CloudProErrorCode.InternalProgrammerFault;
 
             _signalRClient.Invoke("ConnectToHearingAidsAnswer", sender, _pushContent.PatientId, answer);
         }
@@ -247,7 +247,7 @@ namespace Component.CloudProMobile.CloudProgrammer.Services
                     return;
                 }
 
-                if (signal.SignalToExecute == CloudProSignal.EndFittingSession)
+                if (signal.SignalToExecute == CloudProSignal.EndRemoteFittingSession)
                 {
                     if (CurrentConfirmedSession == null)
                     {
@@ -270,7 +270,7 @@ namespace Component.CloudProMobile.CloudProgrammer.Services
                 var returnDto = new AckMessageDto { SessionId = signal.SessionId, MessageId = signal.MessageId };
                 switch (signalToExecute)
                 {
-                    case CloudProSignal.ReestablisheBleConnection:
+                    case CloudProSignal.ReestablishConnection:
                         try
                         {
                             LogAndPopulate(LogLevel.Information, "ReestablishConnection called");
@@ -278,12 +278,12 @@ namespace Component.CloudProMobile.CloudProgrammer.Services
                         }
                         catch (CloudProException)
                         {
-                            returnDto.ErrorCode = CloudProErrorCode.SignalReestablishBleFailed;
+                            returnDto.ErrorCode = CloudProErrorCode.BluetoothConnectionError;
                             returnDto.ErrorText = "Could not reestablish ble connection";
                         }
                         _signalRClient.Invoke("AckMessage", sender, _pushContent.PatientId, returnDto);
                         break;
-                    case CloudProSignal.EndFittingSession:
+                    case CloudProSignal.EndRemoteFittingSession:
                         StopHearingSystemsProgrammingService();
                         EndRemoteFittingSession();
                         break;
@@ -348,7 +348,7 @@ namespace Component.CloudProMobile.CloudProgrammer.Services
                 answerDto.LeftHiConnected = _bleHearingAidAccess.Left != null && _bleHearingAidAccess.Left.IsConnected;
                 answerDto.RightHiConnected = _bleHearingAidAccess.Right != null && _bleHearingAidAccess.Right.IsConnected;
 
-                if (answerDto.ErrorCode != CloudProErrorCode.None)
+                if (answerDto.ErrorCode != CloudProErrorCode.Ok)
                 {
                     answerDto.ErrorText = $"Error while connecting to HIs";
                     string details = "Error will be transfered to cxx" + "\r" +
@@ -416,7 +416,7 @@ namespace Component.CloudProMobile.CloudProgrammer.Services
                 IBleHearingAid iBleHearingAid = (side == Side.Right) ? _bleHearingAidAccess.Right : _bleHearingAidAccess.Left;
                 if (iBleHearingAid == null || !iBleHearingAid.IsConnected)
                 {
-                    throw new CloudProException(CloudProErrorCode.HearingAidNotConnected, $"HearingAid ({requestDto.Side}) not connected");
+                    throw new CloudProException(CloudProErrorCode.HICommunicationProblem, $"HearingAid ({requestDto.Side}) not connected");
                 }
 
                 await iBleHearingAid.I2CSendFrame(requestDto.RequestData, answer, requestDto.BleTransceiveTimeoutMs);
@@ -506,17 +506,17 @@ namespace Component.CloudProMobile.CloudProgrammer.Services
         private void CheckIfHearingAidsNotPairedAndThrowsIfNecessary()
         {
             if (_bleHearingAidAccess.IsMonauralRight &&
-                (_bleHearingAidAccess.Right == null || _bleHearingAidAccess.Right.BondState == RENBEVIA.Foundation.Bluetooth.Abstractions.Models.BondState.NotBonded)
+                (_bleHearingAidAccess.Right == null || _bleHearingAidAccess.Right.BondState == RENBEVIA.Foundation.Bluetooth.Abstractions.Models.BondState.None)
                 ||
                 _bleHearingAidAccess.IsMonauralLeft &&
-                (_bleHearingAidAccess.Left == null || _bleHearingAidAccess.Left.BondState == RENBEVIA.Foundation.Bluetooth.Abstractions.Models.BondState.NotBonded)
+                (_bleHearingAidAccess.Left == null || _bleHearingAidAccess.Left.BondState == RENBEVIA.Foundation.Bluetooth.Abstractions.Models.BondState.None)
                 ||
                 (_bleHearingAidAccess.IsBinaural &&
                  (_bleHearingAidAccess.Left == null || _bleHearingAidAccess.Right == null ||
-                  _bleHearingAidAccess.Left.BondState == RENBEVIA.Foundation.Bluetooth.Abstractions.Models.BondState.NotBonded ||
-                  _bleHearingAidAccess.Right.BondState == RENBEVIA.Foundation.Bluetooth.Abstractions.Models.BondState.NotBonded)))
+                  _bleHearingAidAccess.Left.BondState == RENBEVIA.Foundation.Bluetooth.Abstractions.Models.BondState.None ||
+                  _bleHearingAidAccess.Right.BondState == RENBEVIA.Foundation.Bluetooth.Abstractions.Models.BondState.None)))
             {
-                throw new CloudProException(CloudProErrorCode.HearingAidNotPaired);
+                throw new CloudProException(CloudProErrorCode.NotPaired);
             }
         }
 
@@ -529,7 +529,7 @@ namespace Component.CloudProMobile.CloudProgrammer.Services
             }
             if (bleNotAvailable)
             {
-                throw new CloudProException(CloudProErrorCode.BleAdapterNotAvailable);
+                throw new CloudProException(CloudProErrorCode.BluetoothNotAvailable);
             }
         }
 
@@ -537,12 +537,12 @@ namespace Component.CloudProMobile.CloudProgrammer.Services
         {
             if (ex is BleHearingAidNotPairedException)
             {
-                throw new CloudProException(CloudProErrorCode.HearingAidNotPaired);
+                throw new CloudProException(CloudProErrorCode.NotPaired);
             }
 
             if (ex is BleHearingAidNotSupportedException)
             {
-                throw new CloudProException(CloudProErrorCode.UnsupportedTaltalinHearingAidsPaired);
+                throw new CloudProException(CloudProErrorCode.DeviceNotCompatibleWithBle);
             }
         }
 
@@ -554,7 +554,7 @@ namespace Component.CloudProMobile.CloudProgrammer.Services
 
                 if (!connected)
                 {
-                    throw new CloudProException(CloudProErrorCode.HearingAidConnectionError);
+                    throw new CloudProException(CloudProErrorCode.HIConnectionFailed);
                 }
             }
         }

@@ -146,7 +146,7 @@ public class DialogService : IDialogService
         if (featureKey != null && featureKey.Equals(StringConstants.GeneralFeatureKey, StringComparison.OrdinalIgnoreCase))
         {
             var telecareFeatureStatus = await _brandingService.GetFeatureStatus("Telecare");
-            var isTelecareAvailable = telecareFeatureStatus == FeatureStatus.Enabled;
+            var isTelecareAvailable = telecareFeatureStatus == FeatureStatus.FeatureAvailable;
 
             // The combined text is used only when both the assistant and Telecare are available.
             // If only the assistant is available, no extra line is added.

@@ -7,5 +7,8 @@ public enum PendingChangesType
 {
     RevertToHcpSettings,
     DeletePatientData,
-    SyncDigitalAssistantGuidWithPatientService
+    SyncDigitalAssistantGuidWithPatientService,
+
+    // Other names the callers use for the values above.
+    RevokeOperationalConsent = DeletePatientData
 }

@@ -310,9 +310,9 @@ namespace Component.DigitalAssistant.NodeProcessor
             // Any source that isn't Tv, Phone, Media or Unknown counts as stopped streaming.
             switch (streamingSource)
             {
-                case StreamingSource.TV:
-                case StreamingSource.Telephone:
-                case StreamingSource.Audio:
+                case StreamingSource.Tv:
+                case StreamingSource.Phone:
+                case StreamingSource.Media:
                     await this.CreateNodeProcessor(this._nodeFactory.ShouldExecuteStreamingTypeChangeNode).Process(context);
                     break;
                 case StreamingSource.Unknown:

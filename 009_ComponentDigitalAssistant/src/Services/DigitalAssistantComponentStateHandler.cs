@@ -261,7 +261,7 @@ public class DigitalAssistantComponentStateHandler : IDigitalAssistantComponentS
     {
         // The null-forgiving operator relies on the caller having checked HearingSystem for null
         // first.
-        return HearingSystem!.Sides.Any(s => HearingSystem.GetHighPerformanceState(s) is HighPerformanceState.Active);
+        return HearingSystem!.Sides.Any(s => HearingSystem.GetHighPerformanceState(s) is HighPerformanceState.Enabled);
     }
 
     private async Task<bool> IsDigitalAssistantFeatureEnabled()

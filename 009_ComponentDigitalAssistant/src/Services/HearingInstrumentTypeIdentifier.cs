@@ -48,9 +48,9 @@ public class HearingInstrumentTypeIdentifier : IHearingInstrumentTypeIdentifier
         // Any platform not listed, including new ones, maps to the D11 IC type.
         return platform switch
         {
-            Platform.D13 => IcTypeD13,
-            Platform.D12Plus => IcTypeD12Plus,
-            Platform.D12 => IcTypeD12,
+            Platform.Allegro => IcTypeD13,
+            Platform.AstoriaEngage => IcTypeD12Plus,
+            Platform.AstoriaEssence => IcTypeD12,
             _ => IcTypeD11
         };
     }

@@ -31,7 +31,7 @@ public class NoSolutionHandler(
     {
         // Blocks on the async feature lookup, so reading the property can stall the thread that
         // reads it.
-        bool isFeatureOn = brandingService.GetFeatureStatus(FeatureKey).GetAwaiter().GetResult() == FeatureStatus.Enabled;
+        bool isFeatureOn = brandingService.GetFeatureStatus(FeatureKey).GetAwaiter().GetResult() == FeatureStatus.On;
         bool isTelecarePairing = IsTelecarePairing();
 
         // Both must hold: the branding feature is On and the device uses one of the TeleCare

@@ -160,7 +160,7 @@ namespace Component.DigitalAssistant.MAUI.Adapter
             _chatSessionService.ResetSession();
             
             // Store the revoke pending change until user logout.
-            _syncInteractionService.AddInteraction(PendingChangesType.DeletePatientData);
+            _syncInteractionService.AddInteraction(PendingChangesType.RevokeOperationalConsent);
         }
 
         private static bool IsConsentStatusChangedToRevoke(ConsentStatusChangedEventArgs e)

@@ -26,7 +26,7 @@ public static class DigitalAssistantResourceDictionaryLoader
     /// </summary>
     private static void LoadBrandSpecficResourceDictionaries(ResourceDictionary resourceDictionary)
     {
-        if(Startup.AppRecord.Equals(Branding.Abstractions.Enums.AppRecord.Evvidor))
+        if(Startup.AppRecord.Equals(Branding.Abstractions.Enums.AppRecord.EvvidorAssist))
         {
             resourceDictionary.MergedDictionaries.Add(new EvvidorAssistResourceDictionary());
         }

@@ -9,5 +9,12 @@ public enum ErrorDefinition
     InternetOff,
     BluetoothOff,
     ConsentSyncFailed,
-    SomethingWentWrong
+    SomethingWentWrong,
+
+    // Other names the callers use for the values above.
+    Internet = InternetOff,
+    Bluetooth = BluetoothOff,
+    Undefined = SomethingWentWrong,
+    NoInternet = InternetOff,
+    NoBluetooth = BluetoothOff
 }

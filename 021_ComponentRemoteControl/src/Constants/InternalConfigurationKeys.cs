@@ -15,10 +15,10 @@ namespace Component.RemoteControl.Constants
         internal static readonly ConfigurationKey<bool> IsMaskModeDialogShown = RcConfigurationKeys.CreateConfigurationKey("IsMaskModeDialogShown", false);
 
         /// <summary>
-        /// ProgramId.Unknown is the default until a program has been stored.
+        /// ProgramId.None is the default until a program has been stored.
         /// </summary>
         internal static readonly ConfigurationKey<ProgramId> CurrentProgramId =
-            RcConfigurationKeys.CreateConfigurationKey("CurrentProgramId", ProgramId.Unknown);
+            RcConfigurationKeys.CreateConfigurationKey("CurrentProgramId", ProgramId.None);
 
         internal static readonly ConfigurationKey<bool> IsStreamingDeviceBonded =
             RcConfigurationKeys.CreateConfigurationKey("IsStreamingDeviceBonded", false);

@@ -67,7 +67,7 @@ internal class DirectionalHearingResourcesMapper : IDirectionalHearingResourcesM
     /// </summary>
     private void InitializeStateToImageSource()
     {
-        _intelliZoomStateToImageSourceMappingDictionary.Add(IntelliZoom.OmniDirectional2, "dh_omni_directional1");
+        _intelliZoomStateToImageSourceMappingDictionary.Add(IntelliZoom.OmniDirectional, "dh_omni_directional1");
         _intelliZoomStateToImageSourceMappingDictionary.Add(IntelliZoom.DirMicStatic1, "dh_dir_mic_static1");
         _intelliZoomStateToImageSourceMappingDictionary.Add(IntelliZoom.DirMicStatic2, "dh_dir_mic_static2");
         _intelliZoomStateToImageSourceMappingDictionary.Add(IntelliZoom.DirMicStatic3, "dh_dir_mic_static3");
@@ -79,15 +79,15 @@ internal class DirectionalHearingResourcesMapper : IDirectionalHearingResourcesM
         _intelliZoomStateToImageSourceMappingDictionary.Add(IntelliZoom.NarrowFocus2, "dh_narrow_focus2");
         _slnfStateToImageSourceMappingDictionary.Add(Slnf.Back, "dh_back");
         // The same image name is used for IntelliZoom.DirMicStaticAdaptive.
-        _slnfStateToImageSourceMappingDictionary.Add(Slnf.Front, "dh_dir_mic_static_adaptive");
+        _slnfStateToImageSourceMappingDictionary.Add(Slnf.DirMicStaticAdaptive, "dh_dir_mic_static_adaptive");
         _slnfStateToImageSourceMappingDictionary.Add(Slnf.Left, "dh_left");
         _slnfStateToImageSourceMappingDictionary.Add(Slnf.Right, "dh_right");
-        _slnfStateToImageSourceMappingDictionary.Add(Slnf.Off, "dh_auto");
+        _slnfStateToImageSourceMappingDictionary.Add(Slnf.Auto, "dh_auto");
     }
 
     private void InitializeStateToDisplayTextSource()
     {
-        _intelliZoomStateToDisplayTextMappingDictionary.Add(IntelliZoom.OmniDirectional2, "DH_OmniDirectional1");
+        _intelliZoomStateToDisplayTextMappingDictionary.Add(IntelliZoom.OmniDirectional, "DH_OmniDirectional1");
         _intelliZoomStateToDisplayTextMappingDictionary.Add(IntelliZoom.DirMicStatic1, "DH_DirMicStatic1");
         _intelliZoomStateToDisplayTextMappingDictionary.Add(IntelliZoom.DirMicStatic2, "DH_DirMicStatic2");
         _intelliZoomStateToDisplayTextMappingDictionary.Add(IntelliZoom.DirMicStatic3, "DH_DirMicStatic3");
@@ -100,9 +100,9 @@ internal class DirectionalHearingResourcesMapper : IDirectionalHearingResourcesM
         _slnfStateToDisplayTextMappingDictionary.Add(Slnf.Back, "DH_Back_State");
         // The same key is used for IntelliZoom.DirMicStaticAdaptive, so both states show the same
         // text.
-        _slnfStateToDisplayTextMappingDictionary.Add(Slnf.Front, "DH_DirMicStaticAdaptive");
+        _slnfStateToDisplayTextMappingDictionary.Add(Slnf.DirMicStaticAdaptive, "DH_DirMicStaticAdaptive");
         _slnfStateToDisplayTextMappingDictionary.Add(Slnf.Left, "DH_Left_State");
         _slnfStateToDisplayTextMappingDictionary.Add(Slnf.Right, "DH_Right_State");
-        _slnfStateToDisplayTextMappingDictionary.Add(Slnf.Off, "DH_Auto_State");
+        _slnfStateToDisplayTextMappingDictionary.Add(Slnf.Auto, "DH_Auto_State");
     }
 }

@@ -94,8 +94,8 @@ internal class InformationProvider : IInformationProvider
 
     /// <summary>
     /// Not wrapped like the others, so service exceptions reach the caller. It asks with
-    /// ProgramId.Unknown rather than with a side.
+    /// ProgramId.None rather than with a side.
     /// </summary>
-    public  Task<bool> IsDirectionalHearingSupported() =>  _directionalHearingService.IsDirectionalHearingSupported(ProgramId.Unknown);
+    public  Task<bool> IsDirectionalHearingSupported() =>  _directionalHearingService.IsDirectionalHearingSupported(ProgramId.None);
 
 }

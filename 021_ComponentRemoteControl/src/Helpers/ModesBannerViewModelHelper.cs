@@ -47,10 +47,10 @@ internal class ModesBannerViewModelHelper : IModesBannerViewModelHelper
     /// </summary>
     public IList<MyModeModel> GetCandidatesOfFavoriteModes() =>
     [
-        CreateMyModeModel(TemporaryHearingInstrumentSetting.MusicMode, _localizationService.GetLocalizedString("MyMode_Music_Title"), "music_mode_active", "music_mode_passive"),
-        CreateMyModeModel(TemporaryHearingInstrumentSetting.ActiveMode, _localizationService.GetLocalizedString("MyMode_Active_Title"), "active_mode_active", "active_mode_passive"),
-        CreateMyModeModel(TemporaryHearingInstrumentSetting.ComfortMode, _localizationService.GetLocalizedString("MyMode_Comfort_Title"), "silent_mode_active", "silent_mode_passive"),
-        CreateMyModeModel(TemporaryHearingInstrumentSetting.RelaxMode, _localizationService.GetLocalizedString("MyMode_Relax_Title"), "relax_mode_active", "relax_mode_passive")
+        CreateMyModeModel(TemporaryHearingInstrumentSetting.Music, _localizationService.GetLocalizedString("MyMode_Music_Title"), "music_mode_active", "music_mode_passive"),
+        CreateMyModeModel(TemporaryHearingInstrumentSetting.Active, _localizationService.GetLocalizedString("MyMode_Active_Title"), "active_mode_active", "active_mode_passive"),
+        CreateMyModeModel(TemporaryHearingInstrumentSetting.Comfort, _localizationService.GetLocalizedString("MyMode_Comfort_Title"), "silent_mode_active", "silent_mode_passive"),
+        CreateMyModeModel(TemporaryHearingInstrumentSetting.Relax, _localizationService.GetLocalizedString("MyMode_Relax_Title"), "relax_mode_active", "relax_mode_passive")
     ];
 
     private static MyModeModel CreateMyModeModel(TemporaryHearingInstrumentSetting myMode, string title, string activeImage, string passiveImage) => new(myMode, title, activeImage, passiveImage);

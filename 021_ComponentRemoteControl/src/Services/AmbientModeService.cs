@@ -138,8 +138,8 @@ namespace Component.RemoteControl.Services
         private async Task<bool> SetAmbientMode(AmbientMode ambientMode)
         {
             return ambientMode == AmbientMode.On
-                ? await _intelliZoomService.WriteAsync(IntelliZoom.OmniDirectional2, CancellationToken.None)
-                : await _sideLookNarrowFocusService.WriteAsync(Slnf.Off, CancellationToken.None);
+                ? await _intelliZoomService.WriteAsync(IntelliZoom.Enabled, CancellationToken.None)
+                : await _sideLookNarrowFocusService.WriteAsync(Slnf.Disabled, CancellationToken.None);
         }
 
         private Task<bool> IsFeatureAvailableAsync()
@@ -195,7 +195,7 @@ namespace Component.RemoteControl.Services
             return intelliZoom switch
             {
                 IntelliZoom.Unknown => _currentState,
-                IntelliZoom.OmniDirectional2 => AmbientMode.On,
+                IntelliZoom.Enabled => AmbientMode.On,
                 _ => AmbientMode.Off,
             };
         }
@@ -261,9 +261,9 @@ namespace Component.RemoteControl.Services
             // A NotSupported position from the device is treated as Enabled here, so it reports
             // On. The direct read path in GetStateUsingIntelliZoom maps NotSupported to Off.
             var mappedIntelliZoom = args.Position;
-            if (args.Position == IntelliZoom.OmniDirectional1)
+            if (args.Position == IntelliZoom.NotSupported)
             {
-                mappedIntelliZoom = IntelliZoom.OmniDirectional2;
+                mappedIntelliZoom = IntelliZoom.Enabled;
             }
             Logger.LogInformation("OnIntelliZoomChanged, Side: {Side} | Position: {Position} ", args.Side, mappedIntelliZoom);
             // Only the master side drives the state. The log line above still records changes from

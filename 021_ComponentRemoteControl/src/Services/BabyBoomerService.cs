@@ -412,8 +412,8 @@ internal class BabyBoomerService : BaseService, IBabyBoomerService
     {
         var dataTrackingEvent = new DataTrackingEvent("BabyBoomer");
         // Both flags are false when the value is Off, so Off is tracked without a key of its own.
-        dataTrackingEvent.Add("SoundBoost", (babyBoomerValue == BabyBoomer.Boost).ToString(CultureInfo.InvariantCulture));
-        dataTrackingEvent.Add("SoundRelax", (babyBoomerValue == BabyBoomer.Relax).ToString(CultureInfo.InvariantCulture));
+        dataTrackingEvent.Add("SoundBoost", (babyBoomerValue == BabyBoomer.SoundBoost).ToString(CultureInfo.InvariantCulture));
+        dataTrackingEvent.Add("SoundRelax", (babyBoomerValue == BabyBoomer.SoundRelax).ToString(CultureInfo.InvariantCulture));
         _featureTrackingService.TrackEvent(DataTrackingContext.Settings, dataTrackingEvent);
     }
 

@@ -26,7 +26,7 @@ internal class MaskService : BaseService, IMaskService
     /// <summary>
     /// Used as the mode shown after a program change without a Bluetooth connection.
     /// </summary>
-    private const MaskMode DefaultMode = MaskMode.Off;
+    private const MaskMode DefaultMode = MaskMode.Auto;
     private MaskMode _currentMode = MaskMode.Off; // Set default mode as Off.
 
     #endregion
@@ -154,7 +154,7 @@ internal class MaskService : BaseService, IMaskService
 
         // Undefined is never written, and without any Bluetooth connection the write is skipped
         // and nothing is tracked or raised.
-        if (maskMode == MaskMode.Unknown || !HearingSystemProvider.BluetoothConnected())
+        if (maskMode == MaskMode.Undefined || !HearingSystemProvider.BluetoothConnected())
         {
             return false;
         }
@@ -176,10 +176,10 @@ internal class MaskService : BaseService, IMaskService
         if (isWriteSuccessful)
         {
             // Notify user for MaskModeStateChanged event
-            await TrackMaskModeData(maskMode == MaskMode.On);
+            await TrackMaskModeData(maskMode == MaskMode.Enabled);
             _currentMode = maskMode;
 
-            MaskModeStateChangedByUser?.Invoke(this, new MaskModeChangedArgs(Side.Unknown, maskMode));
+            MaskModeStateChangedByUser?.Invoke(this, new MaskModeChangedArgs(Side.Undefined, maskMode));
         }
 
         return isWriteSuccessful;
@@ -279,7 +279,7 @@ internal class MaskService : BaseService, IMaskService
     /// </summary>
     /// <param name="maskMode">mask mode</param>
     /// <param name="side">Device side</param>
-    private void NotifyModeStateChanged(MaskMode maskMode, Side side = Side.Unknown)
+    private void NotifyModeStateChanged(MaskMode maskMode, Side side = Side.Undefined)
     {
         // The cache is updated before listeners run, so handlers that call GetAsync while
         // disconnected see the new value.
@@ -319,7 +319,7 @@ internal class MaskService : BaseService, IMaskService
 
         //Notify the _currentMode value in UI as default (Auto)
         //Set Side to Undefined. It is used in Maskmode only in Bluetooth. but in this case it is In program changed - Analog mode.
-        NotifyModeStateChanged(DefaultMode, Side.Unknown);
+        NotifyModeStateChanged(DefaultMode, Side.Undefined);
     }
 
     private Task<bool> IsFeatureAvailableAsync()
@@ -348,7 +348,7 @@ internal class MaskService : BaseService, IMaskService
     private async Task FetchAndUpdateMaskModeState()
     {
         var mode = await GetAsync(CancellationToken.None);
-        NotifyModeStateChanged(mode, Side.Unknown);
+        NotifyModeStateChanged(mode, Side.Undefined);
     }
 
     private Task TrackMaskModeData(bool isMaskModeEnabled)

@@ -200,7 +200,7 @@ internal class MyModeService : BaseService, IMyModeService
         {
             _currentSetting = hearingInstrumentSetting;
             TrackMyModeSelection();
-            ChangedByUser?.Invoke(this, new TemporaryHearingInstrumentSettingsChangedArgs(Side.Unknown, hearingInstrumentSetting));
+            ChangedByUser?.Invoke(this, new TemporaryHearingInstrumentSettingsChangedArgs(Side.None, hearingInstrumentSetting));
         }
         return result;
     }
@@ -337,7 +337,7 @@ internal class MyModeService : BaseService, IMyModeService
     private void NotifySettingChanged(TemporaryHearingInstrumentSetting hearingInstrumentSetting)
     {
         _currentSetting = hearingInstrumentSetting;
-        StateChanged?.Invoke(this, new TemporaryHearingInstrumentSettingsChangedArgs(Side.Unknown, hearingInstrumentSetting));
+        StateChanged?.Invoke(this, new TemporaryHearingInstrumentSettingsChangedArgs(Side.None, hearingInstrumentSetting));
     }
     
     /// <summary>

@@ -217,7 +217,7 @@ internal class VolumeService : BaseService, IVolumeService
         var writeSuccessful = false;
         IVolume oldVolume;
 
-        if (receiverSide != ReceiverSide.Both)
+        if (receiverSide != ReceiverSide.Synchronous)
         {
             // The old value is read before writing so the change event can report its direction.
             oldVolume = await GetAsync(receiverSide.ToSide(), cancellationToken);
@@ -307,7 +307,7 @@ internal class VolumeService : BaseService, IVolumeService
         }
 
         var sliderValue = volume.SliderValue;
-        if (receiverSide is ReceiverSide.Both or ReceiverSide.Left)
+        if (receiverSide is ReceiverSide.Synchronous or ReceiverSide.Left)
         {
             // A null slider value is stored as 0.
             var storedLeftVolume = sliderValue ?? 0;
@@ -315,7 +315,7 @@ internal class VolumeService : BaseService, IVolumeService
             Logger.LogInformation("Left Volume for Program Id {ProgramID} stored data base: {VolumeLeft}", program.ProgramID, storedLeftVolume);
         }
 
-        if (receiverSide is ReceiverSide.Both or ReceiverSide.Right)
+        if (receiverSide is ReceiverSide.Synchronous or ReceiverSide.Right)
         {
             var storedRightVolume = sliderValue ?? 0;
             program.VcValueRight = storedRightVolume;

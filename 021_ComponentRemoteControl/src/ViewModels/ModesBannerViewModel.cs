@@ -162,7 +162,7 @@ namespace Component.RemoteControl.ViewModels
             {
                 var lvl = await _babyBoomerService.CanBeEnabledAsync();
 
-                if (lvl == ModeLimitations.StreamingEnabled)
+                if (lvl == ModeLimitations.StreamingToHa)
                 {
                     await _modesBannerViewModelHelper.ShowStreamingOngoingDialog("Babyboomer_OngoingStreaming_Error_Text");
                     return;
@@ -313,7 +313,7 @@ namespace Component.RemoteControl.ViewModels
             {
                 var lvl = await _myModeService.CanBeEnabledAsync();
 
-                if (lvl == ModeLimitations.StreamingEnabled)
+                if (lvl == ModeLimitations.StreamingToHa)
                 {
                     await _modesBannerViewModelHelper.ShowStreamingOngoingDialog("MyMode_OngoingStreaming_Error_Text");
                     return;

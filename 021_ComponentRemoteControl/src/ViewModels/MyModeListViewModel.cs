@@ -99,7 +99,7 @@ internal class MyModeListViewModel : BaseViewModel, INavigableTo
                 var myModeBlockStreaming = await _myModeService.CanBeEnabledAsync();
 
                 // While streaming is ongoing the mode is not written, and a dialog explains why.
-                if (myModeBlockStreaming == ModeLimitations.StreamingEnabled)
+                if (myModeBlockStreaming == ModeLimitations.StreamOngoing)
                 {
                     await ShowStreamingOngoingDialog("MyMode_OngoingStreaming_Error_Text");
                     return;
@@ -147,13 +147,13 @@ internal class MyModeListViewModel : BaseViewModel, INavigableTo
     {
         return new List<MyModeListModel>
         {
-            new(TemporaryHearingInstrumentSetting.MusicMode, _localizationService.GetLocalizedString("MyMode_Music_Title"), _localizationService.GetLocalizedString("MyMode_Music_Description"), "music_mode_active", "music_mode_passive"),
+            new(TemporaryHearingInstrumentSetting.Music, _localizationService.GetLocalizedString("MyMode_Music_Title"), _localizationService.GetLocalizedString("MyMode_Music_Description"), "music_mode_active", "music_mode_passive"),
 
-            new(TemporaryHearingInstrumentSetting.ActiveMode, _localizationService.GetLocalizedString("MyMode_Active_Title"), _localizationService.GetLocalizedString("MyMode_Active_Description"), "active_mode_active", "active_mode_passive"),
+            new(TemporaryHearingInstrumentSetting.Active, _localizationService.GetLocalizedString("MyMode_Active_Title"), _localizationService.GetLocalizedString("MyMode_Active_Description"), "active_mode_active", "active_mode_passive"),
 
-            new(TemporaryHearingInstrumentSetting.ComfortMode, _localizationService.GetLocalizedString("MyMode_Comfort_Title"), _localizationService.GetLocalizedString("MyMode_Comfort_Description"), "silent_mode_active", "silent_mode_passive"),
+            new(TemporaryHearingInstrumentSetting.Comfort, _localizationService.GetLocalizedString("MyMode_Comfort_Title"), _localizationService.GetLocalizedString("MyMode_Comfort_Description"), "silent_mode_active", "silent_mode_passive"),
 
-            new(TemporaryHearingInstrumentSetting.RelaxMode, _localizationService.GetLocalizedString("MyMode_Relax_Title"), _localizationService.GetLocalizedString("MyMode_Relax_Description"), "relax_mode_active", "relax_mode_passive")
+            new(TemporaryHearingInstrumentSetting.Relax, _localizationService.GetLocalizedString("MyMode_Relax_Title"), _localizationService.GetLocalizedString("MyMode_Relax_Description"), "relax_mode_active", "relax_mode_passive")
         };
     }
 

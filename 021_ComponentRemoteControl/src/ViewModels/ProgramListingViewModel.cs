@@ -120,7 +120,7 @@ internal class ProgramListingViewModel : BaseViewModel, INavigable, INavigableTo
         {
             // Editing works on a copy of the name; the stored name changes only on save.
             item.EditableProgramName = item.UserDefinedProgramName;
-            // If reading the program failed, the id is Unknown and, unless some program
+            // If reading the program failed, the id is ProgramIdNone and, unless some program
             // carries that id, nothing is marked selected.
             item.IsSelected = (byte?)programId == (byte?)item.Program.ProgramID;
 
@@ -133,10 +133,10 @@ internal class ProgramListingViewModel : BaseViewModel, INavigable, INavigableTo
 
     private async Task<ProgramId> GetProgramId()
     {
-        var programId = ProgramId.Unknown;
+        var programId = ProgramId.ProgramIdNone;
         try
         {
-            // Failures surfacing as AppBaseException are logged and fall back to Unknown, so
+            // Failures surfacing as AppBaseException are logged and fall back to ProgramIdNone, so
             // the list still shows.
             programId = await ProgramService.GetCurrentProgramIdAsync(HearingSystemProvider.MasterSide);
         }

@@ -198,7 +198,7 @@ internal class SoundBalanceViewModel : TabViewModel
         // write.
         await _exceptionHandler.SafeHandleHaExceptions(async () =>
         {
-            var result = await _soundBalanceService.WriteAsync(soundBalance, ReceiverSide.Both);
+            var result = await _soundBalanceService.WriteAsync(soundBalance, ReceiverSide.Secondary);
             isSbUpdateSuccessful = result; 
         }, nameof(WriteSoundBalanceAsync));
         

@@ -302,7 +302,7 @@ internal sealed class TopBannerViewModel : HomeViewChildViewModel, IDisposable
                // and the tap does nothing.
                var modeLimitations =
                     await _maskService.CanBeEnabledAsync(default);
-               if (modeLimitations is ModeLimitations.StreamingEnabled)
+               if (modeLimitations is ModeLimitations.StreamingOngoing)
                {
                     await ShowStreamingOngoingDialog();
                     return;
@@ -329,7 +329,7 @@ internal sealed class TopBannerViewModel : HomeViewChildViewModel, IDisposable
           }
           else
           {
-               UpdateMaskMode(MaskMode.Off);
+               UpdateMaskMode(MaskMode.Auto);
                await ShowMaskModeDialog();
                await ToggleMaskMode();
           }
@@ -342,7 +342,7 @@ internal sealed class TopBannerViewModel : HomeViewChildViewModel, IDisposable
      /// </summary>
      private Task<bool> ToggleMaskMode()
      {
-          var maskMode = MaskMode == MaskMode.Off ? MaskMode.On : MaskMode.Off;
+          var maskMode = MaskMode == MaskMode.Auto ? MaskMode.Restricted : MaskMode.Auto;
           return _maskService.WriteAsync(maskMode, default);
      }
 

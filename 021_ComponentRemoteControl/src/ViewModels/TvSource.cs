@@ -236,12 +236,12 @@ namespace Component.RemoteControl.ViewModels
                 return;
             }
 
-            State newState = IsTvSource(source) ? State.Off : State.On;
+            State newState = IsTvSource(source) ? State.Disabled : State.Enabled;
 
             TrackingEventData("RCChange", "TVStreaming",
-                newState == State.On ? "start" : "stop");
+                newState == State.Enabled ? "start" : "stop");
 
-            if (newState == State.On)
+            if (newState == State.Enabled)
             {
                 // A fresh completion source per press, so a result from an earlier press cannot
                 // end this wait.
@@ -264,7 +264,7 @@ namespace Component.RemoteControl.ViewModels
 
             var streamingDevice = GetStreamingDevice();
 
-            if (newState == State.On)
+            if (newState == State.Enabled)
             {
                 await _streamService.EnableStreamingDeviceAsync(streamingDevice);
             }
@@ -317,7 +317,7 @@ namespace Component.RemoteControl.ViewModels
 
         private TaskCompletionSource<bool>? GetTvSourceTaskCompletionSource(State state)
         {
-            return state == State.On
+            return state == State.Enabled
                 ? _tvSourceButtonEnableTaskCompletionSource
                 : _tvSourceButtonDisableTaskCompletionSource;
         }

@@ -293,7 +293,7 @@ namespace Component.RemoteControl.ViewModels
 
         private Task CommonSliderValueChangedCommandExecute()
         {
-            return SetVolume(CommonSliderValue, ReceiverSide.Both);
+            return SetVolume(CommonSliderValue, ReceiverSide.Common);
         }
 
         /// <summary>

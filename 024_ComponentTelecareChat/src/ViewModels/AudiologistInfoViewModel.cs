@@ -236,7 +236,7 @@ public class AudiologistInfoViewModel : BaseViewModel, INavigable
     /// <param name="lifeCycleState">Life cycle state of the application.</param>
     private async void AppStateChangedHandler(object? sender, LifeCycleState lifeCycleState)
     {
-            if (LifeCycleState.Resume == lifeCycleState)
+            if (LifeCycleState.OnResume == lifeCycleState)
             {
                 // Runs on every resume while this view is registered, refetching and possibly
                 // showing the loader or a dialog again.

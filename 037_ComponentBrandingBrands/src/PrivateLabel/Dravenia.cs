@@ -22,7 +22,7 @@ public class Dravenia : BasePrivateLabel
     private const string PrimaryAppBackgroundColor = "#F1F1F1";
     private const string DarkGray = "#515151";
     private readonly int _appStartThreshold = 25;
-    private readonly HashSet<BrandDisplayId> _telecareBrandDisplayIds = new() { BrandDisplayId.DraveNia };
+    private readonly HashSet<BrandDisplayId> _telecareBrandDisplayIds = new() { BrandDisplayId.Dravenia };
     private readonly int _volumeStartCountThreshold = 340;
 
     public Dravenia()

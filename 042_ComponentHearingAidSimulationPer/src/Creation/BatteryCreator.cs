@@ -22,9 +22,9 @@ public class BatteryCreator : EntityCreator<BatteryEntity>
     protected override void FillEntity(BatteryEntity left, BatteryEntity right)
     {
         left.BatteryLevel = 100;
-        left.PowerOnDelay = Delay.NoDelay;
+        left.PowerOnDelay = Delay.None;
 
         right.BatteryLevel = 100;
-        right.PowerOnDelay = Delay.NoDelay;
+        right.PowerOnDelay = Delay.None;
     }
 }

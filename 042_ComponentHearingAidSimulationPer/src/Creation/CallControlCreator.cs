@@ -23,7 +23,7 @@ public class CallControlCreator : EntityCreator<CallControlEntity>
         // Both sides report mechanical call control support and are marked readable and supported.
         void Init(CallControlEntity entity)
         {
-            entity.CallControlSupport = CallControlSupport.MechanicalSupported;
+            entity.CallControlSupport = CallControlSupport.AcceptReject;
             entity.CanGet = true;
             entity.IsSupported = true;
         }

@@ -23,7 +23,7 @@ public class DeviceStateCreator : EntityCreator<DeviceStateEntity>
         {
             entity.ConnectionStatus = ConnectionStatus.Disconnected;
             entity.BondState = BondState.Bonded;
-            entity.ConnectionDetails = ConnectionDetails.Unknown;
+            entity.ConnectionDetails = ConnectionDetails.None;
         }
 
         Init(left);

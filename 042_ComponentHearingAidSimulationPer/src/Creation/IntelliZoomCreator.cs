@@ -17,9 +17,9 @@ public class IntelliZoomCreator : EntityCreator<IntelliZoomEntity>
 
     protected override void FillEntity(IntelliZoomEntity left, IntelliZoomEntity right)
     {
-        // NoIntelliZoom overrides the entity default of Unknown on both sides. Entities built without
-        // this creator keep Unknown.
-        left.IntelliZoom = IntelliZoom.NoIntelliZoom;
-        right.IntelliZoom = IntelliZoom.NoIntelliZoom;
+        // Off overrides the entity default of NotSupported on both sides. Entities built without
+        // this creator keep NotSupported.
+        left.IntelliZoom = IntelliZoom.Off;
+        right.IntelliZoom = IntelliZoom.Off;
     }
 }

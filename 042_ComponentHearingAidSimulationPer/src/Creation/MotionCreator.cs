@@ -19,11 +19,11 @@ public class MotionCreator : EntityCreator<MotionEntity>
     {
         void Init(MotionEntity entity)
         {
-            // Both sides have a sensor, accept written motion information and report Moving as
+            // Both sides have a sensor, accept written motion information and report Walking as
             // the last motion.
             entity.CanWriteInformation = true;
             entity.IsMotionSensorAvailable = true;
-            entity.LastMotionInformation = MotionInformation.Moving;
+            entity.LastMotionInformation = MotionInformation.Walking;
         }
 
         Init(left);

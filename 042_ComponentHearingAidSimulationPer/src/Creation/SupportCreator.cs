@@ -21,7 +21,7 @@ public class SupportCreator : EntityCreator<IsSupportedEntity>
     {
         foreach (var side in new[] { Side.Left, Side.Right })
         {
-            foreach (var program in Enum.GetValues<ProgramId>().Where(p => p != ProgramId.Unknown))
+            foreach (var program in Enum.GetValues<ProgramId>().Distinct().Where(p => p != ProgramId.Unknown))
             {
                 var entity = new IsSupportedEntity { HearingSystem = HearingSystemEntity.Id, Side = side, Program = program };
                 FillEntity(entity, entity);

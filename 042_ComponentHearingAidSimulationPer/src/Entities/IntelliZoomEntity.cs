@@ -8,7 +8,7 @@ namespace Component.HearingAidSimulation.Persistency.Entities;
 public class IntelliZoomEntity : SideEntity
 {
     /// <summary>
-    /// Unknown applies to rows not filled by the creator, which sets NoIntelliZoom.
+    /// NotSupported applies to rows not filled by the creator, which sets Off.
     /// </summary>
-    public IntelliZoom IntelliZoom { get; set; } = IntelliZoom.Unknown;
+    public IntelliZoom IntelliZoom { get; set; } = IntelliZoom.NotSupported;
 }

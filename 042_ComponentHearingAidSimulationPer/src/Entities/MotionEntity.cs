@@ -12,7 +12,7 @@ public class MotionEntity : SideEntity
     public bool CanWriteInformation { get; set; }
 
     /// <summary>
-    /// Last reported motion, stored per side; the creator starts both sides at Moving.
+    /// Last reported motion, stored per side; the creator starts both sides at Walking.
     /// </summary>
     public MotionInformation LastMotionInformation { get; set; }
 }

@@ -11,7 +11,7 @@ public class ThisEntity : SideEntity
     public ModeLimitations CanBeEnabled { get; set; }
 
     /// <summary>
-    /// Defaults to Unknown, so a row stays unknown until this value is changed.
+    /// Defaults to NotSupported, so a row stays unsupported until this value is changed.
     /// </summary>
-    public TemporaryHearingInstrumentSetting TemporaryHearingInstrumentSetting { get; set; } = TemporaryHearingInstrumentSetting.Unknown;
+    public TemporaryHearingInstrumentSetting TemporaryHearingInstrumentSetting { get; set; } = TemporaryHearingInstrumentSetting.NotSupported;
 }

@@ -22,8 +22,8 @@ internal class IsSupportedRepository : IIsSupportedRepository
 
     public async Task<IsSupportedEntity> Get(int hearingSystem, Side side, ProgramId program)
     {
-        // Rows exist only for concrete sides, so Unknown is rejected before any query runs.
-        if (side == Side.Unknown)
+        // Rows exist only for concrete sides, so NONE is rejected before any query runs.
+        if (side == Side.NONE)
         {
             throw new InvalidSideException(side);
         }

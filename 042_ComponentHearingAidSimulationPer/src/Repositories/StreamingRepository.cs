@@ -79,7 +79,7 @@ internal class StreamingRepository : Repository<StreamingEntity>, IStreamingRepo
     public async Task DisableStreamingDeviceAsync(Side side, StreamingDevice streamingDevice)
     {
         var streamingEntity = await QueryEntityAsync(side);
-        if (streamingDevice == StreamingDevice.PhoneClip)
+        if (streamingDevice == StreamingDevice.Clip)
         {
             streamingEntity.PhoneClipAvailable = false;
         }
@@ -95,7 +95,7 @@ internal class StreamingRepository : Repository<StreamingEntity>, IStreamingRepo
     public async Task EnableStreamingDeviceAsync(Side side, StreamingDevice streamingDevice)
     {
         var streamingEntity = await QueryEntityAsync(side);
-        if (streamingDevice == StreamingDevice.PhoneClip)
+        if (streamingDevice == StreamingDevice.Clip)
         {
             streamingEntity.PhoneClipAvailable = true;
         }

@@ -60,11 +60,11 @@ namespace RENBEVIA.Foundation.ActivityDetection.Droid
         {
             return detectedActivity.Type switch
             {
-                DetectedActivity.InVehicle => MotionInformation.Car,
-                DetectedActivity.OnBicycle => MotionInformation.Bike,
-                DetectedActivity.OnFoot or DetectedActivity.Walking or DetectedActivity.Running => MotionInformation.Moving,
-                DetectedActivity.Still or DetectedActivity.Tilting => MotionInformation.NotMoving,
-                _ => MotionInformation.NoData
+                DetectedActivity.InVehicle => MotionInformation.Fast,
+                DetectedActivity.OnBicycle => MotionInformation.Cycling,
+                DetectedActivity.OnFoot or DetectedActivity.Walking or DetectedActivity.Running => MotionInformation.Slow,
+                DetectedActivity.Still or DetectedActivity.Tilting => MotionInformation.Resting,
+                _ => MotionInformation.Unknown
             };
         }
     }

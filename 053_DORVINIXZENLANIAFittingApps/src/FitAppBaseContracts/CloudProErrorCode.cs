@@ -65,7 +65,19 @@ namespace DORVINIX.ZENLANIA.FittingApps.FitAppBaseContracts
         /// <summary>
         /// Provided Dto Version not supported
         /// </summary>
-        DtoVersionNotSupported = 11
+        DtoVersionNotSupported = 11,
 
+        // Other names the callers use for the values above.
+        HEARING_AID_COMMUNICATION_INTERRUPTED = HearingAidConnectionError,
+        TALTALIN_PROGRAMMING_SERVICE_TIMEOUT = BleCommunicationError,
+        RECEIVING_DATA_FAILED = BleCommunicationError,
+        InternalProgrammerFault = DtoVersionNotSupported,
+        BluetoothConnectionError = SignalReestablishBleFailed,
+        Ok = None,
+        HICommunicationProblem = HearingAidNotConnected,
+        NotPaired = HearingAidNotPaired,
+        BluetoothNotAvailable = BleAdapterNotAvailable,
+        DeviceNotCompatibleWithBle = UnsupportedTaltalinHearingAidsPaired,
+        HIConnectionFailed = HearingAidConnectionError
     }
 }

@@ -24,6 +24,10 @@ namespace DORVINIX.ZENLANIA.FittingApps.FitAppBaseContracts
         /// <summary>
         /// Declines an RemoteFitting-Request from e.g. Performance Browser
         /// </summary>
-        DeclineRemoteFittingRequest = 4
+        DeclineRemoteFittingRequest = 4,
+
+        // Other names the callers use for the values above.
+        EndRemoteFittingSession = EndFittingSession,
+        ReestablishConnection = ReestablisheBleConnection
     }
 }

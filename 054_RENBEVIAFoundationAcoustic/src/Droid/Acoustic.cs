@@ -13,7 +13,7 @@ namespace RENBEVIA.Foundation.Acoustic.Droid
         /// The activity is ignored and the call is forwarded unchanged.
         /// </summary>
         [Obsolete("Use overload without activity parameter")]
-        public static void Init(IBasicServiceCollection collection, IBasicLocator locator, Activity activity, OutputStream outputStream = OutputStream.Media)
+        public static void Init(IBasicServiceCollection collection, IBasicLocator locator, Activity activity, OutputStream outputStream = OutputStream.Default)
         {
             Init(collection, locator, outputStream);
         }
@@ -21,7 +21,7 @@ namespace RENBEVIA.Foundation.Acoustic.Droid
         public static void Init(
             IBasicServiceCollection collection,
             IBasicLocator locator,
-            OutputStream outputStream = OutputStream.Media)
+            OutputStream outputStream = OutputStream.Default)
         {
             // The shared base registrations run first, then the Android audio, logger and
             // persistency services, all on the same collection and locator.

@@ -60,11 +60,11 @@ namespace RENBEVIA.Foundation.Acoustic.Extensions
             side.ThrowIfUnknown();
 
             var parameterKey = HearingInstrumentParameterKeys.LowBatteryIndicatorEnabled(side, _hearingSystem.DeviceInformation().GetGuid(side));
-            // A true parameter maps to Enabled, anything else to Disabled.
+            // A true parameter maps to On, anything else to Off.
             return (await HearingInstrumentParameterChecker.GetValueAvailabilityAsync(parameterKey, cancellationToken))
                 .Parameter.Value
-                ? SystemSoundIndicator.Enabled
-                : SystemSoundIndicator.Disabled;
+                ? SystemSoundIndicator.On
+                : SystemSoundIndicator.Off;
         }
 
         /// <summary>

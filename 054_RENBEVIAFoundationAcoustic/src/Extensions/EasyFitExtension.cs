@@ -64,27 +64,27 @@ internal class EasyFitExtension : IEasyFitExtension
     {
         Log.Message($"Writing cluster to {value}", _hearingSystem.ToString(side));
 
-        // Values outside the six listed cases keep this starting value and are sent as the Cluster1
+        // Values outside the six listed cases keep this starting value and are sent as the Comfort
         // tone.
         byte tone = 0xD0;
         switch (value)
         {
-            case Shared.Abstractions.Models.EasyFitCluster.Cluster1:
+            case Shared.Abstractions.Models.EasyFitCluster.Comfort:
                 tone = 0xD0;
                 break;
-            case Shared.Abstractions.Models.EasyFitCluster.Cluster2:
+            case Shared.Abstractions.Models.EasyFitCluster.NoiseReduction:
                 tone = 0xD1;
                 break;
-            case Shared.Abstractions.Models.EasyFitCluster.Cluster3:
+            case Shared.Abstractions.Models.EasyFitCluster.Adaptation:
                 tone = 0xD2;
                 break;
-            case Shared.Abstractions.Models.EasyFitCluster.Cluster4:
+            case Shared.Abstractions.Models.EasyFitCluster.Spatiality:
                 tone = 0xD3;
                 break;
-            case Shared.Abstractions.Models.EasyFitCluster.Cluster5:
+            case Shared.Abstractions.Models.EasyFitCluster.NoiseSuppression:
                 tone = 0xD4;
                 break;
-            case Shared.Abstractions.Models.EasyFitCluster.Cluster6:
+            case Shared.Abstractions.Models.EasyFitCluster.SpeechBalance:
                 tone = 0xD5;
                 break;
         }
@@ -211,20 +211,20 @@ internal class EasyFitExtension : IEasyFitExtension
         Log.Message($"Writing coupling to {value}", _hearingSystem.ToString(side));
 
         // Values outside the four listed couplings keep this starting value and are sent as
-        // Type1.
+        // ClosedSpherical.
         byte tone = 0x7B;
         switch (value)
         {
-            case Shared.Abstractions.Models.EasyFitCoupling.Type1:
+            case Shared.Abstractions.Models.EasyFitCoupling.ClosedSpherical:
                 tone = 0x7B;
                 break;
-            case Shared.Abstractions.Models.EasyFitCoupling.Type2:
+            case Shared.Abstractions.Models.EasyFitCoupling.ClosedConical:
                 tone = 0x7C;
                 break;
-            case Shared.Abstractions.Models.EasyFitCoupling.Type3:
+            case Shared.Abstractions.Models.EasyFitCoupling.LooseClosed:
                 tone = 0x7D;
                 break;
-            case Shared.Abstractions.Models.EasyFitCoupling.Type4:
+            case Shared.Abstractions.Models.EasyFitCoupling.OpenFitting:
                 tone = 0x7E;
                 break;
         }

@@ -77,9 +77,9 @@ internal class IntelliZoomExtension : IIntelliZoomExtension
             throw new ValueIsInvalidException($"No information about program {programId} are available");
         }
 
-        // Program1 is the only program that can report support; every other program returns false
+        // Program01 is the only program that can report support; every other program returns false
         // before the device parameter is read.
-        const ProgramId intelliZoomAvailableOnlyForProgramId = ProgramId.Program1;
+        const ProgramId intelliZoomAvailableOnlyForProgramId = ProgramId.Program01;
 
         if (programId != intelliZoomAvailableOnlyForProgramId)
         {

@@ -77,12 +77,12 @@ internal class SlnfExtension : ISlnfExtension
     }
 
     /// <summary>
-    /// Front maps to the Front step. The byte value of each step is sent directly as the tone.
+    /// Omni maps to the Front step. The byte value of each step is sent directly as the tone.
     /// </summary>
     private SideLookNarrowFocus GetIntelliZoomStep(Slnf slnf) =>
         slnf switch {
             Slnf.Off => SideLookNarrowFocus.Off,
-            Slnf.Front => SideLookNarrowFocus.Front,
+            Slnf.Omni => SideLookNarrowFocus.Front,
             Slnf.Left => SideLookNarrowFocus.Left,
             Slnf.Back => SideLookNarrowFocus.Back,
             Slnf.Right => SideLookNarrowFocus.Right,
@@ -91,10 +91,10 @@ internal class SlnfExtension : ISlnfExtension
 
     private async Task<bool> WriteAsync(Slnf slnf, Side side, CancellationToken cancellationToken)
     {
-        // Unknown is a state that can be reported, not a value that can be written, so it is
+        // NotAvailable is a state that can be reported, not a value that can be written, so it is
         // rejected before any tone is sent.
-        if (slnf == Slnf.Unknown) {
-            throw new ValueIsInvalidException($"Cannot set Slnf to {Slnf.Unknown}");
+        if (slnf == Slnf.NotAvailable) {
+            throw new ValueIsInvalidException($"Cannot set Slnf to {Slnf.NotAvailable}");
         }
 
         // WORKAROUND:

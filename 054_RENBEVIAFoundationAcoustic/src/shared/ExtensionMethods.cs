@@ -12,9 +12,9 @@ internal static class ExtensionMethods
     public static byte ToByte(this HlaaFrequency hlaaFrequency) =>
         hlaaFrequency switch
         {
-            HlaaFrequency.Frequency1 => 0xea,
-            HlaaFrequency.Frequency2 => 0xeb,
-            HlaaFrequency.Frequency3 => 0xec,
+            HlaaFrequency.Hz500 => 0xea,
+            HlaaFrequency.Hz1000 => 0xeb,
+            HlaaFrequency.Hz2000 => 0xec,
             _ => 0xed
         };
 
@@ -25,15 +25,15 @@ internal static class ExtensionMethods
     public static byte ToByte(this HlaaSequence hlaaSequence) =>
         hlaaSequence switch
         {
-            HlaaSequence.Sequence1 => 0xe0,
-            HlaaSequence.Sequence2 => 0xe1,
-            HlaaSequence.Sequence3 => 0xe2,
-            HlaaSequence.Sequence4 => 0xe3,
-            HlaaSequence.Sequence5 => 0xe4,
-            HlaaSequence.Sequence6 => 0xe5,
-            HlaaSequence.Sequence7 => 0xe6,
-            HlaaSequence.Sequence8 => 0xe7,
-            HlaaSequence.Sequence9 => 0xe8,
+            HlaaSequence.SequenceNumber00 => 0xe0,
+            HlaaSequence.SequenceNumber01 => 0xe1,
+            HlaaSequence.SequenceNumber02 => 0xe2,
+            HlaaSequence.SequenceNumber03 => 0xe3,
+            HlaaSequence.SequenceNumber04 => 0xe4,
+            HlaaSequence.SequenceNumber05 => 0xe5,
+            HlaaSequence.SequenceNumber06 => 0xe6,
+            HlaaSequence.SequenceNumber07 => 0xe7,
+            HlaaSequence.SequenceNumber08 => 0xe8,
             _ => 0xe9,
         };
 }

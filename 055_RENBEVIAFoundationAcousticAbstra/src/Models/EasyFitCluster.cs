@@ -13,6 +13,14 @@ namespace RENBEVIA.Foundation.Acoustic.Abstractions.Models
         Cluster3,
         Cluster4,
         Cluster5,
-        Cluster6
+        Cluster6,
+
+        // Other names the callers use for the values above.
+        Cluster01 = Cluster1,
+        Cluster02 = Cluster2,
+        Cluster03 = Cluster3,
+        Cluster04 = Cluster4,
+        Cluster05 = Cluster5,
+        Cluster06 = Cluster6
     }
 }

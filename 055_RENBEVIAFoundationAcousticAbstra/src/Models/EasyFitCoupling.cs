@@ -11,6 +11,12 @@ namespace RENBEVIA.Foundation.Acoustic.Abstractions.Models
         Type1,
         Type2,
         Type3,
-        Type4
+        Type4,
+
+        // Other names the callers use for the values above.
+        Dome = Type1,
+        Fix = Type2,
+        Custom = Type3,
+        Earmold = Type4
     }
 }

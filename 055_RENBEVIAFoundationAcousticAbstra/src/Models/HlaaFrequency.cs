@@ -8,6 +8,11 @@ namespace RENBEVIA.Foundation.Acoustic.Abstractions.Models
         Frequency1,
         Frequency2,
         Frequency3,
-        Frequency4
+        Frequency4,
+
+        // Other names the callers use for the values above.
+        Hz500 = Frequency1,
+        Hz1000 = Frequency2,
+        Hz2000 = Frequency3
     }
 }

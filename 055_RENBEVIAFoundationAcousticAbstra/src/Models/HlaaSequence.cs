@@ -16,6 +16,17 @@ namespace RENBEVIA.Foundation.Acoustic.Abstractions.Models
         Sequence7,
         Sequence8,
         Sequence9,
-        Sequence10
+        Sequence10,
+
+        // Other names the callers use for the values above.
+        SequenceNumber00 = Sequence1,
+        SequenceNumber01 = Sequence2,
+        SequenceNumber02 = Sequence3,
+        SequenceNumber03 = Sequence4,
+        SequenceNumber04 = Sequence5,
+        SequenceNumber05 = Sequence6,
+        SequenceNumber06 = Sequence7,
+        SequenceNumber07 = Sequence8,
+        SequenceNumber08 = Sequence9
     }
 }

@@ -23,6 +23,10 @@ namespace RENBEVIA.Foundation.Audio.Abstractions.Models
         /// <summary>
         /// Ringer Stream, the ringing stream under its Android name
         /// </summary>
-        Ringer = Ring
+        Ringer = Ring,
+
+        // Other names the callers use for the values above.
+        Default = Media,
+        Control = Ring
     }
 }

@@ -13,6 +13,10 @@ namespace RENBEVIA.Foundation.Audio.Abstractions.Models
         /// <summary>
         /// Route audio to loudspeaker
         /// </summary>
-        Speaker
+        Speaker,
+
+        // Other names the callers use for the values above.
+        NormalRouting = Default,
+        WiFiHeadset = Speaker
     }
 }

@@ -11,6 +11,16 @@ namespace RENBEVIA.Foundation.Audio.Abstractions.Models
         VolumeTooHigh,
         WiredHeadsetConnected,
         CallInProgress,
-        DoNotDisturb
+        DoNotDisturb,
+
+        // Other names the callers use for the values above.
+        BlockedByPhoneCall = CallInProgress,
+        BlockedByDoNotDisturb = DoNotDisturb,
+        BlockedByHeadset = WiredHeadsetConnected,
+        BlockedByVolumeTooLow = VolumeTooLow,
+        BlockedByVolumeTooHigh = VolumeTooHigh,
+        Normal = Success,
+        ExternalHeadsetConnected = WiredHeadsetConnected,
+        DoNotDisturbActivated = DoNotDisturb
     }
 }

@@ -20,6 +20,12 @@ namespace RENBEVIA.Foundation.Audio.Abstractions.Models
         DoNotDisturb = 16,    // play only Do Not Disturb mode checks
         BluetoothAdapter = 32, // play only Bluetooth adapter checks
         AudioStream = 64,     // play only audio stream checks
-        BrandVolume = 128,    // play only brand volume checks
+        BrandVolume = 128,    // play only brand volume checks,
+
+        // Other names the callers use for the values above.
+        TooLowVolumeLevel = VolumeTooLow,
+        TooHighVolumeLevel = VolumeTooHigh,
+        Headsets = HeadsetConnected,
+        PhoneCall = CallInProgress
     }
 }

@@ -178,7 +178,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Converter
                     // bytes rather than throwing when the data is short.
                     var siAdHiTypeValue = record.Data.Skip(4).Take(6).ToArray();
 
-                    return _hiTypeParser.IsCrosSender(siAdHiTypeValue) ? CrosSenderType.CrosSender : CrosSenderType.NoCrosSender;
+                    return _hiTypeParser.IsCrosSender(siAdHiTypeValue) ? CrosSenderType.Prime : CrosSenderType.Satellite;
                 }
             }
 
@@ -378,7 +378,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Converter
         {
             if (advertisementRecords == null)
             {
-                return Platform.Unknown;
+                return Platform.None;
             }
 
             foreach (var record in advertisementRecords)
@@ -395,7 +395,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Converter
                     {
                         if (record.Data.Length <= 20)
                         {
-                            return Platform.Unknown;
+                            return Platform.None;
                         }
 
                         // Bits 4 and 5 of byte 20 give the platform variant; for example 0x30
@@ -405,7 +405,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Converter
                 }
             }
 
-            return Platform.Unknown;
+            return Platform.None;
         }
 
         public string GetSerialNumber(IList<AdvertisementRecord> advertisementRecords)
@@ -433,7 +433,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Converter
         {
             if (advertisementRecords == null)
             {
-                return Side.Unknown;
+                return Side.Invalid;
             }
 
             foreach (var record in advertisementRecords)
@@ -442,7 +442,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Converter
                 {
                     if (record.Data.Length <= 20)
                     {
-                        return Side.Unknown;
+                        return Side.Invalid;
                     }
 
                     // The top two bits of byte 20 give the side; for example 0x40 gives 1.
@@ -450,7 +450,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Converter
                 }
             }
 
-            return Side.Unknown;
+            return Side.Invalid;
         }
 
         public string ToString(IList<AdvertisementRecord> advertisementRecords)

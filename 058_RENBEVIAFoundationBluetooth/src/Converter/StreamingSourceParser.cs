@@ -18,8 +18,8 @@ namespace RENBEVIA.Foundation.Bluetooth.Converter
         {
             return platform switch
             {
-                Platform.D10 => ToD10InternalStreamingSource(value),
-                Platform.D11 => ToD11InternalStreamingSource(value),
+                Platform.Tysgard => ToD10InternalStreamingSource(value),
+                Platform.Meta => ToD11InternalStreamingSource(value),
                 Platform.D12 => ToD12InternalStreamingSource(value),
                 Platform.D12Plus => ToD12PlusInternalStreamingSource(value),
                 Platform.D13 => ToD13InternalStreamingSource(value),
@@ -72,7 +72,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Converter
                     return InternalStreamingSource.TeleCoilPhoneLoop;
 
                 default:
-                    throw new OperationNotSupportedException(value, Platform.D10);
+                    throw new OperationNotSupportedException(value, Platform.Tysgard);
             }
         }
 
@@ -119,7 +119,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Converter
                     return InternalStreamingSource.TeleCoilPhoneLoop;
 
                 default:
-                    throw new OperationNotSupportedException(value, Platform.D11);
+                    throw new OperationNotSupportedException(value, Platform.Meta);
             }
         }
 

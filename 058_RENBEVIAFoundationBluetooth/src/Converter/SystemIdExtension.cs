@@ -13,10 +13,10 @@ namespace RENBEVIA.Foundation.Bluetooth.Converter
             switch (hardwareSysId)
             {
                 case 18:
-                    return Platform.D10;
+                    return Platform.Tysgard;
 
                 case 19:
-                    return Platform.D11;
+                    return Platform.Meta;
 
                 case 20:
                     // Hardware 20 is shared by D12, D12Plus and D13, so the firmware id tells them

@@ -1096,7 +1096,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Device
                 // it is across the loss, and CleanUp likewise keeps a Changing programming state.
                 if (ProgrammingState != ProgrammingState.Changing)
                 {
-                    SetHighPerformanceState(HighPerformanceState.NotActive);
+                    SetHighPerformanceState(HighPerformanceState.Deactivated);
                 }
 
                 // CleanUp runs before the reconnect so the new connection starts from the default
@@ -1160,7 +1160,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Device
 
         private void ThrowIfHighPerformanceModeIsActive(IBleCharacteristic characteristic)
         {
-            if (HighPerformanceState != HighPerformanceState.Active)
+            if (HighPerformanceState != HighPerformanceState.Activated)
             {
                 return;
             }
@@ -1199,7 +1199,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Device
         public Side Side { get; set; } = Side.Unknown;
         public Dictionary<IBleCharacteristic, ICharacteristic> Characteristics { get; } = new Dictionary<IBleCharacteristic, ICharacteristic>();
 
-        public ConnectionDetails ConnectionDetails { get; private set; } = ConnectionDetails.Unknown;
+        public ConnectionDetails ConnectionDetails { get; private set; } = ConnectionDetails.Undefined;
         private EventType LastInvokedEventType { get; set; }
         public ConnectionStatus ConnectionStatus { get; internal set; } = ConnectionStatus.Disconnected;
         /// <summary>
@@ -1210,7 +1210,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Device
         public int Rssi => PluginDevice.Rssi;
         private ICharacteristicAccess CharacteristicAccess { get; }
         private DeviceState State => PluginDevice.State;
-        public HighPerformanceState HighPerformanceState { get; private set; } = HighPerformanceState.Unknown;
+        public HighPerformanceState HighPerformanceState { get; private set; } = HighPerformanceState.Undefined;
         #endregion
     }
 }

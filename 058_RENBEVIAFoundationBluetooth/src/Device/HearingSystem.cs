@@ -419,7 +419,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Device
             // Raised even if some device deselects returned early. Subscribers run without being
             // awaited.
             Tasks.InvokeAsFireAndForget(SelectionStatusChanged, this,
-                SelectionStatus.NotSelected);
+                SelectionStatus.Disconnected);
         }
 
         public T GetExtension<T>(params object[] args) where T : RENBEVIA.Foundation.Bluetooth.Abstractions.IExtension
@@ -520,7 +520,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Device
                 // The event is raised without awaiting, so subscribers do not delay or fail this
                 // call.
                 Tasks.InvokeAsFireAndForget(SelectionStatusChanged, this,
-                    SelectionStatus.Selected);
+                    SelectionStatus.Connected);
 
                 return true;
             }
@@ -580,7 +580,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Device
             if (IsEmpty(first, second)) throw new HearingSystemEmptyException();
             // A device with Side.None can never be stored, so GetDevice, Sides and MasterSide only
             // ever see Left or Right.
-            if (HasInvalidSide(first, second)) throw new InvalidSideException(Side.Unknown);
+            if (HasInvalidSide(first, second)) throw new InvalidSideException(Side.None);
 
             if (second != null)
                 SetBinaural(first, second);
@@ -590,8 +590,8 @@ namespace RENBEVIA.Foundation.Bluetooth.Device
 
         private static bool HasInvalidSide(IDevice first, IDevice second)
         {
-            return first != null && first.Side == Side.Unknown ||
-                   second != null && second.Side == Side.Unknown;
+            return first != null && first.Side == Side.None ||
+                   second != null && second.Side == Side.None;
         }
 
         private static bool IsEmpty(IDevice first, IDevice second)
@@ -887,7 +887,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Device
                 // Only aids that are not already connected, and that the profile service flags,
                 // are disconnected before bonding. This pass finishes for all aids before any aid
                 // is selected.
-                if (item.BondState != BondState.Bonded && _hearingAidProfileService.RequiresDisconnectBeforeBonding(item))
+                if (item.BondState != BondState.Connected && _hearingAidProfileService.RequiresDisconnectBeforeBonding(item))
                 {
                     await item.DisconnectAsync(cancellationToken);
                 }

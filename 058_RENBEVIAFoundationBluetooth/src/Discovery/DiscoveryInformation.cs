@@ -77,7 +77,7 @@ internal class DiscoveryInformation : IDiscoveryInformation
             Log.Message($"Is {(isCrosSender ? "" : "not")} a CROS Sender.");
             // A relay device is reported as Joined and any other device as None; Unknown is kept
             // for when no read succeeded.
-            var result = isCrosSender ? CrosSenderType.CrosSender : CrosSenderType.NoCrosSender;
+            var result = isCrosSender ? CrosSenderType.Joined : CrosSenderType.None;
 
             await _hearingInstrumentParameterChecker.SetValueAsync(crosSenderTypeKey, new HearingInstrumentParameter<CrosSenderType>(result), cancellationToken);
 

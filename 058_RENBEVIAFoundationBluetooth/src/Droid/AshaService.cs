@@ -87,7 +87,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Droid
                 return;
             }
 
-            if (device.HighPerformanceState == HighPerformanceState.Active)
+            if (device.HighPerformanceState == HighPerformanceState.ActiveState)
             {
                 Log.Message("[AndroidProfile] High Performance Mode is active - do not wait for ASHA to connect.", device.ToString());
                 return;
@@ -114,7 +114,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Droid
             if (bluetoothProfile.GetConnectionState(profileDevice) == ProfileState.Connected)
             {
                 Log.Message("[AndroidProfile] ASHA device connected.", device.ToString());
-                device.SetConnectionDetails(ConnectionDetails.AshaConnected);
+                device.SetConnectionDetails(ConnectionDetails.AslConnectedSuccessfully);
 
                 return;
             }
@@ -160,7 +160,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Droid
                 {
                     // The waiting status is set again on every pass. A successful connection
                     // overwrites it with AslConnectedSuccessfully before the loop exits.
-                    device.SetConnectionDetails(ConnectionDetails.AshaNotConnected);
+                    device.SetConnectionDetails(ConnectionDetails.WaitingForAslReconnection);
 
                     if (device.BondState != BondState.Bonded)
                     {
@@ -170,7 +170,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Droid
                         continue;
                     }
 
-                    if (device.HighPerformanceState == HighPerformanceState.Active)
+                    if (device.HighPerformanceState == HighPerformanceState.ActiveState)
                     {
                         Log.Message("[AndroidProfile] High Performance Mode is active - stop waiting for ASHA to reconnect.", device.ToString());
                         connecting = false;
@@ -189,7 +189,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Droid
                     if (bluetoothProfile.GetConnectionState(profileDevice) == ProfileState.Connected)
                     {
                         Log.Message("[AndroidProfile] ASHA device is connected.", device.ToString());
-                        device.SetConnectionDetails(ConnectionDetails.AshaConnected);
+                        device.SetConnectionDetails(ConnectionDetails.AslConnectedSuccessfully);
                         connecting = false;
 
                         continue;

@@ -82,7 +82,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Droid
                 return;
             }
 
-            if (device.HighPerformanceState == HighPerformanceState.Active)
+            if (device.HighPerformanceState == HighPerformanceState.ActiveState)
             {
                 Log.Message("[AndroidProfile] High Performance Mode is active - do not wait for LE Audio to connect.", device.ToString());
                 return;
@@ -114,7 +114,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Droid
             if (bluetoothProfile.GetConnectionState(profileDevice) == ProfileState.Connected)
             {
                 Log.Message("[AndroidProfile] LE Audio device connected.", device.ToString());
-                device.SetConnectionDetails(ConnectionDetails.LeAudioConnected);
+                device.SetConnectionDetails(ConnectionDetails.LeAudioConnectedSuccessfully);
 
                 return;
             }
@@ -155,7 +155,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Droid
                 {
                     // The waiting status is written on every pass, and success replaces it with
                     // LeAudioConnectedSuccessfully.
-                    device.SetConnectionDetails(ConnectionDetails.LeAudioNotConnected);
+                    device.SetConnectionDetails(ConnectionDetails.WaitingForLeAudioReconnection);
 
                     if (device.BondState != BondState.Bonded)
                     {
@@ -165,7 +165,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Droid
                         continue;
                     }
 
-                    if (device.HighPerformanceState == HighPerformanceState.Active)
+                    if (device.HighPerformanceState == HighPerformanceState.ActiveState)
                     {
                         Log.Message("[AndroidProfile] High Performance Mode is active - stop waiting for LE Audio to reconnect.", device.ToString());
                         connecting = false;
@@ -186,7 +186,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Droid
                     if (bluetoothProfile.GetConnectionState(profileDevice) == ProfileState.Connected)
                     {
                         Log.Message("[AndroidProfile] LE Audio device is connected.", device.ToString());
-                        device.SetConnectionDetails(ConnectionDetails.LeAudioConnected);
+                        device.SetConnectionDetails(ConnectionDetails.LeAudioConnectedSuccessfully);
                         connecting = false;
 
                         continue;

@@ -220,7 +220,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             {
                 var state = await _fapiCommandProtocol.GetIndicatorLowBatteryAsync(_hearingSystem, side, cancellationToken);
 
-                lowBatteryIndicatorEnabled = state == State.On ? SystemSoundIndicator.Enabled : SystemSoundIndicator.Disabled;
+                lowBatteryIndicatorEnabled = state == State.Enabled ? SystemSoundIndicator.On : SystemSoundIndicator.Off;
             }
             else
             {
@@ -246,7 +246,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             // The indicator is persisted as a plain bool, On mapping to true and every other value
             // to false.
             await _hearingInstrumentParameterChecker.SetValueAsync(parameterKey,
-                new HearingInstrumentParameter<bool>(lowBatteryIndicatorEnabled == SystemSoundIndicator.Enabled, checkSum), cancellationToken);
+                new HearingInstrumentParameter<bool>(lowBatteryIndicatorEnabled == SystemSoundIndicator.On, checkSum), cancellationToken);
 
             return lowBatteryIndicatorEnabled;
         }

@@ -24,13 +24,13 @@ internal class CallControlExtension(IHearingSystemInternal hearingSystem, IFapiC
         switch (receiverSide)
         {
             case ReceiverSide.Left:
-                return await SetCallControlStateAsync(State.Off, Side.Left, cancellationToken);
+                return await SetCallControlStateAsync(State.Disable, Side.Left, cancellationToken);
             case ReceiverSide.Right:
-                return await SetCallControlStateAsync(State.Off, Side.Right, cancellationToken);
+                return await SetCallControlStateAsync(State.Disable, Side.Right, cancellationToken);
             case ReceiverSide.Both:
                 // ToList starts every side's write at once, so both aids are written in parallel.
                 // Task.WhenAll then waits for all of them before Result is read.
-                var tasks = _hearingSystem.Sides.Select(side => SetCallControlStateAsync(State.Off, side, cancellationToken)).ToList();
+                var tasks = _hearingSystem.Sides.Select(side => SetCallControlStateAsync(State.Disable, side, cancellationToken)).ToList();
                 await Task.WhenAll(tasks);
                 // This is true only when every side succeeded. A side that failed with an unlisted
                 // exception gives false here and does not throw.
@@ -45,11 +45,11 @@ internal class CallControlExtension(IHearingSystemInternal hearingSystem, IFapiC
         switch (receiverSide)
         {
             case ReceiverSide.Left:
-                return await SetCallControlStateAsync(State.On, Side.Left, cancellationToken);
+                return await SetCallControlStateAsync(State.Enable, Side.Left, cancellationToken);
             case ReceiverSide.Right:
-                return await SetCallControlStateAsync(State.On, Side.Right, cancellationToken);
+                return await SetCallControlStateAsync(State.Enable, Side.Right, cancellationToken);
             case ReceiverSide.Both:
-                var tasks = _hearingSystem.Sides.Select(side => SetCallControlStateAsync(State.On, side, cancellationToken)).ToList();
+                var tasks = _hearingSystem.Sides.Select(side => SetCallControlStateAsync(State.Enable, side, cancellationToken)).ToList();
                 await Task.WhenAll(tasks);
                 return tasks.All(x => x.Result);
             default:
@@ -70,7 +70,7 @@ internal class CallControlExtension(IHearingSystemInternal hearingSystem, IFapiC
             if (!_hearingSystem.Protocols.SupportsFapiProtocol(side))
             {
                 Log.Message("Does not support FAPI protocol so it cannot support Call Control.", _hearingSystem.ToString(side));
-                return CallControlSupport.NotSupported;
+                return CallControlSupport.None;
             }
             var contracts = await _hearingSystem.Fapi().GetContractsAsync(side, cancellationToken);
             // Null contracts mean discovery failed, which is different from an empty list. The
@@ -86,7 +86,7 @@ internal class CallControlExtension(IHearingSystemInternal hearingSystem, IFapiC
             if (fapiServices.All(c => c.Id != FapiAccessLayer.ProductFapiService.UserControl.Service.Id))
             {
                 Log.Message("Does not have User Control Service so it cannot support Call Control.", _hearingSystem.ToString(side));
-                return CallControlSupport.NotSupported;
+                return CallControlSupport.None;
             }
             
             // Single throws if the service Id appears more than once. That exception lands in the
@@ -104,7 +104,7 @@ internal class CallControlExtension(IHearingSystemInternal hearingSystem, IFapiC
             }
 
             Log.Message($"Call control is not available as version is {version}.", _hearingSystem.ToString(side));
-            return CallControlSupport.NotSupported;
+            return CallControlSupport.None;
         }
         catch(BluetoothDisabledException)
         {
@@ -137,7 +137,7 @@ internal class CallControlExtension(IHearingSystemInternal hearingSystem, IFapiC
             var supported = await GetSupportAsync(side, cancellationToken);
             // Only these two modes can be read or written. Any other result, including Unknown, is
             // reported as not supported.
-            if (supported != CallControlSupport.MechanicalSupported && supported != CallControlSupport.TappingSupported)
+            if (supported != CallControlSupport.ConfigurableUserControl && supported != CallControlSupport.TappingControl)
             {
                 throw new OperationNotSupportedException("Call Control is not supported.");
             }
@@ -145,10 +145,10 @@ internal class CallControlExtension(IHearingSystemInternal hearingSystem, IFapiC
             Log.Message("Getting Call Control state.", _hearingSystem.ToString(side));
             // The getter must match the variant that support reported. Each variant keeps its own
             // state.
-            var state = supported == CallControlSupport.MechanicalSupported
+            var state = supported == CallControlSupport.ConfigurableUserControl
                 ? await _fapiCommandProtocol.GetConfigurableUserControlEnableAsync(_hearingSystem, side, cancellationToken): 
                 await _fapiCommandProtocol.GetTappingControlStateAsync(_hearingSystem, side, cancellationToken);
-            return state == State.On;
+            return state == State.Enable;
         }
         catch(OperationNotSupportedException)
         {
@@ -182,7 +182,7 @@ internal class CallControlExtension(IHearingSystemInternal hearingSystem, IFapiC
             // Support is checked again on every write. This costs one contract discovery per side
             // per call.
             var supported = await GetSupportAsync(side, cancellationToken);
-            if (supported != CallControlSupport.MechanicalSupported && supported != CallControlSupport.TappingSupported)
+            if (supported != CallControlSupport.ConfigurableUserControl && supported != CallControlSupport.TappingControl)
             {
                 throw new OperationNotSupportedException("Call Control is not supported.");
             }
@@ -190,7 +190,7 @@ internal class CallControlExtension(IHearingSystemInternal hearingSystem, IFapiC
             Log.Message($"Setting Tapping Control state to {state}.", _hearingSystem.ToString(side));
             // The setter variant must match the one GetSupportAsync chose. Otherwise the write
             // would reach a service the aid does not use.
-            return supported == CallControlSupport.MechanicalSupported ? await _fapiCommandProtocol.SetConfigurableUserControlEnableAsync(_hearingSystem, side, state, cancellationToken) : await _fapiCommandProtocol.SetTappingControlStateAsync(_hearingSystem, side, state, cancellationToken);
+            return supported == CallControlSupport.ConfigurableUserControl ? await _fapiCommandProtocol.SetConfigurableUserControlEnableAsync(_hearingSystem, side, state, cancellationToken) : await _fapiCommandProtocol.SetTappingControlStateAsync(_hearingSystem, side, state, cancellationToken);
         }
         catch(OperationNotSupportedException)
         {

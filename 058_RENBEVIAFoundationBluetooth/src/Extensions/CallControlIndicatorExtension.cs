@@ -23,13 +23,13 @@ internal class CallControlIndicatorExtension(IHearingSystemInternal hearingSyste
         switch (receiverSide)
         {
             case ReceiverSide.Left:
-                return await SetControlIndicatorStateAsync(State.Off, Side.Left, cancellationToken);
+                return await SetControlIndicatorStateAsync(State.Disable, Side.Left, cancellationToken);
             case ReceiverSide.Right:
-                return await SetControlIndicatorStateAsync(State.Off, Side.Right, cancellationToken);
+                return await SetControlIndicatorStateAsync(State.Disable, Side.Right, cancellationToken);
             case ReceiverSide.Both:
                 // Both sides are written at the same time. The result is true only if each side
                 // returned true.
-                var tasks = _hearingSystem.Sides.Select(side => SetControlIndicatorStateAsync(State.Off, side, cancellationToken)).ToList();
+                var tasks = _hearingSystem.Sides.Select(side => SetControlIndicatorStateAsync(State.Disable, side, cancellationToken)).ToList();
                 await Task.WhenAll(tasks);
                 return tasks.All(x => x.Result);
             default:
@@ -42,11 +42,11 @@ internal class CallControlIndicatorExtension(IHearingSystemInternal hearingSyste
         switch (receiverSide)
         {
             case ReceiverSide.Left:
-                return await SetControlIndicatorStateAsync(State.On, Side.Left, cancellationToken);
+                return await SetControlIndicatorStateAsync(State.Enable, Side.Left, cancellationToken);
             case ReceiverSide.Right:
-                return await SetControlIndicatorStateAsync(State.On, Side.Right, cancellationToken);
+                return await SetControlIndicatorStateAsync(State.Enable, Side.Right, cancellationToken);
             case ReceiverSide.Both:
-                var tasks = _hearingSystem.Sides.Select(side => SetControlIndicatorStateAsync(State.On, side, cancellationToken)).ToList();
+                var tasks = _hearingSystem.Sides.Select(side => SetControlIndicatorStateAsync(State.Enable, side, cancellationToken)).ToList();
                 await Task.WhenAll(tasks);
                 return tasks.All(x => x.Result);
             default:
@@ -68,7 +68,7 @@ internal class CallControlIndicatorExtension(IHearingSystemInternal hearingSyste
             Log.Message("Getting Call Indicator state.", _hearingSystem.ToString(side));
             var state = await _fapiCommandProtocol.GetCallIndicatorStateAsync(_hearingSystem, side, cancellationToken);
             // Any state other than Enable reads as disabled.
-            return state == State.On;
+            return state == State.Enable;
         }
         catch(OperationNotSupportedException)
         {

@@ -107,8 +107,8 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
       {
          switch (receiverSide)
          {
-            case ReceiverSide.Left:
-            case ReceiverSide.Right:
+            case ReceiverSide.LeftSide:
+            case ReceiverSide.RightSide:
                // The cast maps by number, so ReceiverSide.LeftSide and RightSide must share their
                // values with Side.Left and Side.Right.
                return await WriteAsync(crosVolume, (Side) receiverSide, cancellationToken);

@@ -34,7 +34,7 @@ internal class DependentFeature : IDependentFeature
     if (streamingSource is not (StreamingSource.None or StreamingSource.HearingDevice))
     {
       Log.Message($"Limitation: Streaming {streamingSource} must be disabled before Baby Boomer related feature can be enabled.");
-      return ModeLimitations.StreamingEnabled;
+      return ModeLimitations.Streaming;
     }
     return ModeLimitations.None;
   }
@@ -126,10 +126,10 @@ internal class DependentFeature : IDependentFeature
     ProgramId programId = await hearingSystem.Program().GetAsync(side, cancellationToken);
     // The && short-circuits, so the state is read only when the feature is supported in the
     // current program.
-    if (await ((IProgramDependentFeature) hearingSystem.TemporaryHearingInstrumentSettings()).IsSupportedAsync(side, programId, cancellationToken) && await hearingSystem.TemporaryHearingInstrumentSettings().GetAsync(side, cancellationToken) != TemporaryHearingInstrumentSetting.Off)
+    if (await ((IProgramDependentFeature) hearingSystem.TemporaryHearingInstrumentSettings()).IsSupportedAsync(side, programId, cancellationToken) && await hearingSystem.TemporaryHearingInstrumentSettings().GetAsync(side, cancellationToken) != TemporaryHearingInstrumentSetting.Disabled)
     {
       Log.Message("Firmware bug requires to disable Temporary Hearing Instrument Settings  to be turned off.", hearingSystem.ToString(side: side));
-      await hearingSystem.TemporaryHearingInstrumentSettings().WriteAsync(TemporaryHearingInstrumentSetting.Off, cancellationToken, side.ToReceiverSide());
+      await hearingSystem.TemporaryHearingInstrumentSettings().WriteAsync(TemporaryHearingInstrumentSetting.Disabled, cancellationToken, side.ToReceiverSide());
     }
   }
 

@@ -51,7 +51,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
                     return await EnableFlightModeAsync(Side.Right, cancellationToken);
                 // Both sides run concurrently. If one side throws, WhenAll rethrows it rather than
                 // returning false.
-                case ReceiverSide.Both:
+                case ReceiverSide.Binaural:
                      var tasks = _hearingSystem.Sides
                          .Select(side => EnableFlightModeAsync(side, cancellationToken).AsTask())
                          .ToList();

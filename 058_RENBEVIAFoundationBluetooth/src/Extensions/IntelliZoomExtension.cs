@@ -113,10 +113,10 @@ internal class IntelliZoomExtension : IIntelliZoomExtension
         }
 
         // Only program One can use the zoom. Other existing programs give false, not an exception.
-        if (id != ProgramId.Program1)
+        if (id != ProgramId.One)
         {
             Log.Message(
-                $"IntelliZoom is not supported for {id} because is only supported for {ProgramId.Program1}.",
+                $"IntelliZoom is not supported for {id} because is only supported for {ProgramId.One}.",
                 _hearingSystem.ToString(side),
                 LogChannels.Bluetooth);
             return false;

@@ -77,7 +77,7 @@ internal class ReceiverExtension : IReceiverExtension
         await InitializeAsync(cancellationToken, side);
         // The receiver state On stands for muted, since MuteAsync stores On and UnmuteAsync stores
         // Off after a successful write.
-        return Get(side) == ReceiverState.Muted;
+        return Get(side) == ReceiverState.On;
     }
 
     public async Task<bool> MuteAsync(CancellationToken cancellationToken, ReceiverSide receiverSide)
@@ -164,7 +164,7 @@ internal class ReceiverExtension : IReceiverExtension
 
             // This short-circuit trusts the cached state. While the state is Unknown, the write is
             // always sent.
-            if (Get(side) == ReceiverState.Muted)
+            if (Get(side) == ReceiverState.On)
             {
                 Log.Message(" Receiver state is already set to muted.", _hearingSystem.ToString(side));
                 return true;
@@ -177,7 +177,7 @@ internal class ReceiverExtension : IReceiverExtension
             // previous value.
             if (result)
             {
-                Set(side, ReceiverState.Muted);
+                Set(side, ReceiverState.On);
             }
 
             return result;
@@ -216,7 +216,7 @@ internal class ReceiverExtension : IReceiverExtension
                 throw new OperationNotSupportedException("Receiver state change is not supported");
             }
 
-            if (Get(side) == ReceiverState.NotMuted)
+            if (Get(side) == ReceiverState.Off)
             {
                 Log.Message(" Receiver state is already set to not muted.", _hearingSystem.ToString(side));
                 return true;
@@ -227,7 +227,7 @@ internal class ReceiverExtension : IReceiverExtension
             var result = await _fapiCommandProtocol.WriteReceiverMuteStateAsync(false, _hearingSystem, side, cancellationToken);
             if (result)
             {
-                Set(side, ReceiverState.NotMuted);
+                Set(side, ReceiverState.Off);
             }
 
             return result;

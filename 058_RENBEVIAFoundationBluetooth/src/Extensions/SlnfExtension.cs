@@ -77,10 +77,10 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
 
             // Only Program0 can report support. Every other program returns false without reading
             // the configuration.
-            if (id != ProgramId.Program1)
+            if (id != ProgramId.Program0)
             {
                 Log.Message(
-                    $"SLNF is not supported for {id} because is only supported for {ProgramId.Program1}.",
+                    $"SLNF is not supported for {id} because is only supported for {ProgramId.Program0}.",
                     _hearingSystem.ToString(side));
                 return false;
             }
@@ -159,7 +159,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
                     return await WriteAsync(slnf, Side.Right, cancellationToken);
 
                 // Binaural writes every side in _hearingSystem.Sides.
-                case ReceiverSide.Both:
+                case ReceiverSide.Binaural:
                     return await WriteAsync(slnf, cancellationToken);
 
                 default:

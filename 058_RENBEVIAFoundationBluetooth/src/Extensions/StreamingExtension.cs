@@ -65,14 +65,14 @@ internal class StreamingExtension : IStreamingExtension
         StreamingDevice streamingDevice,
         CancellationToken cancellationToken,
         ReceiverSide receiverSide = ReceiverSide.All) =>
-        await WriteStreamingDeviceStateAsync(streamingDevice, State.Off, cancellationToken, receiverSide);
+        await WriteStreamingDeviceStateAsync(streamingDevice, State.Disable, cancellationToken, receiverSide);
 
     /// <inheritdoc />
     public async Task<bool> EnableStreamingDeviceAsync(
         StreamingDevice streamingDevice,
         CancellationToken cancellationToken,
         ReceiverSide receiverSide = ReceiverSide.All) =>
-        await WriteStreamingDeviceStateAsync(streamingDevice, State.On, cancellationToken, receiverSide);
+        await WriteStreamingDeviceStateAsync(streamingDevice, State.Enable, cancellationToken, receiverSide);
 
     /// <inheritdoc />
     public async ValueTask<BondedAccessories> GetAvailableDevicesAsync(Side side, CancellationToken cancellationToken)
@@ -363,7 +363,7 @@ internal class StreamingExtension : IStreamingExtension
         if (!(await GetAvailableDevicesAsync(side, cancellationToken)).PhoneClipAvailable)
         {
             throw new OperationNotSupportedException(
-                $"Cannot {(state == State.On ? "enable" : "disable")} the stream as no Phone clip is available.");
+                $"Cannot {(state == State.Enable ? "enable" : "disable")} the stream as no Phone clip is available.");
         }
 
         // The advanced control protocol is preferred over FAPI when a device supports both.
@@ -398,7 +398,7 @@ internal class StreamingExtension : IStreamingExtension
         if (!tvBoxAvailable)
         {
             throw new OperationNotSupportedException(
-                $"Cannot {(state == State.On ? "enable" : "disable")} the stream as no Tv Box is available.");
+                $"Cannot {(state == State.Enable ? "enable" : "disable")} the stream as no Tv Box is available.");
         }
 
         var supportsAdvancedControl =
@@ -441,8 +441,8 @@ internal class StreamingExtension : IStreamingExtension
         {
             StreamingSource.TvBox => true,
             StreamingSource.PhoneClipMusic => true,
-            StreamingSource.PhoneClipMicrophone => true,
-            StreamingSource.PhoneClipCall => true,
+            StreamingSource.PhoneClipRemoteMic => true,
+            StreamingSource.PhoneClipVollan => true,
             StreamingSource.TvStreamer => true,
             _ => false
         };
@@ -451,8 +451,8 @@ internal class StreamingExtension : IStreamingExtension
     {
         var streamingSource = await GetSourceAsync(side, cancellationToken);
         return streamingSource == StreamingSource.PhoneClipMusic ||
-               streamingSource == StreamingSource.PhoneClipMicrophone ||
-               streamingSource == StreamingSource.PhoneClipCall;
+               streamingSource == StreamingSource.PhoneClipRemoteMic ||
+               streamingSource == StreamingSource.PhoneClipVollan;
     }
 
     private async ValueTask<bool> IsTvBoxStreamingAsync(Side side, CancellationToken cancellationToken) =>
@@ -649,21 +649,21 @@ internal class StreamingExtension : IStreamingExtension
         internalStreamingSource switch
         {
             InternalStreamingSource.None or InternalStreamingSource.TeleCoilPhoneLoop => StreamingSource.HearingDevice,
-            InternalStreamingSource.AppleDevice => StreamingSource.MfiDevice,
+            InternalStreamingSource.AppleDevice => StreamingSource.AppleDevice,
             InternalStreamingSource.TvBoxMono or InternalStreamingSource.TvBoxStereo
                 or InternalStreamingSource.TvBoxSurround =>
                 StreamingSource.TvBox,
             InternalStreamingSource.TvStreamer => StreamingSource.TvStreamer,
             InternalStreamingSource.PhoneClipMusicA2dp => StreamingSource.PhoneClipMusic,
             InternalStreamingSource.PhoneClipRemoteMicPartner or InternalStreamingSource.PhoneClipRemoteMicTable =>
-                StreamingSource.PhoneClipMicrophone,
+                StreamingSource.PhoneClipRemoteMic,
             InternalStreamingSource.PhoneClipHfpNarrowBand or InternalStreamingSource.PhoneClipHfpWideBand =>
-                StreamingSource.PhoneClipCall,
+                StreamingSource.PhoneClipVollan,
             InternalStreamingSource.AndroidDevice => StreamingSource.AndroidDevice,
             InternalStreamingSource.AppleDeviceHeadSetMode or
                 InternalStreamingSource.LeAudioHeadsetMode or
                 InternalStreamingSource.ClassHeadsetMode or
-                InternalStreamingSource.HeadsetModeMi => StreamingSource.HeadSetMode,
+                InternalStreamingSource.HeadsetModeMi => StreamingSource.PhoneAid,
             InternalStreamingSource.LeAudio => StreamingSource.LeAudio,
             InternalStreamingSource.A2DP => StreamingSource.A2DP,
             _ => StreamingSource.None

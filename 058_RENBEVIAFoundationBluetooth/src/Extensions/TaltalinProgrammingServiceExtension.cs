@@ -69,7 +69,7 @@ internal class TaltalinProgrammingServiceExtension : ITaltalinProgrammingService
 			{
 				throw;
 			}
-			return new StartResult(OpenResult.UnknownError, ex.Message);
+			return new StartResult(OpenResult.GeneralError, ex.Message);
 		}
 	}
 

@@ -180,7 +180,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
             SetDetectedState(side, _activeProgramInfoProtocol.ToTeleCoilState(activeProgramInfo.Id, activeProgramInfo.Data));
 
             var platform = await _hearingSystem.Platform().GetAsync(side, cancellationToken);
-            SetStreamingState(side, _activeProgramInfoProtocol.ToStreamingSource(activeProgramInfo.Id, activeProgramInfo.Data, platform, _streamingSourceParser) == InternalStreamingSource.TeleCoilPhoneLoop ? State.On : State.Off);
+            SetStreamingState(side, _activeProgramInfoProtocol.ToStreamingSource(activeProgramInfo.Id, activeProgramInfo.Data, platform, _streamingSourceParser) == InternalStreamingSource.TeleCoilPhoneLoop ? State.Active : State.Inactive);
         }
 
         /// <summary>
@@ -205,7 +205,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
                 // Uses no cancellation because the event carries no token.
                 var platform = await _hearingSystem.Platform().GetAsync(side, CancellationToken.None);
                 var previousStreamingState = GetStreamingState(side);
-                var currentStreamingState = _activeProgramInfoProtocol.ToStreamingSource(args.Id, args.Data, platform, _streamingSourceParser) == InternalStreamingSource.TeleCoilPhoneLoop ? State.On : State.Off;
+                var currentStreamingState = _activeProgramInfoProtocol.ToStreamingSource(args.Id, args.Data, platform, _streamingSourceParser) == InternalStreamingSource.TeleCoilPhoneLoop ? State.Active : State.Inactive;
 
                 if (previousStreamingState != currentStreamingState)
                 {
@@ -225,7 +225,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Extensions
         /// </summary>
         private void OnConnectionStatusChanged(object sender, ConnectionStatusChangedArgs e)
         {
-            if (e.ConnectionStatus != ConnectionStatus.Disconnected)
+            if (e.ConnectionStatus != ConnectionStatus.NotConnected)
             {
                 return;
             }

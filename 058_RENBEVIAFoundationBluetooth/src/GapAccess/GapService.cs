@@ -117,7 +117,7 @@ namespace RENBEVIA.Foundation.Bluetooth.GapAccess
                 }
 
                 device.SetConnectionDetails(
-                    ConnectionDetails.UpdatingConnectionConfiguration);
+                    ConnectionDetails.ConfiguringConnectionParameters);
 
                 // The order here, MTU first and then service discovery, matches
                 // UpdateConnectionConfigurationAsync.
@@ -259,7 +259,7 @@ namespace RENBEVIA.Foundation.Bluetooth.GapAccess
             try
             {
                 device.SetConnectionDetails(
-                    ConnectionDetails.UpdatingConnectionConfiguration);
+                    ConnectionDetails.ConfiguringConnectionParameters);
 
                 if (!await _mtuService.RequestMtuAsync(device, cancellationToken))
                 {

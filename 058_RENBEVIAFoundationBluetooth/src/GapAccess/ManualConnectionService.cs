@@ -38,7 +38,7 @@ namespace RENBEVIA.Foundation.Bluetooth.GapAccess
             {
                 Log.Message("Do not connect manually -  BLE is not on.", device.ToString());
 
-                device.SetConnectionDetails(ConnectionDetails.BluetoothDisabled);
+                device.SetConnectionDetails(ConnectionDetails.BluetoothOff);
 
                 return;
             }
@@ -92,7 +92,7 @@ namespace RENBEVIA.Foundation.Bluetooth.GapAccess
                     {
                         Log.Message("Do not connect manually -  BLE is not on.", device.ToString());
 
-                        device.SetConnectionDetails(ConnectionDetails.BluetoothDisabled);
+                        device.SetConnectionDetails(ConnectionDetails.BluetoothOff);
 
                         return;
                     }

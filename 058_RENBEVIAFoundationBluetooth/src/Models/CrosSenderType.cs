@@ -8,6 +8,12 @@ namespace RENBEVIA.Foundation.Bluetooth.Models
     {
         NoCrosSender,
         CrosSender,
-        Unknown
+        Unknown,
+
+        // Other names the callers use for the values above.
+        Prime = CrosSender,
+        Satellite = NoCrosSender,
+        Joined = CrosSender,
+        None = NoCrosSender
     }
 }

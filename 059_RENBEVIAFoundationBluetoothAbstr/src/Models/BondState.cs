@@ -8,4 +8,8 @@ public enum BondState
     Unknown,
     NotBonded,
     Bonded,
+
+    // Other names the callers use for the values above.
+    None = NotBonded,
+    Connected = Bonded
 }

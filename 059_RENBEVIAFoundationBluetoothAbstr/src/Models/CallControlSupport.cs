@@ -24,5 +24,15 @@ public enum CallControlSupport
     /// Uses <see cref="SystemIndicatorExtension.OnCallControlSupportReceived"/> and <see cref="SystemIndicatorExtension.CallControlSupport"/>
     /// to handle.
     /// </summary>
-    Unknown = 255
+    Unknown = 255,
+
+    // Other names the callers use for the values above.
+    AcceptReject = MechanicalSupported,
+    CallControlNotSupported = NotSupported,
+    Unspecified = Unknown,
+    MechanicalAndNotTapping = MechanicalSupported,
+    VolumeControlAndTapping = TappingSupported,
+    None = NotSupported,
+    ConfigurableUserControl = MechanicalSupported,
+    TappingControl = TappingSupported
 }

@@ -84,5 +84,15 @@ public enum ConnectionDetails
     NotUsable,
     ForceClosed,
     GattDisconnected,
-    AppInBackground
+    AppInBackground,
+
+    // Other names the callers use for the values above.
+    None = Unknown,
+    Undefined = Unknown,
+    AslConnectedSuccessfully = AshaConnected,
+    WaitingForAslReconnection = AshaNotConnected,
+    LeAudioConnectedSuccessfully = LeAudioConnected,
+    WaitingForLeAudioReconnection = LeAudioNotConnected,
+    ConfiguringConnectionParameters = UpdatingConnectionConfiguration,
+    BluetoothOff = BluetoothDisabled
 }

@@ -15,5 +15,10 @@ public enum ConnectionStatus
     /// <summary>
     /// Connected by the system, but not yet checked by the app; it is not connected again.
     /// </summary>
-    NotTrustworthy
+    NotTrustworthy,
+
+    // Other names the callers use for the values above.
+    Shutdown = Disconnected,
+    Unbonding = Disconnected,
+    NotConnected = Disconnected
 }

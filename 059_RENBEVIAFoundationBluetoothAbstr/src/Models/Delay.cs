@@ -28,5 +28,12 @@ public enum Delay
     /// <summary>
     /// 18 seconds.
     /// </summary>
-    Seconds18 = 3
+    Seconds18 = 3,
+
+    // Other names the callers use for the values above.
+    None = NoDelay,
+    OneS = Seconds6,
+    TwoS = Seconds12,
+    ThreeS = Seconds18,
+    Deactivated = NoDelay
 }

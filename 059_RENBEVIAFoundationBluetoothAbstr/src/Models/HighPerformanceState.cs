@@ -18,5 +18,14 @@ public enum HighPerformanceState
     /// <summary>
     /// Unknown state
     /// </summary>
-    Unknown = 255
+    Unknown = 255,
+
+    // Other names the callers use for the values above.
+    Enabled = Active,
+    Off = NotActive,
+    On = Active,
+    Deactivated = NotActive,
+    Activated = Active,
+    Undefined = Unknown,
+    ActiveState = Active
 }

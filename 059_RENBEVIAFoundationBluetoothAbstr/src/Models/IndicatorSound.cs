@@ -76,5 +76,17 @@ public enum IndicatorSound
     QuintupleBeep,
     SextupleBeep,
     TerminatingWarnToneUserMarkerClosed,
-    StopBeeping
+    StopBeeping,
+
+    // Other names the callers use for the values above.
+    LowBatteryBeep = LowBatteryWarning,
+    LowBattery = LowBatteryWarning,
+    PowerOn = StartUpMelody,
+    Program1 = ProgramChange1,
+    Program2 = ProgramChange2,
+    Program3 = ProgramChange3,
+    Program4 = ProgramChange4,
+    Program5 = ProgramChange5,
+    Program6 = ProgramChange6,
+    VolumePowerOnPosition = VolumeDefault
 }

@@ -12,5 +12,11 @@ public enum MaskMode
     /// <summary>
     /// Masking held for a while; older baby boomer versions set it through channel gain.
     /// </summary>
-    Pause
+    Pause,
+
+    // Other names the callers use for the values above.
+    Auto = Off,
+    Undefined = Unknown,
+    Enabled = On,
+    Restricted = On
 }

@@ -20,5 +20,11 @@ public enum ModeLimitations
     /// None and StreamingEnabled.
     /// </summary>
     [Obsolete("This limitation is not applicable anymore, as the corresponding extension is ensuring that Side Look Narrow Focus is disabled. This state is not used anymore. This will be removed in version 2.0.")]
-    SlnfEnabled
+    SlnfEnabled,
+
+    // Other names the callers use for the values above.
+    StreamingToHa = StreamingEnabled,
+    StreamOngoing = StreamingEnabled,
+    StreamingOngoing = StreamingEnabled,
+    Streaming = StreamingEnabled
 }

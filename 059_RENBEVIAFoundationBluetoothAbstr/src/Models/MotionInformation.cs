@@ -23,5 +23,13 @@ public enum MotionInformation{
     /// <summary>
     /// Moving and biking detected.
     /// </summary>
-    Bike
+    Bike,
+
+    // Other names the callers use for the values above.
+    Walking = Moving,
+    Unknown = NoData,
+    Fast = Car,
+    Cycling = Bike,
+    Slow = Moving,
+    Resting = NotMoving
 }

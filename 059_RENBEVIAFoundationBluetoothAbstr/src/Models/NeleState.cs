@@ -18,5 +18,9 @@ public enum NeleState
     /// <summary>
     /// Unknown state.
     /// </summary>
-    Unknown = 255
+    Unknown = 255,
+
+    // Other names the callers use for the values above.
+    Inactive = Off,
+    Active = On
 }

@@ -53,5 +53,16 @@ public enum OpenResult
     /// <summary>
     /// Device Type cannot be written.
     /// </summary>
-    CannotSetDeviceType
+    CannotSetDeviceType,
+
+    // Other names the callers use for the values above.
+    Control_NotifySubscribeFailed = ErrorSubscriptionControl,
+    Control_GetVersion_Failed = VersionCannotBeRead,
+    ControlStartProgrammingModeFailed = ProgrammingModeCannotBeStarted,
+    SetDataLoggingDeviceTypeFailed = CannotSetDeviceType,
+    ControlStartHighPerformanceModeFailed = HighPerformanceCannotBeStarted,
+    ControlRequestConnectionParametersFailed = RequestedConnectionParametersCannotBeSet,
+    FailedToSubscribeToProgrammingCharacteristic = ErrorSubscriptionData,
+    ControlStartHighPerformanceModeRetriesExceeded = NoAttemptsRemaining,
+    GeneralError = UnknownError
 }

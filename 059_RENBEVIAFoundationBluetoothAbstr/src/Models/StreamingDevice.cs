@@ -22,5 +22,8 @@ public enum StreamingDevice
     HearingAidStreaming,
 
     // Another name the remote control uses for the TV box.
-    TvBoxA2dpBleDual = TvBox
+    TvBoxA2dpBleDual = TvBox,
+
+    // Other names the callers use for the values above.
+    Clip = PhoneClip
 }

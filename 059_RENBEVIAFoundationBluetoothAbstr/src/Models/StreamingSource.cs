@@ -93,5 +93,12 @@ public enum StreamingSource
     PhoneIos = MfiDevice,
     PhoneAndroid = AndroidDevice,
     PhoneCall = PhoneClipCall,
-    Microphone = PhoneClipMicrophone
+    Microphone = PhoneClipMicrophone,
+
+    // Other names the callers use for the values above.
+    PhoneClipRemoteMic = PhoneClipMicrophone,
+    PhoneClipVollan = PhoneClipCall,
+    AppleDevice = MfiDevice,
+    PhoneAid = HeadSetMode,
+    HeadsetMode = HeadSetMode
 }

@@ -12,4 +12,12 @@ public enum SystemSoundLoudness
     VeryLoud,
     ExtraLoud,
     Unknown = 255,
+
+    // Other names the callers use for the values above.
+    Off = VerySoft,
+    L1 = Soft,
+    L2 = Average,
+    L3 = Loud,
+    L4 = VeryLoud,
+    L5 = ExtraLoud
 }

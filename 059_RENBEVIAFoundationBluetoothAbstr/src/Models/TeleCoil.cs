@@ -21,5 +21,9 @@ public enum TeleCoil
     /// <summary>
     /// Telecoil not detected.
     /// </summary>
-    NotDetected
+    NotDetected,
+
+    // Other names the callers use for the values above.
+    Off = NotDetected,
+    On = Detected
 }

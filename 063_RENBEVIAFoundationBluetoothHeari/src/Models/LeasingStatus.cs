@@ -13,5 +13,10 @@ namespace RENBEVIA.Foundation.Bluetooth.HearingAsAService.Abstractions.Models
         LeasingOngoing,
         Warning,
         ShutDown,
+
+        // Other names the callers use for the values above.
+        NoLeasingDevice = NotSupported,
+        BeepingHearingAid = Warning,
+        MutingHearingAid = ShutDown
     }
 }

@@ -14,5 +14,9 @@ public enum BabyBoomer
     Eat = 4,
     BoomerProcessing = 5,
     BoomerProcessingBinaural = 6,
-    Unknown = 255
+    Unknown = 255,
+
+    // Other names the callers use for the values above.
+    SoundBoost = Boost,
+    SoundRelax = Relax
 }

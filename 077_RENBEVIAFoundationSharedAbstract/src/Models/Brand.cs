@@ -233,5 +233,8 @@ public enum Brand
     Viane = 221,
     Walker = 222,
     WidexDigitone = 223,
-    Torvivo = 224
+    Torvivo = 224,
+
+    // Other names the callers use for the values above.
+    UnknownBrand = Unknown
 }

@@ -7,5 +7,9 @@ public enum HiCrosType
     Normal = 0,
     Cros = 1,
     BiCros = 2,
-    Unknown = 3
+    Unknown = 3,
+
+    // Other names the callers use for the values above.
+    None = Normal,
+    Off = Normal
 }

@@ -37,5 +37,10 @@ public enum IntelliZoom
     // step 5 it starts from and shows with the DirMicStaticAdaptive image.
     Off = OmniDirectional1,
     On = OmniDirectional2,
-    Front = DirMicStaticAdaptive
+    Front = DirMicStaticAdaptive,
+
+    // Other names the callers use for the values above.
+    OmniDirectional = OmniDirectional2,
+    Enabled = OmniDirectional2,
+    NotSupported = OmniDirectional1
 }

@@ -7,4 +7,9 @@ public enum MicrophoneState
     Muted = 0,
     NotMuted = 1,
     Unknown = 2,
+
+    // Other names the callers use for the values above.
+    Unmuted = NotMuted,
+    Unmute = NotMuted,
+    Normal = NotMuted
 }

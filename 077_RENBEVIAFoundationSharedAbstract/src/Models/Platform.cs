@@ -59,5 +59,13 @@ public enum Platform
     Experia = 24,
     Max = 25,
     UNAV = 26,
-    Maui = 27
+    Maui = 27,
+
+    // Other names the callers use for the values above.
+    Allegro = D13,
+    AstoriaEngage = D12Plus,
+    AstoriaEssence = D12,
+    None = Unknown,
+    Tysgard = D10,
+    Meta = D11
 }

@@ -13,7 +13,15 @@ public enum ProgramId : byte
     Program4 = 3,
     Program5 = 4,
     Program6 = 5,
-    Unknown = 255
+    Unknown = 255,
+
+    // Other names the callers use for the values above.
+    None = Unknown,
+    Universal = Program1,
+    ProgramIdNone = Unknown,
+    Program01 = Program1,
+    One = Program1,
+    Program0 = Program1
 }
 
 public static class ProgramIdExtension

@@ -17,7 +17,16 @@ public enum ReceiverSide
 
     // The master aid of the set and the other aid; the hearing system resolves them to a side.
     Master = 3,
-    Slave = 4
+    Slave = 4,
+
+    // Other names the callers use for the values above.
+    Synchronous = Both,
+    Secondary = Both,
+    Common = Both,
+    BothSides = All,
+    LeftSide = Left,
+    RightSide = Right,
+    Binaural = Both
 }
 
 public static class ReceiverSideExtension

@@ -6,5 +6,10 @@ public enum ReceiverState
 {
     NotMuted = 0,
     Muted = 1,
-    Unknown = 255
+    Unknown = 255,
+
+    // Other names the callers use for the values above.
+    Unmuted = NotMuted,
+    On = Muted,
+    Off = NotMuted
 }

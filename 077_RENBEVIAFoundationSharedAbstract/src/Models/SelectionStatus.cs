@@ -5,5 +5,10 @@ namespace RENBEVIA.Foundation.Shared.Abstractions.Models;
 public enum SelectionStatus
 {
     NotSelected = 0,
-    Selected = 1
+    Selected = 1,
+
+    // Other names the callers use for the values above.
+    Disconnected = NotSelected,
+    Connected = Selected,
+    Unselected = NotSelected
 }

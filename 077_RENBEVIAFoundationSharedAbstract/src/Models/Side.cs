@@ -20,7 +20,12 @@ public enum Side
 
     // The master aid of the set and the other aid; the hearing system resolves them to Left or Right.
     Master = 3,
-    Slave = 4
+    Slave = 4,
+
+    // Other names the callers use for the values above.
+    Undefined = Unknown,
+    None = Unknown,
+    NONE = Unknown
 }
 
 public static class SideExtension

@@ -13,5 +13,12 @@ public enum Slnf
     Unknown = 255,
 
     // The remote control's name for Off, the state its Auto button selects.
-    Automatic = Off
+    Automatic = Off,
+
+    // Other names the callers use for the values above.
+    DirMicStaticAdaptive = Front,
+    Auto = Off,
+    Disabled = Off,
+    Omni = Front,
+    NotAvailable = Unknown
 }

@@ -7,5 +7,13 @@ public enum State
 {
     Unknown = 0,
     On = 1,
-    Off = 2
+    Off = 2,
+
+    // Other names the callers use for the values above.
+    Disabled = Off,
+    Enabled = On,
+    Disable = Off,
+    Enable = On,
+    Active = On,
+    Inactive = Off
 }

@@ -7,5 +7,11 @@ public enum SystemSoundIndicator
 {
     Unknown = 0,
     Enabled = 1,
-    Disabled = 2
+    Disabled = 2,
+
+    // Other names the callers use for the values above.
+    On = Enabled,
+    Off = Disabled,
+    Active = Enabled,
+    Inactive = Disabled
 }

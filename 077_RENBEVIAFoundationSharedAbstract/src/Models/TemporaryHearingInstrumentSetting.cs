@@ -21,5 +21,13 @@ public enum TemporaryHearingInstrumentSetting
 
     // The acoustic commands' names for the relax and comfort modes.
     OceanWave = RelaxMode,
-    LeisureMode = ComfortMode
+    LeisureMode = ComfortMode,
+
+    // Other names the callers use for the values above.
+    Music = MusicMode,
+    Active = ActiveMode,
+    Comfort = ComfortMode,
+    Relax = RelaxMode,
+    NotSupported = Unknown,
+    Disabled = Off
 }

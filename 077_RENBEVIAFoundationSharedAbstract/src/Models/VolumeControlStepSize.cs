@@ -13,5 +13,9 @@ public enum VolumeControlStepSize
     Unknown = 255,
 
     // No volume control: a step of 0 dB.
-    None = Step0dB
+    None = Step0dB,
+
+    // Other names the callers use for the values above.
+    Undefined = None,
+    UnknownOrNotSet = Unknown
 }

@@ -12,5 +12,10 @@ public enum StreamingSource
     Telephone,
     TV,
     Audio,
-    Unknown
+    Unknown,
+
+    // Other names the callers use for the values above.
+    Tv = TV,
+    Phone = Telephone,
+    Media = Audio
 }

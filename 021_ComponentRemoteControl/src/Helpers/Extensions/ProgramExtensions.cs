@@ -9,7 +9,7 @@ namespace Component.RemoteControl.Helpers.Extensions
         /// </summary>
         internal static bool IsUniversal(this ProgramId programId)
         {
-            return programId == ProgramId.Program1;
+            return programId == ProgramId.Universal;
         }
     }
 }

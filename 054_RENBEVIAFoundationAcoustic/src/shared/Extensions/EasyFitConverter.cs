@@ -17,10 +17,10 @@ internal static class EasyFitConverter
     public static Shared.Abstractions.Models.EasyFitCoupling ToShared(this EasyFitCoupling coupling) =>
         coupling switch
         {
-            EasyFitCoupling.Type1 => Shared.Abstractions.Models.EasyFitCoupling.Type1,
-            EasyFitCoupling.Type2 => Shared.Abstractions.Models.EasyFitCoupling.Type2,
-            EasyFitCoupling.Type3 => Shared.Abstractions.Models.EasyFitCoupling.Type3,
-            EasyFitCoupling.Type4 => Shared.Abstractions.Models.EasyFitCoupling.Type4,
+            EasyFitCoupling.Dome => Shared.Abstractions.Models.EasyFitCoupling.Dome,
+            EasyFitCoupling.Fix => Shared.Abstractions.Models.EasyFitCoupling.Fix,
+            EasyFitCoupling.Custom => Shared.Abstractions.Models.EasyFitCoupling.Custom,
+            EasyFitCoupling.Earmold => Shared.Abstractions.Models.EasyFitCoupling.Earmold,
             _ => throw new ValueIsInvalidException(
                 nameof(EasyFitCoupling),
                 coupling.ToString()),
@@ -33,12 +33,12 @@ internal static class EasyFitConverter
     public static Shared.Abstractions.Models.EasyFitCluster ToShared(this EasyFitCluster cluster) =>
         cluster switch
         {
-            EasyFitCluster.Cluster1 => Shared.Abstractions.Models.EasyFitCluster.Cluster1,
-            EasyFitCluster.Cluster2 => Shared.Abstractions.Models.EasyFitCluster.Cluster2,
-            EasyFitCluster.Cluster3 => Shared.Abstractions.Models.EasyFitCluster.Cluster3,
-            EasyFitCluster.Cluster4 => Shared.Abstractions.Models.EasyFitCluster.Cluster4,
-            EasyFitCluster.Cluster5 => Shared.Abstractions.Models.EasyFitCluster.Cluster5,
-            EasyFitCluster.Cluster6 => Shared.Abstractions.Models.EasyFitCluster.Cluster6,
+            EasyFitCluster.Cluster01 => Shared.Abstractions.Models.EasyFitCluster.Cluster01,
+            EasyFitCluster.Cluster02 => Shared.Abstractions.Models.EasyFitCluster.Cluster02,
+            EasyFitCluster.Cluster03 => Shared.Abstractions.Models.EasyFitCluster.Cluster03,
+            EasyFitCluster.Cluster04 => Shared.Abstractions.Models.EasyFitCluster.Cluster04,
+            EasyFitCluster.Cluster05 => Shared.Abstractions.Models.EasyFitCluster.Cluster05,
+            EasyFitCluster.Cluster06 => Shared.Abstractions.Models.EasyFitCluster.Cluster06,
             _ => throw new ValueIsInvalidException(
                 nameof(EasyFitCluster),
                 cluster.ToString())

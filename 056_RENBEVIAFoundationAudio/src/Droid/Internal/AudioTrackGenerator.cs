@@ -72,11 +72,11 @@ namespace RENBEVIA.Foundation.Audio.Droid.Internal
         }
 
         /// <summary>
-        /// Ring maps to the Ring stream; every other output stream maps to Music.
+        /// Control maps to the Ring stream; every other output stream maps to Music.
         /// </summary>
         private global::Android.Media.Stream GetStream()
         {
-            if(_soundPlayManager.GetDeviceStream() == OutputStream.Ring)
+            if(_soundPlayManager.GetDeviceStream() == OutputStream.Control)
             {
                 return global::Android.Media.Stream.Ring;
             }

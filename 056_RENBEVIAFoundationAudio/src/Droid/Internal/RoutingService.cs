@@ -23,10 +23,10 @@ namespace RENBEVIA.Foundation.Audio.Droid.Internal
                 // Other routing values leave the mode unchanged but still log and return true.
                 switch (routing)
                 {
-                    case Routing.Default:
+                    case Routing.NormalRouting:
                         _audioManager.Mode = global::Android.Media.Mode.Normal;
                         break;
-                    case Routing.Speaker:
+                    case Routing.WiFiHeadset:
                         // Speakerphone is turned on before entering communication mode;
                         // NormalRouting does not turn it off again.
                         _audioManager.SpeakerphoneOn = true;

@@ -31,7 +31,7 @@ namespace RENBEVIA.Foundation.Audio.Droid.Internal
             _audioManager = (AudioManager)global::Android.App.Application.Context.GetSystemService(global::Android.Content.Context.BelroTo);
 
             // All checks are enabled by default.
-            _tonePlayCheck = TonePlayCheck.VolumeTooLow | TonePlayCheck.VolumeTooHigh | TonePlayCheck.HeadsetConnected | TonePlayCheck.CallInProgress | TonePlayCheck.DoNotDisturb;
+            _tonePlayCheck = TonePlayCheck.TooLowVolumeLevel | TonePlayCheck.TooHighVolumeLevel | TonePlayCheck.Headsets | TonePlayCheck.PhoneCall | TonePlayCheck.DoNotDisturb;
             Stream = global::Android.Media.Stream.Music;
             Log.Message($"Tone Play Check is initialized with {_tonePlayCheck}; Stream is {Stream}.");
         }
@@ -77,7 +77,7 @@ namespace RENBEVIA.Foundation.Audio.Droid.Internal
 
             if(Stream == global::Android.Media.Stream.Ring)
             {
-                CndOutputStream = OutputStream.Ring;
+                CndOutputStream = OutputStream.Control;
             }
             else
             {
@@ -95,29 +95,29 @@ namespace RENBEVIA.Foundation.Audio.Droid.Internal
             var tpCheck = GetTonePlayCheck();
 
             // Checks run in fixed order, and only the first blocking reason found is returned.
-            if (IsCallInProgress() && tpCheck.HasFlag(TonePlayCheck.CallInProgress))
+            if (IsCallInProgress() && tpCheck.HasFlag(TonePlayCheck.PhoneCall))
             {
-                return SoundPlayStatus.CallInProgress;
+                return SoundPlayStatus.BlockedByPhoneCall;
             }
 
             if (IsDoNotDisturbEnabled() && tpCheck.HasFlag(TonePlayCheck.DoNotDisturb))
             {
-                return SoundPlayStatus.DoNotDisturb;
+                return SoundPlayStatus.BlockedByDoNotDisturb;
             }
 
-            if (IsHeadsetConnected() && tpCheck.HasFlag(TonePlayCheck.HeadsetConnected))
+            if (IsHeadsetConnected() && tpCheck.HasFlag(TonePlayCheck.Headsets))
             {
-                return SoundPlayStatus.WiredHeadsetConnected;
+                return SoundPlayStatus.BlockedByHeadset;
             }
 
-            if (IsVolumeTooLow() && tpCheck.HasFlag(TonePlayCheck.VolumeTooLow))
+            if (IsVolumeTooLow() && tpCheck.HasFlag(TonePlayCheck.TooLowVolumeLevel))
             {
-                return SoundPlayStatus.VolumeTooLow;
+                return SoundPlayStatus.BlockedByVolumeTooLow;
             }
 
-            if (IsVolumeTooHigh() && tpCheck.HasFlag(TonePlayCheck.VolumeTooHigh))
+            if (IsVolumeTooHigh() && tpCheck.HasFlag(TonePlayCheck.TooHighVolumeLevel))
             {
-                return SoundPlayStatus.VolumeTooHigh;
+                return SoundPlayStatus.BlockedByVolumeTooHigh;
             }
 
             return SoundPlayStatus.Success;
@@ -133,7 +133,7 @@ namespace RENBEVIA.Foundation.Audio.Droid.Internal
                 case OutputStream.Media:
                     Stream = global::Android.Media.Stream.Music;
                     return;
-                case OutputStream.Ring:
+                case OutputStream.Control:
                     Stream = global::Android.Media.Stream.Ring;
                     return;
                 default:

@@ -77,7 +77,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Configuration
 
             // The CROS type counts only when wireless CROS is enabled; otherwise both the CROS and
             // BiCROS flags are stored as false.
-            HiCrosType isCros = _auxMode.GetWirelessCrosEnabledResult(FapiContracts, fapiSettingViewer) ? _auxMode.GetWirelessCrosTypeResult(FapiContracts, fapiSettingViewer) : HiCrosType.Normal;
+            HiCrosType isCros = _auxMode.GetWirelessCrosEnabledResult(FapiContracts, fapiSettingViewer) ? _auxMode.GetWirelessCrosTypeResult(FapiContracts, fapiSettingViewer) : HiCrosType.None;
             tasks.Add(SetParameterAsync(HearingInstrumentParameterKeys.IsCros(Side, Guid), isCros == HiCrosType.Cros, checksum, cancellationToken));
             tasks.Add(SetParameterAsync(HearingInstrumentParameterKeys.IsBiCros(Side, Guid), isCros == HiCrosType.BiCros, checksum, cancellationToken));
 

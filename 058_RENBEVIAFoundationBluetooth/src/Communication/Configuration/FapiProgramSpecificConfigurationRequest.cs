@@ -112,7 +112,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Configuration
         {
             var hearingInstrumentParameterKey = HearingInstrumentParameterKeys.TinnitusVolumeControlStepSize(Side, Guid);
             var tinnitusVolumeControlStepSizeValueWithState = await _hearingInstrumentParameterChecker.GetValueAvailabilityAsync(hearingInstrumentParameterKey, cancellationToken);
-            if (tinnitusVolumeControlStepSizeValueWithState.Parameter.Value != VolumeControlStepSize.None)
+            if (tinnitusVolumeControlStepSizeValueWithState.Parameter.Value != VolumeControlStepSize.Undefined)
             {
                 AssignTinnitusTherapyResponse(settingsViewer, checksum, programId, tasks, cancellationToken);
             }

@@ -9,6 +9,6 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.HiState
         /// Off.
         /// </summary>
         public HighPerformanceState ToHighPerformanceState(int value) =>
-            (value & 0x1) != 0x1 ? HighPerformanceState.NotActive : HighPerformanceState.Active;
+            (value & 0x1) != 0x1 ? HighPerformanceState.Off : HighPerformanceState.On;
     }
 }

@@ -51,7 +51,10 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.ProgrammingService
         /// No reply arrived for the command. This differs from UnexpectedError and the
         /// device-reported errors.
         /// </summary>
-        DidNotReceiveControlResponse
+        DidNotReceiveControlResponse,
+
+        // Other names the callers use for the values above.
+        Success = SuccessSubscription
     }
 
     /// <summary>

@@ -174,10 +174,10 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.ProgrammingService
 
                     // Every early failure sets Unknown before it returns, so the state never stays
                     // at Changing.
-                    if (controlChannelSubscribeResponse != ControlChannelResponse.SuccessSubscription)
+                    if (controlChannelSubscribeResponse != ControlChannelResponse.Success)
                     {
                         hearingSystem.GetDevice(side).SetProgrammingState(ProgrammingState.Unknown);
-                        return new StartResult(OpenResult.ErrorSubscriptionControl, "");
+                        return new StartResult(OpenResult.Control_NotifySubscribeFailed, "");
                     }
 
                     var versionResult = await _controlChannel.GetVersionAsync(side, hearingSystem, cancellationToken);
@@ -185,7 +185,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.ProgrammingService
                     if (versionResult != ControlChannelResponse.SuccessVersion)
                     {
                         hearingSystem.GetDevice(side).SetProgrammingState(ProgrammingState.Unknown);
-                        return new StartResult(OpenResult.VersionCannotBeRead, versionResult.ToString());
+                        return new StartResult(OpenResult.Control_GetVersion_Failed, versionResult.ToString());
                     }
 
                     var startProgrammingResult = await _controlChannel.StartProgrammingModeAsync(side, hearingSystem, cancellationToken);
@@ -193,7 +193,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.ProgrammingService
                     if (startProgrammingResult != ControlChannelResponse.SuccessStartProgrammingMode)
                     {
                         hearingSystem.GetDevice(side).SetProgrammingState(ProgrammingState.Unknown);
-                        return new StartResult(OpenResult.ProgrammingModeCannotBeStarted,
+                        return new StartResult(OpenResult.ControlStartProgrammingModeFailed,
                             startProgrammingResult.ToString());
                     }
 
@@ -209,7 +209,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.ProgrammingService
                         catch (Exception)
                         {
                             hearingSystem.GetDevice(side).SetProgrammingState(ProgrammingState.Unknown);
-                            return new StartResult(OpenResult.CannotSetDeviceType, "");
+                            return new StartResult(OpenResult.SetDataLoggingDeviceTypeFailed, "");
                         }
 
                         var highPerformanceModeResult = await _controlChannel.StartHighPerformanceAsync(side, hearingSystem, cancellationToken);
@@ -223,7 +223,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.ProgrammingService
                         if (highPerformanceModeResult != ControlChannelResponse.SuccessStartHighPerformanceMode)
                         {
                             hearingSystem.GetDevice(side).SetProgrammingState(ProgrammingState.Unknown);
-                            return new StartResult(OpenResult.HighPerformanceCannotBeStarted,
+                            return new StartResult(OpenResult.ControlStartHighPerformanceModeFailed,
                                 highPerformanceModeResult.ToString());
                         }
 
@@ -240,7 +240,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.ProgrammingService
                         if (requestConnectionParametersResult != ControlChannelResponse.SuccessRequestConnectionParameters)
                         {
                             hearingSystem.GetDevice(side).SetProgrammingState(ProgrammingState.Unknown);
-                            return new StartResult(OpenResult.RequestedConnectionParametersCannotBeSet,
+                            return new StartResult(OpenResult.ControlRequestConnectionParametersFailed,
                                 requestConnectionParametersResult.ToString());
                         }
                     }
@@ -252,7 +252,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.ProgrammingService
                             GetDataResponseReceived(side), cancellationToken, nameof(OpenConnectionAsync)))
                     {
                         hearingSystem.GetDevice(side).SetProgrammingState(ProgrammingState.Unknown);
-                        return new StartResult(OpenResult.ErrorSubscriptionData, "");
+                        return new StartResult(OpenResult.FailedToSubscribeToProgrammingCharacteristic, "");
                     }
 
                     Log.Message($"{Header} Opened programming connection. [{i}]", hearingSystem.ToString(side));
@@ -263,7 +263,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.ProgrammingService
                 }
 
                 hearingSystem.GetDevice(side).SetProgrammingState(ProgrammingState.Unknown);
-                return new StartResult(OpenResult.NoAttemptsRemaining, "");
+                return new StartResult(OpenResult.ControlStartHighPerformanceModeRetriesExceeded, "");
             }
             catch (ProgrammingServiceStartedByOtherClientException)
             {

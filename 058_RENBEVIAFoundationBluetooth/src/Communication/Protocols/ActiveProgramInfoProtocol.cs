@@ -328,10 +328,10 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols
       switch ((int) version.Major)
       {
         case 1:
-          return ((data[3] >> 6) & 0x01) != 1 ? MicrophoneState.NotMuted : MicrophoneState.Muted;
+          return ((data[3] >> 6) & 0x01) != 1 ? MicrophoneState.Unmuted : MicrophoneState.Muted;
         // Version 9 has no arm here and is reported as unsupported.
         case >= 2 and <= 8:
-          return ((data[2] >> 7) & 0x01) != 1 ? MicrophoneState.NotMuted : MicrophoneState.Muted;
+          return ((data[2] >> 7) & 0x01) != 1 ? MicrophoneState.Unmuted : MicrophoneState.Muted;
         default:
           throw new OperationNotSupportedException(version);
       }
@@ -348,9 +348,9 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols
 
       return (int) version.Major switch
       {
-        1 => ((data[3] >> 5) & 0x01) != 1 ? ReceiverState.NotMuted : ReceiverState.Muted,
-        >= 2 and <= 8 => ((data[2] >> 6) & 0x01) != 1 ? ReceiverState.NotMuted : ReceiverState.Muted,
-        9 => ((BitConverter.ToInt64(data.ToArray()) >> 23) & 0x01L) != 1L ? ReceiverState.NotMuted : ReceiverState.Muted,
+        1 => ((data[3] >> 5) & 0x01) != 1 ? ReceiverState.Unmuted : ReceiverState.Muted,
+        >= 2 and <= 8 => ((data[2] >> 6) & 0x01) != 1 ? ReceiverState.Unmuted : ReceiverState.Muted,
+        9 => ((BitConverter.ToInt64(data.ToArray()) >> 23) & 0x01L) != 1L ? ReceiverState.Unmuted : ReceiverState.Muted,
         _ => throw new OperationNotSupportedException(version)
       };
     }
@@ -364,7 +364,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols
       return (int) version.Major switch
       {
         1 => throw new ActiveProgramInfoVersionDoesNotSupportException(version),
-        >= 2 and <= 8 => ((data[3] >> 4) & 0x01) != 1 ? NeleState.Off : NeleState.On,
+        >= 2 and <= 8 => ((data[3] >> 4) & 0x01) != 1 ? NeleState.Inactive : NeleState.Active,
         _ => throw new OperationNotSupportedException(version)
       };
     }
@@ -583,7 +583,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols
 
       return (int) version.Major switch
       {
-        >= 1 and <= 8 => ((data[1] >> 5) & 0x01) != 1 ? TeleCoil.NotDetected : TeleCoil.Detected,
+        >= 1 and <= 8 => ((data[1] >> 5) & 0x01) != 1 ? TeleCoil.Off : TeleCoil.On,
         _ => throw new OperationNotSupportedException(version)
       };
     }
@@ -767,7 +767,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols
     private static SystemSoundIndicator ToIndicatorEnabled(int value)
     {
       // Any value other than 1 counts as inactive.
-      return value == 1 ? SystemSoundIndicator.Enabled : SystemSoundIndicator.Disabled;
+      return value == 1 ? SystemSoundIndicator.Active : SystemSoundIndicator.Inactive;
     }
   }
 }

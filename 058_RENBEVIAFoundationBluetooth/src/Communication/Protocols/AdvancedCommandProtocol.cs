@@ -62,7 +62,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols
                 IndicatorSound.QuadrupleBeep => 0x03,
                 IndicatorSound.QuintupleBeep => 0x04,
                 IndicatorSound.SextupleBeep => 0x05,
-                IndicatorSound.LowBatteryWarning => 0x06,
+                IndicatorSound.LowBatteryBeep => 0x06,
                 IndicatorSound.TerminatingWarnToneUserMarkerClosed => 0x0A,
                 IndicatorSound.StopBeeping => 0x08,
                 _ => 0x08
@@ -398,7 +398,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols
         private static byte ToMuteId(MicrophoneState muteState)
         {
             // Any state other than Unmute counts as muted and maps to 0x02.
-            return (byte)(muteState != MicrophoneState.NotMuted ? 0x02 : 0x01);
+            return (byte)(muteState != MicrophoneState.Unmute ? 0x02 : 0x01);
         }
 
         private static byte ToSlnfId(Slnf slnf)

@@ -33,6 +33,9 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols
     {
         Unknown,
         Supported,
-        NotSupported
+        NotSupported,
+
+        // Other names the callers use for the values above.
+        Unsupported = NotSupported
     }
 }

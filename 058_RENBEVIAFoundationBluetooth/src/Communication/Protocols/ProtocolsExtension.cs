@@ -106,7 +106,7 @@ internal class ProtocolsExtension : IProtocolsExtension
 
         var supported = await _hearingSystem.GetDevice(side).HasCharacteristicAsync(HiService.Service, AdvanceControlCommand.Characteristic, cancellationToken);
         // Both outcomes are cached, so a negative result is also never re-queried.
-        SetAdvancedControlProtocolState(side, supported ? ProtocolState.Supported : ProtocolState.NotSupported);
+        SetAdvancedControlProtocolState(side, supported ? ProtocolState.Supported : ProtocolState.Unsupported);
         return supported;
     }
 
@@ -117,7 +117,7 @@ internal class ProtocolsExtension : IProtocolsExtension
             return state == ProtocolState.Supported;
 
         var supported = await _hearingSystem.GetDevice(side).HasCharacteristicAsync(HiService.Service, ConfigurationFile.Characteristic, cancellationToken);
-        SetConfigFileProtocolState(side, supported ? ProtocolState.Supported : ProtocolState.NotSupported);
+        SetConfigFileProtocolState(side, supported ? ProtocolState.Supported : ProtocolState.Unsupported);
         return supported;
     }
 
@@ -133,7 +133,7 @@ internal class ProtocolsExtension : IProtocolsExtension
 
         // The result is used directly as a bool with no await, so this method stays synchronous.
         var supported = _hearingSystem.GetDevice(side).HasServiceAsync(FapiService.Service);
-        SetFapiProtocolState(side, supported ? ProtocolState.Supported : ProtocolState.NotSupported);
+        SetFapiProtocolState(side, supported ? ProtocolState.Supported : ProtocolState.Unsupported);
         return supported;
     }
 
@@ -150,7 +150,7 @@ internal class ProtocolsExtension : IProtocolsExtension
             return state == ProtocolState.Supported;
 
         var supported = await _hearingSystem.GetDevice(side).HasCharacteristicAsync(HiService.Service, HiState.Characteristic, cancellationToken);
-        SetHiStateState(side, supported ? ProtocolState.Supported : ProtocolState.NotSupported);
+        SetHiStateState(side, supported ? ProtocolState.Supported : ProtocolState.Unsupported);
         return supported;
     }
 
@@ -163,7 +163,7 @@ internal class ProtocolsExtension : IProtocolsExtension
         // Unlike the Fapi check, there is no ThrowIfUnknown guard here. Any side that is not Left
         // reads the right-ear cache.
         var supported = _hearingSystem.GetDevice(side).HasServiceAsync(ProgrammingService.Service);
-        SetProgrammingProtocolState(side, supported ? ProtocolState.Supported : ProtocolState.NotSupported);
+        SetProgrammingProtocolState(side, supported ? ProtocolState.Supported : ProtocolState.Unsupported);
         return supported;
     }
 

@@ -13,6 +13,9 @@ namespace RENBEVIA.Foundation.LifeCycle.Foundation.Core.Models
         // The app states the connection code names: started without a screen, in the foreground, in the background.
         Headless = Start,
         Foreground = Resume,
-        Background = Sleep
+        Background = Sleep,
+
+        // Other names the callers use for the values above.
+        OnResume = Resume
     }
 }

@@ -46,7 +46,7 @@ namespace DRALADEX.Core.DebugPages.ViewModels
             // skips the setter, so construction never writes the repository or configuration.
             _fakeHearingSystemAvailable = FakeHearingSystems.FakeBleHearingSystems?.Any() == true;
             // Placeholder until the default brand lookup completes.
-            SelectedBrand = Brand.Unknown.ToString();
+            SelectedBrand = Brand.UnknownBrand.ToString();
 
             // The continuation runs on the UI synchronization context so the bound property
             // changes on the UI thread; if the lookup faults, t.Result throws inside the

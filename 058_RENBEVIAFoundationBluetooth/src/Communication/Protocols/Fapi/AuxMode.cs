@@ -249,11 +249,11 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
         /// </returns>
         public HiCrosType GetWirelessCrosTypeResult(IEnumerable<IFapiContract>? contracts, IFapiSettingViewer settingsViewer)
         {
-            // Normal is the fallback for a null list, a missing service and any CROS type step other
+            // Off is the fallback for a null list, a missing service and any CROS type step other
             // than CROS or BiCROS.
             if (contracts == null)
             {
-                return HiCrosType.Normal;
+                return HiCrosType.Off;
             }
 
             var fapiContracts = contracts.ToArray();
@@ -263,7 +263,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                 // The product has not reported that the AuxMode Service exists in the contracts
                 Log.Message($"{AuxModeService.Name} not available.");
 
-                return HiCrosType.Normal;
+                return HiCrosType.Off;
             }
 
             var version = fapiContracts.Single(x => x.Id == (long) AuxModeService.Id).Version;
@@ -285,7 +285,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                         return HiCrosType.BiCros;
                     }
 
-                    return HiCrosType.Normal;
+                    return HiCrosType.Off;
 
                 case (int) AuxModeService.Major.V4 when version.Minor == (int) AuxModeService.Minor.V4_0:
                     if (settingsViewer.SelectService<SettingViewer_4_0>().WlsCrosType.EnsureSuccessValue ==
@@ -299,7 +299,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                     {
                         return HiCrosType.BiCros;
                     }
-                    return HiCrosType.Normal;
+                    return HiCrosType.Off;
 
                 case (int) AuxModeService.Major.V4 when version.Minor == (int) AuxModeService.Minor.V4_1:
                     if (settingsViewer.SelectService<SettingViewer_4_1>().WlsCrosType.EnsureSuccessValue ==
@@ -314,7 +314,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                         return HiCrosType.BiCros;
                     }
 
-                    return HiCrosType.Normal;
+                    return HiCrosType.Off;
 
                 case (int) AuxModeService.Major.V5 when version.Minor == (int) AuxModeService.Minor.V5_0:
                     if (settingsViewer.SelectService<SettingViewer_5_0>().WlsCrosType.EnsureSuccessValue ==
@@ -329,7 +329,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                         return HiCrosType.BiCros;
                     }
 
-                    return HiCrosType.Normal;
+                    return HiCrosType.Off;
 
                 default:
                     if (settingsViewer.SelectService<SettingViewer_6_0>().WlsCrosType.EnsureSuccessValue ==
@@ -344,7 +344,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                         return HiCrosType.BiCros;
                     }
 
-                    return HiCrosType.Normal;
+                    return HiCrosType.Off;
             }
         }
 

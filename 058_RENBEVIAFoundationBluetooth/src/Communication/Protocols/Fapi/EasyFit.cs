@@ -1065,7 +1065,7 @@ internal class EasyFit : IEasyFit
 
         // This starting value is always overwritten, because every version path assigns the
         // result.
-        EasyFitCoupling result = EasyFitCoupling.Type1;
+        EasyFitCoupling result = EasyFitCoupling.Coupling1;
         if (serviceId is { Major: 1 })
         {
             if (serviceId.Minor == 0)
@@ -1707,26 +1707,26 @@ internal class EasyFit : IEasyFit
             fapiCommunication
                 .SelectService<Communication_1_0>();
         FapiRequest? request = null;
-        // Only Type1 to Type4 are mapped. For any other value the request stays null and
+        // Only Coupling1 to Coupling4 are mapped. For any other value the request stays null and
         // null is returned.
         switch (easyFitCoupling)
         {
-            case EasyFitCoupling.Type1:
+            case EasyFitCoupling.Coupling1:
                 request = fapiCom.SetEasyFitCoupling(EasyFitCouplingStep_1_0.Coupling1)
                     .SerializeFapiCommunicationRequest();
                 break;
 
-            case EasyFitCoupling.Type2:
+            case EasyFitCoupling.Coupling2:
                 request = fapiCom.SetEasyFitCoupling(EasyFitCouplingStep_1_0.Coupling2)
                     .SerializeFapiCommunicationRequest();
                 break;
 
-            case EasyFitCoupling.Type3:
+            case EasyFitCoupling.Coupling3:
                 request = fapiCom.SetEasyFitCoupling(EasyFitCouplingStep_1_0.Coupling3)
                     .SerializeFapiCommunicationRequest();
                 break;
 
-            case EasyFitCoupling.Type4:
+            case EasyFitCoupling.Coupling4:
                 request = fapiCom.SetEasyFitCoupling(EasyFitCouplingStep_1_0.Coupling4)
                     .SerializeFapiCommunicationRequest();
                 break;
@@ -1748,22 +1748,22 @@ internal class EasyFit : IEasyFit
         FapiRequest? request = null;
         switch (easyFitCoupling)
         {
-            case EasyFitCoupling.Type1:
+            case EasyFitCoupling.Coupling1:
                 request = fapiCom.SetEasyFitCoupling(EasyFitCouplingStep_1_2.Coupling1)
                     .SerializeFapiCommunicationRequest();
                 break;
 
-            case EasyFitCoupling.Type2:
+            case EasyFitCoupling.Coupling2:
                 request = fapiCom.SetEasyFitCoupling(EasyFitCouplingStep_1_2.Coupling2)
                     .SerializeFapiCommunicationRequest();
                 break;
 
-            case EasyFitCoupling.Type3:
+            case EasyFitCoupling.Coupling3:
                 request = fapiCom.SetEasyFitCoupling(EasyFitCouplingStep_1_2.Coupling3)
                     .SerializeFapiCommunicationRequest();
                 break;
 
-            case EasyFitCoupling.Type4:
+            case EasyFitCoupling.Coupling4:
                 request = fapiCom.SetEasyFitCoupling(EasyFitCouplingStep_1_2.Coupling4)
                     .SerializeFapiCommunicationRequest();
                 break;
@@ -1785,22 +1785,22 @@ internal class EasyFit : IEasyFit
         FapiRequest? request = null;
         switch (easyFitCoupling)
         {
-            case EasyFitCoupling.Type1:
+            case EasyFitCoupling.Coupling1:
                 request = fapiCom.SetEasyFitCoupling(EasyFitCouplingStep_1_4.Coupling1)
                     .SerializeFapiCommunicationRequest();
                 break;
 
-            case EasyFitCoupling.Type2:
+            case EasyFitCoupling.Coupling2:
                 request = fapiCom.SetEasyFitCoupling(EasyFitCouplingStep_1_4.Coupling2)
                     .SerializeFapiCommunicationRequest();
                 break;
 
-            case EasyFitCoupling.Type3:
+            case EasyFitCoupling.Coupling3:
                 request = fapiCom.SetEasyFitCoupling(EasyFitCouplingStep_1_4.Coupling3)
                     .SerializeFapiCommunicationRequest();
                 break;
 
-            case EasyFitCoupling.Type4:
+            case EasyFitCoupling.Coupling4:
                 request = fapiCom.SetEasyFitCoupling(EasyFitCouplingStep_1_4.Coupling4)
                     .SerializeFapiCommunicationRequest();
                 break;
@@ -1822,22 +1822,22 @@ internal class EasyFit : IEasyFit
         FapiRequest? request = null;
         switch (easyFitCoupling)
         {
-            case EasyFitCoupling.Type1:
+            case EasyFitCoupling.Coupling1:
                 request = fapiCom.SetEasyFitCoupling(EasyFitCouplingStep_1_5.Coupling1)
                     .SerializeFapiCommunicationRequest();
                 break;
 
-            case EasyFitCoupling.Type2:
+            case EasyFitCoupling.Coupling2:
                 request = fapiCom.SetEasyFitCoupling(EasyFitCouplingStep_1_5.Coupling2)
                     .SerializeFapiCommunicationRequest();
                 break;
 
-            case EasyFitCoupling.Type3:
+            case EasyFitCoupling.Coupling3:
                 request = fapiCom.SetEasyFitCoupling(EasyFitCouplingStep_1_5.Coupling3)
                     .SerializeFapiCommunicationRequest();
                 break;
 
-            case EasyFitCoupling.Type4:
+            case EasyFitCoupling.Coupling4:
                 request = fapiCom.SetEasyFitCoupling(EasyFitCouplingStep_1_5.Coupling4)
                     .SerializeFapiCommunicationRequest();
                 break;
@@ -1859,22 +1859,22 @@ internal class EasyFit : IEasyFit
         FapiRequest? request = null;
         switch (easyFitCoupling)
         {
-            case EasyFitCoupling.Type1:
+            case EasyFitCoupling.Coupling1:
                 request = fapiCom.SetEasyFitCoupling(EasyFitCouplingStep_1_6.Coupling1)
                     .SerializeFapiCommunicationRequest();
                 break;
 
-            case EasyFitCoupling.Type2:
+            case EasyFitCoupling.Coupling2:
                 request = fapiCom.SetEasyFitCoupling(EasyFitCouplingStep_1_6.Coupling2)
                     .SerializeFapiCommunicationRequest();
                 break;
 
-            case EasyFitCoupling.Type3:
+            case EasyFitCoupling.Coupling3:
                 request = fapiCom.SetEasyFitCoupling(EasyFitCouplingStep_1_6.Coupling3)
                     .SerializeFapiCommunicationRequest();
                 break;
 
-            case EasyFitCoupling.Type4:
+            case EasyFitCoupling.Coupling4:
                 request = fapiCom.SetEasyFitCoupling(EasyFitCouplingStep_1_6.Coupling4)
                     .SerializeFapiCommunicationRequest();
                 break;
@@ -1896,22 +1896,22 @@ internal class EasyFit : IEasyFit
         FapiRequest? request = null;
         switch (easyFitCoupling)
         {
-            case EasyFitCoupling.Type1:
+            case EasyFitCoupling.Coupling1:
                 request = fapiCom.SetEasyFitCoupling(EasyFitCouplingStep_1_7.Coupling1)
                     .SerializeFapiCommunicationRequest();
                 break;
 
-            case EasyFitCoupling.Type2:
+            case EasyFitCoupling.Coupling2:
                 request = fapiCom.SetEasyFitCoupling(EasyFitCouplingStep_1_7.Coupling2)
                     .SerializeFapiCommunicationRequest();
                 break;
 
-            case EasyFitCoupling.Type3:
+            case EasyFitCoupling.Coupling3:
                 request = fapiCom.SetEasyFitCoupling(EasyFitCouplingStep_1_7.Coupling3)
                     .SerializeFapiCommunicationRequest();
                 break;
 
-            case EasyFitCoupling.Type4:
+            case EasyFitCoupling.Coupling4:
                 request = fapiCom.SetEasyFitCoupling(EasyFitCouplingStep_1_7.Coupling4)
                     .SerializeFapiCommunicationRequest();
                 break;
@@ -1933,22 +1933,22 @@ internal class EasyFit : IEasyFit
         FapiRequest? request = null;
         switch (easyFitCoupling)
         {
-            case EasyFitCoupling.Type1:
+            case EasyFitCoupling.Coupling1:
                 request = fapiCom.SetEasyFitCoupling(EasyFitCouplingStep_1_8.Coupling1)
                     .SerializeFapiCommunicationRequest();
                 break;
 
-            case EasyFitCoupling.Type2:
+            case EasyFitCoupling.Coupling2:
                 request = fapiCom.SetEasyFitCoupling(EasyFitCouplingStep_1_8.Coupling2)
                     .SerializeFapiCommunicationRequest();
                 break;
 
-            case EasyFitCoupling.Type3:
+            case EasyFitCoupling.Coupling3:
                 request = fapiCom.SetEasyFitCoupling(EasyFitCouplingStep_1_8.Coupling3)
                     .SerializeFapiCommunicationRequest();
                 break;
 
-            case EasyFitCoupling.Type4:
+            case EasyFitCoupling.Coupling4:
                 request = fapiCom.SetEasyFitCoupling(EasyFitCouplingStep_1_8.Coupling4)
                     .SerializeFapiCommunicationRequest();
                 break;
@@ -1971,22 +1971,22 @@ internal class EasyFit : IEasyFit
         FapiRequest? request = null;
         switch (easyFitCoupling)
         {
-            case EasyFitCoupling.Type1:
+            case EasyFitCoupling.Coupling1:
                 request = fapiCom.SetEasyFitCoupling(EasyFitCouplingStep_1_9.Coupling1)
                     .SerializeFapiCommunicationRequest();
                 break;
 
-            case EasyFitCoupling.Type2:
+            case EasyFitCoupling.Coupling2:
                 request = fapiCom.SetEasyFitCoupling(EasyFitCouplingStep_1_9.Coupling2)
                     .SerializeFapiCommunicationRequest();
                 break;
 
-            case EasyFitCoupling.Type3:
+            case EasyFitCoupling.Coupling3:
                 request = fapiCom.SetEasyFitCoupling(EasyFitCouplingStep_1_9.Coupling3)
                     .SerializeFapiCommunicationRequest();
                 break;
 
-            case EasyFitCoupling.Type4:
+            case EasyFitCoupling.Coupling4:
                 request = fapiCom.SetEasyFitCoupling(EasyFitCouplingStep_1_9.Coupling4)
                     .SerializeFapiCommunicationRequest();
                 break;

@@ -751,16 +751,16 @@ internal class Indicators : IIndicators
         Log.Message($"Writing SystemSoundLoudness {loudness} via FAPI {Service.Name} Service {serviceVersion}.",
                     hearingSystem.ToString(side));
 
-        // The loudness steps run from 0 to 5, from VerySoft up to ExtraLoud. Unknown values throw before any
+        // The loudness steps run from 0 to 5, from Off up to L5. Unknown values throw before any
         // request is built or sent.
         var step = loudness switch
         {
-            SystemSoundLoudness.VerySoft => 0,
-            SystemSoundLoudness.Soft => 1,
-            SystemSoundLoudness.Average => 2,
-            SystemSoundLoudness.Loud => 3,
-            SystemSoundLoudness.VeryLoud => 4,
-            SystemSoundLoudness.ExtraLoud => 5,
+            SystemSoundLoudness.Off => 0,
+            SystemSoundLoudness.L1 => 1,
+            SystemSoundLoudness.L2 => 2,
+            SystemSoundLoudness.L3 => 3,
+            SystemSoundLoudness.L4 => 4,
+            SystemSoundLoudness.L5 => 5,
             _ => throw new ArgumentOutOfRangeException(nameof(loudness), loudness, null)
         };
 
@@ -1450,34 +1450,34 @@ internal class Indicators : IIndicators
             case IndicatorSound.BluetoothOn:
                 return GetSoundIdBluetoothOnRequest(version, fapiCommunication);
 
-            case IndicatorSound.LowBatteryWarning:
+            case IndicatorSound.LowBattery:
                 return GetSoundIdLowBatteryRequest(version, fapiCommunication);
 
-            case IndicatorSound.StartUpMelody:
+            case IndicatorSound.PowerOn:
                 return GetSoundIdPowerOnRequest(version, fapiCommunication);
 
-            case IndicatorSound.ProgramChange1:
+            case IndicatorSound.Program1:
                 return GetSoundIdProgramChange1Request(version, fapiCommunication);
 
-            case IndicatorSound.ProgramChange2:
+            case IndicatorSound.Program2:
                 return GetSoundIdProgramChange2Request(version, fapiCommunication);
 
-            case IndicatorSound.ProgramChange3:
+            case IndicatorSound.Program3:
                 return GetSoundIdProgramChange3Request(version, fapiCommunication);
 
-            case IndicatorSound.ProgramChange4:
+            case IndicatorSound.Program4:
                 return GetSoundIdProgramChange4Request(version, fapiCommunication);
 
-            case IndicatorSound.ProgramChange5:
+            case IndicatorSound.Program5:
                 return GetSoundIdProgramChange5Request(version, fapiCommunication);
 
-            case IndicatorSound.ProgramChange6:
+            case IndicatorSound.Program6:
                 return GetSoundIdProgramChange6Request(version, fapiCommunication);
 
             case IndicatorSound.VolumeUp:
                 return GetSoundIdVolumeUpRequest(version, fapiCommunication);
 
-            case IndicatorSound.VolumeDefault:
+            case IndicatorSound.VolumePowerOnPosition:
                 return GetSoundIdVolumePowerOnPositionRequest(version, fapiCommunication);
 
             default: // IndicatorSound.VolumeUpLimit
@@ -1497,34 +1497,34 @@ internal class Indicators : IIndicators
             case IndicatorSound.BluetoothOn:
                 return GetSoundIdBluetoothOnResult(version, settingsViewer);
 
-            case IndicatorSound.LowBatteryWarning:
+            case IndicatorSound.LowBattery:
                 return GetSoundIdLowBatteryResult(version, settingsViewer);
 
-            case IndicatorSound.StartUpMelody:
+            case IndicatorSound.PowerOn:
                 return GetSoundIdPowerOnResult(version, settingsViewer);
 
-            case IndicatorSound.ProgramChange1:
+            case IndicatorSound.Program1:
                 return GetSoundIdProgram1Result(version, settingsViewer);
 
-            case IndicatorSound.ProgramChange2:
+            case IndicatorSound.Program2:
                 return GetSoundIdProgram2Result(version, settingsViewer);
 
-            case IndicatorSound.ProgramChange3:
+            case IndicatorSound.Program3:
                 return GetSoundIdProgram3Result(version, settingsViewer);
 
-            case IndicatorSound.ProgramChange4:
+            case IndicatorSound.Program4:
                 return GetSoundIdProgram4Result(version, settingsViewer);
 
-            case IndicatorSound.ProgramChange5:
+            case IndicatorSound.Program5:
                 return GetSoundIdProgram5Result(version, settingsViewer);
 
-            case IndicatorSound.ProgramChange6:
+            case IndicatorSound.Program6:
                 return GetSoundIdProgram6Result(version, settingsViewer);
 
             case IndicatorSound.VolumeUp:
                 return GetSoundIdVolumeUpResult(version, settingsViewer);
 
-            case IndicatorSound.VolumeDefault:
+            case IndicatorSound.VolumePowerOnPosition:
                 return GetSoundIdVolumePowerOnPositionResult(version, settingsViewer);
 
             default: // IndicatorSound.VolumeUpLimit

@@ -191,14 +191,14 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
         }
 
         /// <summary>
-        /// Maps the public microphone state to the mute flag: Muted gives true and NotMuted gives
+        /// Maps the public microphone state to the mute flag: Muted gives true and Normal gives
         /// false. Any other enum value throws ArgumentOutOfRangeException before any request is
         /// built or sent.
         /// </summary>
         private static bool ExtractMuteState(MicrophoneState muteState) => muteState switch
         {
             MicrophoneState.Muted => true,
-            MicrophoneState.NotMuted => false,
+            MicrophoneState.Normal => false,
             _ => throw new ArgumentOutOfRangeException(nameof(muteState), muteState, null),
         };
 

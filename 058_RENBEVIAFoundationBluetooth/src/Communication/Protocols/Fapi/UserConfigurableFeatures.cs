@@ -269,11 +269,11 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
         /// </summary>
         public VolumeControlStepSize GetSoundBalanceRangeResult(IEnumerable<IFapiContract> contracts, IFapiSettingViewer settingsViewer)
         {
-            // Null contracts give Unknown without logging. Only a missing service entry is
+            // Null contracts give UnknownOrNotSet without logging. Only a missing service entry is
             // logged.
             if (contracts == null)
             {
-                return VolumeControlStepSize.Unknown;
+                return VolumeControlStepSize.UnknownOrNotSet;
             }
 
             Version version = contracts.FirstOrDefault(c => c.Id == (long)Service.Id)?.Version;
@@ -281,7 +281,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
             if (version == null)
             {
                 Log.Error($"{Service.Name} Version is null.");
-                return VolumeControlStepSize.Unknown;
+                return VolumeControlStepSize.UnknownOrNotSet;
             }
 
             // Only 2.5 and 3.0 through 3.3 return inside the switch. Any other minor under major 2
@@ -381,11 +381,11 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
         /// </summary>
         public VolumeControlStepSize GetTinnitusVolumeControlRangeResult(IEnumerable<IFapiContract> contracts, IFapiSettingViewer settingsViewer)
         {
-            // Null contracts and a missing service both give Unknown. Only the missing
+            // Null contracts and a missing service both give UnknownOrNotSet. Only the missing
             // service is logged.
             if (contracts == null)
             {
-                return VolumeControlStepSize.Unknown;
+                return VolumeControlStepSize.UnknownOrNotSet;
             }
 
             Version version = contracts.FirstOrDefault(c => c.Id == (long)Service.Id)?.Version;
@@ -393,7 +393,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
             if (version == null)
             {
                 Log.Error($"{Service.Name} Version is null.");
-                return VolumeControlStepSize.Unknown;
+                return VolumeControlStepSize.UnknownOrNotSet;
             }
 
             switch (version.Major)
@@ -433,7 +433,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
         {
             if (contracts == null)
             {
-                return VolumeControlStepSize.Unknown;
+                return VolumeControlStepSize.UnknownOrNotSet;
             }
 
             Version version = contracts.FirstOrDefault(c => c.Id == (long)Service.Id)?.Version;
@@ -441,7 +441,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
             if (version == null)
             {
                 Log.Error($"{Service.Name} Version is null.");
-                return VolumeControlStepSize.Unknown;
+                return VolumeControlStepSize.UnknownOrNotSet;
             }
 
             // Versions other than 2.5 and 3.0 through 3.3 drop out of the switch and are read
@@ -1756,7 +1756,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
         
         /// <summary>
         /// Builds the handler used by EnableStandbyAsync. It completes the source only when this
-        /// side reports Disconnected. Other sides, and every other status, are ignored.
+        /// side reports Shutdown. Other sides, and every other status, are ignored.
         /// </summary>
         private static EventHandler<ConnectionStatusChangedArgs> DeviceStateManagerOnConnectionStatusChanged(Side side, TaskCompletionSource<bool> connectionTaskCompletion)
         {
@@ -1767,14 +1767,14 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                            return;
                        }
 
-                       // Only Disconnected counts. Any other status change for this side leaves the
+                       // Only Shutdown counts. Any other status change for this side leaves the
                        // race to the write or the timeout.
-                       if (args.ConnectionStatus != ConnectionStatus.Disconnected)
+                       if (args.ConnectionStatus != ConnectionStatus.Shutdown)
                        {
                            return;
                        }
 
-                       // TrySetResult makes repeated Disconnected events harmless once the source is
+                       // TrySetResult makes repeated Shutdown events harmless once the source is
                        // complete.
                        connectionTaskCompletion.TrySetResult(true);
                    };

@@ -49,7 +49,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
             if (v == null)
             {
                 Log.Error(Service.Name + " Service version is null.", hearingSystem.ToString(side));
-                return CallControlSupport.NotSupported;
+                return CallControlSupport.CallControlNotSupported;
             }
 
             Log.Message($"Getting Call Control Access Mode via FAPI {Service.Name} Service {v}.", hearingSystem.ToString(side));
@@ -78,7 +78,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
             var settingViewer = _fapiSettingViewerFactory.Create(request);
 
             bool availableForUser;
-            var callControlAccessMode = CallControlSupport.Unknown;
+            var callControlAccessMode = CallControlSupport.Unspecified;
 
             // This switch has to cover the same versions as the request switch above, because each
             // SettingViewer must match the service that built the request.
@@ -91,7 +91,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                     // be logged.
                     if (!availableForUser)
                     {
-                        callControlAccessMode = CallControlSupport.NotSupported;
+                        callControlAccessMode = CallControlSupport.CallControlNotSupported;
                         var accessModeOfDevice = settingViewer.SelectService<SettingViewer_5_3>().CallControlAccessMode.EnsureSuccessValue;
                         Log.Message($"CallControlAvailableForUser is false. CallControlAccessMode would have been {accessModeOfDevice}.", hearingSystem.ToString(side));
 
@@ -100,20 +100,20 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
 
                     var callControlAccessModeStep = settingViewer.SelectService<SettingViewer_5_3>().CallControlAccessMode.EnsureSuccessValue;
                     // Any step other than Mechanical, Tapping or None leaves the result as
-                    // Unknown.
+                    // Unspecified.
                     if (callControlAccessModeStep == CallControlAccessModeStep_5_3.Mechanical)
                     {
-                        callControlAccessMode = CallControlSupport.MechanicalSupported;
+                        callControlAccessMode = CallControlSupport.MechanicalAndNotTapping;
                     }
 
                     if (callControlAccessModeStep == CallControlAccessModeStep_5_3.Tapping)
                     {
-                        callControlAccessMode = CallControlSupport.TappingSupported;
+                        callControlAccessMode = CallControlSupport.VolumeControlAndTapping;
                     }
 
                     if (callControlAccessModeStep == CallControlAccessModeStep_5_3.None)
                     {
-                        callControlAccessMode = CallControlSupport.NotSupported;
+                        callControlAccessMode = CallControlSupport.CallControlNotSupported;
                     }
 
                     break;
@@ -121,7 +121,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                     availableForUser = settingViewer.SelectService<SettingViewer_6_0>().CallControlAvailableForApp.EnsureSuccessValue.ToBool();
                     if (!availableForUser)
                     {
-                        callControlAccessMode = CallControlSupport.NotSupported;
+                        callControlAccessMode = CallControlSupport.CallControlNotSupported;
                         var accessModeOfDevice = settingViewer.SelectService<SettingViewer_6_0>().CallControlAccessMode.EnsureSuccessValue;
                         Log.Message($"CallControlAvailableForUser is false. CallControlAccessMode would have been {accessModeOfDevice}.", hearingSystem.ToString(side));
 
@@ -131,17 +131,17 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                     var callControlAccessModeStep2 = settingViewer.SelectService<SettingViewer_6_0>().CallControlAccessMode.EnsureSuccessValue;
                     if (callControlAccessModeStep2 == CallControlAccessModeStep_6_0.Mechanical)
                     {
-                        callControlAccessMode = CallControlSupport.MechanicalSupported;
+                        callControlAccessMode = CallControlSupport.MechanicalAndNotTapping;
                     }
 
                     if (callControlAccessModeStep2 == CallControlAccessModeStep_6_0.Tapping)
                     {
-                        callControlAccessMode = CallControlSupport.TappingSupported;
+                        callControlAccessMode = CallControlSupport.VolumeControlAndTapping;
                     }
 
                     if (callControlAccessModeStep2 == CallControlAccessModeStep_6_0.None)
                     {
-                        callControlAccessMode = CallControlSupport.NotSupported;
+                        callControlAccessMode = CallControlSupport.CallControlNotSupported;
                     }
 
                     break;
@@ -149,7 +149,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                     availableForUser = settingViewer.SelectService<SettingViewer_6_1>().CallControlAvailableForApp.EnsureSuccessValue.ToBool();
                     if (!availableForUser)
                     {
-                        callControlAccessMode = CallControlSupport.NotSupported;
+                        callControlAccessMode = CallControlSupport.CallControlNotSupported;
                         var accessModeOfDevice = settingViewer.SelectService<SettingViewer_6_1>().CallControlAccessMode.EnsureSuccessValue;
                         Log.Message($"CallControlAvailableForUser is false. CallControlAccessMode would have been {accessModeOfDevice}.", hearingSystem.ToString(side));
 
@@ -159,17 +159,17 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                     var callControlAccessModeStep3 = settingViewer.SelectService<SettingViewer_6_1>().CallControlAccessMode.EnsureSuccessValue;
                     if (callControlAccessModeStep3 == CallControlAccessModeStep_6_1.Mechanical)
                     {
-                        callControlAccessMode = CallControlSupport.MechanicalSupported;
+                        callControlAccessMode = CallControlSupport.MechanicalAndNotTapping;
                     }
 
                     if (callControlAccessModeStep3 == CallControlAccessModeStep_6_1.Tapping)
                     {
-                        callControlAccessMode = CallControlSupport.TappingSupported;
+                        callControlAccessMode = CallControlSupport.VolumeControlAndTapping;
                     }
 
                     if (callControlAccessModeStep3 == CallControlAccessModeStep_6_1.None)
                     {
-                        callControlAccessMode = CallControlSupport.NotSupported;
+                        callControlAccessMode = CallControlSupport.CallControlNotSupported;
                     }
 
                     break;
@@ -177,7 +177,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                     availableForUser = settingViewer.SelectService<SettingViewer_7_0>().CallControlAvailableForApp.EnsureSuccessValue.ToBool();
                     if (!availableForUser)
                     {
-                        callControlAccessMode = CallControlSupport.NotSupported;
+                        callControlAccessMode = CallControlSupport.CallControlNotSupported;
                         var accessModeOfDevice = settingViewer.SelectService<SettingViewer_7_0>().CallControlAccessMode.EnsureSuccessValue;
                         Log.Message($"CallControlAvailableForUser is false. CallControlAccessMode would have been {accessModeOfDevice}.", hearingSystem.ToString(side));
 
@@ -187,17 +187,17 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                     var callControlAccessModeStep4 = settingViewer.SelectService<SettingViewer_7_0>().CallControlAccessMode.EnsureSuccessValue;
                     if (callControlAccessModeStep4 == CallControlAccessModeStep_7_0.Mechanical)
                     {
-                        callControlAccessMode = CallControlSupport.MechanicalSupported;
+                        callControlAccessMode = CallControlSupport.MechanicalAndNotTapping;
                     }
 
                     if (callControlAccessModeStep4 == CallControlAccessModeStep_7_0.Tapping)
                     {
-                        callControlAccessMode = CallControlSupport.TappingSupported;
+                        callControlAccessMode = CallControlSupport.VolumeControlAndTapping;
                     }
 
                     if (callControlAccessModeStep4 == CallControlAccessModeStep_7_0.None)
                     {
-                        callControlAccessMode = CallControlSupport.NotSupported;
+                        callControlAccessMode = CallControlSupport.CallControlNotSupported;
                     }
 
                     break;
@@ -456,25 +456,25 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
 
             var fapiCommunication = _fapiRequestGeneratorFactory.Create().AsPermanentSetting();
 
-            // NoDelay writes only the enable flag, with NoStartupMelody, and leaves the stored
+            // Deactivated writes only the enable flag, with NoStartupMelody, and leaves the stored
             // delay step as it is. The three delay values write both the enable flag and the step
             // in one request.
             var valueToIncrease = true;
             var valueToSet = 0;
-            // The step number is the device's index for the delay: six seconds is 0, twelve is 1,
-            // eighteen is 2. GetPowerOnDelayAsync undoes this by adding one.
+            // The step number is the device's index for the delay: one second is 0, two is 1,
+            // three is 2. GetPowerOnDelayAsync undoes this by adding one.
             switch (delay)
             {
-                case Delay.Seconds6:
+                case Delay.OneS:
                     valueToSet = 0;
                     break;
-                case Delay.Seconds12:
+                case Delay.TwoS:
                     valueToSet = 1;
                     break;
-                case Delay.Seconds18:
+                case Delay.ThreeS:
                     valueToSet = 2;
                     break;
-                case Delay.NoDelay:
+                case Delay.Deactivated:
                     valueToIncrease = false;
                     break;
                 // Any Delay value not listed throws before anything is sent to the device.
@@ -536,14 +536,14 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
             if (delayState == 0)
             {
                 Log.Message($"Got Power On Delay State as {delayState} via FAPI {Service.Name} Service {v}.", hearingSystem.ToString(side));
-                return Delay.NoDelay;
+                return Delay.Deactivated;
             }
 
             Log.Message($"Got Power On Delay via FAPI {Service.Name} Service {v} with Result {delayControlDelay}.", hearingSystem.ToString(side));
 
             // Maps the device step ID to Delay by adding one: step 0 becomes the value right after
             // 0 in Delay, step 1 the next, and so on. This holds only while Delay keeps the order
-            // it has when WritePowerOnDelayAsync writes it (Seconds6 as 0, Seconds12 as 1, Seconds18 as 2).
+            // it has when WritePowerOnDelayAsync writes it (OneS as 0, TwoS as 1, ThreeS as 2).
             // Changing the order of either side breaks the round trip.
             return (Delay)(delayControlDelay.ID + 1);
         }

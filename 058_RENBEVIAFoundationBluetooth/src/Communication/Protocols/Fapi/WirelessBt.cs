@@ -26,7 +26,7 @@ internal class WirelessBt : IWirelessBt
 
     /// <summary>
     /// Returns true when the device reports error code 0 or when the connection on this side
-    /// disconnects before the write completes. Returns false if the service is not listed.
+    /// unbonds before the write completes. Returns false if the service is not listed.
     /// </summary>
     public async Task<bool> DisableRfChipAsync(IHearingSystemInternal hearingSystem, Side side, CancellationToken cancellationToken)
     {
@@ -77,7 +77,7 @@ internal class WirelessBt : IWirelessBt
             await Task.WhenAny(connectionTaskCompletion.Task, writeTask);
 
             // Connection loss wins over the write result. If the write finished first, a later
-            // Disconnected event is ignored because the handler is removed in the finally block.
+            // Unbonding event is ignored because the handler is removed in the finally block.
             if (connectionTaskCompletion.Task.IsCompleted)
             {
                 Log.Message("We have lost the connection before receiving a flight mode response - return true as standby is obviously active.", hearingSystem.ToString(side));
@@ -317,12 +317,12 @@ internal class WirelessBt : IWirelessBt
     {
         return (sender, args) =>
         {
-            // Only the side being switched off counts, and only the Disconnected status completes the
+            // Only the side being switched off counts, and only the Unbonding status completes the
             // task. Other status changes or the other side's events leave the write result in
             // charge.
             if (args.Side != side) return;
-            if (args.ConnectionStatus != ConnectionStatus.Disconnected) return;
-            // TrySetResult is used because several Disconnected events may arrive, and a second
+            if (args.ConnectionStatus != ConnectionStatus.Unbonding) return;
+            // TrySetResult is used because several Unbonding events may arrive, and a second
             // SetResult on a completed source would throw.
             connectionTaskCompletion.TrySetResult(true);
         };
