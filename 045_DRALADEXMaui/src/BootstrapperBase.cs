@@ -1220,12 +1220,6 @@ namespace DRALADEX.Maui
             var authService = locatorAdapter.Resolve<IAuthenticationService>();
             authService.RegisterTokenProvider<DraladexUseCaseApiBasicTokenProvider>(AuthenticationScope.DraladexBackend.ToString());
             authService.RegisterTokenProvider<TelecareAuthenticationTokenProvider>(AuthenticationScope.Telecare.ToString());
-            // The assistant's calls to the use-case API (ML solution, fitting history) and its Telecare calls (patient
-            // API, assistant id sync) ask for these scopes.
-            foreach (var scope in new[] { AuthenticationScope.ApiNonPatient, AuthenticationScope.FittingHistory })
-                authService.RegisterTokenProvider<DraladexUseCaseApiBasicTokenProvider>(scope.ToString());
-            foreach (var scope in new[] { AuthenticationScope.PhsApi, AuthenticationScope.FittingHistoryTeleCare, AuthenticationScope.Connectivity })
-                authService.RegisterTokenProvider<TelecareAuthenticationTokenProvider>(scope.ToString());
         }
     }
 }

@@ -25,7 +25,7 @@ namespace DRALADEX.Core
         public Task<LogChannels> GetLogChannel() => Task.FromResult(_configurationManager.LogChannel);
 
         /// <summary>
-        /// The log output stays plain text in this build: no key for it is configured.
+        /// Does nothing: the log output is not encrypted.
         /// </summary>
         public void InitializeLogEncryption()
         {

@@ -6,8 +6,10 @@ namespace Component.Core.Services
 {
     /// <summary>
     /// Asks the token provider registered for a scope for that scope's token; the provider is
-    /// resolved from the app's services when a token is asked for. A scope with no provider has no
-    /// token: asking for it throws.
+    /// resolved from the app's services when a token is asked for. A scope with no provider of its
+    /// own is asked of the app backend's provider (DraladexBackend): the callers that ask for such
+    /// scopes (the assistant's ML solution, fitting history and id sync) call the app backend's
+    /// use-case API. With neither provider registered, asking throws.
     /// </summary>
     public class AuthenticationService : IAuthenticationService
     {
@@ -26,7 +28,8 @@ namespace Component.Core.Services
 
         public Task<AuthenticationToken> GetToken(string authScope, bool forceRefresh = false)
         {
-            if (!_tokenProviders.TryGetValue(authScope, out var providerType))
+            if (!_tokenProviders.TryGetValue(authScope, out var providerType)
+                && !_tokenProviders.TryGetValue(nameof(AuthenticationScope.DraladexBackend), out providerType))
             {
                 throw new InvalidOperationException($"No token provider is registered for scope {authScope}.");
             }

@@ -6,7 +6,7 @@ namespace Component.Wellbeing.NormeVan.Helper;
 /// The NormeVan settings kept by the configuration service: the daily targets, whether each is
 /// switched on, the user's height and weight (always stored metric) with the preferred units, and
 /// whether the info banners were closed. Targets default to 6000 steps, 30 minutes of movement and
-/// 8 hours of wearing (this build's chosen values).
+/// 8 hours (480 minutes) of wearing.
 /// </summary>
 public static class ConfigurationKeys
 {

@@ -12,7 +12,7 @@ namespace Component.Wellbeing.NormeVan.Services;
 /// <summary>
 /// Stores the fit packets that 013 reads out as hourly sums in the app database. A fit packet holds
 /// one package per minute; the packets of a read-out are consecutive and the last minute ends when
-/// the read-out started. Per minute (this build's reading of the package fields): StepCounter is
+/// the read-out started. Per minute: StepCounter is
 /// the steps, MobilityClass 2 and 3 (less and more active) are moderate movement and 4 and 5
 /// (sports, strenuous sports) fast movement, OwnVoice above 0 is a minute of conversation (the
 /// social activity), and a minute with classified sound (Classes above 0) is worn.

@@ -5,9 +5,9 @@ using Component.Wellbeing.NormeVan.Services;
 namespace Component.Wellbeing.NormeVan.ViewModel;
 
 /// <summary>
-/// The banners above the wellbeing pages: hearing aids not connected, and Bluetooth switched off
-/// with a button to its settings. Nothing in this build reports the Bluetooth switch, so that banner
-/// stays hidden.
+/// The banners above the wellbeing pages: hearing aids not connected while no hearing system is
+/// selected, and Bluetooth switched off with a button to its settings, which is never shown
+/// (ShowBluetoothNotTurnedOnBanner is always false).
 /// </summary>
 public class BannerAreaViewModel : BaseViewModel
 {

@@ -54,7 +54,7 @@ namespace DRALADEX.Core.Components.RemoteControl
 
         public event EventHandler<DigitalAssistantEventArgs> NotifyDigitalAssistantVisibility;
 
-        // No run-device family is named in the tree, so no paired aid is one.
+        // Always false: no paired aid is taken for a run device.
         public bool IsRunDevice => false;
 
         /// <summary>

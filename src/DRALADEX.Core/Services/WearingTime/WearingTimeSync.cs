@@ -1,7 +1,7 @@
 namespace DRALADEX.Core.Services.WearingTime
 {
     /// <summary>
-    /// Registered by the app head; nothing calls its members yet.
+    /// Registered by the app head; it has no members, and nothing resolves it.
     /// </summary>
     public class WearingTimeSync : IWearingTimeSync
     {

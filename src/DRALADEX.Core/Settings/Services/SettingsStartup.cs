@@ -2,7 +2,8 @@
 namespace DRALADEX.Core.Settings.Services
 {
     /// <summary>
-    /// Registers the settings screens' services; the screens come with the screens issue.
+    /// Registers nothing: the settings screens' view models and services are registered with the
+    /// app's others in 045's BootstrapperBase.
     /// </summary>
     public static class SettingsStartup
     {
