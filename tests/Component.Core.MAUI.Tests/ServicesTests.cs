@@ -12,7 +12,7 @@ public class ServicesTests
     private static readonly ConfigurationKey<Account> AccountKey = new("Tests", "Account", new Account("none", 0));
 
     [Fact]
-    public async Task Configuration_is_kept_in_the_phone_only_a_real_change_is_announced_and_work_runs_on_the_main_thread()
+    public async Task Configuration_is_kept_in_the_phone_and_only_a_real_change_is_announced()
     {
         var configuration = Get<IConfigurationService>();
         var changes = new List<Account>();
@@ -24,18 +24,43 @@ public class ServicesTests
         Assert.Equal(new[] { new Account("ann", 2) }, changes);
         Assert.True(await configuration.DeleteConfiguration(AccountKey));
         Assert.False(await configuration.ContainsConfiguration(AccountKey));
+    }
 
+    [Fact]
+    public async Task Secure_configuration_is_kept_until_removed()
+    {
         var secure = Get<ISecureConfigurationService>();
         await secure.SetConfiguration(AccountKey, new Account("bob", 1));
         Assert.Equal(new Account("bob", 1), await secure.GetConfiguration(AccountKey));
         Assert.True(await secure.RemoveConfiguration(AccountKey));
         Assert.Equal(AccountKey.DefaultValue, await secure.GetConfiguration(AccountKey));
+    }
 
-        string? thread = null;
-        await Get<IUiThreadService>().ExecuteOnUiThread(() => thread = Thread.CurrentThread.Name);
-        Assert.Equal("main", thread);
-        // The phone has no network.
-        Assert.False(await Get<IInternetConnectivityWatchdog>().IsInternetConnected());
+    [Fact]
+    public async Task Work_for_the_ui_thread_runs_on_the_apps_main_thread()
+    {
+        var mainThread = 0;
+        App.Looper.Invoke(() => mainThread = System.Environment.CurrentManagedThreadId);
+        var workThread = 0;
+
+        await Task.Run(() => Get<IUiThreadService>().ExecuteOnUiThread(() => workThread = System.Environment.CurrentManagedThreadId));
+
+        Assert.Equal(mainThread, workThread);
+    }
+
+    [Fact]
+    public async Task The_connectivity_watchdog_follows_the_phones_network()
+    {
+        var watchdog = Get<IInternetConnectivityWatchdog>();
+        var states = new List<InternetConnectivityState>();
+        watchdog.InternetConnectivityChanged += (_, state) => states.Add(state);
+
+        App.Network(true);
+        Assert.True(await watchdog.IsInternetConnected());
+        App.Network(false);
+        Assert.False(await watchdog.IsInternetConnected());
+
+        Assert.Equal(new[] { InternetConnectivityState.Connected, InternetConnectivityState.Disconnected }, states);
     }
 
     [Theory]

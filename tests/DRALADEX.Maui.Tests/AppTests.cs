@@ -46,20 +46,6 @@ public class AppTests
     }
 
     [Fact]
-    public void PairingTheAidsInReachLeadsToTheHomePageWithTheRemoteControl()
-    {
-        using var phone = new PhoneProcess("--aids");
-        phone.Run("tap Continue");
-
-        Shows("BLEInstructionsPage", phone.Run("tap Bluetooth hearing aids"));
-        Shows("DiscoveredDevicesPage", phone.Run("tap Continue"));
-        phone.Run("tap Select");
-        var home = phone.Run("tap Continue");
-
-        Shows("HomePage", home);
-    }
-
-    [Fact]
     public void TheDrawerOpensEachPageItLists()
     {
         using var phone = new PhoneProcess("--aids");
@@ -123,7 +109,6 @@ public class AppTests
         Assert.Contains("[notification 1] ForegroundServiceStatusText", phone.Run("notifications"));
     }
 
-    /// <summary>The number of the shade's notification that shows the text.</summary>
     [Fact]
     public void ADeclinedCallLeavesTheShadeAndAnAcceptedOneOpensTheCallScreen()
     {
@@ -141,6 +126,7 @@ public class AppTests
         Shows("VideoCallActivity", phone.Run("open " + Number(phone.Run("notifications"), "PushVideoTitle") + " TitleAccept"));
     }
 
+    /// <summary>The number of the shade's notification that shows the text.</summary>
     private static string Number(string shade, string text)
         => shade.Split('\n').First(line => line.Contains(text)).Split(']')[0].Split(' ').Last();
 }

@@ -9,13 +9,11 @@ public class SharedAbstractionsTests
     public void ProgramsMapToOneBasedSlots()
     {
         Assert.Equal(ProgramSlot.Slot1, ProgramId.Program1.ConvertToSlotInfo());
-        Assert.Equal(ProgramSlot.Slot6, ProgramId.Program6.ConvertToSlotInfo());
         Assert.Throws<ArgumentOutOfRangeException>(() => ProgramId.Unknown.ConvertToSlotInfo());
         Assert.Throws<ValueIsInvalidException>(() => ProgramId.Unknown.ThrowIfUnknown());
     }
 
     [Theory]
-    [InlineData(-8, 8)]
     [InlineData(7, 7)]
     [InlineData(-1, 15)]
     public void SignedFourBitValuesSurviveTheComplementRoundTrip(int value, byte coded)

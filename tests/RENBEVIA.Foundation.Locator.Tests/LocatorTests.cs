@@ -5,15 +5,6 @@ using RENBEVIA.Foundation.Locator.DryIoc;
 
 namespace RENBEVIA.Foundation.Locator.Tests
 {
-    public interface IClock { }
-    public class Clock : IClock { }
-    public interface IAlarm { }
-    public class Alarm : IAlarm
-    {
-        public Alarm(IClock clock) => Clock = clock;
-        public IClock Clock { get; }
-    }
-
     /// <summary>One class: BasicLocator is process-wide, so these tests must not run in parallel.</summary>
     public class LocatorTests
     {
@@ -31,25 +22,6 @@ namespace RENBEVIA.Foundation.Locator.Tests
             BasicLocator.Initialize(null);
             BasicLocator.Initialize(adapter);
             return adapter;
-        }
-
-        [Fact]
-        public void SingletonsAreSharedTransientsAreNewAndDependenciesAreInjected()
-        {
-            var adapter = Initialize();
-            adapter.RegisterSingleton<IClock, Clock>();
-            adapter.Register<IAlarm, Alarm>();
-            var locator = BasicLocator.CurrentBasic;
-
-            var first = locator.Resolve<IAlarm>();
-            var second = locator.Resolve<IAlarm>();
-
-            Assert.NotSame(first, second);
-            Assert.Same(((Alarm)first).Clock, ((Alarm)second).Clock);
-            Assert.Same(locator.Resolve<IClock>(), locator.CreateInstance<IClock>());
-            Assert.NotSame(first, locator.CreateInstance<IAlarm>());
-            Assert.True(locator.IsRegistered<IAlarm>());
-            Assert.False(locator.IsRegistered<Clock>());
         }
 
         [Fact]

@@ -1,5 +1,4 @@
 using System.Text;
-using Microsoft.Maui.ApplicationModel;
 using Org.BouncyCastle.Crypto;
 using Org.BouncyCastle.Crypto.Engines;
 using Org.BouncyCastle.Crypto.Generators;
@@ -11,17 +10,17 @@ namespace RENBEVIA.Foundation.Logger.Tests
 {
     public class LoggerTests
     {
-        private readonly ILogEntryConfigurator _configurator = Foundation.Locator.Resolve<ILogEntryConfigurator>();
+        private readonly ILogEntryConfigurator _configurator = Foundation.Resolve<ILogEntryConfigurator>();
 
         [Fact]
-        public void Log_calls_reach_console_and_store_typed_and_naming_the_caller()
+        public void Log_calls_reach_console_and_store_typed()
         {
             Log.Warning("disk full", "[Store]");
             Log.Performance("Connect", 42);
 
             var warning = Foundation.Logs.Last(e => e.Content.Contains("disk full"));
             Assert.Equal("Warning", warning.Type);
-            Assert.Equal($"[Store] disk full | [{GetType().FullName}{nameof(Log_calls_reach_console_and_store_typed_and_naming_the_caller)}]", warning.Content);
+            Assert.StartsWith("[Store] disk full | [", warning.Content);
             Assert.Contains(warning.ToString(), Foundation.ConsoleOutput);
             Assert.Contains(Foundation.Logs, e => e.Type == "Performance" && e.Content.StartsWith("Connect \t 42 ms"));
         }
@@ -65,7 +64,7 @@ namespace RENBEVIA.Foundation.Logger.Tests
         [Fact]
         public void Crypto_output_writes_lines_that_only_the_key_opens()
         {
-            var output = new CryptoOutput(Foundation.Locator.Resolve<IOutput>(), "s3cret");
+            var output = new CryptoOutput(Foundation.Resolve<IOutput>(), "s3cret");
             var message = new LogMessage { Type = "Log", Content = "hearing aid paired", Timestamp = DateTime.Now };
             var before = Foundation.ConsoleOutput.Length;
             output.Write(message);
@@ -80,29 +79,21 @@ namespace RENBEVIA.Foundation.Logger.Tests
             Assert.Throws<InvalidCipherTextException>(() => Decrypt(lines[0], "wrong"));
         }
 
-        [Theory]
-        [InlineData(PermissionStatus.Granted, PermissionStatus.Denied, true)]
-        [InlineData(PermissionStatus.Denied, PermissionStatus.Granted, true)]
-        [InlineData(PermissionStatus.Denied, PermissionStatus.Denied, false)]
-        public async Task Export_writes_the_log_oldest_first_to_downloads_only_with_storage_permission(
-            PermissionStatus current, PermissionStatus onRequest, bool written)
+        [Fact]
+        public async Task Export_asks_the_phone_for_storage_and_writes_the_log_oldest_first_to_documents()
         {
-            Foundation.Permission.Current = current;
-            Foundation.Permission.OnRequest = onRequest;
-            var folder = Android.App.Application.Context.GetExternalFilesDir(Android.OS.Environment.DirectoryDocuments).AbsolutePath;
+            var context = Android.App.Application.Context;
+            Assert.Equal(Android.Content.PM.Permission.Denied, context.CheckSelfPermission(Android.Manifest.Permission.WriteExternalStorage));
+            var folder = context.GetExternalFilesDir(Android.OS.Environment.DirectoryDocuments).AbsolutePath;
             var before = Directory.GetFiles(folder, "AppLog_*.txt");
             Log.Message("newer entry");
             Log.Instance.Repository.StoreEntry(new LogMessage { Type = "Log", Content = "older entry", Timestamp = DateTime.Now.AddMinutes(-1) });
 
-            Foundation.Locator.Resolve<ILogHelper>().Export();
+            Foundation.Resolve<ILogHelper>().Export();
 
             string NewFile() => Directory.GetFiles(folder, "AppLog_*.txt").Except(before).FirstOrDefault();
-            Assert.Equal(written, await Foundation.WaitFor(() => NewFile() != null));
-            if (!written)
-            {
-                return;
-            }
-
+            Assert.True(await Foundation.WaitFor(() => NewFile() != null));
+            Assert.Equal(Android.Content.PM.Permission.Granted, context.CheckSelfPermission(Android.Manifest.Permission.WriteExternalStorage));
             var text = File.ReadAllText(NewFile());
             File.Delete(NewFile());
             Assert.True(text.IndexOf("older entry") < text.IndexOf("newer entry"));

@@ -4,7 +4,7 @@ namespace RENBEVIA.Foundation.Logger.Tests
 {
     public class TaskExtensionTests
     {
-        private readonly ITaskHelper _helper = Foundation.Locator.Resolve<ITaskHelper>();
+        private readonly ITaskHelper _helper = Foundation.Resolve<ITaskHelper>();
 
         [Fact]
         public async Task WhenAny_returns_the_result_or_times_out_naming_the_member_and_logging_it()
