@@ -10,8 +10,9 @@ using RENBEVIA.Foundation.Logger;
 namespace DRALADEX.Core.Services.WearingTime
 {
     /// <summary>
-    /// Answers the data-sync page's request for a wearing-time push (014/015): each aid's operation time counter (from its active program information), with
-    /// its serial number and when it was read, goes to the partner; an aid that cannot be read is left out.
+    /// Answers the data-sync page's request for a wearing-time push (014/015): each aid's operation time counter (from
+    /// its active program information), with its serial number and when it was read, goes to the partner; an aid that
+    /// cannot be read is left out.
     /// </summary>
     public class WearingTimeSync : IWearingTimeSync
     {
