@@ -226,7 +226,7 @@ namespace Component.CloudProMobile.SignalRClient.Services
                 _subscribeToHubInvokations = subscribeToHubInvokations;
                 _settings = settings;
 				_autoReconnectEnabled = settings.AutoReconnectEnbaled;
-				_registeredToHubTsc = new TaskCompletionSource<bool>();
+				var registered = _registeredToHubTsc = new TaskCompletionSource<bool>();
 				_hubWrapper = _hubConnectionWrapperFactory.CreateHubConnectionWrapper(settings.Url);
 				_hubWrapper.AddHeader("Authorization", "Bearer " + settings.ConnectionToken);
 				_hubWrapper.AddHeader("request-id", settings.RequestId);
@@ -244,10 +244,12 @@ namespace Component.CloudProMobile.SignalRClient.Services
 				var cts = new CancellationTokenSource(settings.SignalRHubConnectionTimeout);
 				// The callback runs on the timer thread once SignalRHubConnectionTimeout
 				// milliseconds have passed. TrySetResult makes a race with OnAckRegister harmless:
-				// whichever completes the task first wins.
+				// whichever completes the task first wins. It completes this attempt's task only, so
+				// the timer of an earlier attempt, which a failed start leaves running, cannot fail a
+				// later one.
 				cts.Token.Register(() => {
-					if (!_registeredToHubTsc.Task.IsCompleted)
-						_registeredToHubTsc.TrySetResult(false);
+					if (!registered.Task.IsCompleted)
+						registered.TrySetResult(false);
 				});
 
                 await _hubWrapper.Start();
@@ -391,8 +393,12 @@ namespace Component.CloudProMobile.SignalRClient.Services
 
 				// Waits SignalRReconnectTimeout milliseconds before building a brand new
 				// connection. The reconnect starts from Disconnected, not from the transport's own
-				// retry.
+				// retry. A token refused meanwhile (Start finds it after this event) or a newer
+				// connection ends the retry.
+				var connection = _hubWrapper;
 				await Task.Delay(_settings.SignalRReconnectTimeout);
+				if (!_autoReconnectEnabled || connection != _hubWrapper)
+					return;
 				PrepareNewHubConnection();
 				// This recurses into Start. If that attempt fails to connect and the connection
 				// reaches Disconnected again, this handler schedules another attempt, as long as

@@ -168,6 +168,32 @@ public sealed class CloudProgrammerTests : IDisposable
     }
 
     [Fact]
+    public async Task A_refused_attempt_leaves_the_next_session_its_own_time_to_register()
+    {
+        var options = Get<ICloudProgrammerOptionsProvider>().Options;
+        var timeout = options.SignalRHubConnectionTimeout;
+        options.SignalRHubConnectionTimeout = 3000;
+        // This relay acknowledges a registration two seconds after it.
+        using var slow = new Backends.FittingHub();
+        slow.Invoked += (method, _) => { if (method == "RegisterClientWithNotification") Task.Delay(2000).ContinueWith(_ => slow.Raise("AckRegister", "registered")); };
+        try
+        {
+            _hub.Token = "another token";
+            Assert.False(await _programmer.SetupCloudConnectionAsync(Request, Confirm));
+            await Task.Delay(2000);
+            var request = Request;
+            request.RelayUrl = slow.Url;
+
+            // The refused attempt's time runs out while this one waits for its acknowledgement.
+            Assert.True(await _programmer.SetupCloudConnectionAsync(request, Confirm));
+        }
+        finally
+        {
+            options.SignalRHubConnectionTimeout = timeout;
+        }
+    }
+
+    [Fact]
     public async Task The_trigger_hub_hands_on_the_audiologists_request()
     {
         var trigger = Get<IRFRequestTriggerService>();

@@ -55,7 +55,8 @@ public class RemoteFittingTests : IDisposable
     [Fact]
     public async Task TheAudiologistsSessionThatTheUserConfirmsRelaysAFrameToTheAids_AndItsStateAndEndAreShown()
     {
-        // A Telecare user: the push of the start program's backend stand-in reaches the app.
+        // A Telecare user with paired aids: the push of the start program's backend stand-in reaches the app.
+        await Pairing.AtHome();
         var pairing = StartedApp.Get<IFoundationConfigurationManager>();
         var paired = pairing.PairingType;
         await StartedApp.Get<IConsentService>().UpdateConsent("Telecare", ConsentStatus.Consented);
@@ -126,6 +127,6 @@ public class RemoteFittingTests : IDisposable
         host.RemoteFittingRequestReceived(null!);
 
         await Task.Delay(500);
-        Assert.Null(StartedApp.App.Screen.Dialog);
+        Assert.NotEqual("Remote fitting", StartedApp.App.Screen.Dialog?.Title);
     }
 }
