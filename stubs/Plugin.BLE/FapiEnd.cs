@@ -99,6 +99,8 @@ public sealed class FapiEnd
         Frames.Add(frame);
         using var reader = new BinaryReader(new MemoryStream(frame));
         int accessMode = reader.ReadByte(), count = reader.ReadByte();
+        // What follows the writes runs once the whole frame is applied, as the aid applies a request, then reports.
+        var written = new Dictionary<Action<uint[]>, uint[]>();
         var answer = new List<byte> { (byte)count };
         for (var n = 0; n < count; n++)
         {
@@ -117,7 +119,8 @@ public sealed class FapiEnd
                     ProgramValues[own] = values;
                 else
                     Values[key] = values;
-                OnWritten.GetValueOrDefault(key)?.Invoke(values);
+                if (OnWritten.GetValueOrDefault(key) is { } then)
+                    written[then] = values;
             }
             if (error == 0 && operation == Command)
                 Commands.GetValueOrDefault((key.Item1, key.Item2))?.Invoke(payload);
@@ -128,6 +131,8 @@ public sealed class FapiEnd
             answer.AddRange(Pack(read, bits));
         }
 
+        foreach (var (then, values) in written)
+            then(values);
         return answer.ToArray();
     }
 

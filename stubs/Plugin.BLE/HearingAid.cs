@@ -55,6 +55,10 @@ public sealed class HearingAid
         deviceInformation.AddCharacteristic(Guid.Parse("00002a25-0000-1000-8000-00805f9b34fb"), CharacteristicPropertyType.Read, System.Text.Encoding.UTF8.GetBytes(Serial));
         deviceInformation.AddCharacteristic(Guid.Parse("00002a26-0000-1000-8000-00805f9b34fb"), CharacteristicPropertyType.Read, System.Text.Encoding.UTF8.GetBytes(FirmwareRevision));
         Radio.AddService(Guid.Parse("0a23ae62-c4c2-43d1-87b1-e8c83839a063"));
+        // The two further services of its GATT layout (generation 9 with this active program info), which it offers
+        // empty here.
+        Radio.AddService(Guid.Parse("c8f7a831-21b2-45b8-87f8-bd49a13eff49"));
+        Radio.AddService(Guid.Parse("56772eaf-2153-4f74-acf3-4368d99fbf5a"));
         var fapi = Radio.AddService(Guid.Parse("d1d4dc2a-215f-44d2-b44c-0f4de3c91af2"));
         FapiRequest = fapi.AddCharacteristic(Guid.Parse("c8f723da-21b2-45b8-87f8-bd49a13eff49"), CharacteristicPropertyType.Write);
         FapiResponse = fapi.AddCharacteristic(Guid.Parse("c8f7690c-21b2-45b8-87f8-bd49a13eff49"), CharacteristicPropertyType.Notify);
