@@ -25,9 +25,15 @@ namespace DRALADEX.Core.ViewModels.Home
         /// </summary>
         public IHomeViewAware HomeViewAware { get; set; }
 
-        public Task OnNavigatedTo(INavigationParameters parameters)
+        /// <summary>
+        /// Opening the home page refreshes the remote control and shows its default tab.
+        /// </summary>
+        public async Task OnNavigatedTo(INavigationParameters parameters)
         {
-            return HomeViewAware?.NavigatedTo() ?? Task.CompletedTask;
+            if (HomeViewAware == null)
+                return;
+            await HomeViewAware.NavigatedTo();
+            await HomeViewAware.ResetToDefaultTab();
         }
 
         public Task StartForegroundService()
