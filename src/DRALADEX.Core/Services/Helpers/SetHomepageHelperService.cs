@@ -18,21 +18,25 @@ namespace DRALADEX.Core.Services.Helpers
     /// </summary>
     public class SetHomepageHelperService : ISetHomepageHelperService
     {
-        private readonly INavigationService _navigationService;
         private readonly IServiceProvider _serviceProvider;
 
-        public SetHomepageHelperService(INavigationService navigationService, IServiceProvider serviceProvider)
+        public SetHomepageHelperService(IServiceProvider serviceProvider)
         {
-            _navigationService = navigationService;
             _serviceProvider = serviceProvider;
         }
 
-        public async Task SetHomePage()
+        /// <summary>
+        /// The home page is the drawer's first page, built once by the drawer's page cache: a new
+        /// drawer shows it, and a drawer already shown selects it again.
+        /// </summary>
+        public Task SetHomePage()
         {
-            // The navigation service puts the page in the drawer's detail once the drawer is the
-            // main page; without an app window there is no main page to replace.
             var application = Application.Current;
-            if (application != null && application.MainPage is not MainDrawerPage)
+            if (application?.MainPage is MainDrawerPage { BindingContext: MainDrawerPageViewModel shown })
+            {
+                shown.MasterPageViewModel.SelectedItem = shown.MasterPageViewModel.MasterPageItems.First();
+            }
+            else if (application != null)
             {
                 var drawerViewModel = _serviceProvider.GetRequiredService<MainDrawerPageViewModel>();
                 drawerViewModel.InitMasterPageItems(CreateMasterPageItems());
@@ -41,7 +45,7 @@ namespace DRALADEX.Core.Services.Helpers
                 application.MainPage = drawerPage;
             }
 
-            await _navigationService.SetRootView(DraladexViewPaths.HomePage);
+            return Task.CompletedTask;
         }
 
         /// <summary>
