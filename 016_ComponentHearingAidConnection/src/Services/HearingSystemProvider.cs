@@ -28,10 +28,11 @@ public class HearingSystemProvider : IInternalHearingSystemProvider
         get => _bleHearingSystem;
         set
         {
-            // Raised before the field changes, so a handler reading BleHearingSystem still gets
-            // the old value. Raised even when the same value is set again.
-            BleHearingSystemChanged?.Invoke(this, new BleHearingSystemChangedEventArgs(_bleHearingSystem, value));
+            // Stored before the event, so a handler reading BleHearingSystem gets the new value.
+            // Raised even when the same value is set again.
+            var old = _bleHearingSystem;
             _bleHearingSystem = value;
+            BleHearingSystemChanged?.Invoke(this, new BleHearingSystemChangedEventArgs(old, value));
         }
     }
 
@@ -40,7 +41,7 @@ public class HearingSystemProvider : IInternalHearingSystemProvider
         get => _arcHearingSystem;
         set
         {
-            // Same order as BleHearingSystem: event first, then the store.
+            // Event first, then the store (no listener reads the provider inside it).
             ArcHearingSystemChanged?.Invoke(this, new ArcHearingSystemChangedEventArgs(_arcHearingSystem, value));
             _arcHearingSystem = value;
         }
