@@ -1,5 +1,6 @@
 using System.Threading;
 using System.Threading.Tasks;
+using DRALADEX.Core.Services.ProgramManager;
 using RENBEVIA.Foundation.Bluetooth.Abstractions;
 using RENBEVIA.Foundation.Logger;
 using HearingSystemProvider = DRALADEX.Core.RemoteControl.HearingSystemProvider.HearingSystemProvider;
@@ -14,13 +15,15 @@ namespace DRALADEX.Core.Services.HearingSystem
         private readonly IHearingSystemPersistenceService _hearingSystemPersistenceService;
         private readonly IDiscovery _discovery;
         private readonly HearingSystemProvider _hearingSystemProvider;
+        private readonly IProgramFacade _programFacade;
 
         public HearingSystemInitializationService(IHearingSystemPersistenceService hearingSystemPersistenceService, IDiscovery discovery,
-            HearingSystemProvider hearingSystemProvider)
+            HearingSystemProvider hearingSystemProvider, IProgramFacade programFacade)
         {
             _hearingSystemPersistenceService = hearingSystemPersistenceService;
             _discovery = discovery;
             _hearingSystemProvider = hearingSystemProvider;
+            _programFacade = programFacade;
         }
 
         public async Task<bool> InitializeAsync(CancellationToken cancellationToken)
@@ -39,6 +42,8 @@ namespace DRALADEX.Core.Services.HearingSystem
                 return false;
             }
 
+            // As at pairing, the programs are read before the aids become the app's hearing system.
+            await _programFacade.ReadProgramsAsync(cancellationToken, hearingSystem);
             _hearingSystemProvider.BleHearingSystem = hearingSystem;
             return true;
         }

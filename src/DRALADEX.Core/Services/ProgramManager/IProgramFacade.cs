@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
 using Component.RemoteControl.Models;
+using RENBEVIA.Foundation.Bluetooth.Abstractions;
 
 namespace DRALADEX.Core.Services.ProgramManager
 {
@@ -13,9 +14,9 @@ namespace DRALADEX.Core.Services.ProgramManager
         IReadOnlyList<Program> Programs { get; }
 
         /// <summary>
-        /// Reads the programs of the paired Bluetooth aids (master side): slot, name label and
-        /// whether the user can select it.
+        /// Reads the programs of the paired Bluetooth aids (master side), or of the given ones:
+        /// slot, name label and whether the user can select it.
         /// </summary>
-        Task<IReadOnlyList<Program>> ReadProgramsAsync(CancellationToken cancellationToken);
+        Task<IReadOnlyList<Program>> ReadProgramsAsync(CancellationToken cancellationToken, IHearingSystem hearingSystem = null);
     }
 }

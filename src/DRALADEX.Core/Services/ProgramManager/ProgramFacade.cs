@@ -27,9 +27,9 @@ namespace DRALADEX.Core.Services.ProgramManager
 
         public IReadOnlyList<Program> Programs => _programs;
 
-        public async Task<IReadOnlyList<Program>> ReadProgramsAsync(CancellationToken cancellationToken)
+        public async Task<IReadOnlyList<Program>> ReadProgramsAsync(CancellationToken cancellationToken, IHearingSystem hearingSystem = null)
         {
-            var hearingSystem = _hearingSystemProvider.BleHearingSystem;
+            hearingSystem ??= _hearingSystemProvider.BleHearingSystem;
             var side = hearingSystem.MasterSide;
             var programExtension = hearingSystem.Program();
             var numberOfPrograms = await programExtension.GetNumberOfProgramsAsync(side, cancellationToken);
