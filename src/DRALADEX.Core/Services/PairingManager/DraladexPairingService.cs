@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using Component.Contracts.Models;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.HearingSystem;
-using DRALADEX.Core.Services.ProgramManager;
 using RENBEVIA.Foundation.Bluetooth.Abstractions;
 using RENBEVIA.Foundation.Logger;
 using HearingSystemProvider = DRALADEX.Core.RemoteControl.HearingSystemProvider.HearingSystemProvider;
@@ -21,15 +20,13 @@ namespace DRALADEX.Core.Services.PairingManager
         private readonly IHearingSystemPersistenceService _hearingSystemPersistenceService;
         private readonly HearingSystemProvider _hearingSystemProvider;
         private readonly IFoundationConfigurationManager _foundationConfigurationManager;
-        private readonly IProgramFacade _programFacade;
 
         public DraladexPairingService(IHearingSystemPersistenceService hearingSystemPersistenceService,
-            HearingSystemProvider hearingSystemProvider, IFoundationConfigurationManager foundationConfigurationManager, IProgramFacade programFacade)
+            HearingSystemProvider hearingSystemProvider, IFoundationConfigurationManager foundationConfigurationManager)
         {
             _hearingSystemPersistenceService = hearingSystemPersistenceService;
             _hearingSystemProvider = hearingSystemProvider;
             _foundationConfigurationManager = foundationConfigurationManager;
-            _programFacade = programFacade;
         }
 
         public async Task<bool> PairAsync(IHearingSystem hearingSystem, CancellationToken cancellationToken)
@@ -52,8 +49,6 @@ namespace DRALADEX.Core.Services.PairingManager
             // Aids paired after a Telecare code add the remote control to the Telecare pairing.
             _foundationConfigurationManager.PairingType = _foundationConfigurationManager.PairingType == PairingType.Telecare ? PairingType.TelecareWithRemoteControl
                 : hearingSystem.Sides.Count() == 2 ? PairingType.BleBi : PairingType.BleMono;
-            // The remote control's program bar and list show the aids' programs from the start.
-            await _programFacade.ReadProgramsAsync(cancellationToken, hearingSystem);
             _hearingSystemProvider.BleHearingSystem = hearingSystem;
             Log.Message($"[DraladexPairingService] Paired {_foundationConfigurationManager.PairingType}.");
             return true;
