@@ -6,6 +6,7 @@ using Component.Contracts.Models;
 using Component.Core.Navigation;
 using Component.RemoteControl.Models;
 using Component.Telecare.Chat.Services;
+using DRALADEX.Core.Services.Helpers;
 using DRALADEX.Core.Services.ProgramManager;
 using DRALADEX.Navigation.Contracts;
 using DRALADEX.Navigation.MVVM;
@@ -16,7 +17,7 @@ namespace DRALADEX.Core.ViewModels.ProgramSetup
 {
     /// <summary>
     /// Lists the programs read from the aids; selecting one switches the aids to it and opens its
-    /// configuration.
+    /// configuration. Continue goes on to the home page (aids whose programs cannot be read offer none).
     /// </summary>
     public class ProgramSelectorViewModel : PropertyChangedHandlerBase, INavigableTo
     {
@@ -26,17 +27,21 @@ namespace DRALADEX.Core.ViewModels.ProgramSetup
         private readonly IWriteProgramService _writeProgramService;
         private readonly INavigationService _navigationService;
 
-        public ProgramSelectorViewModel(IProgramFacade programFacade, IWriteProgramService writeProgramService, INavigationService navigationService)
+        public ProgramSelectorViewModel(IProgramFacade programFacade, IWriteProgramService writeProgramService, INavigationService navigationService,
+            ISetHomepageHelperService setHomepageHelperService)
         {
             _programFacade = programFacade;
             _writeProgramService = writeProgramService;
             _navigationService = navigationService;
             SelectProgramCommand = new AsyncCommand<Program>(SelectProgramAsync, program => program?.IsSelectable == true);
+            ContinueCommand = new AsyncCommand(_ => setHomepageHelperService.SetHomePage());
         }
 
         public ObservableCollection<Program> Programs { get; } = new();
 
         public IAsyncCommand<Program> SelectProgramCommand { get; }
+
+        public IAsyncCommand ContinueCommand { get; }
 
         public async Task OnNavigatedTo(INavigationParameters parameters)
         {
