@@ -43,7 +43,7 @@ public sealed class DaApp
         var usage = Get<IInternalDataCollection>();
         usage.NotifyEvent(new InternalDataCollectionEvent { EventType = "DigitalAssistant_Enabled", TimeStampUtc = DateTime.UtcNow.AddDays(-300) });
         usage.NotifyEvent(new InternalDataCollectionEvent { EventType = "DigitalAssistant_Used", TimeStampUtc = DateTime.UtcNow.AddDays(-200) });
-        foreach (var step in new[] { "tap Continue", "tap Bluetooth hearing aids", "tap Continue", "tap Select", "tap Continue" })
+        foreach (var step in new[] { "tap Continue", "tap Bluetooth hearing aids", "tap Continue", "tap Select", "tap Continue", "tap Universal", "tap Continue" })
             Phone.Run(step);
         // The phone's network: the app's own HTTP client reaches the backend hosts at this machine's backend.
         typeof(HttpMessageInvoker).GetField("_handler", BindingFlags.NonPublic | BindingFlags.Instance)!

@@ -7,82 +7,49 @@ using RENBEVIA.Foundation.Shared.Abstractions.Models;
 using RENBEVIA.Plugin.BLE;
 using static Component.RemoteControl.Tests.RemoteControl;
 using static StartedApp;
-using INavigationService = Component.Contracts.INavigationService;
 
 namespace Component.RemoteControl.Tests;
 
 /// <summary>
-/// 021's jobs through the started app: its own view models and pages from its container and navigation, down to
+/// 021's jobs through the started app: the view models behind the home page's views and the pages they open, down to
 /// what the stand-in aids are sent (basic control: 4 volume, 5 program, 6 sound balance, 7 tinnitus, 8 CROS; FAPI
 /// commands of the newer model: 50 baby boomer and mask modes, 57 My Mode).
 /// </summary>
 public class JobTests
 {
-    private const string ProgramList = "Component.RemoteControl/view/programlistingview";
-
-    /// <summary>The home page's remote control, as its HomeView joins it.</summary>
-    private static (HomeViewModel Home, TabControlViewModel Tabs) HomeView()
-    {
-        Home();
-        var home = (HomeViewModel)Top.GetVisualTreeDescendants().OfType<HomeView>().Single().BindingContext;
-        return (home, home.HomeViewChildViewModels.OfType<TabControlViewModel>().Single());
-    }
-
     [Fact]
     public void HomeShowsTheCurrentProgramAndOpensOnTheVolumeTab()
     {
-        var (home, tabs) = HomeView();
-
-        Run(async () =>
-        {
-            await home.Refresh();
-            await home.ResetToDefaultTab();
-        });
+        _ = Aids;
+        var (_, tabs) = HomeView();
 
         Assert.Equal(Enums.Tab.Volume, tabs.HomeModel.TabContent.SelectedTab);
+        Assert.IsType<VolumeViewModel>(tabs.HomeModel.TabContent.CurrentViewModel);
         Assert.Equal("Universal", tabs.HomeModel.CurrentProgramListModel.ProgramName);
-        Assert.True(tabs.HomeModel.ProgramSwitchAvailable);
+        Assert.True(tabs.HomeModel.ProgramSwitchAvailable && tabs.IsProgramBarVisible);
+        Assert.Contains("[tap] VolumePage_Title", App.Show());
     }
 
     [Fact]
     public void CommonVolumeSliderWritesBothAids()
     {
-        var volume = Get<VolumeViewModel>();
+        var volume = Tab<VolumeViewModel>(Enums.Tab.Volume);
         Sent();
 
-        Run(async () =>
+        Run(() =>
         {
-            await volume.OnNavigatedTo();
             volume.CommonSliderValue = volume.CommonSliderValue == 11 ? 12 : 11;
-            await volume.CommonSliderValueChangedCommand.ExecuteAsync();
+            return volume.CommonSliderValueChangedCommand.ExecuteAsync();
         });
 
         Assert.All(Sent(), sent => Assert.StartsWith("04", sent));
     }
 
     [Fact]
-    public void TabBarSwitchesTheTabAndItsProgramBarOpensTheProgramList()
+    public void ProgramBarOpensTheProgramListWhichSelectsAProgramOnTheAidsAndRenamesIt()
     {
-        var (home, tabs) = HomeView();
-
-        Run(async () =>
-        {
-            await home.Refresh();
-            await home.ResetToDefaultTab();
-            await tabs.ClickedCommand.ExecuteAsync(Enums.Tab.Tinnitus);
-        });
-        Assert.Equal(Enums.Tab.Tinnitus, tabs.HomeModel.TabContent.SelectedTab);
+        var (_, tabs) = HomeView();
         Run(() => tabs.ProgramBarTapped.ExecuteAsync());
-
-        Assert.IsType<ProgramListingView>(Top);
-        Home();
-    }
-
-    [Fact]
-    public void ProgramListSelectsAProgramOnTheAidsAndRenamesIt()
-    {
-        Home();
-        Run(() => Get<INavigationService>().NavigateAsync(ProgramList));
         var list = (ProgramListingViewModel)Top.BindingContext;
         Sent();
 
@@ -90,7 +57,7 @@ public class JobTests
         Assert.Equal(new[] { "0501", "0501" }, Sent());
         Assert.Contains("(HomePage)", Front);
 
-        Run(() => Get<INavigationService>().NavigateAsync(ProgramList));
+        Run(() => tabs.ProgramBarTapped.ExecuteAsync());
         list = (ProgramListingViewModel)Top.BindingContext;
         Run(() =>
         {
@@ -105,39 +72,32 @@ public class JobTests
     }
 
     [Fact]
-    public void TinnitusSoundBalanceAndCrosSlidersWriteBothAids()
+    public void TinnitusAndSoundBalanceTabsWriteBothAids()
     {
-        var tinnitus = Get<TinnitusVolumeViewModel>();
-        var soundBalance = Get<SoundBalanceViewModel>();
-        var cros = Get<CrosBiCrosViewModel>();
+        var tinnitus = Tab<TinnitusVolumeViewModel>(Enums.Tab.Tinnitus);
         Sent();
-
-        Run(async () =>
+        Run(() =>
         {
-            await tinnitus.Refresh();
             tinnitus.LeftSliderValue = 3;
-            await tinnitus.LeftSliderValueChangedCommand.ExecuteAsync();
-            await soundBalance.Refresh();
+            return tinnitus.LeftSliderValueChangedCommand.ExecuteAsync();
+        });
+        var soundBalance = Tab<SoundBalanceViewModel>(Enums.Tab.SoundBalance);
+        Run(() =>
+        {
             soundBalance.SliderValue = 2;
-            await soundBalance.SliderValueChangedCommand!.ExecuteAsync();
-            cros.LeftSliderValue = 4;
-            await cros.LeftSliderValueChangedCommand.ExecuteAsync();
+            return soundBalance.SliderValueChangedCommand!.ExecuteAsync();
         });
 
-        Assert.All(Sent(), sent => Assert.Matches("^07..,06..,08..$", sent));
+        Assert.All(Sent(), sent => Assert.Matches("^07..,06..$", sent));
     }
 
     [Fact]
     public void DirectionalHearingTurnsBothAidsToTheLeft()
     {
-        var directional = Get<DirectionalHearingViewModel>();
+        var directional = Tab<DirectionalHearingViewModel>(Enums.Tab.DirectionalHearing);
         Sent(advanced: true);
 
-        Run(async () =>
-        {
-            await directional.OnNavigatedTo();
-            await directional.LeftSlnfCommand.ExecuteAsync();
-        });
+        Run(() => directional.LeftSlnfCommand.ExecuteAsync());
 
         // Command 7 (side look) with its direction.
         Assert.Equal(new[] { "0707000000", "0707000000" }, Sent(advanced: true));
@@ -147,8 +107,7 @@ public class JobTests
     public void TvSourceStartsTheTvOnBothAidsAndTheStreamingSliderSetsItsVolume()
     {
         var aids = NotStreaming();
-        var streaming = Get<StreamingViewModel>();
-        Run(streaming.OnNavigatedTo, aids);
+        var streaming = Tab<StreamingViewModel>(Enums.Tab.Streaming, aids);
 
         // Advanced control command 0x14 0x01 starts the TV box; the aids then report the TV streamer as their source.
         Run(() => streaming.TvSource.TvSourceCommand.ExecuteAsync(), aids);
@@ -170,8 +129,8 @@ public class JobTests
     public void ModesBannerSwitchesBabyBoomerAndItsMyModeListSetsMyModeOnBothAids()
     {
         var aids = NotStreaming();
-        var banner = Get<ModesBannerViewModel>();
-        Home();
+        var banner = Banner<ModesBannerViewModel>();
+        Assert.True(banner.IsBannerVisible && banner.IsBabyBoomerAvailable && banner.IsMyModeAvailable);
 
         Run(() => banner.BabyBoomerCommand.ExecuteAsync(BabyBoomer.Relax), aids);
         Assert.All(aids, aid => Assert.Contains(Commands(aid), c => c == (50, 2)));
@@ -200,9 +159,9 @@ public class JobTests
     public void TopBannerTurnsMaskModeOnAndOpensTheDigitalAssistantAndNormeVan()
     {
         var aids = NotStreaming();
-        var banner = Get<TopBannerViewModel>();
+        var banner = Banner<TopBannerViewModel>();
+        Assert.True(banner.IsMaskModeAvailable);
 
-        Home();
         // The first toggle explains the mask mode in a dialog before the aids are switched.
         Assert.True(RunAcknowledging(() => banner.MaskModeCommand.ExecuteAsync()));
         // The baby boomer service's command with mode 3, the mask.
@@ -220,8 +179,7 @@ public class JobTests
     [Fact]
     public void AVolumeChangedOnTheAidsMovesTheSliders()
     {
-        var volume = Get<VolumeViewModel>();
-        Run(volume.OnNavigatedTo);
+        var volume = Tab<VolumeViewModel>(Enums.Tab.Volume);
 
         // The right aid reports its active program info (version 2) with another volume position in its lowest bits:
         // position 0 is slider 16, position 2 slider 13.

@@ -1,4 +1,6 @@
 using Component.RemoteControl.Contracts.Internals;
+using Component.RemoteControl.MAUI.Views;
+using Component.RemoteControl.ViewModels;
 using DRALADEX.Core.Services.PairingManager;
 using DRALADEX.Core.Services.ProgramManager;
 using RENBEVIA.Foundation.Bluetooth.Abstractions;
@@ -62,9 +64,34 @@ internal static class RemoteControl
         scan.Cancel();
         running.GetAwaiter().GetResult();
         Assert.True(Get<IDraladexPairingService>().PairAsync(hearingSystem, default).GetAwaiter().GetResult());
-        // The program table, read from the aids as the program selector of the setup reads it.
+        // The program table, read from the aids as the setup's program selector reads it.
         Get<IProgramFacade>().ReadProgramsAsync(default).GetAwaiter().GetResult();
         return aids;
+    }
+
+    /// <summary>The home page's remote control as the page shows it: its home view's model and that view's tab control.</summary>
+    public static (HomeViewModel Home, TabControlViewModel Tabs) HomeView()
+    {
+        Home();
+        var home = (HomeViewModel)Top.GetVisualTreeDescendants().OfType<HomeView>().Single().BindingContext;
+        return (home, home.HomeViewChildViewModels.OfType<TabControlViewModel>().Single());
+    }
+
+    /// <summary>A banner's model, as the home page's home view holds it.</summary>
+    public static T Banner<T>() where T : HomeViewChildViewModel => HomeView().Home.HomeViewChildViewModels.OfType<T>().Single();
+
+    /// <summary>
+    /// Opens the tab through the home page's tab bar, as a tap on it does, and gives the model behind the view the tab
+    /// control shows.
+    /// </summary>
+    public static T Tab<T>(Enums.Tab tab, HearingAid[] aids = null)
+    {
+        var (_, tabs) = HomeView();
+        Run(() => tabs.ClickedCommand.ExecuteAsync(tab), aids);
+        View shown = null;
+        App.Looper.Invoke(() => shown = Top.GetVisualTreeDescendants().OfType<TabControlView>().Single().TemplatableContentView.Content);
+        Assert.Same(tabs.HomeModel.TabContent.CurrentViewModel, shown.BindingContext);
+        return Assert.IsType<T>(shown.BindingContext);
     }
 
     /// <summary>The newer model's pair, streaming nothing as the app has heard.</summary>

@@ -3,7 +3,6 @@ using RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
 using static Component.RemoteControl.Tests.RemoteControl;
 using static StartedApp;
-using INavigationService = Component.Contracts.INavigationService;
 
 namespace Component.RemoteControl.Tests;
 
@@ -13,16 +12,12 @@ public class RuleTests
     [Fact]
     public void TheDebugPageOpensOnTheSixthTapOnVolume()
     {
-        Home();
-        var volume = Get<VolumeViewModel>();
+        Tab<VolumeViewModel>(Enums.Tab.Volume);
 
-        Run(async () =>
-        {
-            for (var tap = 1; tap <= 5; tap++)
-                await volume.OpenDebugCommand.ExecuteAsync();
-        });
+        for (var tap = 1; tap <= 5; tap++)
+            App.Run("tap VolumePage_Title");
         Assert.Contains("(HomePage)", Front);
-        Run(() => volume.OpenDebugCommand.ExecuteAsync());
+        App.Run("tap VolumePage_Title");
 
         Assert.Contains("(DebugPage)", Front);
         Home();
@@ -35,8 +30,7 @@ public class RuleTests
         foreach (var aid in aids)
             aid.StreamFromTv(true);
         Heard(StreamingSource.TvStreamer);
-        var banner = Get<ModesBannerViewModel>();
-        Home();
+        var banner = Banner<ModesBannerViewModel>();
 
         Assert.True(RunAcknowledging(() => banner.BabyBoomerCommand.ExecuteAsync(BabyBoomer.Boost)));
 
@@ -47,8 +41,8 @@ public class RuleTests
     [Fact]
     public void InEditModeTappingAnotherProgramOnlyMovesTheFocus()
     {
-        Home();
-        Run(() => Get<INavigationService>().NavigateAsync("Component.RemoteControl/view/programlistingview"));
+        var (_, tabs) = HomeView();
+        Run(() => tabs.ProgramBarTapped.ExecuteAsync());
         var list = (ProgramListingViewModel)Top.BindingContext;
         Sent();
 

@@ -67,6 +67,7 @@ internal static class Pairing
             await ToSetup();
             Assert.Contains("(ConnectionSuccessPage)", await ThroughScreens(HearingAid.Pair()));
             StartedApp.App.Run("tap Continue");
+            StartedApp.App.Run("tap Continue");
         }
 
         StartedApp.Home();

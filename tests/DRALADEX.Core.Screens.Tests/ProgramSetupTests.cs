@@ -1,10 +1,8 @@
 using DRALADEX.Core.ViewModels.PairingSetup.BLE;
 using DRALADEX.Core.ViewModels.ProgramSetup;
-using DRALADEX.Navigation.Contracts;
 using RENBEVIA.Foundation.Bluetooth.Abstractions;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
 using RENBEVIA.Plugin.BLE;
-using INavigationService = Component.Contracts.INavigationService;
 
 namespace DRALADEX.Core.Screens.Tests;
 
@@ -29,8 +27,7 @@ public class ProgramSetupTests
         await RunningApp.OnMain(() => devices.SelectCommand.ExecuteAsync(devices.DiscoveredDevices.First(Holds)));
         RunningApp.Phone.Run("tap Continue");
 
-        await RunningApp.OnMain(() => RunningApp.Get<INavigationService>().NavigateAsync(DraladexViewPaths.ProgramSelectorPage));
-        Assert.Equal("== Programs (ProgramSelectorPage) ==\n  Universal\n  Music\n  Tv\n", RunningApp.Phone.Show().ReplaceLineEndings("\n"));
+        Assert.Equal("== Programs (ProgramSelectorPage) ==\n  Universal\n  Music\n  Tv\n  [button] Continue\n", RunningApp.Phone.Show().ReplaceLineEndings("\n"));
         // The rows are text cells, which the phone's screen does not tap: the page's command runs as a row's tap runs it.
         var selector = (ProgramSelectorViewModel)RunningApp.Top.BindingContext;
         Assert.False(selector.SelectProgramCommand.CanExecute(selector.Programs[2]));

@@ -22,7 +22,7 @@ internal static class Screens
     /// <summary>From the setup selection through the Bluetooth pairing screens, selecting the aids found first.</summary>
     public static void PairBluetooth()
     {
-        foreach (var line in new[] { "tap Bluetooth hearing aids", "tap Continue", "tap Select", "tap Continue" })
+        foreach (var line in new[] { "tap Bluetooth hearing aids", "tap Continue", "tap Select", "tap Continue", "tap Universal", "tap Continue" })
             RunningApp.Phone.Run(line);
     }
 

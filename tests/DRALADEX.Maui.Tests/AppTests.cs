@@ -13,6 +13,8 @@ public class AppTests
         phone.Run("tap Continue");
         Shows("ConnectionSuccessPage", phone.Run("tap Select"));
         phone.Run("tap Continue");
+        phone.Run("tap Universal");
+        phone.Run("tap Continue");
     }
 
     /// <summary>Setup with the audiologist's Telecare code: the Telecare consent is given and the Telecare pairing stored.</summary>
@@ -54,6 +56,8 @@ public class AppTests
         Shows("BLEInstructionsPage", phone.Run("tap Bluetooth hearing aids"));
         Shows("DiscoveredDevicesPage", phone.Run("tap Continue"));
         phone.Run("tap Select");
+        Shows("ProgramSelectorPage", phone.Run("tap Continue"));
+        Shows("ProgramConfigurationPage", phone.Run("tap Universal"));
         var home = phone.Run("tap Continue");
 
         Shows("HomePage", home);

@@ -4,7 +4,7 @@ using Phone;
 
 /// <summary>
 /// The app as the phone starts it (stubs/Phone), once per test process: a fresh data folder, a binaural pair of
-/// stand-in aids in reach, then the first run's consent and pairing screens, which leave the app at home.
+/// stand-in aids in reach, then the first run's consent, pairing and program setup screens, which leave the app at home.
 /// </summary>
 internal static class StartedApp
 {
@@ -13,7 +13,7 @@ internal static class StartedApp
         var phone = new PhoneApp(Directory.CreateTempSubdirectory("draladex-app-").FullName);
         phone.AddAids();
         phone.Start();
-        foreach (var step in new[] { "tap Continue", "tap Bluetooth hearing aids", "tap Continue", "tap Select", "tap Continue" })
+        foreach (var step in new[] { "tap Continue", "tap Bluetooth hearing aids", "tap Continue", "tap Select", "tap Continue", "tap Universal", "tap Continue" })
             phone.Run(step);
         return phone;
     });
