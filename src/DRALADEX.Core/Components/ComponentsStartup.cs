@@ -1,11 +1,14 @@
 using System;
+using System.Threading.Tasks;
 using Component.Contracts;
+using Component.Contracts.Models;
 using Component.Core.MAUI.Repositories;
 using Component.Core.MAUI.Services;
 using Component.Core.MAUI.Wrappers.SecureStorageWrapper;
 using Component.Core.Services;
 using DRALADEX.Core.Components.Contracts.Services;
 using DRALADEX.Core.Services.Managers;
+using Component.RemoteControl.Constants;
 using Component.RemoteControl.Contracts;
 using Component.Wellbeing.Abstractions.Interfaces;
 using DRALADEX.Core.Components.RemoteControl;
@@ -15,6 +18,7 @@ using DRALADEX.Core.Services.Notifications;
 using DRALADEX.Core.Services.Branding;
 using DRALADEX.Core.Views.OnBoarding;
 using Microsoft.Extensions.DependencyInjection;
+using RENBEVIA.Foundation.TaskExtension;
 
 namespace DRALADEX.Core.Components
 {
@@ -83,6 +87,20 @@ namespace DRALADEX.Core.Components
             Component.UI.Elements.MAUI.Startup.Configure(serviceProvider);
             Component.Telecare.Core.MAUI.Startup.Configure(serviceProvider);
             Component.HearingAidConnection.MAUI.Startup.Configure(serviceProvider);
+            ConfigureRemoteControlFeaturesAsync(serviceProvider).AsFireAndForget();
+        }
+
+        /// <summary>
+        /// The remote control offers a mode (021's configuration Is{Mode}FeatureAvailable) when the brand's feature toggle
+        /// of that name turns it on.
+        /// </summary>
+        private static async Task ConfigureRemoteControlFeaturesAsync(IServiceProvider serviceProvider)
+        {
+            var features = serviceProvider.GetRequiredService<IApplicationFeatureService>();
+            var configuration = serviceProvider.GetRequiredService<IConfigurationService>();
+            foreach (var key in new[] { RcConfigurationKeys.IsMaskModeFeatureAvailable, RcConfigurationKeys.IsBabyBoomerFeatureAvailable,
+                         RcConfigurationKeys.IsAmbientModeFeatureAvailable, RcConfigurationKeys.IsMyModeFeatureAvailable, RcConfigurationKeys.IsCrosBicrosFeatureAvailable })
+                await configuration.SetConfiguration(key, await features.GetApplicationFeatureStatus(key.Name[2..^"FeatureAvailable".Length]) == FeatureStatus.Enabled);
         }
 
         /// <summary>
