@@ -181,8 +181,9 @@ internal class ProgramListingViewModel : BaseViewModel, INavigable, INavigableTo
 
     private async Task ProgramChangedClicked(ProgramListModel programListModel)
     {
-        // Tapping the already selected program does nothing, in either mode.
-        if (_selectedProgram == programListModel)
+        // Tapping the already selected program does nothing, in either mode; nor does the cleared
+        // selection that the list view sets after each tap.
+        if (_selectedProgram == programListModel || programListModel is null)
         {
             return;
         }
