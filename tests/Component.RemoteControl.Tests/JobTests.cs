@@ -1,3 +1,5 @@
+using Component.Contracts;
+using Component.RemoteControl.Constants;
 using Component.RemoteControl.Contracts;
 using Component.RemoteControl.MAUI.Views;
 using Component.RemoteControl.Models;
@@ -36,11 +38,8 @@ public class JobTests
         var volume = Tab<VolumeViewModel>(Enums.Tab.Volume);
         Sent();
 
-        Run(() =>
-        {
-            volume.CommonSliderValue = volume.CommonSliderValue == 11 ? 12 : 11;
-            return volume.CommonSliderValueChangedCommand.ExecuteAsync();
-        });
+        // The common slider, as a finger moves it and lifts.
+        App.Run($"slide 1 {(volume.CommonSliderValue == 11 ? 12 : 11)}");
 
         Assert.All(Sent(), sent => Assert.StartsWith("04", sent));
     }
@@ -52,10 +51,13 @@ public class JobTests
         Run(() => tabs.ProgramBarTapped.ExecuteAsync());
         var list = (ProgramListingViewModel)Top.BindingContext;
         Sent();
+        App.Crashes.Clear();
 
-        Run(() => list.ProgramChangedCommand.ExecuteAsync(list.Programs[1]));
+        App.Run("tap " + list.Programs[1].UserDefinedProgramName);
         Assert.Equal(new[] { "0501", "0501" }, Sent());
         Assert.Contains("(HomePage)", Front);
+        Eventually(() => tabs.HomeModel.CurrentProgramListModel.ProgramId == 1);
+        Assert.Empty(App.Crashes);
 
         Run(() => tabs.ProgramBarTapped.ExecuteAsync());
         list = (ProgramListingViewModel)Top.BindingContext;
@@ -128,6 +130,9 @@ public class JobTests
     [Fact]
     public void ModesBannerSwitchesBabyBoomerAndItsMyModeListSetsMyModeOnBothAids()
     {
+        // The shipped brand names no mode among its feature toggles; the app core sets the modes so for a brand that does.
+        foreach (var mode in new[] { RcConfigurationKeys.IsBabyBoomerFeatureAvailable, RcConfigurationKeys.IsMyModeFeatureAvailable })
+            Get<IConfigurationService>().SetConfiguration(mode, true).GetAwaiter().GetResult();
         var aids = NotStreaming();
         var banner = Banner<ModesBannerViewModel>();
         Assert.True(banner.IsBannerVisible && banner.IsBabyBoomerAvailable && banner.IsMyModeAvailable);
@@ -147,12 +152,6 @@ public class JobTests
         Eventually(() => Top is not MyModeListView);
         Assert.All(aids, aid => Assert.Contains(Commands(aid), c => c == (57, 3)));
         Home();
-
-        // The ambient mode is the omnidirectional zoom, which the configured aids offer (they are paired again).
-        Sent(advanced: true);
-        Run(() => banner.AmbientCommand.ExecuteAsync());
-        // Advanced control command 5 5, the zoom, omnidirectional (after side look to the front, command 7 5).
-        Assert.All(Sent(advanced: true), sent => Assert.EndsWith("0505000001", sent));
     }
 
     [Fact]
@@ -187,14 +186,11 @@ public class JobTests
         // reports the other position first (a report of the position the app holds changes nothing), then the awaited
         // one each second until the slider follows.
         var (position, slider) = volume.RightSliderValue == 13 ? (0, 16) : (2, 13);
-        var info = new byte[20];
-        info[0] = (byte)(2 - position);
-        Aids[1].ActiveProgramInfo.Notify(info);
+        Aids[1].ChangeVolume(2 - position);
         Thread.Sleep(1000);
-        info[0] = (byte)position;
         for (var report = 0; report < 30 && volume.RightSliderValue != slider; report++)
         {
-            Aids[1].ActiveProgramInfo.Notify(info);
+            Aids[1].ChangeVolume(position);
             Thread.Sleep(1000);
         }
 

@@ -80,14 +80,12 @@ internal static class RemoteControl
     /// <summary>A banner's model, as the home page's home view holds it.</summary>
     public static T Banner<T>() where T : HomeViewChildViewModel => HomeView().Home.HomeViewChildViewModels.OfType<T>().Single();
 
-    /// <summary>
-    /// Opens the tab through the home page's tab bar, as a tap on it does, and gives the model behind the view the tab
-    /// control shows.
-    /// </summary>
+    /// <summary>Taps the tab in the home page's tab bar and gives the model behind the view the tab control shows.</summary>
     public static T Tab<T>(Enums.Tab tab, HearingAid[] aids = null)
     {
+        _ = aids ?? Aids;
         var (_, tabs) = HomeView();
-        Run(() => tabs.ClickedCommand.ExecuteAsync(tab), aids);
+        App.Run($"tap {tab}");
         View shown = null;
         App.Looper.Invoke(() => shown = Top.GetVisualTreeDescendants().OfType<TabControlView>().Single().TemplatableContentView.Content);
         Assert.Same(tabs.HomeModel.TabContent.CurrentViewModel, shown.BindingContext);

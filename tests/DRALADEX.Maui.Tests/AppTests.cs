@@ -64,6 +64,25 @@ public class AppTests
     }
 
     [Fact]
+    public void ARestartReconnectsThePairedAidsAndTheVolumeSliderWritesToThem()
+    {
+        using var phone = new PhoneProcess("--aids");
+        phone.Run("tap Continue");
+        PairAids(phone);
+
+        Shows("HomePage", phone.Restart());
+        // Until the aids are connected again the slider has the remote control's default range, then theirs.
+        for (var look = 0; look < 20 && !phone.Run("show").Contains("[slider 1] 16 (0..16)"); look++)
+            Thread.Sleep(500);
+        phone.Run("aids");
+        phone.Run("slide 1 12");
+
+        var sent = phone.Run("aids");
+        Assert.Contains("left 0404", sent);
+        Assert.Contains("right 0404", sent);
+    }
+
+    [Fact]
     public void TheDrawerOpensEachPageItLists()
     {
         using var phone = new PhoneProcess("--aids");
