@@ -71,10 +71,11 @@ public class AppTests
         PairAids(phone);
 
         Shows("HomePage", phone.Restart());
-        // Until the aids are connected again the slider has the remote control's default range, then theirs.
+        // Until the aids are connected again the slider has the remote control's default range, then theirs, and the
+        // program bar shows their program.
         for (var look = 0; look < 20 && !phone.Run("show").Contains("[slider 1] 16 (0..16)"); look++)
             Thread.Sleep(500);
-        phone.Run("aids");
+        Assert.Contains("[tap] program_universal", phone.Run("aids"));
         phone.Run("slide 1 12");
 
         var sent = phone.Run("aids");
