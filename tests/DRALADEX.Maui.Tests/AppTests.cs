@@ -6,14 +6,17 @@ public class AppTests
 {
     private static void Shows(string page, string screen) => Assert.Contains($"({page}) ==", screen);
 
-    /// <summary>Consent accepted, then the stand-in aids in reach paired: the home page with the remote control.</summary>
+    /// <summary>
+    /// Consent accepted, then the stand-in aids in reach paired and their program chosen in the program setup: the home
+    /// page with the remote control.
+    /// </summary>
     private static void PairAids(PhoneProcess phone)
     {
         phone.Run("tap Bluetooth hearing aids");
         phone.Run("tap Continue");
         Shows("ConnectionSuccessPage", phone.Run("tap Select"));
-        phone.Run("tap Continue");
-        phone.Run("tap Universal");
+        Shows("ProgramSelectorPage", phone.Run("tap Continue"));
+        Shows("ProgramConfigurationPage", phone.Run("tap Universal"));
         phone.Run("tap Continue");
     }
 
@@ -48,21 +51,6 @@ public class AppTests
     }
 
     [Fact]
-    public void PairingTheAidsInReachLeadsToTheHomePageWithTheRemoteControl()
-    {
-        using var phone = new PhoneProcess("--aids");
-        phone.Run("tap Continue");
-
-        Shows("BLEInstructionsPage", phone.Run("tap Bluetooth hearing aids"));
-        Shows("DiscoveredDevicesPage", phone.Run("tap Continue"));
-        phone.Run("tap Select");
-        Shows("ProgramSelectorPage", phone.Run("tap Continue"));
-        Shows("ProgramConfigurationPage", phone.Run("tap Universal"));
-        var home = phone.Run("tap Continue");
-
-        Shows("HomePage", home);
-    }
-
     [Fact]
     public void ARestartReconnectsThePairedAidsAndTheVolumeSliderWritesToThem()
     {
@@ -147,7 +135,6 @@ public class AppTests
         Assert.Contains("[notification 1] ForegroundServiceStatusText", phone.Run("notifications"));
     }
 
-    /// <summary>The number of the shade's notification that shows the text.</summary>
     [Fact]
     public void ADeclinedCallLeavesTheShadeAndAnAcceptedOneOpensTheCallScreen()
     {
@@ -165,6 +152,7 @@ public class AppTests
         Shows("VideoCallActivity", phone.Run("open " + Number(phone.Run("notifications"), "PushVideoTitle") + " TitleAccept"));
     }
 
+    /// <summary>The number of the shade's notification that shows the text.</summary>
     private static string Number(string shade, string text)
         => shade.Split('\n').First(line => line.Contains(text)).Split(']')[0].Split(' ').Last();
 }
