@@ -51,7 +51,6 @@ public class AppTests
     }
 
     [Fact]
-    [Fact]
     public void ARestartReconnectsThePairedAidsAndTheVolumeSliderWritesToThem()
     {
         using var phone = new PhoneProcess("--aids");
