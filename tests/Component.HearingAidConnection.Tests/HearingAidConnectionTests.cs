@@ -34,8 +34,9 @@ public class HearingAidConnectionTests
 
         await Eventually(() => Selected == found.HearingSystem);
         Assert.True(Selected.IsSelected);
-        Assert.Equal(new Dictionary<Side, Guid> { [Side.Left] = pair[0].Radio.Id, [Side.Right] = pair[1].Radio.Id },
-            await Get<IBleHearingSystemPersistenceService>().GetStoredIds());
+        // The ids are stored once the system's listeners have heard of it.
+        var ids = new Dictionary<Side, Guid> { [Side.Left] = pair[0].Radio.Id, [Side.Right] = pair[1].Radio.Id };
+        await Eventually(() => Get<IBleHearingSystemPersistenceService>().GetStoredIds().GetAwaiter().GetResult() is var stored && stored.Count == 2 && stored.All(id => ids[id.Key] == id.Value));
         await Eventually(() => Front.Contains("(HomePage)"));
     }
 

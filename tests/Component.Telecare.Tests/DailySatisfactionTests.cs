@@ -1,5 +1,7 @@
+using Component.Contracts.Models;
 using Component.Telecare.DailySatisfaction.Models;
 using Component.Telecare.DailySatisfaction.ViewModels;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 
 namespace Component.Telecare.Tests;
 
@@ -39,6 +41,8 @@ public class DailySatisfactionTests(TelecareApp app)
     [Fact]
     public async Task ALowRatingAsksTheQuestionnaireAndFinishingPostsTheAnswers()
     {
+        // Paired without Telecare: a low rating does not go to the assistant, which the start program's aids offer.
+        app.Get<IFoundationConfigurationManager>().PairingType = PairingType.BleBi;
         var training = await OpenTraining();
         await app.Main(() => training.EmoticonClick.ExecuteAsync(EmoticonState.Unhappy));
         var questionnaire = await TelecareApp.Until(() => app.Phone.Screen.CurrentPage?.BindingContext as DailySatisfactionQuestionnaireViewModel);

@@ -24,8 +24,8 @@ public sealed class TelecareApp : IDisposable
         // The start program's pair of aids, within reach.
         Phone.AddAids();
         Phone.Start();
-        // First run: consent, then the pairing of the aids in reach, to the home page.
-        foreach (var tap in new[] { "Continue", "Bluetooth hearing aids", "Continue", "Select", "Continue" })
+        // First run: consent, then the pairing of the aids in reach and the program setup, to the home page.
+        foreach (var tap in new[] { "Continue", "Bluetooth hearing aids", "Continue", "Select", "Continue", "Universal", "Continue" })
             Phone.Run("tap " + tap);
         Main(() => Get<IConfigurationService>().SetConfiguration(GlobalConfigurationKeys.BackendUrl, Backend.Url)).Wait();
     }
