@@ -103,6 +103,10 @@ public sealed class Screen
                 case Button button:
                     text.AppendLine($"  [button] {button.Text}");
                     break;
+                case WebView { Source: HtmlWebViewSource { Html.Length: > 0 } html }:
+                    // A web view shows its page's text.
+                    text.AppendLine($"  {System.Net.WebUtility.HtmlDecode(System.Text.RegularExpressions.Regex.Replace(html.Html, "<[^>]*>", " ")).ReplaceLineEndings(" ").Trim()}");
+                    break;
                 case InputView input:
                     text.AppendLine($"  [entry {++entries}] {input.Text}{(input is Entry { Placeholder: { Length: > 0 } placeholder } ? $" ({placeholder})" : "")}");
                     break;
@@ -459,7 +463,7 @@ public sealed class Screen
             || view is Label || Elements(view).Any(e => e is Label label && !string.IsNullOrWhiteSpace(LabelText(label)) || e is Button))
             return null;
         var image = view as Image ?? Elements(view).OfType<Image>().FirstOrDefault();
-        return new[] { view.AutomationId, (image?.Source as FileImageSource)?.File, tap.CommandParameter?.ToString() }.FirstOrDefault(name => !string.IsNullOrEmpty(name))
+        return Escaped(new[] { view.AutomationId, (image?.Source as FileImageSource)?.File, tap.CommandParameter?.ToString() }.FirstOrDefault(name => !string.IsNullOrEmpty(name)))
                ?? view.BindingContext?.GetType().GetProperties().FirstOrDefault(p => p.GetIndexParameters().Length == 0 && tap.Command != null && ReferenceEquals(p.GetValue(view.BindingContext), tap.Command))?.Name;
     }
 
