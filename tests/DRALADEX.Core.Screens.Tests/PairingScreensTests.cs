@@ -27,6 +27,20 @@ public class PairingScreensTests
     }
 
     [Fact]
+    public async Task AidsPairedAfterTheTelecareCodeKeepTheTelecarePairing()
+    {
+        await Screens.SetupSelection();
+
+        Screens.SetUpTelecare();
+        Screens.PairBluetooth();
+
+        var pairingType = RunningApp.Get<IFoundationConfigurationManager>().PairingType;
+        Assert.True(Component.Telecare.Lessons.Models.PairingTypeExtensions.IsTelecarePairing(pairingType));
+        Assert.True(Services.Extensions.PairingTypeExtensions.IsTelecarePairing(pairingType));
+        Assert.Equal("HomePage", RunningApp.Top.GetType().Name);
+    }
+
+    [Fact]
     public async Task AcousticPairingPlaysThePairingToneForTheChosenBrandAndMakesTheAidsCurrent()
     {
         await Screens.SetupSelection();

@@ -19,10 +19,19 @@ internal static class Screens
         await RunningApp.OnMain(RunningApp.Get<IAppLaunchManager>().InitiateLaunchSequence);
     }
 
-    /// <summary>From the setup selection through the Bluetooth pairing screens, selecting the aids found first.</summary>
+    /// <summary>From the setup selection (or the Bluetooth instructions) through the pairing screens, selecting the aids found first.</summary>
     public static void PairBluetooth()
     {
-        foreach (var line in new[] { "tap Bluetooth hearing aids", "tap Continue", "tap Select", "tap Continue" })
+        if (RunningApp.Top.GetType().Name == "SetupSelectionPage")
+            RunningApp.Phone.Run("tap Bluetooth hearing aids");
+        foreach (var line in new[] { "tap Continue", "tap Select", "tap Continue" })
+            RunningApp.Phone.Run(line);
+    }
+
+    /// <summary>From the setup selection through the Telecare code and its consent to the Bluetooth pairing's instructions.</summary>
+    public static void SetUpTelecare()
+    {
+        foreach (var line in new[] { "tap Telecare code", "type 1 123456", "tap Continue", "tap Agree" })
             RunningApp.Phone.Run(line);
     }
 

@@ -46,9 +46,10 @@ namespace DRALADEX.Core.Services.PairingManager
             }
 
             await _hearingSystemPersistenceService.StoreHearingSystem(hearingSystem);
-            // Aids paired after a Telecare code add the remote control to the Telecare pairing.
-            _foundationConfigurationManager.PairingType = _foundationConfigurationManager.PairingType == PairingType.Telecare ? PairingType.TelecareWithRemoteControl
-                : hearingSystem.Sides.Count() == 2 ? PairingType.BleBi : PairingType.BleMono;
+            // Aids paired after a Telecare code keep the Telecare pairing, which every part that asks
+            // for Telecare counts.
+            if (_foundationConfigurationManager.PairingType != PairingType.Telecare)
+                _foundationConfigurationManager.PairingType = hearingSystem.Sides.Count() == 2 ? PairingType.BleBi : PairingType.BleMono;
             _hearingSystemProvider.BleHearingSystem = hearingSystem;
             Log.Message($"[DraladexPairingService] Paired {_foundationConfigurationManager.PairingType}.");
             return true;
