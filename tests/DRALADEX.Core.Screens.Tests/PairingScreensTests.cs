@@ -1,3 +1,5 @@
+using Component.Consent.Abstraction.Enum;
+using Component.Consent.Abstraction;
 using Component.Contracts.Models;
 using DRALADEX.Core.RemoteControl.HearingSystemProvider;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
@@ -24,6 +26,29 @@ public class PairingScreensTests
         Assert.Equal(PairingType.BleBi, RunningApp.Get<IFoundationConfigurationManager>().PairingType);
         Assert.Equal(2, (await RunningApp.Get<IHearingSystemPersistenceService>().GetStoredIds()).Count);
         Assert.True(RunningApp.Get<IHearingSystemProvider>().BleHearingSystem.IsSelected);
+    }
+
+    [Fact]
+    public async Task TheTelecareCodeLeadsThroughTheConsentComponentsTelecareFlow_BackOnItsWelcomeToTheCode()
+    {
+        await Screens.SetupSelection();
+        await RunningApp.Get<IConsentService>().UpdateConsent("Telecare", ConsentStatus.NotSet);
+        Phone.Run("tap Telecare code");
+        Phone.Run("type 1 123456");
+
+        Phone.Run("tap Continue");
+        Assert.IsType<Component.Consent.Maui.Views.Telecare.WelcomePage>(RunningApp.Top);
+        // Back on the welcome skips Telecare, as its button does.
+        Phone.Run("back");
+        Assert.Equal("TelecareCodeSetupPage", RunningApp.Top.GetType().Name);
+        Assert.Equal(PairingType.None, RunningApp.Get<IFoundationConfigurationManager>().PairingType);
+
+        Phone.Run("tap Continue");
+        Phone.Run("tap Continue");
+        Phone.Run("tap AcceptConsent_ButtonText");
+        Assert.Equal("BLEInstructionsPage", RunningApp.Top.GetType().Name);
+        Assert.Equal(ConsentStatus.Consented, await RunningApp.Get<IConsentService>().GetConsentStatus("Telecare"));
+        Assert.Equal(PairingType.Telecare, RunningApp.Get<IFoundationConfigurationManager>().PairingType);
     }
 
     [Fact]

@@ -28,10 +28,13 @@ internal static class Screens
             RunningApp.Phone.Run(line);
     }
 
-    /// <summary>From the setup selection through the Telecare code and its consent to the Bluetooth pairing's instructions.</summary>
+    /// <summary>
+    /// From the setup selection through the Telecare code and the consent component's Telecare flow (its welcome, the
+    /// operational consent) to the Bluetooth pairing's instructions.
+    /// </summary>
     public static void SetUpTelecare()
     {
-        foreach (var line in new[] { "tap Telecare code", "type 1 123456", "tap Continue", "tap Agree" })
+        foreach (var line in new[] { "tap Telecare code", "type 1 123456", "tap Continue", "tap Continue", "tap AcceptConsent_ButtonText" })
             RunningApp.Phone.Run(line);
     }
 

@@ -55,7 +55,7 @@ public class SettingsScreensTests
 
         Assert.Equal(new[]
         {
-            "LogPage", "FakeHearingAidsPage", "EventDebugPage", "EnvironmentSwitchDebugPage", "LogGeneratorDebugPage", "PracticeInfoPage", "TelecareConsentPage",
+            "LogPage", "FakeHearingAidsPage", "EventDebugPage", "EnvironmentSwitchDebugPage", "LogGeneratorDebugPage", "PracticeInfoPage", "WelcomePage",
             "ForegroundServiceControlPage", "PushNotificationDebugPage", "VideoCallDebugPage", "DataSenderDebugPage", "LogSwitchPage",
             "LoadedAssembliesPage", "DigitalAssistantWelcomePage", "UserRatingRequestDebugPage", "DataCollectionDebugPage",
             "WellbeingDataDebugView"

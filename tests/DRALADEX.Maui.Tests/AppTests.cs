@@ -21,7 +21,8 @@ public class AppTests
         phone.Run("tap Telecare code");
         phone.Run("type 1 TC-1234");
         phone.Run("tap Continue");
-        Shows("BLEInstructionsPage", phone.Run("tap Agree"));
+        phone.Run("tap Continue");
+        Shows("BLEInstructionsPage", phone.Run("tap AcceptConsent_ButtonText"));
     }
 
     /// <summary>Offline, a Telecare page loads under its loader and tells in popups that it cannot reach its backend: each is closed.</summary>

@@ -15,4 +15,11 @@ public partial class WelcomePage
         BindingContext = telecareViewModel;
         InitializeComponent();
     }
+
+    // Back skips Telecare as the button does; the flow's modal page closed alone would leave the flow open.
+    protected override bool OnBackButtonPressed()
+    {
+        ((TelecareViewModel)BindingContext).SkipCommand.Execute(null);
+        return true;
+    }
 }

@@ -1,8 +1,8 @@
-using Component.Command;
+using AsyncAwaitBestPractices;
 using Component.Consent.Abstraction.Enum;
+using Component.Consent.Abstraction.Models;
 using Component.Consent.Abstraction.Services;
 using Component.Contracts;
-using Component.Contracts.Commands;
 using Component.Contracts.Models;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Navigation.Contracts;
@@ -11,31 +11,48 @@ using DRALADEX.Navigation.MVVM;
 namespace DRALADEX.Core.ViewModels.PairingSetup.Telecare
 {
     /// <summary>
-    /// Asks for the Telecare consent (006's "Telecare" feature key); agreeing stores it and the
-    /// Telecare pairing, then goes on to pair the aids; declining goes back.
+    /// Opens the consent component's Telecare flow (its welcome, the operational consent), which
+    /// stores the consent; consented, the Telecare pairing is stored and the aids are paired next,
+    /// otherwise the user is back at the code.
     /// </summary>
-    public class TelecareConsentViewModel : PropertyChangedHandlerBase
+    public class TelecareConsentViewModel : PropertyChangedHandlerBase, INavigableTo
     {
-        private const string TelecareFeatureKey = "Telecare";
+        private const string TelecareWelcomePath = "/telecarewelcome";
 
-        public TelecareConsentViewModel(IOperationalConsentService consentService, INavigationService navigationService,
+        private readonly IConsentNavigationService _consentNavigationService;
+        private readonly INavigationService _navigationService;
+        private readonly IFoundationConfigurationManager _foundationConfigurationManager;
+
+        public TelecareConsentViewModel(IConsentNavigationService consentNavigationService, INavigationService navigationService,
             IFoundationConfigurationManager foundationConfigurationManager)
         {
-            AcceptCommand = new AsyncCommand(async _ =>
-            {
-                await consentService.UpdateConsent(TelecareFeatureKey, ConsentStatus.Consented);
-                foundationConfigurationManager.PairingType = PairingType.Telecare;
-                await navigationService.NavigateAsync(DraladexViewPaths.BLEInstructionsPage);
-            });
-            DeclineCommand = new AsyncCommand(async _ =>
-            {
-                await consentService.UpdateConsent(TelecareFeatureKey, ConsentStatus.Declined);
-                await navigationService.GoBackAsync();
-            });
+            _consentNavigationService = consentNavigationService;
+            _navigationService = navigationService;
+            _foundationConfigurationManager = foundationConfigurationManager;
         }
 
-        public IAsyncCommand AcceptCommand { get; }
+        public Task OnNavigatedTo(INavigationParameters parameters)
+        {
+            _consentNavigationService.ConsentRequestCompleted -= OnConsentRequestCompleted;
+            _consentNavigationService.ConsentRequestCompleted += OnConsentRequestCompleted;
+            return _consentNavigationService.NavigateAsync(TelecareWelcomePath);
+        }
 
-        public IAsyncCommand DeclineCommand { get; }
+        private void OnConsentRequestCompleted(object sender, ConsentRequestCompletedEventArgs e)
+        {
+            _consentNavigationService.ConsentRequestCompleted -= OnConsentRequestCompleted;
+            LeadOnAsync(e.ConsentStatus).SafeFireAndForget();
+        }
+
+        private Task LeadOnAsync(ConsentStatus consentStatus)
+        {
+            if (consentStatus != ConsentStatus.Consented)
+            {
+                return _navigationService.GoBackAsync();
+            }
+
+            _foundationConfigurationManager.PairingType = PairingType.Telecare;
+            return _navigationService.NavigateAsync(DraladexViewPaths.BLEInstructionsPage);
+        }
     }
 }
