@@ -4,6 +4,10 @@ using Component.Contracts.Models;
 using DRALADEX.Core.RemoteControl.HearingSystemProvider;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.HearingSystem;
+using DRALADEX.Core.ViewModels.PairingSetup.Acoustic;
+using RENBEVIA.Foundation.Audio.Abstractions.Contracts;
+using RENBEVIA.Foundation.Audio.Abstractions.Models;
+using RENBEVIA.Foundation.Audio.Droid.Contracts;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
 
 // One app per process: the tests share it and run one after another.
@@ -87,5 +91,35 @@ public class PairingScreensTests
 
         Assert.Equal(new[] { Side.Left, Side.Right }, RunningApp.Get<IHearingSystemProvider>().ArcHearingSystem.Sides.OrderBy(side => side));
         Assert.Equal("ConnectionSuccessPage", RunningApp.Top.GetType().Name);
+    }
+
+    [Fact]
+    public async Task AcousticPairingOffersTheBrandsThatHaveAToneAndTellsWhyTheToneFailed()
+    {
+        await Screens.SetupSelection();
+        Phone.Run("tap Hearing aids without Bluetooth");
+        var brands = ((HiCategorySelectionViewModel)RunningApp.Top.BindingContext).Categories;
+        Assert.Contains(Brand.Siemens, brands);
+        Assert.DoesNotContain(Brand.Fitbit, brands);
+
+        // The phone's volume is too low for the pairing tone, and the app checks it.
+        var check = RunningApp.Get<ISoundPlayManager>().GetTonePlayCheck();
+        RunningApp.Get<ISoundPlayManager>().SetTonePlayCheck(TonePlayCheck.VolumeTooLow);
+        RunningApp.Get<IDeviceVolumeManager>().SetVolume(1);
+        try
+        {
+            Phone.Run("tap Siemens");
+            Phone.Run("tap Connect");
+            Assert.Contains("Connection failed", Phone.Show());
+            Assert.Contains("VolumeTooLow", Phone.Show());
+            Phone.Run("tap OK");
+        }
+        finally
+        {
+            RunningApp.Get<ISoundPlayManager>().SetTonePlayCheck(check);
+            RunningApp.Get<IDeviceVolumeManager>().SetVolume(10);
+        }
+
+        Assert.Equal("AcousticConnectionInstructionPage", RunningApp.Top.GetType().Name);
     }
 }

@@ -2,7 +2,7 @@ namespace RENBEVIA.Foundation.Acoustic.Brand;
 
 using Brand = RENBEVIA.Foundation.Shared.Abstractions.Models.Brand;
 
-internal interface IBrandParser
+public interface IBrandParser
 {
     /// <summary>
     /// Throws for any brand without a mapping.

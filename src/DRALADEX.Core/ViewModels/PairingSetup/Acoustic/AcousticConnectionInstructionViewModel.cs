@@ -22,12 +22,14 @@ namespace DRALADEX.Core.ViewModels.PairingSetup.Acoustic
 
         private readonly IHearingSystemFactory _hearingSystemFactory;
         private readonly INavigationService _navigationService;
+        private readonly IAlertService _alertService;
         private Brand _brand;
 
-        public AcousticConnectionInstructionViewModel(IHearingSystemFactory hearingSystemFactory, INavigationService navigationService)
+        public AcousticConnectionInstructionViewModel(IHearingSystemFactory hearingSystemFactory, INavigationService navigationService, IAlertService alertService)
         {
             _hearingSystemFactory = hearingSystemFactory;
             _navigationService = navigationService;
+            _alertService = alertService;
             ConnectCommand = new AsyncCommand(_ => ConnectAsync());
         }
 
@@ -53,9 +55,10 @@ namespace DRALADEX.Core.ViewModels.PairingSetup.Acoustic
             }
             catch (Exception exception)
             {
-                // The tone could not be played (phone volume, call, headset): the page stays for
-                // another try.
+                // The tone could not be played (phone volume, call, headset): the user is told why,
+                // and the page stays for another try.
                 Log.Exception(exception);
+                await _alertService.CreateAlert(exception.Message, "Connection failed", "OK");
             }
         }
     }
