@@ -52,8 +52,10 @@ public class FakeBleHearingSystem : IFakeBleHearingSystem
         {
             if (!_extensions.TryGetValue(typeof(T), out var extension))
             {
+                // A feature the simulation does not offer is none: 058's accessors turn it into an
+                // InvalidHearingSystemException, which the callers take as an unsupported feature.
                 if (!_container.IsRegistered<IFakeExtensionFactory<T>>())
-                    throw new KeyNotFoundException($"No simulated extension {typeof(T).Name} is registered.");
+                    return default;
                 extension = _container.Resolve<IFakeExtensionFactory<T>>().Create(_hearingSystem);
                 _extensions[typeof(T)] = extension;
             }

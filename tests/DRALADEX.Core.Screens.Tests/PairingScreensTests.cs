@@ -1,14 +1,19 @@
-using Component.Consent.Abstraction.Enum;
 using Component.Consent.Abstraction;
+using Component.Consent.Abstraction.Enum;
 using Component.Contracts.Models;
+using Component.HearingAidConnection.Models;
+using Component.HearingAidSimulation.Abstraction.Persistency;
 using DRALADEX.Core.RemoteControl.HearingSystemProvider;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.HearingSystem;
 using DRALADEX.Core.ViewModels.PairingSetup.Acoustic;
+using DRALADEX.Core.ViewModels.PairingSetup.BLE;
+using DRALADEX.Navigation.Contracts;
 using RENBEVIA.Foundation.Audio.Abstractions.Contracts;
 using RENBEVIA.Foundation.Audio.Abstractions.Models;
 using RENBEVIA.Foundation.Audio.Droid.Contracts;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using INavigationService = Component.Contracts.INavigationService;
 
 // One app per process: the tests share it and run one after another.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -30,6 +35,34 @@ public class PairingScreensTests
         Assert.Equal(PairingType.BleBi, RunningApp.Get<IFoundationConfigurationManager>().PairingType);
         Assert.Equal(2, (await RunningApp.Get<IHearingSystemPersistenceService>().GetStoredIds()).Count);
         Assert.True(RunningApp.Get<IHearingSystemProvider>().BleHearingSystem.IsSelected);
+    }
+
+    [Fact]
+    public async Task WithFakesEnabledTheBluetoothPairingListsTheSimulatedAidsAndPairsThem()
+    {
+        await Screens.SetupSelection();
+        await RunningApp.OnMain(() => RunningApp.Get<INavigationService>().NavigateAsync(DraladexViewPaths.FakeHearingAidsPage));
+        Phone.Run("toggle 1");
+        await Screens.WaitFor(() => FakeHearingSystems.FakeBleHearingSystems != null);
+        try
+        {
+            var fake = Assert.Single(FakeHearingSystems.FakeBleHearingSystems);
+            Phone.Run("tap Try without hearing aids");
+            Phone.Run("tap Bluetooth hearing aids");
+            Phone.Run("tap Continue");
+            var devices = (DiscoveredDevicesPageViewModel)RunningApp.Top.BindingContext;
+            Assert.Contains(fake, devices.DiscoveredDevices);
+
+            await RunningApp.OnMain(() => devices.SelectCommand.ExecuteAsync(fake));
+            Phone.Run("tap Continue");
+
+            Assert.Equal("HomePage", RunningApp.Top.GetType().Name);
+            Assert.Same(fake.HearingSystem, RunningApp.Get<IHearingSystemProvider>().BleHearingSystem);
+        }
+        finally
+        {
+            RunningApp.Get<IFakeHearingSystemRepository>().MakeFakesUnavailable();
+        }
     }
 
     [Fact]

@@ -5,6 +5,7 @@ using Component.Contracts;
 using Component.Contracts.Commands;
 using Component.Contracts.Models;
 using Component.Core.Navigation;
+using Component.HearingAidConnection.Models;
 using DRALADEX.Core.Services.PairingManager;
 using DRALADEX.Navigation.Contracts;
 using DRALADEX.Navigation.MVVM;
@@ -14,12 +15,15 @@ using RENBEVIA.Foundation.Logger;
 namespace DRALADEX.Core.ViewModels.PairingSetup.BLE
 {
     /// <summary>
-    /// Lists the hearing systems the search finds while the page is shown; selecting one stops
-    /// the search and pairs it.
+    /// Lists the hearing systems the search finds while the page is shown, after the debug menu's
+    /// simulated ones while they are enabled; selecting one stops the search and pairs it. A search
+    /// that finds nothing in its time leads to the not-paired page.
     /// </summary>
     public class DiscoveredDevicesPageViewModel : PropertyChangedHandlerBase, INavigableTo, INavigableFrom
     {
         public const string DiscoveryResultKey = "DiscoveryResult";
+
+        public static readonly TimeSpan ScanTime = TimeSpan.FromSeconds(30);
 
         private readonly IPairingFacade _pairingFacade;
         private readonly INavigationService _navigationService;
@@ -60,12 +64,21 @@ namespace DRALADEX.Core.ViewModels.PairingSetup.BLE
         private async Task DiscoverAsync()
         {
             _scanCancellationTokenSource?.Cancel();
-            _scanCancellationTokenSource = new CancellationTokenSource();
-            await _uiThreadService.ExecuteOnUiThread(() => DiscoveredDevices.Clear());
+            var scan = _scanCancellationTokenSource = new CancellationTokenSource();
+            using var timedScan = CancellationTokenSource.CreateLinkedTokenSource(scan.Token);
+            timedScan.CancelAfter(ScanTime);
+            await _uiThreadService.ExecuteOnUiThread(() =>
+            {
+                DiscoveredDevices.Clear();
+                foreach (var fake in FakeHearingSystems.FakeBleHearingSystems ?? Enumerable.Empty<IDiscoveryResult>())
+                {
+                    DiscoveredDevices.Add(fake);
+                }
+            });
             IsScanning = true;
             try
             {
-                await _pairingFacade.DiscoverAsync(OnDiscoveryResultChanged, _scanCancellationTokenSource.Token);
+                await _pairingFacade.DiscoverAsync(OnDiscoveryResultChanged, timedScan.Token);
             }
             catch (OperationCanceledException)
             {
@@ -77,6 +90,12 @@ namespace DRALADEX.Core.ViewModels.PairingSetup.BLE
             finally
             {
                 IsScanning = false;
+            }
+
+            // The search ran its time, neither the page left nor a result selected, and found nothing.
+            if (timedScan.IsCancellationRequested && !scan.IsCancellationRequested && DiscoveredDevices.Count == 0)
+            {
+                await _navigationService.NavigateAsync(DraladexViewPaths.BLENotPairedPage);
             }
         }
 
