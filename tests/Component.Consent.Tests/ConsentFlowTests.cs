@@ -26,8 +26,11 @@ public class ConsentFlowTests
         await OnMain(() => welcome.TermsAndConditionsCommand.ExecuteAsync(null));
         await Shown<TermsAndConditionsViewModel>();
         RunningApp.Phone.Run("back");
-        await OnMain(() => RunningApp.Top.GetVisualTreeDescendants().OfType<CountryPickerView>().Single().OpenCountrySearch());
+        var picker = RunningApp.Top.GetVisualTreeDescendants().OfType<CountryPickerView>().Single();
+        await OnMain(picker.OpenCountrySearch);
         var search = await Shown<CountrySearchViewModel>();
+        // The popup's selected row names the country picked so far.
+        Assert.Equal(picker.SelectedCountry.Alpha2Code, search.SelectedCountry?.Alpha2Code);
         await OnMain(() =>
         {
             search.SearchText = "fran";

@@ -47,6 +47,8 @@ public class CountryPickerView : ContentView
     {
         var viewModel = Startup.ServiceProvider.GetRequiredService<CountrySearchViewModel>();
         viewModel.Countries = viewModel.FilterCountries = new ObservableCollection<IsoCountry>(Countries ?? []);
+        // The popup shows the current country as its selected row (no popup is open yet for the change to close).
+        viewModel.SelectedCountry = SelectedCountry;
         viewModel.PropertyChanged += (_, e) =>
         {
             if (e.PropertyName == nameof(CountrySearchViewModel.SelectedCountry) && viewModel.SelectedCountry != null)
