@@ -1,9 +1,14 @@
+using Component.Branding.Abstractions.Enums;
 using Component.Contracts.Models;
 using Component.RemoteControl.Contracts;
 using DRALADEX.Core.Services.DBManager;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.Helpers;
+using DRALADEX.Navigation.Contracts;
 using RENBEVIA.Foundation.Logger;
+using RENBEVIA.Plugin.BLE;
+using RENBEVIA.Plugin.BLE.Abstractions.Contracts;
+using INavigationService = Component.Contracts.INavigationService;
 
 // One app per process: the tests share it and run one after another.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -78,6 +83,55 @@ public class SettingsScreensTests
         Assert.Equal(LogChannels.Database | LogChannels.Remote, configuration.LogChannel);
         configuration.LogChannel = LogChannels.Console | LogChannels.Database;
     }
+
+    [Fact]
+    public async Task TheWellbeingBannerTellsWhileThePhonesBluetoothIsOff()
+    {
+        await Home();
+        await RunningApp.OnMain(() => RunningApp.Get<INavigationService>().NavigateAsync(DraladexViewPaths.NormeVanPage));
+        bool Banner(bool shown)
+        {
+            // The adapter reports the switch on its own thread.
+            for (var i = 0; i < 50 && Phone.Show().Contains("Wellbeing_BluetoothBanner_Message") != shown; i++)
+                Thread.Sleep(100);
+            return Phone.Show().Contains("Wellbeing_BluetoothBanner_Message") == shown;
+        }
+
+        Assert.True(Banner(shown: false));
+
+        Bluetooth(BluetoothState.Off);
+        try
+        {
+            Assert.True(Banner(shown: true));
+        }
+        finally
+        {
+            Bluetooth(BluetoothState.On);
+        }
+
+        Assert.True(Banner(shown: false));
+    }
+
+    [Fact]
+    public void ABrandThatNamesItsAidsRunDevicesMakesThemRunDevicesToTheRemoteControl()
+    {
+        var configuration = RunningApp.Get<IConfigurationManager>();
+        var helper = RunningApp.Get<IRemoteControlClientHelper>();
+        var brand = configuration.BrandDisplayId;
+        Assert.False(helper.IsRunDevice);
+
+        configuration.BrandDisplayId = BrandDisplayId.Vibe;
+        try
+        {
+            Assert.True(helper.IsRunDevice);
+        }
+        finally
+        {
+            configuration.BrandDisplayId = brand;
+        }
+    }
+
+    private static void Bluetooth(BluetoothState state) => Phone.Looper.Invoke(() => ((BluetoothLE)CrossBluetoothLE.Current).State = state);
 
     /// <summary>The home page, as the app opens it once a pairing is stored.</summary>
     private static Task Home()

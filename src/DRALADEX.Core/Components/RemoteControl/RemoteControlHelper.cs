@@ -1,6 +1,9 @@
 using System;
 using System.Linq;
 using System.Threading.Tasks;
+using Component.Branding.Abstractions;
+using Component.Branding.Abstractions.Constants;
+using Component.Branding.Abstractions.Enums;
 using Component.Contracts;
 using Component.DigitalAssistant.Abstractions.Interfaces;
 using Component.RemoteControl.Helpers.EventArgs;
@@ -31,11 +34,14 @@ namespace DRALADEX.Core.Components.RemoteControl
         private readonly IDigitalAssistantComponentStateHandler _digitalAssistantComponentStateHandler;
         private readonly IResolveViewForViewModelService _resolveViewForViewModelService;
         private readonly DebugViewModel _debugViewModel;
+        private readonly IBrandingService _brandingService;
 
         public RemoteControlHelper(IAlertService alertService, INavigationService navigationService, IProgramFacade programFacade,
             IHearingSystemProvider hearingSystemProvider, IDigitalAssistantNavigator digitalAssistantNavigator,
-            IDigitalAssistantComponentStateHandler digitalAssistantComponentStateHandler, IResolveViewForViewModelService resolveViewForViewModelService, DebugViewModel debugViewModel)
+            IDigitalAssistantComponentStateHandler digitalAssistantComponentStateHandler, IResolveViewForViewModelService resolveViewForViewModelService, DebugViewModel debugViewModel,
+            IBrandingService brandingService)
         {
+            _brandingService = brandingService;
             _resolveViewForViewModelService = resolveViewForViewModelService;
             _debugViewModel = debugViewModel;
             _alertService = alertService;
@@ -54,8 +60,8 @@ namespace DRALADEX.Core.Components.RemoteControl
 
         public event EventHandler<DigitalAssistantEventArgs> NotifyDigitalAssistantVisibility;
 
-        // No run-device family is named in the tree, so no paired aid is one.
-        public bool IsRunDevice => false;
+        // The brands name their run devices with a feature toggle; the branding service answers at once.
+        public bool IsRunDevice => _brandingService.GetFeatureStatus(ToggleFeatureConstantKeys.IsRunDevice).Result == FeatureStatus.Enabled;
 
         /// <summary>
         /// The platform last read from the paired aids. The property is read on the main thread, which must not wait for
