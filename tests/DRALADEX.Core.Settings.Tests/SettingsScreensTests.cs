@@ -1,6 +1,7 @@
 using Component.Branding.Abstractions.Enums;
 using Component.Contracts.Models;
 using Component.RemoteControl.Contracts;
+using Component.Wellbeing.NormeVan.ViewModel.Settings;
 using DRALADEX.Core.Services.DBManager;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.Helpers;
@@ -82,6 +83,28 @@ public class SettingsScreensTests
 
         Assert.Equal(LogChannels.Database | LogChannels.Remote, configuration.LogChannel);
         configuration.LogChannel = LogChannels.Console | LogChannels.Database;
+    }
+
+    [Fact]
+    public async Task TheMeasurementUnitsPickedAreTheOnesTheWellbeingSettingsShow()
+    {
+        await Home();
+        foreach (var item in new[] { "drawer", "tap SettingsPageTitle", "tap App settings", "tap Wellbeing", "tap Measurement unit" })
+            Phone.Run(item);
+        var pickers = RunningApp.Top.GetVisualTreeDescendants().OfType<Picker>().ToArray();
+        Assert.Equal(new[] { "cm", "kg" }, pickers.Select(picker => picker.SelectedItem));
+
+        // The user picks feet and inches, and pounds.
+        Phone.Looper.Invoke(() => pickers[0].SelectedIndex = 1);
+        Phone.Looper.Invoke(() => pickers[1].SelectedIndex = 1);
+        Phone.Run("show");
+
+        var calories = RunningApp.Get<CalorieCalculationSettingsViewModel>();
+        await RunningApp.OnMain(calories.Initialize);
+        Assert.Equal(("ft/in", "lbs"), (calories.HeightSettingsViewModel.PreferredUnit, calories.WeightSettingsViewModel.PreferredUnit));
+        Phone.Run("back");
+        Phone.Run("tap Measurement unit");
+        Assert.Equal(new[] { "ft/in", "lbs" }, RunningApp.Top.GetVisualTreeDescendants().OfType<Picker>().Select(picker => picker.SelectedItem));
     }
 
     [Fact]
