@@ -38,6 +38,23 @@ public class PairingScreensTests
     }
 
     [Fact]
+    public async Task ForgettingTheAidsInTheirSettingsUnpairsThemAndOpensTheSetupSelection()
+    {
+        await Screens.SetupSelection();
+        Screens.PairBluetooth();
+        var aids = RunningApp.Get<IHearingSystemProvider>().BleHearingSystem;
+
+        foreach (var line in new[] { "drawer", "tap SettingsPageTitle", "tap Hearing aid settings", "tap Forget hearing aids" })
+            Phone.Run(line);
+
+        Assert.Equal("SetupSelectionPage", RunningApp.Top.GetType().Name);
+        Assert.False(aids.IsSelected);
+        Assert.Null(RunningApp.Get<IHearingSystemProvider>().BleHearingSystem);
+        Assert.Equal(PairingType.None, RunningApp.Get<IFoundationConfigurationManager>().PairingType);
+        Assert.Empty(await RunningApp.Get<IHearingSystemPersistenceService>().GetStoredIds());
+    }
+
+    [Fact]
     public async Task WithFakesEnabledTheBluetoothPairingListsTheSimulatedAidsAndPairsThem()
     {
         await Screens.SetupSelection();

@@ -86,6 +86,21 @@ public class SettingsScreensTests
     }
 
     [Fact]
+    public async Task TheLegalNoticeAndAppInfoNameTheAppItsVersionAndBrand()
+    {
+        await Home();
+        foreach (var item in new[] { "drawer", "tap SettingsPageTitle", "tap Imprint", "tap Legal notice" })
+            Phone.Run(item);
+        Assert.Contains("  DRALADEX", Phone.Show());
+        Assert.Contains("  Published under the brand Brivivia", Phone.Show());
+
+        Phone.Run("back");
+        Phone.Run("tap App info");
+        Assert.Contains($"  Version {AppInfo.Current.VersionString}", Phone.Show());
+        Assert.Contains("  Brand Brivivia", Phone.Show());
+    }
+
+    [Fact]
     public async Task TheMeasurementUnitsPickedAreTheOnesTheWellbeingSettingsShow()
     {
         await Home();
@@ -168,13 +183,13 @@ public class SettingsScreensTests
     {
         var opened = new List<string>();
         var menu = RunningApp.Top;
-        foreach (var button in RunningApp.Buttons())
+        foreach (var button in RunningApp.Buttons().Where(button => button != "Forget hearing aids"))
         {
             Phone.Run($"tap {button}");
             if (RunningApp.Top == menu)
                 continue;
             opened.Add(RunningApp.Top.GetType().Name);
-            if (RunningApp.Top.GetType().Name is "AppSettingsPage" or "WellbeingSettingsPage" or "ImprintPage")
+            if (RunningApp.Top.GetType().Name is "HearingAidSettingsPage" or "AppSettingsPage" or "WellbeingSettingsPage" or "ImprintPage")
                 opened.AddRange(Walk());
             Phone.Run("back");
         }
