@@ -13,6 +13,7 @@ using RENBEVIA.Foundation.Audio.Abstractions.Contracts;
 using RENBEVIA.Foundation.Audio.Abstractions.Models;
 using RENBEVIA.Foundation.Audio.Droid.Contracts;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using RENBEVIA.Plugin.BLE;
 using INavigationService = Component.Contracts.INavigationService;
 
 // One app per process: the tests share it and run one after another.
@@ -35,6 +36,31 @@ public class PairingScreensTests
         Assert.Equal(PairingType.BleBi, RunningApp.Get<IFoundationConfigurationManager>().PairingType);
         Assert.Equal(2, (await RunningApp.Get<IHearingSystemPersistenceService>().GetStoredIds()).Count);
         Assert.True(RunningApp.Get<IHearingSystemProvider>().BleHearingSystem.IsSelected);
+    }
+
+    [Fact]
+    public async Task ABluetoothSearchThatFindsNoAidsInItsTimeOpensTheNotPairedPage()
+    {
+        await Screens.SetupSelection();
+        var adapter = ((BluetoothLE)CrossBluetoothLE.Current).Adapter;
+        var inReach = adapter.Devices;
+        foreach (var device in inReach)
+            adapter.RemoveDevice(device);
+        try
+        {
+            Phone.Run("tap Bluetooth hearing aids");
+            Phone.Run("tap Continue");
+            await Task.Delay(DiscoveredDevicesPageViewModel.ScanTime);
+            await Screens.WaitFor(() => RunningApp.Top.GetType().Name == "BLENotPairedPage");
+
+            Phone.Run("tap Try again");
+            Assert.Equal("DiscoveredDevicesPage", RunningApp.Top.GetType().Name);
+        }
+        finally
+        {
+            foreach (var device in inReach)
+                adapter.AddDevice(device);
+        }
     }
 
     [Fact]
