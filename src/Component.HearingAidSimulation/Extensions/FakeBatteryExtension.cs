@@ -20,6 +20,28 @@ public class FakeBatteryExtension : IBatteryExtension
     public async ValueTask<BatteryLevel> GetBatteryLevelAsync(Side side, CancellationToken cancellationToken = default)
         => await _repository.GetBatteryLevelAsync(side);
 
+    public async ValueTask<BeepInterval> GetLowBatteryBeepIntervalAsync(Side side, CancellationToken cancellationToken)
+        => await _repository.GetLowBatteryBeepIntervalAsync(side);
+
+    public async Task<bool> WriteLowBatteryBeepIntervalAsync(BeepInterval beepInterval, CancellationToken cancellationToken, ReceiverSide receiverSide)
+    {
+        foreach (var side in Sides(receiverSide))
+            await _repository.WriteLowBatteryBeepInterval(side, beepInterval);
+        return true;
+    }
+
+    public async ValueTask<Delay> GetPowerOnDelayAsync(Side side, CancellationToken cancellationToken)
+        => await _repository.GetPowerOnDelayAsync(side);
+
+    public async Task<bool> WritePowerOnDelayAsync(Delay powerOnDelay, CancellationToken cancellationToken, ReceiverSide receiverSide)
+    {
+        foreach (var side in Sides(receiverSide))
+            await _repository.WritePowerOnDelayAsync(side, powerOnDelay);
+        return true;
+    }
+
     public Task SetBatteryPercentage(ReceiverSide receiverSide, int percentage)
         => _repository.WriteBatteryLevelAsync(receiverSide.ToSide(), new BatteryLevel(percentage));
+
+    private static Side[] Sides(ReceiverSide receiverSide) => receiverSide == ReceiverSide.Both ? [Side.Left, Side.Right] : [receiverSide.ToSide()];
 }

@@ -1,0 +1,106 @@
+using DRALADEX.Core.RemoteControl.HearingSystemProvider;
+using DRALADEX.Core.ViewModels.PairingSetup.BLE;
+using FapiAccessLayer;
+using RENBEVIA.Foundation.Bluetooth.Abstractions;
+using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using RENBEVIA.Plugin.BLE;
+
+namespace DRALADEX.Core.Screens.Tests;
+
+/// <summary>The paired aids' settings pages under the hearing-aid settings: each reads the aids and writes the choice to both.</summary>
+public class HearingAidSettingsTests
+{
+    private static readonly Phone.PhoneApp Phone = RunningApp.Phone;
+
+    [Fact]
+    public async Task TheLowBatteryIntervalPickedIsWhatBothAidsReport()
+    {
+        var aids = await Open("Low battery interval", Phone.Aids.Take(2).ToArray());
+
+        Phone.Run("pick 1 Minutes5");
+
+        // The aids report the interval in their active program info (byte 4, bits 3 and 4).
+        Assert.All(aids, aid => Assert.Equal(2, (aid.ActiveProgramInfo.Value[4] >> 3) & 3));
+        Reopen("Low battery interval");
+        Assert.Contains("[picker 1] Minutes5 (", Phone.Show());
+    }
+
+    [Fact]
+    public async Task ThePowerOnDelayPickedIsWhatBothAidsReport()
+    {
+        var aids = await Open("Power-on delay", Phone.Aids.Take(2).ToArray());
+
+        Phone.Run("pick 1 Seconds12");
+
+        // The aids report the delay in their active program info (byte 4, bits 5 to 7).
+        Assert.All(aids, aid => Assert.Equal(2, aid.ActiveProgramInfo.Value[4] >> 5));
+        Reopen("Power-on delay");
+        Assert.Contains("[picker 1] Seconds12 (", Phone.Show());
+    }
+
+    [Fact]
+    public async Task CallControlSwitchedOnIsOnInBothAids()
+    {
+        var aids = await Open("Call control", Phone.Aids.Take(2).ToArray());
+        Assert.Contains("[switch 1] off", Phone.Show());
+
+        Phone.Run("toggle 1");
+
+        // User control 36, tapping enable (client input 17).
+        Assert.All(aids, aid => Assert.Equal([1u], aid.Fapi.Get(36, 17, FapiParameterType.ClientInput)));
+        Reopen("Call control");
+        Assert.Contains("[switch 1] on", Phone.Show());
+    }
+
+    [Fact]
+    public async Task StreamingFromTheTvBoxIsSwitchedOnAndOffInTheAids()
+    {
+        var aids = await Open("Audio streaming", HearingAid.Pair().Select(aid => aid.WithModesAndStreaming()).ToArray());
+        Assert.Contains("[switch 1] off", Phone.Show());
+
+        Phone.Run("toggle 1");
+        // The aids stream from their TV streamer (source 4 in byte 6 of their active program info).
+        Assert.All(aids, aid => Assert.Equal(4, aid.ActiveProgramInfo.Value[6]));
+        Reopen("Audio streaming");
+        Assert.Contains("[switch 1] on", Phone.Show());
+
+        Phone.Run("toggle 1");
+        Assert.All(aids, aid => Assert.Equal(0, aid.ActiveProgramInfo.Value[6]));
+    }
+
+    [Fact]
+    public async Task HandsFreeIsATitledPage_TheAidsOfferNoSuchSetting()
+    {
+        await Open("Hands-free", Phone.Aids.Take(2).ToArray());
+        Assert.Equal("== Hands-free (HandsFreePage) ==\n", Phone.Show().ReplaceLineEndings("\n"));
+    }
+
+    /// <summary>The page of a setting under the hearing-aid settings, with these aids paired through the screens.</summary>
+    private static async Task<HearingAid[]> Open(string setting, HearingAid[] aids)
+    {
+        var paired = RunningApp.Get<IHearingSystemProvider>().BleHearingSystem;
+        if (paired?.DiscoveryInformation().GetGuid(Side.Left) != aids[0].Radio.Id)
+        {
+            foreach (var aid in aids)
+                aid.ComeIntoReach();
+            await Screens.SetupSelection();
+            Phone.Run("tap Bluetooth hearing aids");
+            Phone.Run("tap Continue");
+            var devices = (DiscoveredDevicesPageViewModel)RunningApp.Top.BindingContext;
+            bool Holds(IDiscoveryResult result) => result.IsComplete && result.HearingSystem.DiscoveryInformation().GetGuid(Side.Left) == aids[0].Radio.Id;
+            await Screens.WaitFor(() => devices.DiscoveredDevices.Any(Holds));
+            await RunningApp.OnMain(() => devices.SelectCommand.ExecuteAsync(devices.DiscoveredDevices.First(Holds)));
+            Phone.Run("tap Continue");
+        }
+
+        foreach (var line in new[] { "drawer", "tap SettingsPageTitle", "tap Hearing aid settings", "tap " + setting })
+            Phone.Run(line);
+        return aids;
+    }
+
+    private static void Reopen(string setting)
+    {
+        Phone.Run("back");
+        Phone.Run("tap " + setting);
+    }
+}
