@@ -75,6 +75,17 @@ public class HearingAidSettingsTests
         Assert.Equal("== Hands-free (HandsFreePage) ==\n", Phone.Show().ReplaceLineEndings("\n"));
     }
 
+    [Fact]
+    public async Task TheVersionsPageShowsTheAppsVersionAndEachAidsFirmware()
+    {
+        await Open("Low battery interval", Phone.Aids.Take(2).ToArray());
+        foreach (var line in new[] { "drawer", "tap SettingsPageTitle", "tap App settings", "tap Versions" })
+            Phone.Run(line);
+
+        Assert.Equal($"== Versions (VersionsPage) ==\n  App {AppInfo.Current.VersionString}\n  Left 4.7.0\n  Right 4.7.0\n",
+            Phone.Show().ReplaceLineEndings("\n"));
+    }
+
     /// <summary>The page of a setting under the hearing-aid settings, with these aids paired through the screens.</summary>
     private static async Task<HearingAid[]> Open(string setting, HearingAid[] aids)
     {

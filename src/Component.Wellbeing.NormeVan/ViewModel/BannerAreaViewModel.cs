@@ -6,8 +6,9 @@ using RENBEVIA.Foundation.Bluetooth.Abstractions;
 namespace Component.Wellbeing.NormeVan.ViewModel;
 
 /// <summary>
-/// The banners above the wellbeing pages: hearing aids not connected, and Bluetooth switched off
-/// with a button to its settings; the latter follows the phone's Bluetooth adapter.
+/// The banners above the wellbeing pages: hearing aids not connected while no hearing system is
+/// selected, and Bluetooth switched off with a button to its settings, shown while the phone's
+/// Bluetooth adapter is off.
 /// </summary>
 public class BannerAreaViewModel : BaseViewModel
 {
