@@ -101,10 +101,13 @@ namespace DRALADEX.Core.ViewModels.PairingSetup.BLE
 
         private void OnDiscoveryResultChanged(IDiscoveryResult discoveryResult)
         {
-            // A known id replaces its entry; an empty result only removes it.
+            // A known id replaces its entry; an empty result only removes it. The simulated systems
+            // are numbered apart from 058's results (both count from low numbers), so a result never
+            // replaces one of them.
             _uiThreadService.ExecuteOnUiThread(() =>
             {
-                var previous = DiscoveredDevices.FirstOrDefault(result => result.Id == discoveryResult.Id);
+                var previous = DiscoveredDevices.FirstOrDefault(result => result.Id == discoveryResult.Id
+                    && FakeHearingSystems.FakeBleHearingSystems?.Contains(result) != true);
                 if (previous != null)
                 {
                     DiscoveredDevices.Remove(previous);
