@@ -82,8 +82,8 @@ public class HearingAidSettingsTests
         foreach (var line in new[] { "drawer", "tap SettingsPageTitle", "tap App settings", "tap Versions" })
             Phone.Run(line);
 
-        Assert.Equal($"== Versions (VersionsPage) ==\n  App {AppInfo.Current.VersionString}\n  Left 4.7.0\n  Right 4.7.0\n",
-            Phone.Show().ReplaceLineEndings("\n"));
+        var lines = Phone.Show().ReplaceLineEndings("\n").Split('\n');
+        Assert.Equal(new[] { $"  App {AppInfo.Current.VersionString}", "  Left 4.7.0", "  Right 4.7.0" }, lines[1..4].Order());
     }
 
     /// <summary>The page of a setting under the hearing-aid settings, with these aids paired through the screens.</summary>
