@@ -7,8 +7,6 @@ using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.Helpers;
 using DRALADEX.Navigation.Contracts;
 using RENBEVIA.Foundation.Logger;
-using RENBEVIA.Plugin.BLE;
-using RENBEVIA.Plugin.BLE.Abstractions.Contracts;
 using INavigationService = Component.Contracts.INavigationService;
 
 // One app per process: the tests share it and run one after another.
@@ -106,20 +104,19 @@ public class SettingsScreensTests
         await Home();
         foreach (var item in new[] { "drawer", "tap SettingsPageTitle", "tap App settings", "tap Wellbeing", "tap Measurement unit" })
             Phone.Run(item);
-        var pickers = RunningApp.Top.GetVisualTreeDescendants().OfType<Picker>().ToArray();
-        Assert.Equal(new[] { "cm", "kg" }, pickers.Select(picker => picker.SelectedItem));
+        Assert.Contains("[picker 1] cm (cm | ft/in)", Phone.Show());
+        Assert.Contains("[picker 2] kg (kg | lbs)", Phone.Show());
 
-        // The user picks feet and inches, and pounds.
-        Phone.Looper.Invoke(() => pickers[0].SelectedIndex = 1);
-        Phone.Looper.Invoke(() => pickers[1].SelectedIndex = 1);
-        Phone.Run("show");
+        Phone.Run("pick 1 ft/in");
+        Phone.Run("pick 2 lbs");
 
         var calories = RunningApp.Get<CalorieCalculationSettingsViewModel>();
         await RunningApp.OnMain(calories.Initialize);
         Assert.Equal(("ft/in", "lbs"), (calories.HeightSettingsViewModel.PreferredUnit, calories.WeightSettingsViewModel.PreferredUnit));
         Phone.Run("back");
         Phone.Run("tap Measurement unit");
-        Assert.Equal(new[] { "ft/in", "lbs" }, RunningApp.Top.GetVisualTreeDescendants().OfType<Picker>().Select(picker => picker.SelectedItem));
+        Assert.Contains("[picker 1] ft/in (", Phone.Show());
+        Assert.Contains("[picker 2] lbs (", Phone.Show());
     }
 
     [Fact]
@@ -137,14 +134,14 @@ public class SettingsScreensTests
 
         Assert.True(Banner(shown: false));
 
-        Bluetooth(BluetoothState.Off);
+        Phone.Run("bluetooth off");
         try
         {
             Assert.True(Banner(shown: true));
         }
         finally
         {
-            Bluetooth(BluetoothState.On);
+            Phone.Run("bluetooth on");
         }
 
         Assert.True(Banner(shown: false));
@@ -168,8 +165,6 @@ public class SettingsScreensTests
             configuration.BrandDisplayId = brand;
         }
     }
-
-    private static void Bluetooth(BluetoothState state) => Phone.Looper.Invoke(() => ((BluetoothLE)CrossBluetoothLE.Current).State = state);
 
     /// <summary>The home page, as the app opens it once a pairing is stored.</summary>
     private static Task Home()
