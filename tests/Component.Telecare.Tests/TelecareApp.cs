@@ -28,8 +28,9 @@ public sealed class TelecareApp : IDisposable
         Phone.AddAids();
         Phone.StartBackend();
         Phone.Start();
-        // First run: consent, then the Telecare code and consent, and the pairing of the aids in reach, to the home page.
-        foreach (var step in new[] { "tap Continue", "tap Telecare code", "type 1 ABC123", "tap Continue", "tap Agree", "tap Continue", "tap Select", "tap Continue" })
+        // First run: consent, then the Telecare code and consent, the pairing of the aids in reach and the program setup,
+        // to the home page.
+        foreach (var step in new[] { "tap Continue", "tap Telecare code", "type 1 ABC123", "tap Continue", "tap Agree", "tap Continue", "tap Select", "tap Continue", "tap Universal", "tap Continue" })
             Phone.Run(step);
     }
 

@@ -1,9 +1,13 @@
+using Component.Branding.Abstractions.Enums;
 using Component.Contracts.Models;
 using Component.RemoteControl.Contracts;
+using Component.Wellbeing.NormeVan.ViewModel.Settings;
 using DRALADEX.Core.Services.DBManager;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.Helpers;
+using DRALADEX.Navigation.Contracts;
 using RENBEVIA.Foundation.Logger;
+using INavigationService = Component.Contracts.INavigationService;
 
 // One app per process: the tests share it and run one after another.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -55,7 +59,7 @@ public class SettingsScreensTests
 
         Assert.Equal(new[]
         {
-            "LogPage", "FakeHearingAidsPage", "EventDebugPage", "EnvironmentSwitchDebugPage", "LogGeneratorDebugPage", "PracticeInfoPage", "TelecareConsentPage",
+            "LogPage", "FakeHearingAidsPage", "EventDebugPage", "EnvironmentSwitchDebugPage", "LogGeneratorDebugPage", "PracticeInfoPage", "WelcomePage",
             "ForegroundServiceControlPage", "PushNotificationDebugPage", "VideoCallDebugPage", "DataSenderDebugPage", "LogSwitchPage",
             "LoadedAssembliesPage", "DigitalAssistantWelcomePage", "UserRatingRequestDebugPage", "DataCollectionDebugPage",
             "WellbeingDataDebugView"
@@ -79,6 +83,89 @@ public class SettingsScreensTests
         configuration.LogChannel = LogChannels.Console | LogChannels.Database;
     }
 
+    [Fact]
+    public async Task TheLegalNoticeAndAppInfoNameTheAppItsVersionAndBrand()
+    {
+        await Home();
+        foreach (var item in new[] { "drawer", "tap SettingsPageTitle", "tap Imprint", "tap Legal notice" })
+            Phone.Run(item);
+        Assert.Contains("  DRALADEX", Phone.Show());
+        Assert.Contains("  Published under the brand Brivivia", Phone.Show());
+
+        Phone.Run("back");
+        Phone.Run("tap App info");
+        Assert.Contains($"  Version {AppInfo.Current.VersionString}", Phone.Show());
+        Assert.Contains("  Brand Brivivia", Phone.Show());
+    }
+
+    [Fact]
+    public async Task TheMeasurementUnitsPickedAreTheOnesTheWellbeingSettingsShow()
+    {
+        await Home();
+        foreach (var item in new[] { "drawer", "tap SettingsPageTitle", "tap App settings", "tap Wellbeing", "tap Measurement unit" })
+            Phone.Run(item);
+        Assert.Contains("[picker 1] cm (cm | ft/in)", Phone.Show());
+        Assert.Contains("[picker 2] kg (kg | lbs)", Phone.Show());
+
+        Phone.Run("pick 1 ft/in");
+        Phone.Run("pick 2 lbs");
+
+        var calories = RunningApp.Get<CalorieCalculationSettingsViewModel>();
+        await RunningApp.OnMain(calories.Initialize);
+        Assert.Equal(("ft/in", "lbs"), (calories.HeightSettingsViewModel.PreferredUnit, calories.WeightSettingsViewModel.PreferredUnit));
+        Phone.Run("back");
+        Phone.Run("tap Measurement unit");
+        Assert.Contains("[picker 1] ft/in (", Phone.Show());
+        Assert.Contains("[picker 2] lbs (", Phone.Show());
+    }
+
+    [Fact]
+    public async Task TheWellbeingBannerTellsWhileThePhonesBluetoothIsOff()
+    {
+        await Home();
+        await RunningApp.OnMain(() => RunningApp.Get<INavigationService>().NavigateAsync(DraladexViewPaths.NormeVanPage));
+        bool Banner(bool shown)
+        {
+            // The adapter reports the switch on its own thread.
+            for (var i = 0; i < 50 && Phone.Show().Contains("Wellbeing_BluetoothBanner_Message") != shown; i++)
+                Thread.Sleep(100);
+            return Phone.Show().Contains("Wellbeing_BluetoothBanner_Message") == shown;
+        }
+
+        Assert.True(Banner(shown: false));
+
+        Phone.Run("bluetooth off");
+        try
+        {
+            Assert.True(Banner(shown: true));
+        }
+        finally
+        {
+            Phone.Run("bluetooth on");
+        }
+
+        Assert.True(Banner(shown: false));
+    }
+
+    [Fact]
+    public void ABrandThatNamesItsAidsRunDevicesMakesThemRunDevicesToTheRemoteControl()
+    {
+        var configuration = RunningApp.Get<IConfigurationManager>();
+        var helper = RunningApp.Get<IRemoteControlClientHelper>();
+        var brand = configuration.BrandDisplayId;
+        Assert.False(helper.IsRunDevice);
+
+        configuration.BrandDisplayId = BrandDisplayId.Vibe;
+        try
+        {
+            Assert.True(helper.IsRunDevice);
+        }
+        finally
+        {
+            configuration.BrandDisplayId = brand;
+        }
+    }
+
     /// <summary>The home page, as the app opens it once a pairing is stored.</summary>
     private static Task Home()
     {
@@ -91,13 +178,13 @@ public class SettingsScreensTests
     {
         var opened = new List<string>();
         var menu = RunningApp.Top;
-        foreach (var button in RunningApp.Buttons())
+        foreach (var button in RunningApp.Buttons().Where(button => button != "Forget hearing aids"))
         {
             Phone.Run($"tap {button}");
             if (RunningApp.Top == menu)
                 continue;
             opened.Add(RunningApp.Top.GetType().Name);
-            if (RunningApp.Top.GetType().Name is "AppSettingsPage" or "WellbeingSettingsPage" or "ImprintPage")
+            if (RunningApp.Top.GetType().Name is "HearingAidSettingsPage" or "AppSettingsPage" or "WellbeingSettingsPage" or "ImprintPage")
                 opened.AddRange(Walk());
             Phone.Run("back");
         }

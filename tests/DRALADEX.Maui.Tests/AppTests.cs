@@ -6,12 +6,17 @@ public class AppTests
 {
     private static void Shows(string page, string screen) => Assert.Contains($"({page}) ==", screen);
 
-    /// <summary>Consent accepted, then the stand-in aids in reach paired: the home page with the remote control.</summary>
+    /// <summary>
+    /// Consent accepted, then the stand-in aids in reach paired and their program chosen in the program setup: the home
+    /// page with the remote control.
+    /// </summary>
     private static void PairAids(PhoneProcess phone)
     {
         phone.Run("tap Bluetooth hearing aids");
         phone.Run("tap Continue");
         Shows("ConnectionSuccessPage", phone.Run("tap Select"));
+        Shows("ProgramSelectorPage", phone.Run("tap Continue"));
+        Shows("ProgramConfigurationPage", phone.Run("tap Universal"));
         phone.Run("tap Continue");
     }
 
@@ -21,7 +26,8 @@ public class AppTests
         phone.Run("tap Telecare code");
         phone.Run("type 1 TC-1234");
         phone.Run("tap Continue");
-        Shows("BLEInstructionsPage", phone.Run("tap Agree"));
+        phone.Run("tap Continue");
+        Shows("BLEInstructionsPage", phone.Run("tap AcceptConsent_ButtonText"));
     }
 
     /// <summary>Offline, a Telecare page loads under its loader and tells in popups that it cannot reach its backend: each is closed.</summary>
@@ -43,6 +49,26 @@ public class AppTests
 
         PairAids(phone);
         Shows("HomePage", phone.Restart());
+    }
+
+    [Fact]
+    public void ARestartReconnectsThePairedAidsAndTheVolumeSliderWritesToThem()
+    {
+        using var phone = new PhoneProcess("--aids");
+        phone.Run("tap Continue");
+        PairAids(phone);
+
+        Shows("HomePage", phone.Restart());
+        // Until the aids are connected again the slider has the remote control's default range, then theirs, and the
+        // program bar shows their program.
+        for (var look = 0; look < 20 && !phone.Run("show").Contains("[slider 1] 16 (0..16)"); look++)
+            Thread.Sleep(500);
+        Assert.Contains("[tap] program_universal", phone.Run("aids"));
+        phone.Run("slide 1 12");
+
+        var sent = phone.Run("aids");
+        Assert.Contains("left 0404", sent);
+        Assert.Contains("right 0404", sent);
     }
 
     [Fact]

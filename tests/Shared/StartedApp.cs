@@ -3,8 +3,9 @@ using Phone;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
-/// The app as the start program starts it (stubs/Phone, with its backend stand-in), once per test process: a fresh data folder, a binaural pair of
-/// stand-in aids in reach, then the first run's consent and pairing screens, which leave the app at home.
+/// The app as the start program starts it (stubs/Phone, with its backend stand-in), once per test process: a fresh
+/// data folder, a binaural pair of stand-in aids in reach, then the first run's consent, pairing and program setup
+/// screens, which leave the app at home.
 /// </summary>
 internal static class StartedApp
 {
@@ -14,7 +15,7 @@ internal static class StartedApp
         phone.AddAids();
         phone.StartBackend();
         phone.Start();
-        foreach (var step in new[] { "tap Continue", "tap Bluetooth hearing aids", "tap Continue", "tap Select", "tap Continue" })
+        foreach (var step in new[] { "tap Continue", "tap Bluetooth hearing aids", "tap Continue", "tap Select", "tap Continue", "tap Universal", "tap Continue" })
             phone.Run(step);
         return phone;
     });
