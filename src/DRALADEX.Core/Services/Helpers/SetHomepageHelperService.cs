@@ -71,7 +71,8 @@ namespace DRALADEX.Core.Services.Helpers
             {
                 Item(_serviceProvider.GetRequiredService<HomeViewModel>(), LocalizationKeys.ControlPageTitle),
                 _serviceProvider.GetRequiredService<IPairingTypeService>().GetPairingType().IsTelecarePairing()
-                    ? Item(null, LocalizationKeys.TrainingPageTitle, () => _navigationService.NavigateAsync(Component.Telecare.DailySatisfaction.NavigationPaths.DailySatisfaction).AsFireAndForget())
+                    ? Item(null, LocalizationKeys.TrainingPageTitle, () => _serviceProvider.GetRequiredService<INavigationService>()
+                        .NavigateAsync(Component.Telecare.DailySatisfaction.NavigationPaths.DailySatisfaction).AsFireAndForget())
                     : null,
                 Item(_serviceProvider.GetRequiredService<SettingsViewModel>(), LocalizationKeys.SettingsPageTitle),
                 Item(_serviceProvider.GetRequiredService<HelpViewModel>(), LocalizationKeys.HelpPageTitle)
