@@ -20,8 +20,11 @@ public class DailySatisfactionTests(TelecareApp app)
                 new { QuestionId = 2, QuestionTitle = "Where?", Options = new[] { new { OptionId = 20, OptionTitle = "At work" } } }
             }
         });
-        // Opened at the path that the app's menus and reminders name.
-        return await app.Open<TrainingViewModel>("/telecare.dailysatisfaction/training");
+        // Opened from the drawer, as a Telecare user does.
+        app.Home();
+        app.Phone.Run("drawer");
+        app.Phone.Run("tap TrainingPageTitle");
+        return await TelecareApp.Until(() => app.Phone.Screen.CurrentPage?.BindingContext as TrainingViewModel);
     }
 
     [Fact]

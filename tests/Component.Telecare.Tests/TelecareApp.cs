@@ -30,7 +30,8 @@ public sealed class TelecareApp : IDisposable
         Phone.Start();
         // First run: consent, then the Telecare code and consent, the pairing of the aids in reach and the program setup,
         // to the home page.
-        foreach (var step in new[] { "tap Continue", "tap Telecare code", "type 1 ABC123", "tap Continue", "tap Agree", "tap Continue", "tap Select", "tap Continue", "tap Universal", "tap Continue" })
+        foreach (var step in new[] { "tap Continue", "tap Telecare code", "type 1 ABC123", "tap Continue", "tap Continue", "tap AcceptConsent_ButtonText",
+                     "tap Continue", "tap Select", "tap Continue", "tap Universal", "tap Continue" })
             Phone.Run(step);
     }
 
@@ -64,9 +65,17 @@ public sealed class TelecareApp : IDisposable
         return done.Task;
     }
 
+    /// <summary>Back to the home page, leaving the pages an earlier test opened.</summary>
+    public void Home()
+    {
+        for (var i = 0; i < 5 && !Phone.Show().Contains("(HomePage)"); i++)
+            Phone.Run("back");
+    }
+
     /// <summary>Opens the app's page at the path, as a tapped notification does, and returns its view model.</summary>
     public async Task<T> Open<T>(string path)
     {
+        Home();
         await Main(() => Get<INavigationService>().NavigateAsync(path));
         return await Until(() => Phone.Screen.CurrentPage?.BindingContext is T model ? model : default);
     }
