@@ -1,9 +1,7 @@
-using Component.Contracts.Models;
 using Component.Telecare.Lessons;
 using Component.Telecare.Lessons.Models;
 using Component.Telecare.Lessons.ViewModels;
 using Component.Telecare.Lessons.ViewModels.Rating;
-using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 
 namespace Component.Telecare.Tests;
 
@@ -18,12 +16,11 @@ public class LessonsTests(TelecareApp app)
     };
 
     /// <summary>
-    /// The lessons page of a Telecare pairing, at the path that a tapped lessons notification names, once the audiologist
-    /// has assigned the operator's three lessons.
+    /// The lessons page (the app is paired after a Telecare code), at the path that a tapped lessons notification
+    /// names, once the audiologist has assigned the operator's three lessons.
     /// </summary>
     private async Task<HearingLessonsViewModel> OpenLessons()
     {
-        app.Get<IFoundationConfigurationManager>().PairingType = PairingType.Telecare;
         app.Operate("lessons", new[] { Lesson(1, GroupType.GROUP), Lesson(3, GroupType.SURROUNDINGS), Lesson(2, GroupType.SURROUNDINGS) });
         foreach (var id in new[] { 1, 2, 3 })
             app.Backend.Run($"lesson {id}");
