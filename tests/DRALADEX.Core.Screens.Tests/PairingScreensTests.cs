@@ -97,6 +97,8 @@ public class PairingScreensTests
             Assert.Contains(fake, devices.DiscoveredDevices);
 
             await RunningApp.OnMain(() => devices.SelectCommand.ExecuteAsync(fake));
+            // The connection success page, then the program setup's selector, which goes home without a choice.
+            Phone.Run("tap Continue");
             Phone.Run("tap Continue");
 
             Assert.Equal("HomePage", RunningApp.Top.GetType().Name);
