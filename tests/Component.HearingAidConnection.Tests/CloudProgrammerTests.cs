@@ -20,7 +20,7 @@ namespace Component.HearingAidConnection.Tests;
 public sealed class CloudProgrammerTests : IDisposable
 {
     // The fitting software's relay, which acknowledges each registration as the real one does.
-    private readonly SignalRHub _hub = new();
+    private readonly Backends.FittingHub _hub = new();
     private readonly ICloudProgrammerService _programmer = Get<ICloudProgrammerService>();
 
     public CloudProgrammerTests() =>
@@ -150,7 +150,7 @@ public sealed class CloudProgrammerTests : IDisposable
         Assert.Empty(_hub.Calls);
 
         // The transport connects and the app registers, but the hub never acknowledges.
-        using var silent = new SignalRHub();
+        using var silent = new Backends.FittingHub();
         var options = Get<ICloudProgrammerOptionsProvider>().Options;
         var timeout = options.SignalRHubConnectionTimeout;
         options.SignalRHubConnectionTimeout = 500;
@@ -160,6 +160,32 @@ public sealed class CloudProgrammerTests : IDisposable
             request.RelayUrl = silent.Url;
             Assert.False(await _programmer.SetupCloudConnectionAsync(request, Confirm));
             Assert.Equal("RegisterClientWithNotification", Assert.Single(silent.Calls).Method);
+        }
+        finally
+        {
+            options.SignalRHubConnectionTimeout = timeout;
+        }
+    }
+
+    [Fact]
+    public async Task A_refused_attempt_leaves_the_next_session_its_own_time_to_register()
+    {
+        var options = Get<ICloudProgrammerOptionsProvider>().Options;
+        var timeout = options.SignalRHubConnectionTimeout;
+        options.SignalRHubConnectionTimeout = 3000;
+        // This relay acknowledges a registration two seconds after it.
+        using var slow = new Backends.FittingHub();
+        slow.Invoked += (method, _) => { if (method == "RegisterClientWithNotification") Task.Delay(2000).ContinueWith(_ => slow.Raise("AckRegister", "registered")); };
+        try
+        {
+            _hub.Token = "another token";
+            Assert.False(await _programmer.SetupCloudConnectionAsync(Request, Confirm));
+            await Task.Delay(2000);
+            var request = Request;
+            request.RelayUrl = slow.Url;
+
+            // The refused attempt's time runs out while this one waits for its acknowledgement.
+            Assert.True(await _programmer.SetupCloudConnectionAsync(request, Confirm));
         }
         finally
         {

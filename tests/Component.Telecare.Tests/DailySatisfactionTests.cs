@@ -10,7 +10,8 @@ public class DailySatisfactionTests(TelecareApp app)
 {
     private async Task<TrainingViewModel> OpenTraining()
     {
-        app.Backend.Answer("GET /api/app/dailysatisfaction/questions", new
+        // The operator's questionnaire.
+        app.Operate("questionnaire", new
         {
             InitialQuestionId = 1,
             Questions = new object[]
@@ -19,23 +20,24 @@ public class DailySatisfactionTests(TelecareApp app)
                 new { QuestionId = 2, QuestionTitle = "Where?", Options = new[] { new { OptionId = 20, OptionTitle = "At work" } } }
             }
         });
-        app.Backend.Answer("GET /api/app/dailysatisfaction/rating", new { Rating = Rating.Three });
-        app.Backend.Answer("POST /api/app/dailysatisfaction/rating", new { });
-        lock (app.Backend.Requests) app.Backend.Requests.Clear();
-        // Opened at the path that the app's menus and reminders name.
-        return await app.Open<TrainingViewModel>("/telecare.dailysatisfaction/training");
+        // Opened from the drawer, as a Telecare user does.
+        app.Home();
+        app.Phone.Run("drawer");
+        app.Phone.Run("tap TrainingPageTitle");
+        return await TelecareApp.Until(() => app.Phone.Screen.CurrentPage?.BindingContext as TrainingViewModel);
     }
 
     [Fact]
     public async Task RatingAGoodDayPostsIt()
     {
         var training = await OpenTraining();
+        var ratings = app.Stored("ratings").Count();
 
         var rated = app.Main(() => training.EmoticonClick.ExecuteAsync(EmoticonState.Satisfied));
         await app.Answer("Ok");
         await rated;
 
-        Assert.Contains("\"SatisfactionRating\":5", Assert.Single(app.Backend.Received("POST /api/app/dailysatisfaction/rating")));
+        Assert.Equal(5, (int)Assert.Single(app.Stored("ratings").Skip(ratings))["SatisfactionRating"]!);
     }
 
     [Fact]
@@ -44,6 +46,7 @@ public class DailySatisfactionTests(TelecareApp app)
         // Paired without Telecare: a low rating does not go to the assistant, which the start program's aids offer.
         app.Get<IFoundationConfigurationManager>().PairingType = PairingType.BleBi;
         var training = await OpenTraining();
+        var ratings = app.Stored("ratings").Count();
         await app.Main(() => training.EmoticonClick.ExecuteAsync(EmoticonState.Unhappy));
         var questionnaire = await TelecareApp.Until(() => app.Phone.Screen.CurrentPage?.BindingContext as DailySatisfactionQuestionnaireViewModel);
 
@@ -57,7 +60,8 @@ public class DailySatisfactionTests(TelecareApp app)
         await app.Answer("Ok");
         await finished;
 
-        Assert.Equal("{\"SatisfactionRating\":2,\"IsDaEnabled\":false,\"QuestionAnswerResponses\":[{\"QuestionId\":1,\"OptionId\":10},{\"QuestionId\":2,\"OptionId\":20}]}",
-            Assert.Single(app.Backend.Received("POST /api/app/dailysatisfaction/rating")));
+        var posted = Assert.Single(app.Stored("ratings").Skip(ratings));
+        Assert.Equal((2, false, "[{\"QuestionId\":1,\"OptionId\":10},{\"QuestionId\":2,\"OptionId\":20}]"),
+            ((int)posted["SatisfactionRating"]!, (bool)posted["IsDaEnabled"]!, posted["QuestionAnswerResponses"]!.ToString(Newtonsoft.Json.Formatting.None)));
     }
 }
