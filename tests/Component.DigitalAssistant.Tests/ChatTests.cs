@@ -73,17 +73,19 @@ public class ChatTests(DaApp app)
     [Fact]
     public async Task TheChatFollowsTheBackendsGraphAndUndoingTheLastChoiceBringsTheQuestionBack()
     {
-        await OpenChat(app, Graph(Node("Speech", "Speech", children: Node("Where", display: "Where?", children: [Node("Street", "Street")])), Node("Music", "Music")));
-        Assert.Equal(["Speech", "Music"], app.Chips().TakeLast(2).Select(c => c.Suggestion));
+        await OpenChat(app, Graph(Node("Speech", "Speech in a crowd", children: Node("Where", display: "Where?", children: [Node("Street", "Street")])), Node("Music", "Music")));
+        Assert.Equal(["Speech in a crowd", "Music"], app.Chips().TakeLast(2).Select(c => c.Suggestion));
         Assert.Contains("leftHiType=SIV1%3a7%2f24%2f0", app.Backend.Requests.Last(r => r.Request.StartsWith("GET /api/dialogroot")).Request);
 
-        await Choose(app, "Speech");
-        Assert.Equal("Where?", app.Texts().Last());
+        // The chat page shows the question and its choices; the user taps one.
+        Assert.Contains("  What bothers you?", app.Phone.Show());
+        app.Phone.Run("tap Speech in a crowd");
+        await DaApp.Eventually(() => app.Texts().Last() == "Where?");
         var choice = app.Get<Chat.IChatContentHandler>().ChatElementsInHistory.OfType<TextChatElement>().Last(e => e.Source == ChatElementSource.Local);
         await app.Ui(choice.Interaction);
 
         Assert.Equal("What bothers you?", app.Texts().Last());
-        Assert.Equal(["Speech", "Music"], app.Chips().TakeLast(2).Select(c => c.Suggestion));
+        Assert.Equal(["Speech in a crowd", "Music"], app.Chips().TakeLast(2).Select(c => c.Suggestion));
     }
 
     [Fact]

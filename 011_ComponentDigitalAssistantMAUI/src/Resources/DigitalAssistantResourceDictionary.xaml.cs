@@ -12,4 +12,11 @@ public partial class DigitalAssistantResourceDictionary : ResourceDictionary
 	{
         InitializeComponent();
 	}
+
+	/// <summary>A tap on a chat element (a suggestion, a video, an image) runs what the element offers.</summary>
+	private void OnChatElementTapped(object sender, TappedEventArgs e)
+	{
+		if (((BindableObject)sender).BindingContext is Component.DigitalAssistant.Chat.ChatElement element)
+			_ = element.Interaction();
+	}
 }
