@@ -192,6 +192,8 @@ public sealed partial class PhoneApp
                 _session = words[1];
                 _audiologist = new Client("https://localhost/sync", "DRALADEX", "Audiologist", "desk");
                 _audiologistChannel = _audiologist.Register(_session).WaitForResult()[0];
+                // The audiologist's desk sends its camera and microphone into the call.
+                _audiologistChannel.CreateSfuUpstreamConnection(new AudioStream(null), new VideoStream(null)).Open();
                 break;
             case "say":
                 var message = new Component.AudioVideoCall.Core.Models.MessageReceivedEventArgs(_session, words[1], words[2]);

@@ -1,7 +1,7 @@
 // Stand-in for the phone's screen: shows the page in front (or the dialog, share sheet, popup or activity of the app's
-// own over it) as text, element by element in layout order, and does what a finger would: tap a button, a tappable
-// text, span, image or area, or a list item, type into an entry, flip a switch, move a slider and lift the finger,
-// turn a picker, go back, open the drawer.
+// own over it) as text, its toolbar items and elements in layout order, and does what a finger would: tap a button, a
+// toolbar item, a tappable text, span, image or area, or a list item, type into an entry, flip a switch, move a slider
+// and lift the finger, turn a picker, go back, open the drawer.
 using System.Collections;
 using System.Text;
 using Android.App;
@@ -85,6 +85,8 @@ public sealed class Screen
         if (page == null)
             return "== (no page) ==" + Environment.NewLine;
         text.AppendLine($"== {page.Title} ({page.GetType().Name}) ==");
+        foreach (var (_, name) in ToolbarItems(page))
+            text.AppendLine($"  [tap] {name}");
         var entries = 0;
         var switches = 0;
         var sliders = 0;
@@ -160,6 +162,12 @@ public sealed class Screen
         }
 
         var page = CurrentPage;
+        if (ToolbarItems(page).FirstOrDefault(tool => Matches(tool.Name, text)).Item is { IsEnabled: true } toolbarItem)
+        {
+            ((IMenuItemController)toolbarItem).Activate();
+            return;
+        }
+
         foreach (var element in Elements(page).Concat(Lists(page)))
         {
             if (Matches(TextlessTapName(element), text) && element is View tappable)
@@ -313,6 +321,10 @@ public sealed class Screen
         else
             throw new InvalidOperationException("This page has no drawer.");
     }
+
+    /// <summary>The page's toolbar items (its app bar's buttons), named by their text, else by their icon's file.</summary>
+    private static IEnumerable<(ToolbarItem Item, string Name)> ToolbarItems(Page page) =>
+        page.ToolbarItems.Select(item => (item, string.IsNullOrEmpty(item.Text) ? (item.IconImageSource as FileImageSource)?.File : item.Text));
 
     private static Page Front(Page page) => page switch
     {

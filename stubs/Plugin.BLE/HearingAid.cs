@@ -16,8 +16,8 @@ namespace RENBEVIA.Plugin.BLE;
 public sealed class HearingAid
 {
     private const string Letters = "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZ ";
-    // The assistant's FAPI service and the parameter types of its inputs and outputs.
-    private const uint Assistant = 62;
+    // The assistant's FAPI service and the parameter types of its inputs and outputs; the signal routing service.
+    private const uint Assistant = 62, SignalRouting = 29;
     private const int Input = 0, Output = 2;
     // The newer model's FAPI services: program handling, the baby boomer modes (boost, relax, mask) and the temporary
     // settings of My Mode; the parameter types they answer with.
@@ -117,7 +117,9 @@ public sealed class HearingAid
     /// </summary>
     public HearingAid WithAssistant()
     {
-        Fapi.With(Assistant, 1, 0);
+        // A D13 aid's receiver is muted and unmuted around a volume change; without the advanced control command this
+        // model takes it in its signal routing service (29, whose commands it answers with success).
+        Fapi.With(Assistant, 1, 0).With(SignalRouting, 9, 2);
         // Like every aid that offers FAPI services, it reports its programs through the program handling service (35,
         // read for the configuration when no configuration file is offered): two, Universal and Music.
         WithPrograms(label: 1);
@@ -165,11 +167,14 @@ public sealed class HearingAid
     }
 
     /// <summary>
-    /// The aid logs wellbeing data (the data logging service, 9.9), with logging switched on and nothing logged yet.
+    /// The aid logs wellbeing data (the data logging service, 9.9), with logging switched on and nothing logged yet:
+    /// its snapshot of the six mobility classes and its step counter are zero.
     /// </summary>
     public HearingAid WithDataLogging()
     {
         Fapi.With(DataLogging, 9, 9).Values[(DataLogging, 0, ClientInput)] = [1];
+        Fapi.Values[(DataLogging, 35, ClientOutputStatus)] = new uint[6];
+        Fapi.Values[(DataLogging, 86, ClientOutputStatus)] = [0];
         return this;
     }
 

@@ -16,16 +16,26 @@ namespace DRALADEX.Core.Adapters
     public class DigitalAssistantNavigator : IDigitalAssistantNavigator, IDigitalAssistantHelper
     {
         private readonly INavigationService _navigationService;
+        private readonly IInternalDataCollection _internalDataCollection;
 
-        public DigitalAssistantNavigator(INavigationService navigationService)
+        public DigitalAssistantNavigator(INavigationService navigationService, IInternalDataCollection internalDataCollection)
         {
             _navigationService = navigationService;
+            _internalDataCollection = internalDataCollection;
         }
 
-        public Task NavigateToDigitalAssistant(bool startNewSession)
+        /// <summary>
+        /// Each opening is a use of the assistant, which 009's usage evaluation reads (DigitalAssistant_Used).
+        /// </summary>
+        public async Task NavigateToDigitalAssistant(bool startNewSession)
         {
             Log.Message($"[DigitalAssistantNavigator] Open the digital assistant, new session: {startNewSession}.");
-            return _navigationService.NavigateAsync(DigitalAssistantNavigationPaths.DA_WELCOME_PAGE);
+            await _internalDataCollection.NotifyEvent(new Component.Contracts.Models.InternalDataCollectionEvent
+            {
+                EventType = Component.DigitalAssistant.Abstractions.DigitalAssistantInternalDataCollectionEvents.DA_USED,
+                TimeStampUtc = System.DateTime.UtcNow
+            });
+            await _navigationService.NavigateAsync(DigitalAssistantNavigationPaths.DA_WELCOME_PAGE);
         }
 
         public Task NavigateToDigitalAssistantFromNotification(string notificationType)

@@ -82,6 +82,10 @@ namespace DRALADEX.Core.Components
         public static void Configure(IServiceProvider serviceProvider)
         {
             Component.Consent.Maui.Startup.Configure(serviceProvider);
+            // The features that their consent switch page activates (006 FeatureActivationAdapter).
+            var featureActivation = serviceProvider.GetRequiredService<Component.Consent.Abstraction.Services.IFeatureActivationAdapter>();
+            featureActivation.RegisterProvider<Services.ConsentActivationProvider.TelecareActivationProvider>("Telecare");
+            featureActivation.RegisterProvider<Services.ConsentActivationProvider.DigitalAssitantActivationProvider>("DigitalAssistant");
             Component.DigitalAssistant.MAUI.Startup.Configure(serviceProvider);
             Component.Http.Startup.Configure(serviceProvider);
             Component.UI.Elements.MAUI.Startup.Configure(serviceProvider);

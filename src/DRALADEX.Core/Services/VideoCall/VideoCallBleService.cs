@@ -33,7 +33,10 @@ namespace DRALADEX.Core.Services.VideoCall
         // The aids report no battery change; the call screen reads the level when a link changes.
         public event Action<int, Side> HiBatteryLevelChanged;
 
-        public PairingType PairingType => _foundationConfigurationManager.PairingType;
+        /// <summary>A Telecare pairing with paired aids is Telecare over Bluetooth, whose aids the call screen shows.</summary>
+        public PairingType PairingType => _foundationConfigurationManager.PairingType == PairingType.Telecare && _hearingSystemProvider.BleHearingSystem != null
+            ? PairingType.TeleCareBle
+            : _foundationConfigurationManager.PairingType;
 
         public SideType SideType
         {
