@@ -21,7 +21,7 @@ public sealed class HearingAid
     private const int Input = 0, Output = 2;
     // The newer model's FAPI services: program handling, the baby boomer modes (boost, relax, mask) and the temporary
     // settings of My Mode; the parameter types they answer with.
-    private const uint ProgramHandling = 35, BabyBoomer = 50, TemporaryHiSettings = 57, DataLogging = 7, UserControl = 36, Indicators = 18;
+    private const uint ProgramHandling = 35, BabyBoomer = 50, TemporaryHiSettings = 57, DataLogging = 7, UserControl = 36, Indicators = 18, SystemConfiguration = 15;
     private const int ClientInput = 0, ClientOutput = 1, ClientOutputStatus = 2, ProductInput = 3;
     // D13's streaming source code of the TV streamer.
     private const byte TvStreamer = 4;
@@ -168,13 +168,15 @@ public sealed class HearingAid
 
     /// <summary>
     /// The aid logs wellbeing data (the data logging service, 9.9), with logging switched on and nothing logged yet:
-    /// its snapshot of the six mobility classes and its step counter are zero.
+    /// its snapshot of the six mobility classes, its step counter and its operation time counter (the system
+    /// configuration service, 4.0) are zero.
     /// </summary>
     public HearingAid WithDataLogging()
     {
-        Fapi.With(DataLogging, 9, 9).Values[(DataLogging, 0, ClientInput)] = [1];
+        Fapi.With(DataLogging, 9, 9).With(SystemConfiguration, 4, 0).Values[(DataLogging, 0, ClientInput)] = [1];
         Fapi.Values[(DataLogging, 35, ClientOutputStatus)] = new uint[6];
         Fapi.Values[(DataLogging, 86, ClientOutputStatus)] = [0];
+        Fapi.Values[(SystemConfiguration, 0, ClientOutputStatus)] = [0];
         return this;
     }
 

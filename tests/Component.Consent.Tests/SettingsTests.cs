@@ -31,7 +31,9 @@ public class SettingsTests
         await OnMain(() => feature.ItemTappedCommand.ExecuteAsync(feature.FeaturePrivacySettingsItems![0]));
         var consentSwitch = await Shown<ConsentSwitchViewModel>();
         Assert.True(consentSwitch.IsToggled);
+        // Activating Telecare opens its code setup.
         await OnMain(() => consentSwitch.ActivateFeatureCommand.ExecuteAsync(null));
+        await Shown<DRALADEX.Core.ViewModels.PairingSetup.Telecare.TelecareCodeSetupViewModel>();
 
         await OnMain(() => Get<INavigationService>().NavigateAsync(ViewPaths.PrivacyNoticePage));
         await OnMain(() => Get<IConsentNavigationService>().PopConsentSwitchPage());

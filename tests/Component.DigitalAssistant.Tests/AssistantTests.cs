@@ -30,6 +30,8 @@ public class AssistantTests(DaApp app)
         await consent.UpdateConsent(Feature, ConsentStatus.NotGiven);
         await app.Ui(() => app.Get<IDigitalAssistantNavigator>().NavigateToDigitalAssistantFromNotification("DigitalAssistant_RarelyUsed_Notification"));
         var welcome = (DigitalAssistantWelcomePageViewModel)(await app.Shown<DigitalAssistantWelcomePage>()).BindingContext;
+        // Opening it is a use of the assistant, which its usage check counts.
+        Assert.Contains(await app.Get<IInternalDataCollection>().GetEvents(e => e.EventType == "DigitalAssistant_Used"), e => e.TimeStampUtc > DateTime.UtcNow.AddMinutes(-5));
 
         await app.Ui(() => welcome.StartChatCommand.ExecuteAsync(null));
         var operational = (DAOperationalConsentViewModel)(await app.Shown<DAOperationalConsentPage>()).BindingContext;

@@ -110,7 +110,10 @@ public class SettingsScreensTests
         Phone.Run("pick 1 ft/in");
         Phone.Run("pick 2 lbs");
 
-        var calories = RunningApp.Get<CalorieCalculationSettingsViewModel>();
+        // The calorie settings, opened beside it, read them.
+        Phone.Run("back");
+        Phone.Run("tap Calorie settings");
+        var calories = Assert.IsType<CalorieCalculationSettingsViewModel>(RunningApp.Top.BindingContext);
         await RunningApp.OnMain(calories.Initialize);
         Assert.Equal(("ft/in", "lbs"), (calories.HeightSettingsViewModel.PreferredUnit, calories.WeightSettingsViewModel.PreferredUnit));
         Phone.Run("back");
