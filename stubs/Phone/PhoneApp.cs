@@ -145,11 +145,16 @@ public sealed partial class PhoneApp
                 }
                 break;
             case "aid":
-                // "<left|right> volume <position>": the user changes that aid's volume on the aid (the last pair in reach).
+                // "<left|right> volume <position>": the user changes that aid's volume on the aid (the last pair in reach);
+                // "<left|right> tv on|off": the user switches the TV streamer on or off, and the aid streams from it or stops.
                 var aid = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries);
-                if (aid.Length != 3 || aid[1] != "volume")
-                    throw new ArgumentException("aid <left|right> volume <position>");
-                Aids[Aids.Count - (aid[0] == "left" ? 2 : 1)].ChangeVolume(int.Parse(aid[2]));
+                if (aid.Length != 3 || aid[1] is not ("volume" or "tv"))
+                    throw new ArgumentException("aid <left|right> volume <position> | aid <left|right> tv on|off");
+                var side = Aids[Aids.Count - (aid[0] == "left" ? 2 : 1)];
+                if (aid[1] == "tv")
+                    side.StreamFromTv(aid[2] == "on");
+                else
+                    side.ChangeVolume(int.Parse(aid[2]));
                 break;
             case "open":
                 // A tap on the notification, or on one of its buttons by its text (a call's full-screen notification opens its screen).

@@ -26,6 +26,7 @@ public sealed class HearingAid
     // D13's streaming source code of the TV streamer.
     private const byte TvStreamer = 4;
     private static int _count, _pairs;
+    private readonly Service _bonding;
 
     public HearingAid(bool left = false, int? binauralId = null, byte[] configuration = null)
     {
@@ -54,7 +55,7 @@ public sealed class HearingAid
         var deviceInformation = Radio.AddService(Guid.Parse("0000180a-0000-1000-8000-00805f9b34fb"));
         deviceInformation.AddCharacteristic(Guid.Parse("00002a25-0000-1000-8000-00805f9b34fb"), CharacteristicPropertyType.Read, System.Text.Encoding.UTF8.GetBytes(Serial));
         deviceInformation.AddCharacteristic(Guid.Parse("00002a26-0000-1000-8000-00805f9b34fb"), CharacteristicPropertyType.Read, System.Text.Encoding.UTF8.GetBytes(FirmwareRevision));
-        Radio.AddService(Guid.Parse("0a23ae62-c4c2-43d1-87b1-e8c83839a063"));
+        _bonding = Radio.AddService(Guid.Parse("0a23ae62-c4c2-43d1-87b1-e8c83839a063"));
         // The two further services of its GATT layout (generation 9 with this active program info), which it offers
         // empty here.
         Radio.AddService(Guid.Parse("c8f7a831-21b2-45b8-87f8-bd49a13eff49"));
@@ -138,8 +139,8 @@ public sealed class HearingAid
     /// The newer aid model, whose configuration is in its FAPI services instead of a configuration file (the app takes
     /// an aid with such a file for another platform, whose streaming sources it cannot read): two programs, each with
     /// the boost, relax and mask modes and My Mode's temporary settings; active program info version 7 (every mode off,
-    /// one TV box bonded); the advanced control command, on which it starts or stops streaming from the TV, and the
-    /// OBLE streaming volume.
+    /// one TV box bonded); the advanced control command, on which it starts or stops streaming from the TV, the
+    /// OBLE streaming volume and the bonding table with its TV box.
     /// </summary>
     public HearingAid WithModesAndStreaming()
     {
@@ -163,6 +164,25 @@ public sealed class HearingAid
             return null;
         };
         ObleVolume = hi.AddCharacteristic(Guid.Parse("00000000-0000-4000-8000-000000010004"), CharacteristicPropertyType.Read | CharacteristicPropertyType.Write | CharacteristicPropertyType.Notify, [0, 0]);
+        // Its bonding table holds the TV box (handle 5, type 3: a TV streamer, then its address): command 1 reads it out,
+        // an entry a notification and a single 0 at the end; command 2 clears the entry of a handle, and the active
+        // program info no longer counts it.
+        var table = new List<byte[]> { new byte[] { 5, 3, 0xA1, 0xB2, 0xC3, 0xD4, 0xE5, 0xF6 } };
+        var bonded = _bonding.AddCharacteristic(Guid.Parse("34dfc7cb-5252-430b-ba6d-df2fe87914e7"), CharacteristicPropertyType.Notify);
+        _bonding.AddCharacteristic(Guid.Parse("6efab52e-3002-4764-9430-016cef4dfc87"), CharacteristicPropertyType.Write).OnWrite = command =>
+        {
+            if (command is [2, var handle])
+            {
+                table.RemoveAll(entry => entry[0] == handle);
+                Report(17, 0x0F, (byte)table.Count);
+            }
+            else if (command is [1, _])
+            {
+                table.ForEach(bonded.Notify);
+                bonded.Notify([0]);
+            }
+            return null;
+        };
         return this;
     }
 

@@ -29,8 +29,8 @@ public class SettingsScreensTests
 
         Assert.Equal(new[]
         {
-            "HearingAidSettingsPage", "LowBatteryInterval", "PowerOnDelays", "HandsFreePage", "CallControlPage", "AudioStreamUsage",
-            "AppSettingsPage", "WellbeingSettingsPage", "MeasurementUnitSelectionPage", "VersionsPage",
+            "HearingAidSettingsPage", "LowBatteryInterval", "PowerOnDelays", "HandsFreePage", "CallControlPage", "AudioStreamUsage", "TvSoundUnpairingPage",
+            "AppSettingsPage", "WellbeingSettingsPage", "MeasurementUnitSelectionPage", "CalorieCalculationSettingsPage", "VersionsPage",
             "ConsentManagementSettingsPage", "ImprintPage", "LegalNoticePage", "AppInfoPage", "PrivacyPolicyPage", "TermsAndConditionsPage", "PersonalDataPage",
             "TelecareConsentPersonalDataPage"
         }, Walk());
