@@ -174,10 +174,23 @@ public class CallTests
         var session = Guid.NewGuid().ToString("N");
         var heard = new List<string>();
         Audiologist(session).Channel.OnMessage += (_, message) => { lock (heard) heard.Add(message); };
-        var screen = CallScreen(session);
+        // A Telecare pairing with paired aids: the screen shows the aids' status.
+        var configuration = Get<IFoundationConfigurationManager>();
+        var pairing = configuration.PairingType;
+        configuration.PairingType = PairingType.Telecare;
+        VideoCallActivity screen;
+        try
+        {
+            screen = CallScreen(session);
+            // The time counts from the audiologist's joining.
+            WaitFor(() => screen.FindViewById<TextView>(Resource.Id.txtTime).Text?.StartsWith("00:0") == true);
+            Assert.Equal(Android.Views.ViewStates.Visible, screen.FindViewById<RelativeLayout>(Resource.Id.statusLayout).Visibility);
+        }
+        finally
+        {
+            configuration.PairingType = pairing;
+        }
 
-        // The time counts from the audiologist's joining.
-        WaitFor(() => screen.FindViewById<TextView>(Resource.Id.txtTime).Text?.StartsWith("00:0") == true);
         StartedApp.App.Run("tap leaveButton");
 
         var ended = new MessageReceivedEventArgs(session, SignallingKey.CallState, "Ended").ToString();
