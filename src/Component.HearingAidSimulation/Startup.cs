@@ -9,8 +9,8 @@ namespace Component.HearingAidSimulation;
 public static class Startup
 {
     /// <summary>
-    /// Registers the simulated hearing systems and their discovery information, device state and
-    /// battery extensions; the database, repositories and creators come from the persistency startup.
+    /// Registers the simulated hearing systems and their discovery information, device state,
+    /// battery and volume extensions; the database, repositories and creators come from the persistency startup.
     /// </summary>
     public static IContainer AddHearingAidSimulation(this IContainer container)
     {
@@ -18,6 +18,7 @@ public static class Startup
         container.Register<IFakeExtensionFactory<IDeviceStateExtension>, FakeDeviceStateExtensionFactory>();
         container.Register<IFakeExtensionFactory<IBatteryExtension>, FakeBatteryExtensionFactory>();
         container.Register<IFakeExtensionFactory<IDiscoveryInformationExtension>, FakeDiscoveryInformationExtensionFactory>();
+        container.Register<IFakeExtensionFactory<IVolumeExtension>, FakeVolumeExtensionFactory>();
         return container;
     }
 }

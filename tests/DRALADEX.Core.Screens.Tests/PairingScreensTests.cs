@@ -90,6 +90,7 @@ public class PairingScreensTests
         try
         {
             var fake = Assert.Single(FakeHearingSystems.FakeBleHearingSystems);
+            Phone.Crashes.Clear();
             Phone.Run("tap Try without hearing aids");
             Phone.Run("tap Bluetooth hearing aids");
             Phone.Run("tap Continue");
@@ -103,6 +104,7 @@ public class PairingScreensTests
 
             Assert.Equal("HomePage", RunningApp.Top.GetType().Name);
             Assert.Same(fake.HearingSystem, RunningApp.Get<IHearingSystemProvider>().BleHearingSystem);
+            Assert.Empty(Phone.Crashes);
         }
         finally
         {
