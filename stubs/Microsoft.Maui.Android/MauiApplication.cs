@@ -1,8 +1,8 @@
 // Stand-in for Microsoft.Maui.MauiApplication and MauiAppCompatActivity (MAUI's Android build): the application builds
 // the MauiApp and its IApplication when Android creates the process, and gives the application its handler with the
 // app's MAUI context, whose animation manager ticks as the phone's animator does (its animations are off, so each
-// animation finishes at once); an activity that Android creates makes the app's window, as MAUI's activity does, and
-// the activity in front is Platform.CurrentActivity.
+// animation finishes at once); an activity that Android creates makes the app's window, as MAUI's activity does, whose
+// navigation pages get Android's navigation handler, and the activity in front is Platform.CurrentActivity.
 using Android.App;
 using Android.OS;
 using Microsoft.Extensions.DependencyInjection;
@@ -81,7 +81,31 @@ namespace Microsoft.Maui
         {
             base.OnCreate(savedInstanceState);
             var platformApplication = IPlatformApplication.Current;
-            platformApplication.Application.CreateWindow(new ActivationState(new MauiContext(platformApplication.Services)));
+            var context = new MauiContext(platformApplication.Services);
+            var window = (Controls.Window)platformApplication.Application.CreateWindow(new ActivationState(context));
+            // The window's handler gives each navigation page it shows (its page, a drawer's detail, a modal page) the
+            // navigation handler, which does the page's pushes and pops.
+            void Show(Controls.Element element)
+            {
+                if (element is Controls.NavigationPage { Handler: null } page)
+                {
+                    var handler = new StackNavigationHandler();
+                    handler.SetMauiContext(context);
+                    page.Handler = handler;
+                }
+            }
+            foreach (var element in window.GetVisualTreeDescendants().OfType<Controls.Element>())
+                Show(element);
+            window.DescendantAdded += (_, e) => Show(e.Element);
+        }
+
+        /// <summary>Android's navigation handler: it shows the stack a navigation asks for and tells the page the navigation finished.</summary>
+        private sealed class StackNavigationHandler() : NavigationViewHandler(Mapper, new CommandMapper<IStackNavigationView, INavigationViewHandler>(CommandMapper)
+        {
+            [nameof(IStackNavigation.RequestNavigation)] = (_, view, request) => view.NavigationFinished(((NavigationRequest)request).NavigationStack)
+        })
+        {
+            protected override object CreatePlatformView() => new Android.Views.View(Android.App.Application.Context);
         }
     }
 }
