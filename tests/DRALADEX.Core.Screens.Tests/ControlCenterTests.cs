@@ -22,4 +22,18 @@ public class ControlCenterTests
         RunningApp.Phone.Run("tap Close");
         Assert.Equal("HomePage", RunningApp.Top.GetType().Name);
     }
+
+    [Fact]
+    public async Task ThePagesTheDrawerShowsCarryItsToolbarWhoseItemOpensTheControlCenter()
+    {
+        await Screens.SetupSelection();
+        Screens.PairBluetooth();
+
+        RunningApp.Phone.Run("tap Control center");
+        await Screens.WaitFor(() => RunningApp.Phone.Show().Contains("Connected: True"));
+        RunningApp.Phone.Run("tap Close");
+        RunningApp.Phone.Run("drawer");
+        RunningApp.Phone.Run("tap SettingsPageTitle");
+        Assert.Contains("== Settings (SettingsPage) ==\n  [tap] Control center\n", RunningApp.Phone.Show().ReplaceLineEndings("\n"));
+    }
 }

@@ -166,6 +166,10 @@ public class MainDrawerPageViewModel : PropertyChangedHandlerBase
     {
         var viewModel = selectedPageItem.ViewModel;
         var detailNavigationPage = await _formsPageCache.GetNavigationPageForViewModel(viewModel);
+        // Each page the drawer shows carries its toolbar; the cache keeps the page, which keeps the items.
+        var page = ((NavigationPage)detailNavigationPage).RootPage;
+        foreach (var toolbarItem in ToolbarViewModel?.ToolbarItems?.Except(page.ToolbarItems).ToList() ?? new List<ToolbarItem>())
+            page.ToolbarItems.Add(toolbarItem);
 
         DetailPage = detailNavigationPage;
         _platformNavigationProvider.SetCurrentNavigation(detailNavigationPage);

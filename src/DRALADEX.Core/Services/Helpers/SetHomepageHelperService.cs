@@ -7,6 +7,7 @@ using DRALADEX.Core.Localization;
 using DRALADEX.Core.ViewModels.Help;
 using DRALADEX.Core.ViewModels.Home;
 using DRALADEX.Core.ViewModels.Settings;
+using DRALADEX.Core.ViewModels.Toolbar;
 using DRALADEX.Navigation.Contracts;
 using DRALADEX.Navigation.MainDrawer;
 using DRALADEX.Navigation.MVVM;
@@ -17,11 +18,13 @@ using RENBEVIA.Foundation.TaskExtension;
 namespace DRALADEX.Core.Services.Helpers
 {
     /// <summary>
-    /// Makes the main drawer the app's root and shows the home page as its detail.
+    /// Makes the main drawer the app's root, with the app's toolbar, and shows the home page as its
+    /// detail.
     /// </summary>
     public class SetHomepageHelperService : ISetHomepageHelperService
     {
         private readonly IServiceProvider _serviceProvider;
+        private RTAppToolbarViewModel _toolbarViewModel;
 
         public SetHomepageHelperService(IServiceProvider serviceProvider)
         {
@@ -42,6 +45,8 @@ namespace DRALADEX.Core.Services.Helpers
             else if (application != null)
             {
                 var drawerViewModel = _serviceProvider.GetRequiredService<MainDrawerPageViewModel>();
+                // Every drawer made gets the same toolbar: the pages it shows are kept, and with them the items they got.
+                drawerViewModel.ToolbarViewModel = _toolbarViewModel ??= _serviceProvider.GetRequiredService<RTAppToolbarViewModel>();
                 drawerViewModel.InitMasterPageItems(CreateMasterPageItems());
                 var drawerPage = new MainDrawerPage(_serviceProvider.GetRequiredService<ILogger<MainDrawerPage>>());
                 drawerPage.InitFromViewModel(drawerViewModel);
