@@ -47,8 +47,9 @@ namespace DRALADEX.Core.Services.Managers
             }
 
             // At a start with consent already given no page is shown yet, and the navigation
-            // service replaces the stack of a navigation page only.
-            if (Application.Current is { MainPage: null } application)
+            // service replaces the stack of a navigation page only; once the aids are forgotten the
+            // setup shows without the drawer, as at the first start.
+            if (Application.Current is { MainPage: null or FlyoutPage } application)
                 application.MainPage = new NavigationPage();
             return _navigationService.SetRootView(DraladexViewPaths.SetupSelectionPage);
         }

@@ -13,7 +13,8 @@ namespace DRALADEX.Core.Services.PairingManager
 {
     /// <summary>
     /// Pairs a discovered Bluetooth hearing system through 058 (select: bond and connect), then
-    /// stores its ids and pairing type and hands it to the app's hearing-system provider.
+    /// stores its ids and pairing type and hands it to the app's hearing-system provider; acoustic
+    /// aids (054) likewise, without a pairing type.
     /// </summary>
     public class DraladexPairingService : IDraladexPairingService
     {
@@ -53,6 +54,15 @@ namespace DRALADEX.Core.Services.PairingManager
             _hearingSystemProvider.BleHearingSystem = hearingSystem;
             Log.Message($"[DraladexPairingService] Paired {_foundationConfigurationManager.PairingType}.");
             return true;
+        }
+
+        public async Task PairAsync(RENBEVIA.Foundation.Acoustic.Abstractions.IHearingSystem hearingSystem, CancellationToken cancellationToken)
+        {
+            await hearingSystem.SelectAsync(cancellationToken);
+            // The pairing types have no acoustic value: the stored ids tell the next start of the aids.
+            await _hearingSystemPersistenceService.StoreHearingSystem(hearingSystem);
+            _hearingSystemProvider.ArcHearingSystem = hearingSystem;
+            Log.Message("[DraladexPairingService] Paired acoustic hearing aids.");
         }
     }
 }

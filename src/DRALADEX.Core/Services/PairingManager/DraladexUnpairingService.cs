@@ -9,8 +9,9 @@ using HearingSystemProvider = DRALADEX.Core.RemoteControl.HearingSystemProvider.
 namespace DRALADEX.Core.Services.PairingManager
 {
     /// <summary>
-    /// The reverse of the pairing: deselects the aids in 058, deletes their stored ids, clears the
-    /// pairing type and the provider's hearing system.
+    /// The reverse of the pairing: deselects the paired aids (058 releases Bluetooth aids, 054
+    /// deletes what it kept of acoustic ones), deletes their stored ids, clears the pairing type and
+    /// the provider's hearing system.
     /// </summary>
     public class DraladexUnpairingService : IDraladexUnpairingService
     {
@@ -28,15 +29,23 @@ namespace DRALADEX.Core.Services.PairingManager
 
         public async Task UnpairAsync(CancellationToken cancellationToken)
         {
-            var hearingSystem = _hearingSystemProvider.BleHearingSystem;
-            if (hearingSystem != null)
-            {
-                await hearingSystem.DeselectAsync(cancellationToken);
-            }
-
             await _hearingSystemPersistenceService.DeleteHearingSystem();
             _foundationConfigurationManager.PairingType = PairingType.None;
-            _hearingSystemProvider.BleHearingSystem = null;
+
+            // Only the system that is paired is cleared: the remote control takes a change to null
+            // as the removal of the system it held.
+            if (_hearingSystemProvider.BleHearingSystem is { } bleHearingSystem)
+            {
+                await bleHearingSystem.DeselectAsync(cancellationToken);
+                _hearingSystemProvider.BleHearingSystem = null;
+            }
+
+            if (_hearingSystemProvider.ArcHearingSystem is { } arcHearingSystem)
+            {
+                await arcHearingSystem.DeselectAsync(cancellationToken);
+                _hearingSystemProvider.ArcHearingSystem = null;
+            }
+
             Log.Message("[DraladexUnpairingService] Unpaired.");
         }
     }

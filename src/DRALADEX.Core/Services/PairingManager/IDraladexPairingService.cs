@@ -11,5 +11,11 @@ namespace DRALADEX.Core.Services.PairingManager
         /// the app's current one.
         /// </summary>
         Task<bool> PairAsync(IHearingSystem hearingSystem, CancellationToken cancellationToken);
+
+        /// <summary>
+        /// Keeps acoustic aids that answered their pairing tone and makes them the app's current
+        /// hearing system.
+        /// </summary>
+        Task PairAsync(RENBEVIA.Foundation.Acoustic.Abstractions.IHearingSystem hearingSystem, CancellationToken cancellationToken);
     }
 }

@@ -14,8 +14,8 @@ namespace DRALADEX.Core.Services.ProgramManager
         IReadOnlyList<Program> Programs { get; }
 
         /// <summary>
-        /// Reads the programs of the paired Bluetooth aids (master side), or of the given ones:
-        /// slot, name label and whether the user can select it.
+        /// Reads the programs of the paired Bluetooth aids (master side), or of the given ones, else of
+        /// the paired acoustic aids: slot, name label and whether the user can select it.
         /// </summary>
         Task<IReadOnlyList<Program>> ReadProgramsAsync(CancellationToken cancellationToken, IHearingSystem hearingSystem = null);
     }

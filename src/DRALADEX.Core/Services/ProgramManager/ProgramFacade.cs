@@ -4,20 +4,23 @@ using System.Threading;
 using System.Threading.Tasks;
 using Component.RemoteControl.Models;
 using DRALADEX.Core.RemoteControl.HearingSystemProvider;
+using RENBEVIA.Foundation.Acoustic.Abstractions;
 using RENBEVIA.Foundation.Bluetooth.Abstractions;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using IHearingSystem = RENBEVIA.Foundation.Bluetooth.Abstractions.IHearingSystem;
 
 namespace DRALADEX.Core.Services.ProgramManager
 {
     /// <summary>
-    /// Keeps the program list of the paired aids, read through 058's program extension; a name the
-    /// user gave a program is kept when the list is read again.
+    /// Keeps the program list of the paired aids, read through the program extension of 058 or, for
+    /// acoustic aids, of 054; a name the user gave a program is kept when the list is read again.
     /// </summary>
     public class ProgramFacade : IProgramFacade
     {
         private readonly IHearingSystemProvider _hearingSystemProvider;
         private readonly IProgramNameToPnlTranslator _programNameToPnlTranslator;
         private List<Program> _programs = new();
+        private object _programsHearingSystem;
 
         public ProgramFacade(IHearingSystemProvider hearingSystemProvider, IProgramNameToPnlTranslator programNameToPnlTranslator)
         {
@@ -25,31 +28,56 @@ namespace DRALADEX.Core.Services.ProgramManager
             _programNameToPnlTranslator = programNameToPnlTranslator;
         }
 
-        public IReadOnlyList<Program> Programs => _programs;
+        /// <summary>
+        /// Empty while the list was read from other aids than the paired ones: when the paired system changes, the
+        /// program list and bar hold none of the old aids' programs.
+        /// </summary>
+        public IReadOnlyList<Program> Programs =>
+            Equals(_programsHearingSystem, (object)_hearingSystemProvider.BleHearingSystem ?? _hearingSystemProvider.ArcHearingSystem) ? _programs : new List<Program>();
 
-        public async Task<IReadOnlyList<Program>> ReadProgramsAsync(CancellationToken cancellationToken, IHearingSystem hearingSystem = null)
+        public Task<IReadOnlyList<Program>> ReadProgramsAsync(CancellationToken cancellationToken, IHearingSystem hearingSystem = null)
         {
             hearingSystem ??= _hearingSystemProvider.BleHearingSystem;
+            if (hearingSystem == null)
+            {
+                // Acoustic aids cannot be asked: 054 answers from what it keeps of them.
+                var arcHearingSystem = _hearingSystemProvider.ArcHearingSystem;
+                var arcPrograms = arcHearingSystem.Program();
+                var arcSide = arcHearingSystem.MasterSide;
+                return ReadProgramsAsync(arcHearingSystem, arcPrograms.GetNumberOfProgramsAsync(arcSide, cancellationToken),
+                    async programId => await arcPrograms.GetNameLabelAsync(arcSide, programId, cancellationToken) ?? ProgramNameLabel.Unknown,
+                    programId => arcPrograms.IsSelectableAsync(arcSide, programId, cancellationToken));
+            }
+
             var side = hearingSystem.MasterSide;
             var programExtension = hearingSystem.Program();
-            var numberOfPrograms = await programExtension.GetNumberOfProgramsAsync(side, cancellationToken);
+            return ReadProgramsAsync(hearingSystem, programExtension.GetNumberOfProgramsAsync(side, cancellationToken),
+                programId => programExtension.GetNameLabelAsync(side, programId, cancellationToken),
+                programId => programExtension.IsSelectableAsync(side, programId, cancellationToken));
+        }
+
+        private async Task<IReadOnlyList<Program>> ReadProgramsAsync(object hearingSystem, ValueTask<int> numberOfProgramsRead,
+            Func<ProgramId, ValueTask<ProgramNameLabel>> getNameLabel, Func<ProgramId, ValueTask<bool>> isSelectable)
+        {
+            var numberOfPrograms = await numberOfProgramsRead;
             var programs = new List<Program>();
 
             for (var index = 0; index < numberOfPrograms; index++)
             {
                 var programId = (ProgramId)index;
-                var label = await programExtension.GetNameLabelAsync(side, programId, cancellationToken);
+                var label = await getNameLabel(programId);
                 programs.Add(new Program
                 {
                     ProgramID = index,
                     ProgramNameLabel = (int)label,
-                    IsSelectable = await programExtension.IsSelectableAsync(side, programId, cancellationToken),
-                    UserDefinedName = _programs.FirstOrDefault(p => p.ProgramID == index && p.ProgramNameLabel == (int)label)?.UserDefinedName
+                    IsSelectable = await isSelectable(programId),
+                    UserDefinedName = Programs.FirstOrDefault(p => p.ProgramID == index && p.ProgramNameLabel == (int)label)?.UserDefinedName
                                       ?? _programNameToPnlTranslator.GetProgramName(label)
                 });
             }
 
             _programs = programs;
+            _programsHearingSystem = hearingSystem;
             return _programs;
         }
     }

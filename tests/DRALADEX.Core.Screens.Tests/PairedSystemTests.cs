@@ -1,0 +1,122 @@
+using Component.HearingAidConnection.Models;
+using Component.HearingAidSimulation.Abstraction.Persistency;
+using DRALADEX.Core.Interfaces.Services.Managers;
+using DRALADEX.Core.Services.ProgramManager;
+using DRALADEX.Core.ViewModels.PairingSetup.BLE;
+using DRALADEX.Core.ViewModels.ProgramSetup;
+using DRALADEX.Navigation.Contracts;
+using RENBEVIA.Foundation.Acoustic.Abstractions;
+using RENBEVIA.Foundation.Persistency.Abstractions;
+using RENBEVIA.Foundation.Persistency.Abstractions.Models;
+using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using HearingSystemProvider = DRALADEX.Core.RemoteControl.HearingSystemProvider.HearingSystemProvider;
+using INavigationService = Component.Contracts.INavigationService;
+
+namespace DRALADEX.Core.Screens.Tests;
+
+/// <summary>The paired system as the app keeps, lists, forgets and replaces it.</summary>
+public class PairedSystemTests
+{
+    private static readonly Phone.PhoneApp Phone = RunningApp.Phone;
+
+    private static IHearingSystem PairAcoustic()
+    {
+        foreach (var line in new[] { "tap Hearing aids without Bluetooth", "tap Siemens", "tap Connect", "tap Yes" })
+            Phone.Run(line);
+        return RunningApp.Get<HearingSystemProvider>().ArcHearingSystem;
+    }
+
+    [Fact]
+    public async Task AcousticAidsAreKeptForTheNextStartAndTheirProgramsAreListedAndSwitched()
+    {
+        await Screens.SetupSelection();
+        var aids = PairAcoustic();
+        // What a QR code's configuration leaves in 054's store: Universal and Music, both selectable.
+        var parameters = RunningApp.Get<IHearingInstrumentParameterChecker>();
+        foreach (var side in aids.Sides)
+        {
+            var guid = aids.DeviceInformation().GetGuid(side);
+            await parameters.SetValueAsync(HearingInstrumentParameterKeys.NumberOfPrograms(side, guid), new HearingInstrumentParameter<byte>(2, null), default);
+            foreach (var (slot, label) in new[] { (ProgramSlot.P1, ProgramNameLabel.Universal), (ProgramSlot.P2, ProgramNameLabel.Music) })
+            {
+                await parameters.SetValueAsync(HearingInstrumentParameterKeys.ProgramNameLabel(side, slot, guid), new HearingInstrumentParameter<ProgramNameLabel>(label, null), default);
+                await parameters.SetValueAsync(HearingInstrumentParameterKeys.IsSelectable(side, slot, guid), new HearingInstrumentParameter<bool>(true, null), default);
+            }
+        }
+
+        Phone.Run("tap Continue");
+        Assert.Equal("== Programs (ProgramSelectorPage) ==\n  Universal\n  Music\n  [button] Continue\n", Phone.Show().ReplaceLineEndings("\n"));
+        var selector = (ProgramSelectorViewModel)RunningApp.Top.BindingContext;
+        var played = 0;
+        void OnOutput(Android.Media.AudioTrack track, byte[] pcm) => played++;
+        Android.Media.AudioTrack.Output += OnOutput;
+        try
+        {
+            await RunningApp.OnMain(() => selector.SelectProgramCommand.ExecuteAsync(selector.Programs[1]));
+        }
+        finally
+        {
+            Android.Media.AudioTrack.Output -= OnOutput;
+        }
+
+        Assert.True(played > 0);
+        Assert.Equal("ProgramConfigurationPage", RunningApp.Top.GetType().Name);
+
+        // The next start: the app holds no aids until its launch loads the kept ones.
+        RunningApp.Get<HearingSystemProvider>().ArcHearingSystem = null;
+        await RunningApp.OnMain(RunningApp.Get<IAppLaunchManager>().InitiateLaunchSequence);
+        await Screens.WaitFor(() => RunningApp.Get<IProgramFacade>().Programs.Count == 2);
+        var loaded = RunningApp.Get<HearingSystemProvider>().ArcHearingSystem;
+        Assert.Equal(aids.Sides.Select(aids.DeviceInformation().GetGuid), loaded.Sides.Select(loaded.DeviceInformation().GetGuid));
+        Assert.Equal("HomePage", RunningApp.Top.GetType().Name);
+    }
+
+    [Fact]
+    public async Task ForgettingAcousticAidsForgetsThemAndShowsTheSetupSelectionWithoutTheDrawer()
+    {
+        await Screens.SetupSelection();
+        var aids = PairAcoustic();
+        Phone.Run("tap Continue");
+        Phone.Run("tap Continue");
+        Phone.Crashes.Clear();
+
+        foreach (var line in new[] { "drawer", "tap SettingsPageTitle", "tap Hearing aid settings", "tap Forget hearing aids" })
+            Phone.Run(line);
+
+        Assert.Empty(Phone.Crashes);
+        Assert.False(aids.IsSelected);
+        Assert.Null(RunningApp.Get<HearingSystemProvider>().ArcHearingSystem);
+        Assert.False(RunningApp.Get<IAppSetupStateHandler>().IsAppSetupCompleted);
+        Assert.Equal("SetupSelectionPage", RunningApp.Top.GetType().Name);
+        Assert.IsType<NavigationPage>(Application.Current!.MainPage);
+    }
+
+    [Fact]
+    public async Task SimulatedAidsPairedAfterRealOnesShowNoneOfTheRealAidsPrograms()
+    {
+        await Screens.SetupSelection();
+        Screens.PairBluetooth();
+        Assert.Contains("[tap] Universal", Phone.Show());
+        await RunningApp.OnMain(() => RunningApp.Get<INavigationService>().NavigateAsync(DraladexViewPaths.FakeHearingAidsPage));
+        Phone.Run("toggle 1");
+        await Screens.WaitFor(() => FakeHearingSystems.FakeBleHearingSystems != null);
+        try
+        {
+            Phone.Run("tap Try without hearing aids");
+            Phone.Run("tap Bluetooth hearing aids");
+            Phone.Run("tap Continue");
+            var devices = (DiscoveredDevicesPageViewModel)RunningApp.Top.BindingContext;
+            await RunningApp.OnMain(() => devices.SelectCommand.ExecuteAsync(Assert.Single(FakeHearingSystems.FakeBleHearingSystems)));
+            Phone.Run("tap Continue");
+            Phone.Run("tap Continue");
+
+            Assert.Equal("HomePage", RunningApp.Top.GetType().Name);
+            Assert.Empty(RunningApp.Get<IProgramFacade>().Programs);
+            Assert.DoesNotContain("Universal", Phone.Show());
+        }
+        finally
+        {
+            RunningApp.Get<IFakeHearingSystemRepository>().MakeFakesUnavailable();
+        }
+    }
+}
