@@ -78,12 +78,11 @@ public enum ConnectionDetails
 
     // States the BLE stack (058) reports beyond the ones above: connection set up and usable
     // (Ok after MTU and service discovery, Established once selected), closed by the stack or the
-    // app, not usable, GATT link dropped, and left alone while the app is in the background.
+    // app, not usable, and left alone while the app is in the background.
     Ok,
     Established,
     NotUsable,
     ForceClosed,
-    GattDisconnected,
     AppInBackground,
 
     // Other names the callers use for the values above.
@@ -94,5 +93,6 @@ public enum ConnectionDetails
     LeAudioConnectedSuccessfully = LeAudioConnected,
     WaitingForLeAudioReconnection = LeAudioNotConnected,
     ConfiguringConnectionParameters = UpdatingConnectionConfiguration,
-    BluetoothOff = BluetoothDisabled
+    BluetoothOff = BluetoothDisabled,
+    GattDisconnected = Disconnected
 }
