@@ -125,12 +125,11 @@ internal class ReceiverMuteExtension : IReceiverMuteExtension
         // as the caller set it.
         if (result)
         {
-            // A mute write stores UnmutedByPreset and an unmute write stores MutedByPreset, the
-            // reverse of the written state; because UpdateReceiverMuteAsync compares against these
-            // values, changing them changes when later writes happen.
+            // The written state is stored, so UpdateReceiverMuteAsync skips only a write of the
+            // state already in place.
             volume.ReceiverState = muteReceiver
-                ? ReceiverMute.UnmutedByPreset
-                : ReceiverMute.MutedByPreset;
+                ? ReceiverMute.MutedByPreset
+                : ReceiverMute.UnmutedByPreset;
         }
 
         return result;
