@@ -1,6 +1,7 @@
 using Component.Consent.Abstraction;
 using Component.Consent.Abstraction.Enum;
 using Component.Consent.Abstraction.Models;
+using Component.Consent.Constant;
 using Component.Contracts;
 using Component.Contracts.Models;
 
@@ -35,10 +36,16 @@ namespace Component.Consent.Services
             if (dataTrackingEvent == null)
                 throw new ArgumentNullException(nameof(dataTrackingEvent), $"{nameof(dataTrackingEvent)} cannot be null.");
 
-            // The context's string form is the feature key used both for consent lookup and the
-            // cache.
-            var consentStatus = await _consentService.GetDataCollectionConsentStatus(dataTrackingContext.ToString());
-            await ProcessDataTrackingEvents(dataTrackingContext.ToString(), dataTrackingEvent, consentStatus);
+            // The context's feature key is used both for consent lookup and the cache; the context's
+            // name is one of several for its feature, so it is not the key.
+            var featureKey = dataTrackingContext switch
+            {
+                DataTrackingContext.DataTrackingContextDA => ToggleFeatureKeys.DigitalAssistant,
+                DataTrackingContext.Telecare => ToggleFeatureKeys.Telecare,
+                _ => StringConstants.GeneralFeatureKey
+            };
+            var consentStatus = await _consentService.GetDataCollectionConsentStatus(featureKey);
+            await ProcessDataTrackingEvents(featureKey, dataTrackingEvent, consentStatus);
         }
         private async Task ProcessDataTrackingEvents(string featureKey, DataTrackingEvent dataTrackingEvent, ConsentStatus consentStatus)
         {
