@@ -1,9 +1,12 @@
+using Component.Consent.Abstraction;
+using Component.Consent.Abstraction.Enum;
 using Component.Contracts;
 using Component.RemoteControl.Constants;
 using Component.RemoteControl.Contracts;
 using Component.RemoteControl.MAUI.Views;
 using Component.RemoteControl.Models;
 using Component.RemoteControl.ViewModels;
+using Newtonsoft.Json.Linq;
 using RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
 using RENBEVIA.Plugin.BLE;
@@ -42,6 +45,27 @@ public class JobTests
         App.Run($"slide 1 {(volume.CommonSliderValue == 11 ? 12 : 11)}");
 
         Assert.All(Sent(), sent => Assert.StartsWith("04", sent));
+    }
+
+    [Fact]
+    public void AVolumeChangeReachesTheTelemetryBackendUnderTheGeneralDataConsent()
+    {
+        var volume = Tab<VolumeViewModel>(Enums.Tab.Volume);
+        App.Network(true);
+        try
+        {
+            // The remote control tracks a volume change as user behaviour, which the general data consent gates.
+            Run(() => Get<IConsentService>().UpdateDataCollectionConsent("General", ConsentStatus.Consented));
+            var value = volume.CommonSliderValue == 3 ? 4 : 3;
+            App.Run($"slide 1 {value}");
+
+            Eventually(() => JArray.Parse(App.Backend.Run("show telemetry")).SelectMany(batch => batch["Payload"]!)
+                .Any(e => (string)e["Key_0"]! == "VolumeChangeValue" && (string)e["Value_0"]! == $"{value}"));
+        }
+        finally
+        {
+            App.Network(false);
+        }
     }
 
     [Fact]

@@ -62,4 +62,36 @@ public class ConnectionTests
         Assert.Equal(AppState.Foreground, lifeCycle.AppState);
         await Until(() => Shown.ConnectionState == ConnectionState.Connected, "reconnected in front");
     }
+
+    [Fact]
+    public async Task AfterBluetoothWasOffTheAidsTakeAVolumeAgain()
+    {
+        Home();
+        await Until(() => Shown.ConnectionState == ConnectionState.Connected, "connected at home");
+        App.Run("bluetooth off");
+        await Until(() => Shown.ConnectionState == ConnectionState.Disconnected, "disconnected");
+        App.Run("bluetooth on");
+        await Until(() => Shown.ConnectionState == ConnectionState.Connected, "reconnected");
+
+        // The volume's receiver mute goes over FAPI, whose session the link loss closed and the write opens again.
+        var written = App.Aids.Select(aid => aid.BasicControl.Written.Count).ToArray();
+        App.Run("slide 1 5");
+        App.Run("slide 1 6");
+        await Until(() => App.Aids.Select((aid, i) => aid.BasicControl.Written.Count > written[i]).All(w => w), "volume written");
+    }
+
+    [Fact]
+    public async Task TheVolumeSliderMutesBothAidsAtItsBottomAndUnmutesThemAbove()
+    {
+        Home();
+        await Until(() => Shown.ConnectionState == ConnectionState.Connected, "connected at home");
+        // The receiver commands of the aids' signal routing service (29): 0 mutes, 1 unmutes.
+        var from = App.Aids.Select(aid => aid.Fapi.Entries.Count).ToArray();
+        string Receiver(int i) => string.Concat(App.Aids[i].Fapi.Entries.ToArray().Skip(from[i]).Where(e => e is { Service: 29, Operation: 3 }).Select(e => e.Parameter));
+
+        App.Run("slide 1 0");
+        await Until(() => Receiver(0) == "0" && Receiver(1) == "0", "both muted");
+        App.Run("slide 1 8");
+        await Until(() => Receiver(0) == "01" && Receiver(1) == "01", "both unmuted");
+    }
 }
