@@ -41,13 +41,15 @@ public sealed partial class PhoneApp
 
     /// <summary>
     /// A left and a right aid of one binaural hearing system come within the radio's reach: aids with the assistant
-    /// and data logging, or the newer model (modes, mask mode and streaming from a TV streamer) with data logging.
+    /// and data logging, or the newer model (modes, mask mode and streaming from a TV streamer) with data logging. Each
+    /// aid keeps its state in the data folder's "aids" folder, so that it is as it was left at the next start.
     /// </summary>
     public void AddAids(bool newer = false)
     {
         foreach (var aid in RENBEVIA.Plugin.BLE.HearingAid.Pair())
         {
-            (newer ? aid.WithModesAndStreaming() : aid.WithAssistant()).WithDataLogging().WithUserControls().ComeIntoReach();
+            (newer ? aid.WithModesAndStreaming() : aid.WithAssistant()).WithDataLogging().WithUserControls()
+                .KeepsStateIn(Path.Combine(_dataDirectory, "aids", aid.Serial + ".json")).ComeIntoReach();
             Aids.Add(aid);
         }
     }
@@ -146,13 +148,21 @@ public sealed partial class PhoneApp
                 break;
             case "aid":
                 // "<left|right> volume <position>": the user changes that aid's volume on the aid (the last pair in reach);
-                // "<left|right> tv on|off": the user switches the TV streamer on or off, and the aid streams from it or stops.
+                // "<left|right> tv on|off": the user switches the TV streamer on or off, and the aid streams from it or stops;
+                // "<left|right> walk <steps> <minutes>", "<left|right> talk <minutes>": the wearer walks or talks with the
+                // aid on, which it logs; "<left|right> info": what the aid reports in its active program info.
                 var aid = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries);
-                if (aid.Length != 3 || aid[1] is not ("volume" or "tv"))
-                    throw new ArgumentException("aid <left|right> volume <position> | aid <left|right> tv on|off");
+                if (aid.Length < 2 || (aid[1], aid.Length) is not (("volume" or "tv" or "talk", 3) or ("walk", 4) or ("info", 2)))
+                    throw new ArgumentException("aid <left|right> volume <position> | tv on|off | walk <steps> <minutes> | talk <minutes> | info");
                 var side = Aids[Aids.Count - (aid[0] == "left" ? 2 : 1)];
                 if (aid[1] == "tv")
                     side.StreamFromTv(aid[2] == "on");
+                else if (aid[1] == "walk")
+                    side.Wear(int.Parse(aid[3]), int.Parse(aid[2]));
+                else if (aid[1] == "talk")
+                    side.Wear(int.Parse(aid[2]), talking: true);
+                else if (aid[1] == "info")
+                    Said.Add($"{aid[0]} {Convert.ToHexString(side.ActiveProgramInfo.Value)}");
                 else
                     side.ChangeVolume(int.Parse(aid[2]));
                 break;

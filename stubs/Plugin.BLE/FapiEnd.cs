@@ -41,6 +41,9 @@ public sealed class FapiEnd
     /// <summary>What the aid does on a command of a service, given its arguments.</summary>
     public Dictionary<(uint Service, uint Command), Action<byte[]>> Commands { get; } = new();
 
+    /// <summary>Raised once a request frame that wrote a parameter or ran a command is applied.</summary>
+    public event Action Applied;
+
     /// <summary>Every request frame received, oldest first.</summary>
     public List<byte[]> Frames { get; } = new();
 
@@ -77,7 +80,10 @@ public sealed class FapiEnd
         var message = _message.ToArray();
         _message.Clear();
         var body = message[6..];
-        var answer = message[5] == 1 ? Session() : Answer(body);
+        byte[] answer;
+        // One frame at a time, as the aid applies them; the aid's owner takes the same lock to read its state whole.
+        lock (this)
+            answer = message[5] == 1 ? Session() : Answer(body);
         // The whole answer goes back in one package: index 0, marked as the last; it arrives as the radio delivers a
         // notification, on another thread than the write's.
         Task.Run(() => _response.Notify([0x80, .. message[..5], .. answer]));
@@ -133,6 +139,8 @@ public sealed class FapiEnd
 
         foreach (var (then, values) in written)
             then(values);
+        if (Entries.Skip(Entries.Count - count).Any(entry => entry.Operation is Write or Command))
+            Applied?.Invoke();
         return answer.ToArray();
     }
 
