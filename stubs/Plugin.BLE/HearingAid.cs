@@ -252,7 +252,7 @@ public sealed class HearingAid
 
     /// <summary>
     /// The wearer wears the aid for some minutes, walking the given steps (spread evenly over them) or talking: it logs
-    /// each minute as a package of its data logging, with its mobility class (at 100 steps a minute or more sports, 4;
+    /// each minute as a package of its data logging, with its mobility class (at 120 steps a minute or more sports, 4;
     /// walking more slowly more active, 3; else relaxing, 1) and own voice (1 while talking). Its snapshot of the six
     /// classes (seconds each) and its step counter follow; each 15 minutes make a fit packet, which its operation time
     /// counter counts (the system configuration service and its active program info, bytes 10 to 12).
@@ -263,7 +263,7 @@ public sealed class HearingAid
         lock (Fapi)
         {
             for (var minute = 0; minute < minutes; minute++)
-                _minutes.Add([(uint)(steps * (minute + 1) / minutes - steps * minute / minutes), steps >= 100 * minutes ? 4u : steps > 0 ? 3u : 1u, talking ? 1u : 0]);
+                _minutes.Add([(uint)(steps * (minute + 1) / minutes - steps * minute / minutes), steps >= 120 * minutes ? 4u : steps > 0 ? 3u : 1u, talking ? 1u : 0]);
             var snapshot = new uint[6];
             _minutes.ForEach(package => snapshot[package[1]] += 60);
             Fapi.Values[(DataLogging, 35, ClientOutputStatus)] = snapshot;

@@ -29,10 +29,10 @@ public sealed class NormeVanJobTests
 {
     private static readonly Lazy<Task<MainMenu>> Menu = new(async () =>
     {
-        // The aids logged a quarter hour of 100 steps a minute, more active (mobility class 3) and worn.
+        // The master aid is worn a quarter hour before the first read-out, then a quarter hour walking 100 steps a minute.
         var side = Selected.MasterSide;
-        LogsFitPacket(side, number: 1, steps: 100);
-        await OperationTime(side, 100);
+        var aid = App.Aids.Single(aid => aid.Radio == Device(side));
+        aid.Wear(15);
         var config = Get<IConfigurationService>();
         await config.SetConfiguration(Keys.FitDataPollingInterval, 200);
         // The wellbeing screen sets its main menu up as it appears (NormeVanPage); the data update starts the read-out.
@@ -44,9 +44,9 @@ public sealed class NormeVanJobTests
             return page;
         });
         var key = side == RENBEVIA.Foundation.Shared.Abstractions.Models.Side.Left ? Keys.OperationTimeCounterLeft : Keys.OperationTimeCounterRight;
-        await Eventually(() => config.GetConfiguration(key).Result == 100U);
-        await OperationTime(side, 101);
-        await Eventually(() => config.GetConfiguration(key).Result == 101U);
+        await Eventually(() => config.GetConfiguration(key).Result == 1U);
+        aid.Wear(15, steps: 1500);
+        await Eventually(() => config.GetConfiguration(key).Result == 2U);
         OnMainThread(() => MopupService.Instance.PopAllAsync());
         return menu;
     });

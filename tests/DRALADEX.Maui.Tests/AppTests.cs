@@ -152,6 +152,106 @@ public class AppTests
         Shows("VideoCallActivity", phone.Run("open " + Number(phone.Run("notifications"), "PushVideoTitle") + " TitleAccept"));
     }
 
+    /// <summary>Looks at the screen until it holds the text (the aids answer in their own time), up to 20 times.</summary>
+    private static string Until(PhoneProcess phone, string text, string command = "show")
+    {
+        var screen = phone.Run(command);
+        for (var look = 0; look < 20 && !screen.Contains(text); look++, Thread.Sleep(500))
+            screen = phone.Run(command);
+        return screen;
+    }
+
+    /// <summary>What the screen shows a moment after the command, once the aids' reports have arrived.</summary>
+    private static string Settled(PhoneProcess phone, string command)
+    {
+        phone.Run(command);
+        Thread.Sleep(1000);
+        return phone.Run("show");
+    }
+
+    [Fact]
+    public void TheAidsApplyTheVolumeWrittenToThemAndKeepItAcrossARestart()
+    {
+        using var phone = new PhoneProcess("--aids");
+        phone.Run("tap Continue");
+        PairAids(phone);
+        phone.Run("slide 1 12");
+
+        // The aid's next report (the TV streamer switched on at the aid) carries the volume it took.
+        Assert.Contains("[slider 1] 12 (0..16)", Settled(phone, "aid right tv on"));
+        phone.Restart();
+        Assert.Contains("[slider 1] 12 (0..16)", Until(phone, "[slider 1] 12 (0..16)"));
+    }
+
+    [Fact]
+    public void TheNewerAidsNameTheirProgramsAndTheirUniversalProgramTakesTinnitusAndDirectionalHearing()
+    {
+        using var phone = new PhoneProcess("--newer-aids");
+        phone.Run("tap Continue");
+        PairAids(phone);
+
+        phone.Run("tap Tinnitus");
+        phone.Run("slide 1 3");
+        // The aid's next report (a volume change on the aid) carries the tinnitus volume it took.
+        Assert.Contains("[slider 1] 3 (0..15)", Settled(phone, "aid right volume 4"));
+        phone.Run("tap DirectionalHearing");
+        phone.Run("aids");
+        phone.Run("slide 1 3");
+        Assert.Contains("right 0505000007", phone.Run("aids"));
+        Assert.Contains("[slider 1] 3 (0..20)", Settled(phone, "aid right volume 5"));
+    }
+
+    [Fact]
+    public void TheAudiologistsEqualizerIsAppliedByTheAidsToTheProgramOfItsSlot()
+    {
+        using var phone = new PhoneProcess("--aids");
+        phone.Run("network on");
+        phone.Run("tap Continue");
+        SetUpTelecare(phone);
+        foreach (var command in new[] { "tap Continue", "tap Select", "tap Continue", "tap Universal", "tap Continue" })
+            phone.Run(command);
+
+        phone.Run("audiologist equalizer 1 4 -5 8 20");
+        phone.Run("open " + Number(phone.Run("notifications"), "New settings from your audiologist"));
+        phone.Run("tap Audiologist_ProgramUpdate_ApplyButton");
+
+        // The second program (byte 0, bits 4 to 6), and from bit 104 on the bands as the chat snaps them: 3, -6, 9, 9.
+        Assert.Matches("right 10.{24}43A704", Until(phone, "43A704", "aid right info"));
+    }
+
+    [Fact]
+    public void WhatTheAidsLogWhileWornShowsOnTheWellbeingDashboards()
+    {
+        using var phone = new PhoneProcess("--aids");
+        phone.Run("tap Continue");
+        PairAids(phone);
+        phone.Run("tap NormeVanCommand");
+        // The first read-out keeps the master aid's operation time counter as where the next one starts.
+        Shows("DataUpdatePopup", phone.Run("tap \\ue904"));
+        phone.Run("back");
+        Thread.Sleep(2000);
+
+        phone.Run("aid right walk 3000 30");
+        phone.Run("aid right talk 30");
+        phone.Run("tap \\ue904");
+        phone.Run("back");
+        var menu = Until(phone, "3,000");
+        Assert.Contains("[tap] 3,000", menu);
+        Assert.Contains("[tap] 30 Wellbeing_MinutesAbbreviation", menu);
+        Assert.Contains("[tap] 1 Wellbeing_HoursAbbreviation 0 Wellbeing_MinutesAbbreviation", menu);
+        Assert.Contains("[tap] 30Wellbeing_MinutesAbbreviation", menu);
+
+        // The long-term activity page (the debug menu's, six taps on the volume title) reads the aid's own counters.
+        phone.Run("back");
+        for (var tap = 0; tap < 6; tap++)
+            phone.Run("tap VolumePage_Title");
+        foreach (var command in new[] { "tap Wellbeing Data", "tap Data pages", "tap Long term activity" })
+            phone.Run(command);
+        var total = Until(phone, "TotalLongTermActivity").Split("TotalLongTermActivity")[1];
+        Assert.Contains("Steps: 3000", total);
+        Assert.Contains("WearingTime: 01:00:00", total);
+    }
+
     /// <summary>The number of the shade's notification that shows the text.</summary>
     private static string Number(string shade, string text)
         => shade.Split('\n').First(line => line.Contains(text)).Split(']')[0].Split(' ').Last();

@@ -55,7 +55,8 @@ public static class WellbeingDataProcessor
 
     /// <summary>
     /// The activity an aid logged since its logging was reset: its snapshot of seconds in each
-    /// mobility class and steps, and its operation time counter, which counts fit packet lengths.
+    /// mobility class and steps, and its operation time in minutes (064 reads the counter of fit
+    /// packet lengths times 15).
     /// </summary>
     public static LongTermActivity FromDevice(DataLoggingWellbeingDto snapshot, uint operationTimeCounter) => new()
     {
@@ -66,7 +67,7 @@ public static class WellbeingDataProcessor
         Sports = TimeSpan.FromSeconds(snapshot.MobilityClassSports),
         StrenuousSports = TimeSpan.FromSeconds(snapshot.MobilityClassStrenuousSports),
         Steps = snapshot.StepCounter ?? 0,
-        WearingTime = operationTimeCounter * StoredFitPacket.Duration
+        WearingTime = TimeSpan.FromMinutes(operationTimeCounter)
     };
 
     public static DateTime LocalEnd(StoredFitPacket packet) => DateTime.SpecifyKind(packet.EndUtc, DateTimeKind.Utc).ToLocalTime();
