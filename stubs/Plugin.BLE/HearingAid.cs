@@ -23,7 +23,8 @@ public sealed class HearingAid
     // The newer model's FAPI services: program handling, the baby boomer modes (boost, relax, mask) and the temporary
     // settings of My Mode; the parameter types they answer with.
     private const uint ProgramHandling = 35, BabyBoomer = 50, TemporaryHiSettings = 57, DataLogging = 7, UserControl = 36, Indicators = 18, SystemConfiguration = 15;
-    // The four-band equalizer, the tinnitus therapy's noiser and the IntelliZoom (directional hearing) services.
+    // The four-band equalizer, the tinnitus therapy's noiser, the IntelliZoom (directional hearing) and the own voice
+    // detection services.
     private const uint FourBandEqualizer = 82, TinnitusTherapy = 33, IntelliZoom = 84, OwnVoiceDetection = 23;
     private const int ClientInput = 0, ClientOutput = 1, ClientOutputStatus = 2, ProductInput = 3;
     // D13's streaming source code of the TV streamer.
@@ -287,7 +288,7 @@ public sealed class HearingAid
         Fapi.Values[(DataLogging, 74, ClientOutputStatus)] = [(uint)(_minutes.Count % 15)];
         foreach (var (parameter, value) in new (uint, Func<uint[], uint>)[]
                  {
-                     (18, package => index >= 0 ? 1u : 0), (14, _ => 0), (19, _ => 0), (15, package => package[1]), (17, package => package[2]),
+                     (18, _ => index >= 0 ? 1u : 0), (14, _ => 0), (19, _ => 0), (15, package => package[1]), (17, package => package[2]),
                      (16, _ => 0), (76, package => package[0])
                  })
             Fapi.Values[(DataLogging, parameter, ClientOutputStatus)] = Each(value);
@@ -368,7 +369,10 @@ public sealed class HearingAid
     /// <summary>The aid's volume is changed on the aid (its button): its active program info reports the new position.</summary>
     public void ChangeVolume(int position) => Report(Controls[1], position);
 
-    /// <summary>The aid mutes or unmutes its receiver and reports it (version 2: the volume's mute bit).</summary>
+    /// <summary>
+    /// The aid mutes or unmutes its receiver and reports it: bit 23, the volume's mute bit of version 2, or, in the newer
+    /// model's version 7, bit 22, its receiver state.
+    /// </summary>
     private void Mute(bool muted)
     {
         Fapi.Values[(SignalRouting, 1, ClientOutputStatus)] = [muted ? 1u : 0];
