@@ -189,6 +189,9 @@ public class AppTests
         using var phone = new PhoneProcess("--newer-aids");
         phone.Run("tap Continue");
         PairAids(phone);
+        // Their volume is reported against a maximum of 15, which the slider's scale fits.
+        phone.Run("slide 1 12");
+        Assert.Contains("[slider 1] 12 (0..15)", Settled(phone, "show"));
 
         phone.Run("tap Tinnitus");
         phone.Run("slide 1 3");

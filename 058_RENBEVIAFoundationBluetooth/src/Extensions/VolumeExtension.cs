@@ -116,6 +116,14 @@ internal class VolumeExtension : IVolumeExtension
             firmwareVersion = await _hearingSystem.FirmwareVersion().GetAsync(side, cancellationToken);
         }
 
+        // From active program info version 3 on the aid reports its volume against a fixed maximum of 15 (position 15
+        // is its muted receiver), as ToVolume reads it: that is its scale.
+        if (_hearingSystem.ActiveProgramInfo.GetActiveProgramInfo(side) is { } activeProgramInfo
+            && _activeProgramInfoProtocol.GetActiveProgramInfoVersion(activeProgramInfo.Id).Major >= 3)
+        {
+            return 15;
+        }
+
         return _volumeConverter.GetMaxSteps(platform, firmwareVersion);
     }
 
