@@ -17,7 +17,10 @@ public sealed class MainLooper : IDispatcher, IDispatcherProvider
         _thread.Start();
     }
 
-    /// <summary>The app's uncaught exceptions on the main thread, which a phone would show as a crash.</summary>
+    /// <summary>
+    /// An exception that escaped on the main thread, after the process's unhandled-exception handlers (the crash
+    /// reporter's) had it, as Android's runtime hands them one before it ends the app.
+    /// </summary>
     public event Action<Exception> Crashed;
 
     public bool IsDispatchRequired => Thread.CurrentThread != _thread;
@@ -78,7 +81,11 @@ public sealed class MainLooper : IDispatcher, IDispatcherProvider
         foreach (var action in _queue.GetConsumingEnumerable())
         {
             try { action(); }
-            catch (Exception exception) { Crashed?.Invoke(exception); }
+            catch (Exception exception)
+            {
+                System.Runtime.ExceptionServices.ExceptionHandling.RaiseAppDomainUnhandledExceptionEvent(exception);
+                Crashed?.Invoke(exception);
+            }
             finally { Interlocked.Decrement(ref _pending); }
         }
     }

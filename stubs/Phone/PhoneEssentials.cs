@@ -34,9 +34,12 @@ internal static class PhoneEssentials
         Set(typeof(Preferences), "SetDefault", new PhonePreferences(dataDirectory));
         Set(typeof(SecureStorage), "SetDefault", new PhoneSecureStorage(dataDirectory));
         Set(typeof(Connectivity), "SetCurrent", Network);
+        System.Net.Http.HttpClient.DefaultProxy = Network;
         Set(typeof(AppInfo), "SetCurrent", new PhoneAppInfo());
         Set(typeof(DeviceInfo), "SetCurrent", new PhoneDeviceInfo());
-        Set(typeof(Launcher), "SetDefault", new PhoneLauncher());
+        var launcher = new PhoneLauncher();
+        Set(typeof(Launcher), "SetDefault", launcher);
+        Set(typeof(Browser), "SetDefault", launcher);
         Set(typeof(Share), "SetDefault", new PhoneShare(dataDirectory));
         // The phone's Bluetooth bonds outlive the app.
         Android.Bluetooth.BluetoothDevice.BondsFile = Path.Combine(dataDirectory, "bluetooth-bonds");
@@ -98,9 +101,14 @@ internal static class PhoneEssentials
         public void RemoveAll() => _store.RemoveWhere(_ => true);
     }
 
-    /// <summary>The phone's network: off until turned on; on, the app reaches the backends served on this machine.</summary>
-    public sealed class PhoneNetwork : IConnectivity
+    /// <summary>
+    /// The phone's network: off until turned on; on, the app reaches the backends served on this machine. Every HTTP
+    /// connection of the app goes through it (it is the process's default proxy): online it goes straight to its host,
+    /// offline to a port where nothing listens, so the request fails as on a phone without network.
+    /// </summary>
+    public sealed class PhoneNetwork : IConnectivity, System.Net.IWebProxy
     {
+        private static readonly Uri Nowhere = new("http://127.0.0.1:9");
         private NetworkAccess _access = NetworkAccess.None;
         public IEnumerable<ConnectionProfile> ConnectionProfiles => _access == NetworkAccess.Internet ? [ConnectionProfile.WiFi] : [];
         public event EventHandler<ConnectivityChangedEventArgs> ConnectivityChanged;
@@ -114,6 +122,10 @@ internal static class PhoneEssentials
                 ConnectivityChanged?.Invoke(this, new ConnectivityChangedEventArgs(value, ConnectionProfiles));
             }
         }
+
+        public System.Net.ICredentials Credentials { get; set; }
+        public Uri GetProxy(Uri destination) => Nowhere;
+        public bool IsBypassed(Uri host) => _access == NetworkAccess.Internet;
     }
 
     private sealed class PhoneAppInfo : IAppInfo
@@ -165,10 +177,15 @@ internal static class PhoneEssentials
         }
     }
 
-    /// <summary>Links open in the app that answers them: the phone has a browser for web links and no other app installed.</summary>
-    private sealed class PhoneLauncher : ILauncher
+    /// <summary>
+    /// Links open in the phone's app that answers them (its browser, dialer or mail app, which then shows in front); no
+    /// other app is installed.
+    /// </summary>
+    private sealed class PhoneLauncher : ILauncher, IBrowser
     {
-        public Task<bool> CanOpenAsync(Uri uri) => Task.FromResult(uri.Scheme is "http" or "https");
+        public Task<bool> CanOpenAsync(Uri uri) => Task.FromResult(Android.Content.Context.OtherApps.Contains(uri.Scheme));
+
+        public Task<bool> OpenAsync(Uri uri, BrowserLaunchOptions options) => TryOpenAsync(uri);
 
         public Task<bool> OpenAsync(Uri uri) => TryOpenAsync(uri);
 

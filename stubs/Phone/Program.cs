@@ -15,6 +15,13 @@ if (args.Contains("--aids"))
 if (args.Contains("--newer-aids"))
     phone.AddAids(newer: true);
 phone.StartBackend();
+// An exception that escapes on the app's main thread ends the app once the crash reporter has had it, as Android ends
+// its process; the phone says so.
+phone.Looper.Crashed += exception =>
+{
+    screen.WriteLine($"== the app has stopped ({exception.GetBaseException().GetType().Name}: {exception.GetBaseException().Message}) ==");
+    Environment.Exit(1);
+};
 phone.Start();
 screen.Write(phone.Show() + "> ");
 while (Console.ReadLine() is { } line)
@@ -35,8 +42,5 @@ while (Console.ReadLine() is { } line)
     foreach (var said in phone.Said)
         screen.WriteLine(said);
     phone.Said.Clear();
-    foreach (var crash in phone.Crashes)
-        screen.WriteLine($"! the app failed: {crash.GetBaseException().Message}");
-    phone.Crashes.Clear();
     screen.Write(phone.Show() + "> ");
 }

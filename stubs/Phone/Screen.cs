@@ -1,7 +1,7 @@
-// Stand-in for the phone's screen: shows the page in front (or the dialog, share sheet, popup or activity of the app's
-// own over it) as text, its toolbar items and elements in layout order, and does what a finger would: tap a button, a
-// toolbar item, a tappable text, span, image or area, or a list item, type into an entry, flip a switch, move a slider
-// and lift the finger, turn a picker, go back, open the drawer.
+// Stand-in for the phone's screen: shows the page in front (or the dialog, share sheet, the phone's app that a link
+// opened, popup or activity of the app's own over it) as text, its toolbar items and elements in layout order, and
+// does what a finger would: tap a button, a toolbar item, a tappable text, span, image or area, or a list item, type
+// into an entry, flip a switch, move a slider and lift the finger, turn a picker, go back, open the drawer.
 using System.Collections;
 using System.Text;
 using Android.App;
@@ -16,6 +16,8 @@ namespace Phone;
 
 public sealed class Screen
 {
+    private InputView _focused;
+
     /// <summary>The page in front: the top popup, else the top modal page, else the current page of the main page.</summary>
     public Page CurrentPage
     {
@@ -54,6 +56,10 @@ public sealed class Screen
                 text.AppendLine($"  {item}");
             return text.ToString();
         }
+
+        // A link the app opened shows the phone's app that answers it.
+        if (Android.Content.Context.OtherApp is { } link)
+            return $"== intent: {link.Action} {link.DataString} =={Environment.NewLine}";
 
         // An activity of its own in front of the app's window (a call screen) shows instead of the app's pages.
         if (OwnActivity is { } activity)
@@ -146,9 +152,11 @@ public sealed class Screen
 
     public void Tap(string text)
     {
+        Focus(null);
         if (Dialog is { } dialog)
         {
-            dialog.Press(dialog.ButtonTexts.First(button => Matches(button, text)));
+            var pressed = dialog.ButtonTexts.First(button => Matches(button, text));
+            Touch(() => dialog.Press(pressed));
             return;
         }
 
@@ -157,14 +165,14 @@ public sealed class Screen
             var view = Views(activity.ContentView).FirstOrDefault(v => (v is Android.Widget.Button || v.HasOnClickListeners()) && Matches(ViewName(v), text)
                                                                         || v is Android.Widget.TextView { Text.Length: > 0 } label && label.HasOnClickListeners() && Matches(label.Text, text))
                        ?? throw new InvalidOperationException($"Nothing to tap with the text \"{text}\".");
-            view.PerformClick();
+            Touch(() => view.PerformClick());
             return;
         }
 
         var page = CurrentPage;
         if (ToolbarItems(page).FirstOrDefault(tool => Matches(tool.Name, text)).Item is { IsEnabled: true } toolbarItem)
         {
-            ((IMenuItemController)toolbarItem).Activate();
+            Touch(((IMenuItemController)toolbarItem).Activate);
             return;
         }
 
@@ -172,30 +180,31 @@ public sealed class Screen
         {
             if (Matches(TextlessTapName(element), text) && element is View tappable)
             {
-                Tapped(tappable.GestureRecognizers.OfType<TapGestureRecognizer>().First(), tappable);
+                Touch(() => Tapped(tappable.GestureRecognizers.OfType<TapGestureRecognizer>().First(), tappable));
                 return;
             }
 
             switch (element)
             {
                 case Button button when Matches(button.Text, text) && button.IsEnabled:
-                    button.SendClicked();
+                    Touch(button.SendClicked);
                     return;
                 case Label label when Matches(LabelText(label), text) && TapTarget(label) is { } target:
-                    Tapped(target.Tap, target.View);
+                    Touch(() => Tapped(target.Tap, target.View));
                     return;
                 case Label label when TappableSpans(label).FirstOrDefault(span => Matches(Escaped(span.Text), text)) is { } span:
-                    Tapped(span.GestureRecognizers.OfType<TapGestureRecognizer>().First(), label);
+                    Touch(() => Tapped(span.GestureRecognizers.OfType<TapGestureRecognizer>().First(), label));
                     return;
                 case ListView list when Items(list).FirstOrDefault(item => Shows(list, item, text)) is { } item:
-                    list.NotifyRowTapped(Items(list).IndexOf(item), null);
+                    var row = Items(list).IndexOf(item);
+                    Touch(() => list.NotifyRowTapped(row, null));
                     return;
                 case SelectableItemsView items when Items(items).FirstOrDefault(item => Shows(items, item, text)) is { } item:
-                    items.SelectedItem = item;
+                    Touch(() => items.SelectedItem = item);
                     return;
                 case TableView table when table.Root.SelectMany(section => section).FirstOrDefault(cell => Matches(CellText(cell), text)) is { } cell:
                     // The cell's own tap raises Tapped and runs a text cell's command, as a finger's tap does.
-                    typeof(Cell).GetMethod("OnTapped", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)!.Invoke(cell, null);
+                    Touch(() => typeof(Cell).GetMethod("OnTapped", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)!.Invoke(cell, null));
                     return;
             }
         }
@@ -206,6 +215,7 @@ public sealed class Screen
     public void Type(int entry, string text)
     {
         var input = Elements(CurrentPage).OfType<InputView>().ElementAt(entry - 1);
+        Focus(input);
         input.Text = text;
         if (input is Entry field)
             field.SendCompleted();
@@ -213,6 +223,7 @@ public sealed class Screen
 
     public void Toggle(int number)
     {
+        Focus(null);
         var toggles = Elements(CurrentPage).SelectMany(element => element is TableView table
             ? table.Root.SelectMany(section => section).OfType<SwitchCell>().Cast<object>()
             : element is Switch or CheckBox ? new object[] { element } : Array.Empty<object>());
@@ -231,6 +242,7 @@ public sealed class Screen
     /// </summary>
     public void Slide(int number, double value)
     {
+        Focus(null);
         var slider = Elements(CurrentPage).Where(element => element is Slider || element is SKCanvasView canvas && CircularValues(canvas) != null).ElementAt(number - 1);
         switch (slider)
         {
@@ -256,6 +268,7 @@ public sealed class Screen
     /// </summary>
     public void Pick(int number, string item)
     {
+        Focus(null);
         switch (Elements(CurrentPage).Where(element => element is Picker or TargetSettingPicker).ElementAt(number - 1))
         {
             case Picker picker:
@@ -272,6 +285,7 @@ public sealed class Screen
 
     public void Back()
     {
+        Focus(null);
         if (Dialog is { Cancelable: true } dialog)
         {
             dialog.Dismiss();
@@ -281,6 +295,12 @@ public sealed class Screen
         if (PhoneEssentials.ShareSheet != null)
         {
             PhoneEssentials.ShareSheet = null;
+            return;
+        }
+
+        if (Android.Content.Context.OtherApp != null)
+        {
+            Android.Content.Context.OtherApp = null;
             return;
         }
 
@@ -316,15 +336,42 @@ public sealed class Screen
 
     public void OpenDrawer()
     {
+        Focus(null);
         if (MauiApplication.Current?.MainPage is FlyoutPage drawer)
             drawer.IsPresented = true;
         else
             throw new InvalidOperationException("This page has no drawer.");
     }
 
-    /// <summary>The page's toolbar items (its app bar's buttons), named by their text, else by their icon's file.</summary>
+    /// <summary>The page's toolbar items (its app bar's buttons), named by their text, else by their icon's file or font glyph.</summary>
     private static IEnumerable<(ToolbarItem Item, string Name)> ToolbarItems(Page page) =>
-        page.ToolbarItems.Select(item => (item, string.IsNullOrEmpty(item.Text) ? (item.IconImageSource as FileImageSource)?.File : item.Text));
+        page.ToolbarItems.Select(item => (item, !string.IsNullOrEmpty(item.Text) ? item.Text : item.IconImageSource switch
+        {
+            FileImageSource file => file.File,
+            FontImageSource font => Escaped(font.Glyph),
+            _ => null
+        }));
+
+    /// <summary>
+    /// The entry typed into takes the focus; the user's next touch elsewhere (or the next entry) takes it away, and the
+    /// entry's Unfocused handlers run, as on a phone.
+    /// </summary>
+    private void Focus(InputView input)
+    {
+        if (_focused == input)
+            return;
+        if (_focused != null)
+            ((IView)_focused).IsFocused = false;
+        _focused = input;
+        if (input != null)
+            ((IView)input).IsFocused = true;
+    }
+
+    /// <summary>
+    /// The finger's touch reaches the app as a message on its main thread, as Android delivers input: what the app's
+    /// handler throws escapes there (a crash), not to the command that found what to touch.
+    /// </summary>
+    private static void Touch(Action handler) => Dispatcher.GetForCurrentThread()!.Dispatch(handler);
 
     private static Page Front(Page page) => page switch
     {

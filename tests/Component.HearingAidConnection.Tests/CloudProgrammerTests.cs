@@ -23,8 +23,12 @@ public sealed class CloudProgrammerTests : IDisposable
     private readonly Backends.FittingHub _hub = new();
     private readonly ICloudProgrammerService _programmer = Get<ICloudProgrammerService>();
 
-    public CloudProgrammerTests() =>
+    public CloudProgrammerTests()
+    {
+        // The app reaches the relay over the phone's network.
+        App.Network(true);
         _hub.Invoked += (method, _) => { if (method == "RegisterClientWithNotification") _hub.Raise("AckRegister", "registered"); };
+    }
 
     public void Dispose()
     {

@@ -74,6 +74,21 @@ public class JobTests
     }
 
     [Fact]
+    public void TheProgramListsGlyphToolbarItemsEditAndSaveAProgramsName()
+    {
+        var (_, tabs) = HomeView();
+        Run(() => tabs.ProgramBarTapped.ExecuteAsync());
+        var list = (ProgramListingViewModel)Top.BindingContext;
+
+        // The edit and save items show only their font glyphs.
+        App.Run("tap \\ue92c");
+        App.Run("type 1 Everyday");
+        App.Run("tap \\ue92d");
+        Assert.Equal("Everyday", Get<IProgramClientHelper>().GetProgram(list.Programs[0].Program.ProgramID).UserDefinedName);
+        Home();
+    }
+
+    [Fact]
     public void TinnitusAndSoundBalanceTabsWriteBothAids()
     {
         var tinnitus = Tab<TinnitusVolumeViewModel>(Enums.Tab.Tinnitus);

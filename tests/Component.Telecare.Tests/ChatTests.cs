@@ -114,4 +114,17 @@ public class ChatTests(TelecareApp app)
         var intents = await TelecareApp.Until(() => Android.Content.Context.StartedActivities.Count >= opened + 2 ? Android.Content.Context.StartedActivities.Skip(opened).ToList() : null);
         Assert.Equal(["android.intent.action.DIAL tel:+49 9131 1", "android.intent.action.VIEW https://hcp.example/"], intents.Select(i => $"{i.Action} {i.Data}"));
     }
+
+    [Fact]
+    public async Task TheHcpsEmailLinkShowsThePhonesMailAppInFrontOfTheDetailsUntilBack()
+    {
+        await OpenChat($"Hello {Guid.NewGuid():N}");
+        app.Phone.Run("tap Dr Ana Berg");
+        var info = await TelecareApp.Until(() => app.Phone.Screen.CurrentPage?.BindingContext is AudiologistInfoViewModel { HcpEmailAddress: not null } model ? model : null);
+
+        app.Phone.Run("tap " + info.HcpEmailAddress);
+        Assert.StartsWith($"== intent: android.intent.action.VIEW mailto:{info.HcpEmailAddress} ==", app.Phone.Show());
+        app.Phone.Run("back");
+        Assert.Contains("(AudiologistInfoView) ==", app.Phone.Show());
+    }
 }

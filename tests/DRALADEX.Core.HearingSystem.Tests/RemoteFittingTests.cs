@@ -25,8 +25,12 @@ public class RemoteFittingTests : IDisposable
     // The fitting software's relay, named by the push's payload; it acknowledges each registration.
     private readonly FittingHub _hub = new();
 
-    public RemoteFittingTests() =>
+    public RemoteFittingTests()
+    {
+        // The app reaches the relay over the phone's network.
+        StartedApp.App.Network(true);
         _hub.Invoked += (method, _) => { if (method == "RegisterClientWithNotification") _hub.Raise("AckRegister", "registered"); };
+    }
 
     public void Dispose() => _hub.Dispose();
 

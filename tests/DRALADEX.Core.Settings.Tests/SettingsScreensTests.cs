@@ -123,6 +123,20 @@ public class SettingsScreensTests
     }
 
     [Fact]
+    public async Task HeightAndWeightTypedIntoTheCalorieSettingsApplyAsTheUserGoesOnAndAreSaved()
+    {
+        await Home();
+        // Each entry applies its value when it loses the focus: the next entry, then the tap on Save, takes it.
+        foreach (var item in new[] { "drawer", "tap SettingsPageTitle", "tap App settings", "tap Wellbeing", "tap Calorie settings", "tap cm", "tap kg",
+                     "type 1 180", "type 2 80", "tap Wellbeing_Save_Settings" })
+            Phone.Run(item);
+
+        var settings = RunningApp.Get<Component.Contracts.IConfigurationService>();
+        Assert.Equal((180d, 80d), (await settings.GetConfiguration(Component.Wellbeing.NormeVan.Helper.ConfigurationKeys.HeightInCm),
+            await settings.GetConfiguration(Component.Wellbeing.NormeVan.Helper.ConfigurationKeys.WeightInKg)));
+    }
+
+    [Fact]
     public async Task TheWellbeingBannerTellsWhileThePhonesBluetoothIsOff()
     {
         await Home();

@@ -128,7 +128,8 @@ public class StartedAppTests
     [Fact]
     public async Task ACrashReportCarriesTheHearingSystemContext()
     {
-        _ = Phone;
+        // The report reaches the backend over the phone's network.
+        Phone.Network(true);
         Sentry.SentrySdk.CaptureException(new InvalidOperationException("A crash"));
         await Sentry.SentrySdk.FlushAsync(TimeSpan.FromSeconds(30));
 
@@ -137,5 +138,19 @@ public class StartedAppTests
         await WaitFor(() => (report = JArray.Parse(Phone.Backend.Run("show crash-reports")).Select(r => (string)r["Envelope"]!).FirstOrDefault(e => e.Contains("A crash"))) != null);
         Assert.Contains("\"Hearing System\":{\"ha_platform_l\"", report);
         Assert.Contains("\"Pairing Type\":\"BleBi\"", report);
+    }
+
+    [Fact]
+    public async Task CrashTheAppThrowsOnTheMainThreadWhereTheCrashReporterHasItBeforeTheAppEnds()
+    {
+        Phone.Network(true);
+        OnMainThread(() => Get<Component.RemoteControl.Contracts.IRemoteControlClientHelper>().OpenDebugPage());
+        Phone.Crashes.Clear();
+
+        Phone.Run("tap Crash The App");
+
+        Assert.IsType<InvalidOperationException>(Assert.Single(Phone.Crashes).GetBaseException());
+        await WaitFor(() => JArray.Parse(Phone.Backend.Run("show crash-reports")).Any(r => ((string)r["Envelope"]!).Contains("\"type\":\"AppDomain.UnhandledException\"")));
+        Home();
     }
 }

@@ -123,6 +123,8 @@ namespace Android.App
             if (intent.Component == null || !typeof(Activity).IsAssignableFrom(intent.Component) || intent.Component.IsAbstract)
                 return;
 
+            // An activity of the app comes in front of any other app.
+            Context.OtherApp = null;
             var attribute = (ActivityAttribute)Attribute.GetCustomAttribute(intent.Component, typeof(ActivityAttribute));
             if (attribute?.LaunchMode is Android.Content.PM.LaunchMode.SingleTask or Android.Content.PM.LaunchMode.SingleTop
                 || intent.Flags.HasFlag(ActivityFlags.SingleTop))

@@ -1,5 +1,6 @@
 // Stand-in for Android.Content.Context (Android host API): package info, in-memory shared preferences, storage
-// folders, system services, broadcast receivers, started activities and the drawables of the resource table.
+// folders, system services, broadcast receivers, started activities (and the phone's own apps that links open) and
+// the drawables of the resource table.
 using Android.Content.PM;
 
 namespace Android.Content
@@ -101,12 +102,23 @@ namespace Android.Content
             get { lock (Started) return Started.ToList(); }
         }
 
-        /// <summary>The phone opens the activity; from outside an activity the intent must ask for a new task.</summary>
+        /// <summary>The links the phone's own apps open: its browser, dialer and mail app. No store is installed.</summary>
+        public static readonly string[] OtherApps = ["http", "https", "tel", "mailto"];
+
+        /// <summary>The intent of the phone's own app that a link opened in front of the app, until the user goes back.</summary>
+        public static Intent OtherApp { get; set; }
+
+        /// <summary>
+        /// The phone opens the activity; from outside an activity the intent must ask for a new task. A link (a view or
+        /// dial intent) opens the phone's app that answers it, else no activity is found.
+        /// </summary>
         public virtual void StartActivity(Intent intent)
         {
             if (this is not Android.App.Activity && !intent.Flags.HasFlag(ActivityFlags.NewTask))
                 throw new Android.Util.AndroidRuntimeException("Calling startActivity() from outside of an Activity context requires the NEW_TASK flag.");
             lock (Started) Started.Add(intent);
+            if (intent.Component == null && intent.Action is Intent.ActionView or Intent.ActionDial)
+                OtherApp = OtherApps.Contains(intent.DataString?.Split(':')[0]) ? intent : throw new ActivityNotFoundException($"No Activity found to handle {intent}");
             Android.App.Activity.Launch(intent);
         }
 
