@@ -91,9 +91,11 @@ namespace DRALADEX.Core.Components
             Component.UI.Elements.MAUI.Startup.Configure(serviceProvider);
             Component.Telecare.Core.MAUI.Startup.Configure(serviceProvider);
             Component.HearingAidConnection.MAUI.Startup.Configure(serviceProvider);
-            // Made now, so that they follow the remote fitting and answer the wearing-time push requests from the start.
+            // Made now, so that they follow the remote fitting, answer the wearing-time push requests and keep the paired aids'
+            // device data from the start.
             serviceProvider.GetService<ViewModels.DirectRemoteFitting.DirectRemoteFittingViewModel>();
             serviceProvider.GetService<Services.WearingTime.IWearingTimeSync>();
+            serviceProvider.GetService<Services.Repositories.Local.IHearingProductDataRawLocalDataManager>();
             ConfigureRemoteControlFeaturesAsync(serviceProvider).AsFireAndForget();
         }
 
