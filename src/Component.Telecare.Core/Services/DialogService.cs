@@ -1,5 +1,6 @@
 using Component.Contracts;
 using Component.Contracts.Models;
+using Component.Core.MAUI.Models;
 using Component.Telecare.Core.Abstractions;
 using Component.Telecare.Core.Abstractions.Models;
 using Component.Telecare.Core.Resources;
@@ -9,7 +10,7 @@ namespace Component.Telecare.Core.Services
 {
     /// <summary>
     /// Shows dialogs in the info popup. The latest dialog is the current one: cancelling it answers
-    /// it with false and closes it.
+    /// it with false and closes it. A popup closed by the back button answers as its cancel button does.
     /// </summary>
     public class DialogService : IDialogService
     {
@@ -77,7 +78,18 @@ namespace Component.Telecare.Core.Services
                 IsCancelButtonVisible = cancelable,
                 Answered = result => Close(result)
             };
+
+            void OnPopped(object sender, PopupNavigationEventArgs e)
+            {
+                if (popup != null && e.Page.ToRgPopupPage() == popup.ToRgPopupPage())
+                {
+                    _popupNavigationService.Popped -= OnPopped;
+                    _ = Close(false);
+                }
+            }
+
             _closeCurrent = Close;
+            _popupNavigationService.Popped += OnPopped;
             popup = await PopupTracker.ShowAsync(_popupNavigationService, NavigationPaths.InfoPopup, viewModel);
             if (answer.Task.IsCompleted && popup != null)
             {
