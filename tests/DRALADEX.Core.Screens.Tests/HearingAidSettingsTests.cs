@@ -69,10 +69,12 @@ public class HearingAidSettingsTests
     }
 
     [Fact]
-    public async Task HandsFreeIsATitledPage_TheAidsOfferNoSuchSetting()
+    public async Task HandsFreeIsNotOffered_TheBrandsHandsFreeToggleIsOff()
     {
-        await Open("Hands-free", Phone.Aids.Take(2).ToArray());
-        Assert.Equal("== Hands-free (HandsFreePage) ==\n", Phone.Show().ReplaceLineEndings("\n"));
+        await Open("Call control", Phone.Aids.Take(2).ToArray());
+        Phone.Run("back");
+        Assert.Contains("Call control", RunningApp.Buttons());
+        Assert.DoesNotContain("Hands-free", RunningApp.Buttons());
     }
 
     [Fact]

@@ -29,7 +29,7 @@ public class SettingsScreensTests
 
         Assert.Equal(new[]
         {
-            "HearingAidSettingsPage", "LowBatteryInterval", "PowerOnDelays", "HandsFreePage", "CallControlPage", "AudioStreamUsage", "TvSoundUnpairingPage",
+            "HearingAidSettingsPage", "LowBatteryInterval", "PowerOnDelays", "CallControlPage", "AudioStreamUsage", "TvSoundUnpairingPage",
             "AppSettingsPage", "WellbeingSettingsPage", "MeasurementUnitSelectionPage", "CalorieCalculationSettingsPage", "VersionsPage",
             "ConsentManagementSettingsPage", "ImprintPage", "LegalNoticePage", "AppInfoPage", "PrivacyPolicyPage", "TermsAndConditionsPage", "PersonalDataPage",
             "TelecareConsentPersonalDataPage"
@@ -37,6 +37,20 @@ public class SettingsScreensTests
         Phone.Run("drawer");
         Phone.Run("tap HelpPageTitle");
         Assert.Equal("HelpPage", RunningApp.Top.GetType().Name);
+    }
+
+    [Fact]
+    public async Task HelpListsTheBrandsHelpAddressesAndEachOpensItsAddress()
+    {
+        await Home();
+        Phone.Run("drawer");
+        Phone.Run("tap HelpPageTitle");
+
+        // The shipped brand has a FAQ and how-to videos, no contact address, and its user guide toggle is on.
+        Assert.Equal(new[] { "FAQ", "How-to videos", "User guide" }, RunningApp.Buttons());
+        Phone.Run("tap FAQ");
+        var opened = Android.Content.Context.StartedActivities[^1];
+        Assert.Equal((Android.Content.Intent.ActionView, "https://www.hearing-brand-two.example/support/faq/"), (opened.Action, opened.Data?.ToString()));
     }
 
     [Fact]
