@@ -109,6 +109,9 @@ public sealed partial class PhoneApp
             case "back":
                 Looper.Invoke(Screen.Back);
                 break;
+            case "scan":
+                Looper.Invoke(() => Camera.Show(Screen.CurrentPage, rest));
+                break;
             case "close":
                 // The user swipes the app away from the recent apps.
                 Looper.Invoke(Android.App.Activity.RemoveTask);

@@ -64,6 +64,19 @@ public class PairingScreensTests
     }
 
     [Fact]
+    public async Task ACodeShownToTheCameraReachesTheQrScanning_AnInvalidOneOpensTheFailurePage()
+    {
+        await Screens.SetupSelection();
+        Phone.Run("tap Scan QR code");
+
+        Phone.Run("scan not a pairing code");
+
+        Assert.Equal("QRCodeScanFailurePage", RunningApp.Top.GetType().Name);
+        Phone.Run("tap Try again");
+        Assert.Equal("QRCodeScanningPage", RunningApp.Top.GetType().Name);
+    }
+
+    [Fact]
     public async Task ForgettingTheAidsInTheirSettingsUnpairsThemAndOpensTheSetupSelection()
     {
         await Screens.SetupSelection();
