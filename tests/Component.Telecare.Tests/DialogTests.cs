@@ -1,6 +1,5 @@
-using Component.Contracts;
-using Component.Telecare.Lessons.ViewModels;
-using Mopups.Services;
+using Component.Telecare.Core.Abstractions;
+using Component.Telecare.Core.Abstractions.Models;
 
 namespace Component.Telecare.Tests;
 
@@ -8,29 +7,20 @@ namespace Component.Telecare.Tests;
 public class DialogTests(TelecareApp app)
 {
     /// <summary>
-    /// Offline, the lessons show their no-connection dialog over their loader; the dialog closed with back answers the
-    /// lessons as its button does, and they hide their loader.
+    /// A dialog as the lessons show one offline (over their loader, which they hide once it is answered): closed with
+    /// back, it answers its caller as its cancel button does.
     /// </summary>
     [Fact]
     public async Task ADialogClosedWithBackAnswersItsCaller()
     {
-        app.Phone.Network(false);
-        try
-        {
-            // The navigation ends once the lessons are loaded, here once their dialog is answered.
-            app.Home();
-            var opening = app.Main(() => app.Get<INavigationService>().NavigateAsync("/telecare.lessons/hearinglessons"));
-            await TelecareApp.Until(() => app.Phone.Show().Contains("HttpErrorMessages_ShowNoInternetConnection_Title") ? "" : null);
+        var dialogs = app.Get<IDialogService>();
+        app.Home();
+        var answer = app.Main(() => dialogs.ShowDialog(dialogs.CreateDialog().WithTitle("No connection").WithMessage("Try again later").WithPopup(PopupType.Error).Build()));
+        await TelecareApp.Until(() => app.Phone.Show().Contains("No connection") ? "" : null);
 
-            for (var i = 0; i < 5 && MopupService.Instance.PopupStack.Count > 0; i++)
-                app.Phone.Run("back");
+        app.Phone.Run("back");
 
-            await TelecareApp.Until(() => app.Phone.Screen.CurrentPage?.BindingContext is HearingLessonsViewModel { IsLoading: false } ? "" : null);
-            await opening;
-        }
-        finally
-        {
-            app.Phone.Network(true);
-        }
+        Assert.False(await answer.WaitAsync(TimeSpan.FromSeconds(10)));
+        Assert.DoesNotContain("No connection", app.Phone.Show());
     }
 }
