@@ -16,6 +16,12 @@ public class DataTrackingService : IDataTrackingService, ILogEvents, IDisposable
     private readonly IConfigurationService _configurationService;
     private readonly IApplicationLifecycle _applicationLifecycle;
     private Guid _sessionId;
+    /// <summary>
+    /// A batch sends everything stored and then deletes everything stored, so events are stored and batches read,
+    /// sent and deleted one at a time: a batch read while another was being sent would send its events again, and an
+    /// event stored meanwhile would be deleted unsent.
+    /// </summary>
+    private readonly SemaphoreSlim _storeAndSendLock = new(1, 1);
 
     public event Action<string> OnLogDebug;
     public event Action<string> OnLogError;
@@ -58,10 +64,18 @@ public class DataTrackingService : IDataTrackingService, ILogEvents, IDisposable
 
     public async Task TrySendingDataToRemote(bool forceSend)
     {
-        var canSendTelemetryData = await CanSendTelemetryDataToServer(forceSend);
-        if (canSendTelemetryData)
+        await _storeAndSendLock.WaitAsync();
+        try
         {
-            await SendTelemetryDataToServerAsync();
+            var canSendTelemetryData = await CanSendTelemetryDataToServer(forceSend);
+            if (canSendTelemetryData)
+            {
+                await SendTelemetryDataToServerAsync();
+            }
+        }
+        finally
+        {
+            _storeAndSendLock.Release();
         }
     }
 
@@ -90,7 +104,15 @@ public class DataTrackingService : IDataTrackingService, ILogEvents, IDisposable
             LogDebug("Writing Data to storage started");
             var backendUrl = await GetConfiguration(DataCollectionConfigurationKeys.BackendUrl);
             IStorageData storageData = new StorageData(backendUrl, payload);
-            await _storageService.WriteAsync(storageData);
+            await _storeAndSendLock.WaitAsync();
+            try
+            {
+                await _storageService.WriteAsync(storageData);
+            }
+            finally
+            {
+                _storeAndSendLock.Release();
+            }
             LogDebug("Writing Data to storage completed");
             return true;
         }

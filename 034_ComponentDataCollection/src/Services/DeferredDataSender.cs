@@ -75,8 +75,8 @@ public sealed class DeferredDataSender : IDeferredDataSender, ILogEvents, IDispo
                     return false;
                 }
 
-                // Deletion is not awaited, so events stored between reading and this delete are
-                // also removed.
+                // Deletion is not awaited: the storage's lock runs it before any later write or
+                // read, and the tracking service stores no event between a batch's read and this delete.
                 _ = _storage.DeleteAllAsync();
                 return true;
             }
