@@ -1,6 +1,8 @@
 using Component.Consent.Abstraction;
 using Component.Consent.Abstraction.Enum;
+using Component.Consent.ViewModels.PrivacyManagement.FeaturePrivacySettings;
 using Component.Contracts;
+using Component.Contracts.Models;
 using Component.RemoteControl.Constants;
 using Component.RemoteControl.Contracts;
 using Component.RemoteControl.MAUI.Views;
@@ -67,6 +69,75 @@ public class JobTests
             App.Network(false);
         }
     }
+
+    [Fact]
+    public void VolumeChangesKeptUntilTheGeneralDataConsentIsGivenAreEachSentOnce()
+    {
+        var volume = Tab<VolumeViewModel>(Enums.Tab.Volume);
+        App.Network(true);
+        try
+        {
+            // Unanswered, the general data consent keeps the remote control's events in 006's cache.
+            Run(() => Get<IConsentService>().UpdateDataCollectionConsent("General", ConsentStatus.NotRequested));
+            var values = volume.CommonSliderValue < 8 ? new[] { "10", "11", "12" } : new[] { "3", "4", "5" };
+            foreach (var value in values)
+                App.Run($"slide 1 {value}");
+            var before = Telemetry().Count;
+            // Given, 006 tracks the cached events all at once.
+            Run(() => Get<IConsentService>().UpdateDataCollectionConsent("General", ConsentStatus.Consented));
+
+            IEnumerable<string> Sent() => Telemetry().Skip(before).Where(e => (string)e["Key_0"]! == "VolumeChangeValue").Select(e => (string)e["Value_0"]!);
+            Eventually(() => values.All(Sent().Contains));
+            // Copies would follow within a moment.
+            Thread.Sleep(1000);
+            Assert.Equal(values, Sent().Order());
+        }
+        finally
+        {
+            App.Network(false);
+        }
+    }
+
+    [Fact]
+    public void TheAssistantsDataSharingIsGivenInThePrivacySettingsOnceItsProcessingIsAndItsEventsThenReachTheTelemetry()
+    {
+        _ = Aids;
+        var consents = Get<IConsentService>();
+        App.Network(true);
+        try
+        {
+            Run(async () =>
+            {
+                await consents.UpdateDataCollectionConsent("General", ConsentStatus.Consented);
+                await consents.UpdateConsent("DigitalAssistant", ConsentStatus.Declined);
+                // The aids were found ready for the assistant, so the privacy settings list it.
+                await Get<IConfigurationService>().SetConfiguration(Component.DigitalAssistant.ConfigurationKeys.ConnectedHiReadyForDigitalAssistant, true);
+            });
+            foreach (var step in new[] { "drawer", "tap SettingsPageTitle", "tap Privacy", "tap DigitalAssistant_ConsentPrivacySettings", "tap DataSharingConsent_Title" })
+                App.Run(step);
+            // Sharing stays shut until the assistant's data processing is consented.
+            Assert.Contains("(FeaturePrivacySettingsPage)", Front);
+            var feature = (FeaturePrivacySettingsViewModel)Top.BindingContext;
+            Run(() => consents.UpdateConsent("DigitalAssistant", ConsentStatus.Consented));
+            Eventually(() => feature.FeaturePrivacySettingsItems!.Last().IsEnabled);
+            App.Run("tap DataSharingConsent_Title");
+            App.Run("toggle 1");
+
+            Eventually(() => JArray.Parse(App.Backend.Run("show consents"))
+                .Any(c => (string)c["FeatureKey"]! == "DigitalAssistant" && !(bool)c["IsOperationalConsent"]! && (bool)c["ConsentStatus"]!));
+            // An event of the assistant's chat, as 009 tracks it.
+            var name = "DigitalAssistantUserSelection-" + Guid.NewGuid().ToString("N");
+            Run(() => Get<IFeatureTrackingService>().TrackEvent(DataTrackingContext.Chat, new DataTrackingEvent(name)));
+            Eventually(() => Telemetry().Any(e => (string)e["EventType"]! == name));
+        }
+        finally
+        {
+            App.Network(false);
+        }
+    }
+
+    /// <summary>The events that reached the telemetry backend, batch after batch.</summary>
+    private static List<JToken> Telemetry() => JArray.Parse(App.Backend.Run("show telemetry")).SelectMany(batch => batch["Payload"]!).ToList();
 
     [Fact]
     public void ProgramBarOpensTheProgramListWhichSelectsAProgramOnTheAidsAndRenamesIt()
