@@ -69,10 +69,11 @@ public sealed class HearingAid
         hi.AddCharacteristic(Guid.Parse("00000000-0000-4000-8000-000000010002"), CharacteristicPropertyType.Read, System.Text.Encoding.UTF8.GetBytes($"{(left ? 'L' : 'R')}{id:X5}"));
         hi.AddCharacteristic(Guid.Parse("00000000-0000-4000-8000-000000010003"), CharacteristicPropertyType.Read, System.Text.Encoding.UTF8.GetBytes($"{(left ? 'R' : 'L')}{id:X5}"));
         hi.AddCharacteristic(Guid.Parse("00000000-0000-4000-8000-00000001000c"), CharacteristicPropertyType.Read, [2, 20, 0, 0, 0, 0, 0, 0, 0, 0]);
-        // Device information: the serial number and the firmware revision.
+        // Device information: the serial number, the firmware revision and the model number.
         var deviceInformation = Radio.AddService(Guid.Parse("0000180a-0000-1000-8000-00805f9b34fb"));
         deviceInformation.AddCharacteristic(Guid.Parse("00002a25-0000-1000-8000-00805f9b34fb"), CharacteristicPropertyType.Read, System.Text.Encoding.UTF8.GetBytes(Serial));
         deviceInformation.AddCharacteristic(Guid.Parse("00002a26-0000-1000-8000-00805f9b34fb"), CharacteristicPropertyType.Read, System.Text.Encoding.UTF8.GetBytes(FirmwareRevision));
+        deviceInformation.AddCharacteristic(Guid.Parse("00002a24-0000-1000-8000-00805f9b34fb"), CharacteristicPropertyType.Read, System.Text.Encoding.UTF8.GetBytes(ModelNumber));
         _bonding = Radio.AddService(Guid.Parse("0a23ae62-c4c2-43d1-87b1-e8c83839a063"));
         // The two further services of its GATT layout (generation 9 with this active program info), which it offers
         // empty here.
@@ -123,6 +124,7 @@ public sealed class HearingAid
 
     public string Serial { get; }
     public string FirmwareRevision => "4.7.0";
+    public string ModelNumber => "RIE D13";
     public Guid AssistantId { get; }
     public Device Radio { get; }
     public FapiEnd Fapi { get; }

@@ -5,7 +5,6 @@ using DRALADEX.Core.Services.DBManager.FoundationDB.DeviceInformationDB;
 using RENBEVIA.Foundation.Bluetooth.Abstractions;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
 using RENBEVIA.Plugin.BLE;
-using RENBEVIA.Plugin.BLE.Abstractions.Contracts;
 using Platform = RENBEVIA.Foundation.Shared.Abstractions.Models.Platform;
 using LessonsKeys = Component.Telecare.Lessons.ConfigurationKeys;
 
@@ -18,21 +17,19 @@ public class DeviceDataTests
     public async Task ThePairedAidsModelsAndMakerAreKeptForTheLessonsRatingsAndTheWearingTime()
     {
         await Pairing.ToSetup();
-        var aids = HearingAid.Pair();
-        // Aids whose device information names their model (Model Number, 0x2A24).
-        foreach (var (aid, model) in aids.Zip(new[] { "Model L", "Model R" }))
-            aid.Radio.Services.Single(service => service.Id == Guid.Parse("0000180a-0000-1000-8000-00805f9b34fb"))
-                .AddCharacteristic(Guid.Parse("00002a24-0000-1000-8000-00805f9b34fb"), CharacteristicPropertyType.Read, System.Text.Encoding.UTF8.GetBytes(model));
+        // Aids as the start program's (the assistant test that follows opens the assistant on them).
+        var aids = HearingAid.Pair().Select(aid => aid.WithAssistant()).ToArray();
 
         Assert.Contains("(ConnectionSuccessPage)", await Pairing.ThroughScreens(aids));
 
         var configuration = StartedApp.Get<IConfigurationService>();
-        await Pairing.Until(() => configuration.GetConfiguration(LessonsKeys.RightHearingDeviceData).Result?.Model == "Model R");
-        var left = await configuration.GetConfiguration(LessonsKeys.LeftHearingDeviceData);
         var stored = StartedApp.Get<IDeviceInformationManager>();
+        // The sides are kept in turn.
+        await Pairing.Until(() => stored.SerialNumberLeft == aids[0].Serial && stored.SerialNumberRight == aids[1].Serial);
+        var left = await configuration.GetConfiguration(LessonsKeys.LeftHearingDeviceData);
         var brand = (await StartedApp.Get<IHearingSystemProvider>().BleHearingSystem.DiscoveryInformation().GetBrandAsync(Side.Left, default)).ToString();
-        Assert.Equal(("Model L", brand), (left.Model, left.Manufacturer));
-        Assert.Equal((aids[0].Serial, aids[1].Serial, "Model L", "Model R", brand),
+        Assert.Equal((aids[0].ModelNumber, brand), (left.Model, left.Manufacturer));
+        Assert.Equal((aids[0].Serial, aids[1].Serial, aids[0].ModelNumber, aids[1].ModelNumber, brand),
             (stored.SerialNumberLeft, stored.SerialNumberRight, stored.ModelNumberLeft, stored.ModelNumberRight, stored.ManufacturerName));
         StartedApp.App.Run("tap Continue");
         StartedApp.App.Run("tap Continue");
