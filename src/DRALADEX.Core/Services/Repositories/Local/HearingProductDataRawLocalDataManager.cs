@@ -51,7 +51,8 @@ namespace DRALADEX.Core.Services.Repositories.Local
                             new HearingProductDataRaw { earSide = side == Side.Left ? EarSide.Left : EarSide.Right, Manufacturer = manufacturer, Model = model });
                     }
 
-                    await hearingAidContextProvider.InitializeHearingAidContextAsync();
+                    // Off the main thread: the context's platform check waits for a read that may need it.
+                    await Task.Run(hearingAidContextProvider.InitializeHearingAidContextAsync);
                 }
                 catch (Exception exception)
                 {
