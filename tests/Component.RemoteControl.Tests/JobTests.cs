@@ -184,6 +184,22 @@ public class JobTests
     }
 
     [Fact]
+    public void AProgramRenamedInTheListShowsOnHomesProgramBar()
+    {
+        var current = HomeView().Tabs.HomeModel.CurrentProgramListModel;
+
+        // The program bar shows the current program's name and opens the list, whose entries are in the list's order.
+        App.Run("tap " + current.UserDefinedProgramName);
+        App.Run("tap \\ue92c");
+        var entry = ((ProgramListingViewModel)Top.BindingContext).Programs.ToList().FindIndex(p => p.ProgramId == current.ProgramId) + 1;
+        App.Run($"type {entry} Garden");
+        App.Run("tap \\ue92d");
+        App.Run("back");
+
+        Assert.Contains("[tap] Garden", App.Show());
+    }
+
+    [Fact]
     public void TinnitusAndSoundBalanceTabsWriteBothAids()
     {
         var tinnitus = Tab<TinnitusVolumeViewModel>(Enums.Tab.Tinnitus);

@@ -72,6 +72,24 @@ public class AppTests
     }
 
     [Fact]
+    public void AProgramRenamedInTheListKeepsItsNameAfterARestart()
+    {
+        using var phone = new PhoneProcess("--aids");
+        phone.Run("tap Continue");
+        PairAids(phone);
+        phone.Run("tap Universal");
+        phone.Run("tap \\ue92c");
+        phone.Run("type 1 Everyday");
+        phone.Run("tap \\ue92d");
+
+        Shows("HomePage", phone.Restart());
+        // The program bar shows the aids' program once they are connected again.
+        for (var look = 0; look < 20 && !phone.Run("show").Contains("[tap] program_universal"); look++)
+            Thread.Sleep(500);
+        Assert.Contains("[tap] Everyday", phone.Screen);
+    }
+
+    [Fact]
     public void TheDrawerOpensEachPageItLists()
     {
         using var phone = new PhoneProcess("--aids");

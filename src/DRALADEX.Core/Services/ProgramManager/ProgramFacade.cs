@@ -4,6 +4,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Component.RemoteControl.Models;
 using DRALADEX.Core.RemoteControl.HearingSystemProvider;
+using DRALADEX.Core.Services.DBManager.FoundationDB.ProgramDB;
 using RENBEVIA.Foundation.Acoustic.Abstractions;
 using RENBEVIA.Foundation.Bluetooth.Abstractions;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
@@ -13,19 +14,23 @@ namespace DRALADEX.Core.Services.ProgramManager
 {
     /// <summary>
     /// Keeps the program list of the paired aids, read through the program extension of 058 or, for
-    /// acoustic aids, of 054; a name the user gave a program is kept when the list is read again.
+    /// acoustic aids, of 054; a name the user gave a program is kept in the app database and taken when the list is read
+    /// again, also after a restart.
     /// </summary>
     public class ProgramFacade : IProgramFacade
     {
         private readonly IHearingSystemProvider _hearingSystemProvider;
         private readonly IProgramNameToPnlTranslator _programNameToPnlTranslator;
+        private readonly IProgramRepository _programRepository;
         private List<Program> _programs = new();
         private object _programsHearingSystem;
 
-        public ProgramFacade(IHearingSystemProvider hearingSystemProvider, IProgramNameToPnlTranslator programNameToPnlTranslator)
+        public ProgramFacade(IHearingSystemProvider hearingSystemProvider, IProgramNameToPnlTranslator programNameToPnlTranslator,
+            IProgramRepository programRepository)
         {
             _hearingSystemProvider = hearingSystemProvider;
             _programNameToPnlTranslator = programNameToPnlTranslator;
+            _programRepository = programRepository;
         }
 
         /// <summary>
@@ -66,14 +71,9 @@ namespace DRALADEX.Core.Services.ProgramManager
             {
                 var programId = (ProgramId)index;
                 var label = await getNameLabel(programId);
-                programs.Add(new Program
-                {
-                    ProgramID = index,
-                    ProgramNameLabel = (int)label,
-                    IsSelectable = await isSelectable(programId),
-                    UserDefinedName = Programs.FirstOrDefault(p => p.ProgramID == index && p.ProgramNameLabel == (int)label)?.UserDefinedName
-                                      ?? _programNameToPnlTranslator.GetProgramName(label)
-                });
+                var program = new Program { ProgramID = index, ProgramNameLabel = (int)label, IsSelectable = await isSelectable(programId) };
+                program.UserDefinedName = _programRepository.GetUserDefinedName(program) ?? _programNameToPnlTranslator.GetProgramName(label);
+                programs.Add(program);
             }
 
             _programs = programs;
