@@ -1,5 +1,6 @@
 using DRALADEX.Core.RemoteControl.HearingSystemProvider;
 using RENBEVIA.Foundation.Bluetooth.Abstractions;
+using RENBEVIA.Foundation.TaskExtension;
 using HiPlatform = RENBEVIA.Foundation.Shared.Abstractions.Models.Platform;
 
 namespace DRALADEX.Core.Services.ProgramManager
@@ -10,23 +11,29 @@ namespace DRALADEX.Core.Services.ProgramManager
     public class HiPlatformService : IHiPlatformService
     {
         private readonly IHearingSystemProvider _hearingSystemProvider;
+        private HiPlatform _platform;
 
         public HiPlatformService(IHearingSystemProvider hearingSystemProvider)
         {
             _hearingSystemProvider = hearingSystemProvider;
+            _hearingSystemProvider.BleHearingSystemChanged += (_, _) => ReadPlatformAsync().AsFireAndForget();
+            ReadPlatformAsync().AsFireAndForget();
         }
 
+        /// <summary>
+        /// From the platform last read: the crash reports' context asks on the main thread right after it started its own
+        /// reads of the aids, which hold the aids' FAPI exchange until the main thread runs them on, so waiting there for
+        /// another read froze the app.
+        /// </summary>
         public bool IsPlatformHigherThanD10()
         {
-            var hearingSystem = _hearingSystemProvider.BleHearingSystem;
-            if (hearingSystem == null)
-            {
-                return false;
-            }
+            return _platform is not (HiPlatform.Unknown or HiPlatform.D8 or HiPlatform.D9 or HiPlatform.D9Plus or HiPlatform.D10);
+        }
 
-            // Read off the calling thread: the read may need the main thread, which a caller there would block.
-            var platform = Task.Run(() => hearingSystem.Platform().GetAsync(hearingSystem.MasterSide).AsTask()).GetAwaiter().GetResult();
-            return platform is not (HiPlatform.Unknown or HiPlatform.D8 or HiPlatform.D9 or HiPlatform.D9Plus or HiPlatform.D10);
+        private async Task ReadPlatformAsync()
+        {
+            var hearingSystem = _hearingSystemProvider.BleHearingSystem;
+            _platform = hearingSystem == null ? HiPlatform.Unknown : await hearingSystem.Platform().GetAsync(hearingSystem.MasterSide);
         }
     }
 }
