@@ -51,8 +51,7 @@ namespace DRALADEX.Core.Services.Repositories.Local
                             new HearingProductDataRaw { earSide = side == Side.Left ? EarSide.Left : EarSide.Right, Manufacturer = manufacturer, Model = model });
                     }
 
-                    // Off the main thread: the context's platform check waits for a read that may need it.
-                    await Task.Run(hearingAidContextProvider.InitializeHearingAidContextAsync);
+                    await hearingAidContextProvider.InitializeHearingAidContextAsync();
                 }
                 catch (Exception exception)
                 {
