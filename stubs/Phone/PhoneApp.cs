@@ -26,6 +26,9 @@ public sealed partial class PhoneApp
         Looper = new MainLooper();
         Looper.Crashed += exception => Crashes.Add(exception);
         DispatcherProvider.SetCurrent(Looper);
+        // The user allows the phone's prompt to switch Bluetooth on.
+        Android.App.Activity.EnableBluetooth = () => ((RENBEVIA.Plugin.BLE.BluetoothLE)RENBEVIA.Plugin.BLE.CrossBluetoothLE.Current).State =
+            RENBEVIA.Plugin.BLE.Abstractions.Contracts.BluetoothState.On;
     }
 
     public MainLooper Looper { get; }

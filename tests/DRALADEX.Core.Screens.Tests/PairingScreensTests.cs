@@ -39,6 +39,23 @@ public class PairingScreensTests
     }
 
     [Fact]
+    public async Task WithThePhonesBluetoothOffTheSearchAsksToSwitchItOnAndFindsTheAids()
+    {
+        await Screens.SetupSelection();
+        Phone.Run("bluetooth off");
+        try
+        {
+            Phone.Run("tap Bluetooth hearing aids");
+            Phone.Run("tap Continue");
+            await Screens.WaitFor(() => RunningApp.Top.BindingContext is DiscoveredDevicesPageViewModel { DiscoveredDevices.Count: > 0 });
+        }
+        finally
+        {
+            Phone.Run("bluetooth on");
+        }
+    }
+
+    [Fact]
     public async Task ABluetoothSearchThatFindsNoAidsInItsTimeOpensTheNotPairedPage()
     {
         await Screens.SetupSelection();

@@ -15,8 +15,25 @@ namespace Android.App
 
         public Java.Lang.Class Class => new(GetType());
 
-        /// <summary>Opens the activity as StartActivity does; no result comes back here.</summary>
-        public void StartActivityForResult(Intent intent, int requestCode) => StartActivity(intent);
+        /// <summary>
+        /// Opens the activity as StartActivity does; no result comes back here. The phone's own prompt to switch
+        /// Bluetooth on (REQUEST_ENABLE) is answered by its user at once: the phone switches it on and the asking
+        /// activity hears Ok.
+        /// </summary>
+        public void StartActivityForResult(Intent intent, int requestCode)
+        {
+            if (intent.Action != Android.Bluetooth.BluetoothAdapter.ActionRequestEnable || EnableBluetooth == null)
+            {
+                StartActivity(intent);
+                return;
+            }
+
+            EnableBluetooth();
+            OnActivityResult(requestCode, Result.Ok, null);
+        }
+
+        /// <summary>Switches the phone's Bluetooth on; the phone sets it.</summary>
+        public static Action EnableBluetooth { get; set; }
 
         /// <summary>The stand-in has one thread for the UI: the action runs at once.</summary>
         public void RunOnUiThread(Action action) => action();

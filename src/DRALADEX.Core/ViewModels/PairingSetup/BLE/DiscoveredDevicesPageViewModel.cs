@@ -6,6 +6,7 @@ using Component.Contracts.Commands;
 using Component.Contracts.Models;
 using Component.Core.Navigation;
 using Component.HearingAidConnection.Models;
+using DRALADEX.Core.Services.BluetoothLE;
 using DRALADEX.Core.Services.PairingManager;
 using DRALADEX.Navigation.Contracts;
 using DRALADEX.Navigation.MVVM;
@@ -28,14 +29,17 @@ namespace DRALADEX.Core.ViewModels.PairingSetup.BLE
         private readonly IPairingFacade _pairingFacade;
         private readonly INavigationService _navigationService;
         private readonly IUiThreadService _uiThreadService;
+        private readonly IBluetoothAdapterService _bluetoothAdapterService;
         private CancellationTokenSource _scanCancellationTokenSource;
         private bool _isScanning;
 
-        public DiscoveredDevicesPageViewModel(IPairingFacade pairingFacade, INavigationService navigationService, IUiThreadService uiThreadService)
+        public DiscoveredDevicesPageViewModel(IPairingFacade pairingFacade, INavigationService navigationService, IUiThreadService uiThreadService,
+            IBluetoothAdapterService bluetoothAdapterService)
         {
             _pairingFacade = pairingFacade;
             _navigationService = navigationService;
             _uiThreadService = uiThreadService;
+            _bluetoothAdapterService = bluetoothAdapterService;
             SelectCommand = new AsyncCommand<IDiscoveryResult>(SelectAsync, result => result?.IsComplete == true);
         }
 
@@ -78,6 +82,8 @@ namespace DRALADEX.Core.ViewModels.PairingSetup.BLE
             IsScanning = true;
             try
             {
+                // The search needs the phone's Bluetooth: the user is asked to switch it on when it is off.
+                await _bluetoothAdapterService.RequestTheUserToEnableBluetooth(timedScan.Token);
                 await _pairingFacade.DiscoverAsync(OnDiscoveryResultChanged, timedScan.Token);
             }
             catch (OperationCanceledException)
