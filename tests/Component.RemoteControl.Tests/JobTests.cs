@@ -322,4 +322,20 @@ public class JobTests
 
         Assert.Equal(slider, volume.RightSliderValue);
     }
+
+    [Fact]
+    public void TheVolumeSlidersAndTheDecoupleButtonAreOnAgainWhenTheAidsReconnectAfterALinkLoss()
+    {
+        var volume = Tab<VolumeViewModel>(Enums.Tab.Volume);
+
+        App.Run("bluetooth off");
+        for (var i = 0; i < 30 && volume.IsCommonSliderEnabled; i++)
+            Thread.Sleep(500);
+        Assert.False(volume.IsCommonSliderEnabled);
+        App.Run("bluetooth on");
+        for (var i = 0; i < 60 && !(volume.IsCommonSliderEnabled && volume.AdjustIndependentlyIsVisible); i++)
+            Thread.Sleep(500);
+
+        Assert.True(volume.IsCommonSliderEnabled && volume.AdjustIndependentlyIsVisible);
+    }
 }

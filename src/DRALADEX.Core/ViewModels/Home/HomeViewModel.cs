@@ -1,9 +1,13 @@
 using Component.Contracts;
 using Component.Contracts.Models;
+using Component.HearingAidConnection.Abstractions;
 using Component.RemoteControl.Contracts;
 using DRALADEX.Core.Interfaces.Native;
 using DRALADEX.Navigation.MVVM;
+using RENBEVIA.Foundation.Bluetooth.Abstractions;
+using RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
 using RENBEVIA.Foundation.Logger;
+using RENBEVIA.Foundation.TaskExtension;
 
 namespace DRALADEX.Core.ViewModels.Home
 {
@@ -15,9 +19,18 @@ namespace DRALADEX.Core.ViewModels.Home
     {
         private readonly IServiceProvider _serviceProvider;
 
-        public HomeViewModel(IServiceProvider serviceProvider)
+        public HomeViewModel(IServiceProvider serviceProvider, IBleHearingSystemProvider hearingSystemProvider)
         {
             _serviceProvider = serviceProvider;
+            if (hearingSystemProvider.BleHearingSystem != null)
+                hearingSystemProvider.BleHearingSystem.DeviceState().ConnectionStatusChanged += OnConnectionStatusChanged;
+            hearingSystemProvider.BleHearingSystemChanged += (_, e) =>
+            {
+                if (e.OldHearingSystem != null)
+                    e.OldHearingSystem.DeviceState().ConnectionStatusChanged -= OnConnectionStatusChanged;
+                if (e.NewHearingSystem != null)
+                    e.NewHearingSystem.DeviceState().ConnectionStatusChanged += OnConnectionStatusChanged;
+            };
         }
 
         /// <summary>
@@ -34,6 +47,16 @@ namespace DRALADEX.Core.ViewModels.Home
                 return;
             await HomeViewAware.NavigatedTo();
             await HomeViewAware.ResetToDefaultTab();
+        }
+
+        /// <summary>
+        /// The remote control refreshes itself when an aid's link is lost and leaves a reconnected aid to its host,
+        /// which refreshes it then (its sliders and the decouple button were left off after a link loss).
+        /// </summary>
+        private void OnConnectionStatusChanged(object sender, ConnectionStatusChangedArgs e)
+        {
+            if (e.ConnectionStatus == ConnectionStatus.Connected && HomeViewAware != null)
+                HomeViewAware.Refresh().AsFireAndForget();
         }
 
         public Task StartForegroundService()
