@@ -213,6 +213,11 @@ public sealed class HearingAid
         };
         (_muteBit, _settingsByte) = (22, 5);
         ObleVolume = hi.AddCharacteristic(Guid.Parse("00000000-0000-4000-8000-000000010004"), CharacteristicPropertyType.Read | CharacteristicPropertyType.Write | CharacteristicPropertyType.Notify, [0, 0]);
+        ObleVolume.OnWrite = _ =>
+        {
+            Save();
+            return null;
+        };
         // Its bonding table holds the TV box (handle 5, type 3: a TV streamer, then its address): command 1 reads it out,
         // an entry a notification and a single 0 at the end; command 2 clears the entry of a handle, and the active
         // program info no longer counts it.
@@ -298,8 +303,8 @@ public sealed class HearingAid
 
     /// <summary>
     /// The aid keeps its state in the file, as an aid keeps its settings and what it logged while switched off: read
-    /// back now when there is one (its active program info, FAPI values, bonded TV boxes and logged minutes), written
-    /// at each change.
+    /// back now when there is one (its active program info, FAPI values, bonded TV boxes, logged minutes and OBLE
+    /// streaming volume), written at each change.
     /// </summary>
     public HearingAid KeepsStateIn(string file)
     {
@@ -319,13 +324,15 @@ public sealed class HearingAid
             _tvBoxes.Clear();
             _tvBoxes.AddRange(state.TvBoxes);
             _minutes.AddRange(state.Minutes);
+            if (state.Oble != null && ObleVolume != null)
+                ObleVolume.Value = state.Oble;
         }
 
         _stateFile = file;
         return this;
     }
 
-    private sealed record State(byte[] Info, Dictionary<string, uint[]> Values, List<byte[]> TvBoxes, List<uint[]> Minutes);
+    private sealed record State(byte[] Info, Dictionary<string, uint[]> Values, List<byte[]> TvBoxes, List<uint[]> Minutes, byte[] Oble);
 
     private void Save()
     {
@@ -337,7 +344,7 @@ public sealed class HearingAid
             foreach (var (key, value) in Fapi.ProgramValues)
                 values[$"{key.Service}.{key.Parameter}.{key.Type}.{key.Program}"] = value;
             Directory.CreateDirectory(Path.GetDirectoryName(_stateFile)!);
-            File.WriteAllText(_stateFile, System.Text.Json.JsonSerializer.Serialize(new State(ActiveProgramInfo.Value, values, _tvBoxes, _minutes)));
+            File.WriteAllText(_stateFile, System.Text.Json.JsonSerializer.Serialize(new State(ActiveProgramInfo.Value, values, _tvBoxes, _minutes, ObleVolume?.Value)));
         }
     }
 

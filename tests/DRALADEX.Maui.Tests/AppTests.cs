@@ -202,6 +202,24 @@ public class AppTests
     }
 
     [Fact]
+    public void TheNewerAidsKeepTheStreamingVolumeWrittenToThemAcrossARestart()
+    {
+        using var phone = new PhoneProcess("--newer-aids");
+        phone.Run("tap Continue");
+        PairAids(phone);
+        phone.Run("tap Streaming");
+        // The TV streamer streams to both aids, and the streaming tab shows its volume.
+        phone.Run("aid left tv on");
+        phone.Run("aid right tv on");
+        Until(phone, "[slider 1] 0 (0..19)");
+        Settled(phone, "slide 1 4");
+
+        phone.Restart();
+        phone.Run("tap Streaming");
+        Assert.Contains("[slider 1] 4 (0..19)", Until(phone, "[slider 1] 4 (0..19)"));
+    }
+
+    [Fact]
     public void TheNewerAidsNameTheirProgramsAndTheirUniversalProgramTakesTinnitusAndDirectionalHearing()
     {
         using var phone = new PhoneProcess("--newer-aids");
