@@ -3,12 +3,13 @@ using DRALADEX.Navigation.MVVM;
 using RENBEVIA.Foundation.Bluetooth.Abstractions;
 using RENBEVIA.Foundation.Logger;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using RENBEVIA.Foundation.TaskExtension;
 
 namespace DRALADEX.Core.ViewModels.Toolbar
 {
     /// <summary>
     /// The battery level of each paired Bluetooth aid in percent (null when the side is absent or
-    /// not read yet), read when aids are paired and again whenever they connect.
+    /// not read yet), read when it is made for paired aids, when aids are paired and again whenever they connect.
     /// </summary>
     public class BatteryStatusViewModel : PropertyChangedHandlerBase
     {
@@ -28,6 +29,12 @@ namespace DRALADEX.Core.ViewModels.Toolbar
                     await RefreshAsync();
                 }
             };
+            // The control center makes its own when it first opens, after the aids were paired or connected: they are
+            // read now (it showed no level until Refresh was tapped).
+            if (hearingSystemProvider.BleHearingSystem != null)
+            {
+                RefreshAsync().AsFireAndForget();
+            }
         }
 
         public int? LeftLevel
