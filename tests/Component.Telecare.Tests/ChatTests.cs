@@ -58,6 +58,16 @@ public class ChatTests(TelecareApp app)
     }
 
     [Fact]
+    public async Task OpeningTheChatClearsItsNotificationsButNotTheForegroundServices()
+    {
+        await OpenChat($"Hello {Guid.NewGuid():N}");
+
+        // Once read, the chat clears the app's notifications; the foreground service's stays, as on Android.
+        var shade = await TelecareApp.Until(() => app.Phone.ShowNotifications() is var s && !s.Contains("PushNotificationTitle") ? s : null);
+        Assert.Contains("ForegroundServiceStatusText", shade);
+    }
+
+    [Fact]
     public async Task OfflineAMessageIsKeptAndNotSent()
     {
         var chat = await OpenChat($"Hello {Guid.NewGuid():N}");

@@ -21,7 +21,15 @@ namespace Android.App
                 _active[id] = notification;
         }
 
-        public void CancelAll() => _active.Clear();
+        /// <summary>The ids of the notifications that running foreground services show.</summary>
+        internal readonly HashSet<int> Foreground = new();
+
+        // As on Android, a foreground service's notification stays until the service leaves the foreground.
+        public void CancelAll()
+        {
+            foreach (var id in _active.Keys.Except(Foreground).ToList())
+                _active.Remove(id);
+        }
     }
 
     public enum InterruptionFilter

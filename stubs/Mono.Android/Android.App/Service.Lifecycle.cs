@@ -46,11 +46,13 @@ namespace Android.App
         public void StartForeground(int id, Notification notification, Android.Content.PM.ForegroundService foregroundServiceType)
         {
             _foregroundId = id;
+            NotificationManager.Foreground.Add(id);
             NotificationManager.Notify(id, notification);
         }
 
         public void StopForeground(bool removeNotification)
         {
+            NotificationManager.Foreground.Remove(_foregroundId);
             if (removeNotification && _foregroundId != 0) NotificationManager.Cancel(_foregroundId);
             _foregroundId = 0;
         }
