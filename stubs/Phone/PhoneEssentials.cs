@@ -4,9 +4,11 @@
 // (the app then reaches backends served on this machine only). The app's own storage (the process's home and local
 // data folders, as Android gives an app its files folder) is that folder too. Sharing shows the phone's share sheet,
 // which keeps a copy of each shared file in the folder's "shared" folder; no other app is installed to receive it.
+// Named font sizes (FontSize="Large") take Android's sizes, as MAUI's Android build registers them.
 using System.Reflection;
 using System.Text.Json;
 using Microsoft.Maui.ApplicationModel;
+using Microsoft.Maui.Controls.Internals;
 using Microsoft.Maui.ApplicationModel.DataTransfer;
 using Microsoft.Maui.Devices;
 using Microsoft.Maui.Networking;
@@ -41,6 +43,7 @@ internal static class PhoneEssentials
         Set(typeof(Launcher), "SetDefault", launcher);
         Set(typeof(Browser), "SetDefault", launcher);
         Set(typeof(Share), "SetDefault", new PhoneShare(dataDirectory));
+        DependencyService.Register<IFontNamedSizeService, PhoneFontNamedSizes>();
         // The phone's Bluetooth bonds outlive the app.
         Android.Bluetooth.BluetoothDevice.BondsFile = Path.Combine(dataDirectory, "bluetooth-bonds");
     }
@@ -199,5 +202,20 @@ internal static class PhoneEssentials
             Android.App.Application.Context.StartActivity(view.AddFlags(Android.Content.ActivityFlags.NewTask));
             return true;
         }
+    }
+
+    private sealed class PhoneFontNamedSizes : IFontNamedSizeService
+    {
+        public double GetNamedSize(NamedSize size, Type targetElementType, bool useOldSizes) => size switch
+        {
+            NamedSize.Micro => 10,
+            NamedSize.Medium => 17,
+            NamedSize.Large => 22,
+            NamedSize.Body or NamedSize.Subtitle => 16,
+            NamedSize.Caption => 12,
+            NamedSize.Header => 96,
+            NamedSize.Title => 24,
+            _ => 14
+        };
     }
 }

@@ -195,6 +195,21 @@ public sealed class NormeVanJobTests
     }
 
     [Fact]
+    public void The_movement_dashboards_today_header_opens_the_debug_menu_and_its_data_pages()
+    {
+        Home();
+        OnMainThread(() => Get<INavigationService>().NavigateAsync(NavigationPaths.PhysicalActivityDashboard));
+
+        // The menu's title is sized by a named font size, which the phone's platform sizes.
+        App.Run("tap Wellbeing_Header_Today");
+        Assert.Contains("Debug Menu", App.Show());
+        App.Run("tap Long-term activity");
+        Assert.Contains("(LongTermActivityDebugPage)", Front);
+        App.Run("back");
+        Home();
+    }
+
+    [Fact]
     public void The_wellbeing_onboarding_page_joins_the_apps_onboarding()
     {
         OnMainThread(() => Wellbeing.MAUI.Startup.RegisterWellbeingOnboarding(Get<IOnboardingService>()));
