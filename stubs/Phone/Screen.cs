@@ -133,6 +133,12 @@ public sealed class Screen
                 case Picker picker:
                     text.AppendLine($"  [picker {++pickers}] {(picker.SelectedIndex >= 0 ? picker.Items[picker.SelectedIndex] : "")} ({string.Join(" | ", picker.Items)})");
                     break;
+                case DatePicker date:
+                    text.AppendLine($"  [picker {++pickers}] {date.Date:d}");
+                    break;
+                case TimePicker time:
+                    text.AppendLine($"  [picker {++pickers}] {time.Time:hh\\:mm}");
+                    break;
                 case TargetSettingPicker wheels:
                     text.AppendLine($"  [picker {++pickers}] {wheels.SelectedItem} ({string.Join("; ", wheels.ItemsSource.Select(wheel => $"{wheel.Unit}: {string.Join(" | ", wheel)}"))})");
                     break;
@@ -264,13 +270,19 @@ public sealed class Screen
 
     /// <summary>
     /// Picker n shows the item: a picker selects the item with that text; a wheel picker turns each wheel to its value,
-    /// given in wheel order ("1 30").
+    /// given in wheel order ("1 30"); a date or time picker takes that date or time.
     /// </summary>
     public void Pick(int number, string item)
     {
         Focus(null);
-        switch (Elements(CurrentPage).Where(element => element is Picker or TargetSettingPicker).ElementAt(number - 1))
+        switch (Elements(CurrentPage).Where(element => element is Picker or TargetSettingPicker or DatePicker or TimePicker).ElementAt(number - 1))
         {
+            case DatePicker date:
+                date.Date = DateTime.Parse(item, System.Globalization.CultureInfo.CurrentCulture);
+                break;
+            case TimePicker time:
+                time.Time = TimeSpan.Parse(item, System.Globalization.CultureInfo.CurrentCulture);
+                break;
             case Picker picker:
                 picker.SelectedIndex = picker.Items.IndexOf(picker.Items.First(shown => Matches(shown, item)));
                 break;

@@ -118,6 +118,22 @@ public class WellbeingDataPagesTests
     }
 
     [Fact]
+    public async Task SyncReminderPage_ShowsTheLatestPacketsTime_AndSavesWhatIsPicked()
+    {
+        var config = Get<IConfigurationService>();
+        await config.SetConfiguration(SyncTimeTrigger.LatestFitPacketReceived, new DateTime(2001, 2, 3, 4, 5, 0));
+
+        var page = Open<SyncReminderDebugPageViewModel>(NavigationPaths.SyncReminderDebugPage);
+        await Eventually(() => page.LatestFitPacketReceived.Year == 2001);
+        Assert.Contains("[picker 2] 04:05", App.Show());
+        App.Run("pick 1 2002-05-06");
+        App.Run("pick 2 07:08");
+        App.Run("tap Save");
+
+        await Eventually(() => config.GetConfiguration(SyncTimeTrigger.LatestFitPacketReceived).Result == new DateTime(2002, 5, 6, 7, 8, 0));
+    }
+
+    [Fact]
     public async Task LongTermActivityPage_ShowsWhatTheMasterAidLogged_AndWhatNoStoredPacketHolds()
     {
         // The aid logged 100 hours more active (mobility class 3) and 50,000 steps since its logging was reset.
