@@ -220,6 +220,26 @@ public class AppTests
     }
 
     [Fact]
+    public void TheDebugPagesSimulatedAidsPairedInsteadOfTheRealOnesAreTheAppsAgainAfterARestart()
+    {
+        using var phone = new PhoneProcess("--aids");
+        phone.Run("tap Continue");
+        PairAids(phone);
+        for (var tap = 0; tap < 6; tap++)
+            phone.Run("tap VolumePage_Title");
+        phone.Run("tap Fake Hearing Aids");
+        Settled(phone, "toggle 1");
+        phone.Run("tap Try without hearing aids");
+        phone.Run("tap Bluetooth hearing aids");
+        // The simulated aids are listed first.
+        Until(phone, "Not a hearing system", "tap Continue");
+        Shows("ConnectionSuccessPage", phone.Run("tap Select"));
+
+        Shows("HomePage", phone.Restart());
+        Assert.Contains("[slider 1] 8 (0..15)", Until(phone, "[slider 1] 8 (0..15)"));
+    }
+
+    [Fact]
     public void TheNewerAidsNameTheirProgramsAndTheirUniversalProgramTakesTinnitusAndDirectionalHearing()
     {
         using var phone = new PhoneProcess("--newer-aids");

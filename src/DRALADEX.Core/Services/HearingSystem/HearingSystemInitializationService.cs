@@ -1,5 +1,10 @@
+using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using Component.Contracts;
+using Component.HearingAidConnection.Models;
+using Component.HearingAidSimulation.Abstraction.Persistency;
+using DRALADEX.Core.DebugPages.Contracts;
 using DRALADEX.Core.Services.ProgramManager;
 using RENBEVIA.Foundation.Acoustic.Abstractions;
 using RENBEVIA.Foundation.Bluetooth.Abstractions;
@@ -10,7 +15,8 @@ namespace DRALADEX.Core.Services.HearingSystem
 {
     /// <summary>
     /// Finds the stored aids among the phone's bonded devices (058) and selects them again; stored
-    /// acoustic aids are loaded again from what 054 keeps of them.
+    /// acoustic aids are loaded again from what 054 keeps of them. The debug pages' simulated aids are
+    /// available again while their setting is on, and selected when they are the stored ones.
     /// </summary>
     public class HearingSystemInitializationService : IHearingSystemInitializationService
     {
@@ -19,10 +25,15 @@ namespace DRALADEX.Core.Services.HearingSystem
         private readonly HearingSystemProvider _hearingSystemProvider;
         private readonly IProgramFacade _programFacade;
         private readonly IHearingSystemFactory _hearingSystemFactory;
+        private readonly IConfigurationService _configurationService;
+        private readonly IFakeHearingSystemRepository _fakeHearingSystemRepository;
 
         public HearingSystemInitializationService(IHearingSystemPersistenceService hearingSystemPersistenceService, IDiscovery discovery,
-            HearingSystemProvider hearingSystemProvider, IProgramFacade programFacade, IHearingSystemFactory hearingSystemFactory)
+            HearingSystemProvider hearingSystemProvider, IProgramFacade programFacade, IHearingSystemFactory hearingSystemFactory,
+            IConfigurationService configurationService, IFakeHearingSystemRepository fakeHearingSystemRepository)
         {
+            _configurationService = configurationService;
+            _fakeHearingSystemRepository = fakeHearingSystemRepository;
             _hearingSystemPersistenceService = hearingSystemPersistenceService;
             _discovery = discovery;
             _hearingSystemProvider = hearingSystemProvider;
@@ -38,7 +49,15 @@ namespace DRALADEX.Core.Services.HearingSystem
                 return await LoadAcousticHearingSystemAsync(cancellationToken);
             }
 
+            if (await _configurationService.GetConfiguration(ConfigurationKeys.FakeHearingSystemEnabled))
+            {
+                await _fakeHearingSystemRepository.MakeFakesAvailable(cancellationToken);
+            }
+
+            // Simulated aids are among no phone's bonded devices, where 058 would look for them forever.
             var hearingSystem = _hearingSystemProvider.BleHearingSystem
+                                ?? FakeHearingSystems.FakeBleHearingSystems?.Select(fake => fake.HearingSystem).FirstOrDefault(fake =>
+                                    storedIds.All(id => fake.DiscoveryInformation().GetGuid(id.Key) == id.Value))
                                 ?? await _discovery.GetBondedHearingSystemsAsync(storedIds, cancellationToken);
             if (hearingSystem == null || !await hearingSystem.SelectAsync(cancellationToken))
             {
