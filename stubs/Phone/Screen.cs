@@ -242,7 +242,7 @@ public sealed class Screen
     }
 
     /// <summary>
-    /// The finger moves slider n to the value and lifts: the remote control's slider snaps to whole steps and reports
+    /// The finger moves slider n to the value and lifts (not a disabled one): the remote control's slider snaps to whole steps and reports
     /// the lift (its handler's stop-tracking touch), a plain slider completes its drag, a circular slider takes the
     /// value and the finger's release.
     /// </summary>
@@ -250,6 +250,9 @@ public sealed class Screen
     {
         Focus(null);
         var slider = Elements(CurrentPage).Where(element => element is Slider || element is SKCanvasView canvas && CircularValues(canvas) != null).ElementAt(number - 1);
+        // A disabled slider does not move under the finger, as a disabled button takes no tap.
+        if (!((VisualElement)slider).IsEnabled)
+            throw new InvalidOperationException($"Slider {number} is disabled.");
         switch (slider)
         {
             case VerticalCustomSlider vertical:
