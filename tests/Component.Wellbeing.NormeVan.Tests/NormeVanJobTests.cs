@@ -117,6 +117,25 @@ public sealed class NormeVanJobTests
     }
 
     [Fact]
+    public async Task The_movement_and_hearing_history_legends_show_the_periods_durations()
+    {
+        await Menu.Value;
+        // Today's quarter hour walked and worn, averaged over the day's three parts: 5 min of moderate movement and
+        // none fast; the hearing legend shows a time below an hour in hours.
+        foreach (var (path, legend) in new[]
+        {
+            (NavigationPaths.PhysicalActivityDashboard, "Wellbeing_HistoryChart_Moderate_Activity|5 Wellbeing_MinutesAbbreviation|\\ue909|Wellbeing_HistoryChart_Fast_Activity|0 Wellbeing_MinutesAbbreviation"),
+            (NavigationPaths.HearingActivityDashboard, "Wellbeing_Hearing_Graph_Legend_Title|0.1 Wellbeing_HoursAbbreviation")
+        })
+        {
+            Home();
+            OnMainThread(() => Get<INavigationService>().NavigateAsync(path));
+            await Eventually(() => string.Join("|", App.Show().Split(Environment.NewLine).Select(line => line.Trim())).Contains(legend));
+        }
+        Home();
+    }
+
+    [Fact]
     public async Task Calorie_settings_store_height_and_weight_for_distance_and_calories()
     {
         await Menu.Value;

@@ -102,7 +102,7 @@ public class HistoryViewModel : BaseViewModel
         }).ToList();
 
         var max = primary.Concat(secondary).Select(e => e.Value).DefaultIfEmpty(0).Max();
-        HistoryContentViewModel.Update(max, sums.Select(s => WellbeingValues.Of(CurrentNormeVanCategory, s.Sum)).ToList(), CurrentHistorySelection);
+        HistoryContentViewModel.Update(max, sums.Select(s => s.Sum).ToList(), CurrentHistorySelection);
         primary.Add(new ChartDataEntry { Label = string.Empty, TextColor = textColor });
         secondary.Add(new ChartDataEntry { Label = string.Empty, TextColor = textColor });
         SecondaryChartEntries = new ObservableCollection<ChartDataEntry>(secondary);
@@ -139,7 +139,7 @@ public class HistoryViewModel : BaseViewModel
 }
 
 /// <summary>
-/// The legend above a history chart: the chart's scale and the average of the period shown.
+/// The legend above a history chart: the chart's scale and the averages of the period shown.
 /// </summary>
 public class HistoryContentViewModel : BaseViewModel
 {
@@ -151,6 +151,9 @@ public class HistoryContentViewModel : BaseViewModel
     {
         ChartType = category;
         StepsActivityDisplayViewModel = new ActivityDisplayViewModel(category, localizationService);
+        ModerateMovementDisplayViewModel = new MovementDurationDisplayViewModel(localizationService);
+        FastMovementDisplayViewModel = new MovementDurationDisplayViewModel(localizationService);
+        HearingTimeDisplayViewModel = new ActivityDisplayViewModel(NormeVanCategory.Hearing, localizationService);
     }
 
     public NormeVanCategory ChartType { get; }
@@ -169,6 +172,15 @@ public class HistoryContentViewModel : BaseViewModel
     /// </summary>
     public ActivityDisplayViewModel StepsActivityDisplayViewModel { get; }
 
+    /// <summary>
+    /// The same averages of moderate movement, fast movement and hearing time, in minutes.
+    /// </summary>
+    public ActivityDisplayViewModel ModerateMovementDisplayViewModel { get; }
+
+    public ActivityDisplayViewModel FastMovementDisplayViewModel { get; }
+
+    public ActivityDisplayViewModel HearingTimeDisplayViewModel { get; }
+
     public bool ShouldShowAverageDataLegend
     {
         get => _shouldShowAverageDataLegend;
@@ -183,12 +195,30 @@ public class HistoryContentViewModel : BaseViewModel
 
     public ICommand AverageDataInfoIconCommand { get; set; }
 
-    internal void Update(float max, IReadOnlyList<int> values, HistoricPeriod period)
+    internal void Update(float max, IReadOnlyList<HourlyActivity> sums, HistoricPeriod period)
     {
+        int Average(Func<HourlyActivity, int> value) => sums.Count == 0 ? 0 : (int)Math.Round(sums.Average(value));
         MaxValue = Math.Max(1, (int)Math.Ceiling(max));
-        var average = values.Count == 0 ? 0 : (int)Math.Round(values.Average());
+        var average = Average(sum => WellbeingValues.Of(ChartType, sum));
         StepsActivityDisplayViewModel.Value = average;
+        ModerateMovementDisplayViewModel.Value = Average(sum => sum.ModerateMinutes);
+        FastMovementDisplayViewModel.Value = Average(sum => sum.FastMinutes);
+        HearingTimeDisplayViewModel.Value = Average(sum => sum.WearingMinutes);
         ShouldShowAverageDataLegend = period != HistoricPeriod.Day;
         SocialActivityLevel = WellbeingValues.SocialLevel(average);
     }
+}
+
+/// <summary>
+/// A movement duration in the history legend, which has no hours-and-minutes form: total minutes
+/// below an hour, whole hours from an hour on.
+/// </summary>
+public class MovementDurationDisplayViewModel : ActivityDisplayViewModel
+{
+    public MovementDurationDisplayViewModel(ILocalizationService localizationService)
+        : base(NormeVanCategory.PhysicalActivity, localizationService)
+    {
+    }
+
+    public override bool ShouldShowTotalHours => !ShouldShowTotalMinutes;
 }

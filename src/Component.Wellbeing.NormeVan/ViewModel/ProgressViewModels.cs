@@ -29,7 +29,7 @@ public class ActivityDisplayViewModel : BaseViewModel
         {
             if (SetProperty(ref _value, value))
             {
-                foreach (var name in new[] { nameof(Hours), nameof(Minutes), nameof(TotalMinutes), nameof(ShouldShowHoursAndMinutes), nameof(ShouldShowTotalMinutes), nameof(Activity), nameof(ActivityAsString) })
+                foreach (var name in new[] { nameof(Hours), nameof(Minutes), nameof(TotalMinutes), nameof(TotalHours), nameof(ShouldShowHoursAndMinutes), nameof(ShouldShowTotalHours), nameof(ShouldShowTotalMinutes), nameof(Activity), nameof(ActivityAsString) })
                 {
                     OnPropertyChanged(name);
                 }
@@ -47,9 +47,18 @@ public class ActivityDisplayViewModel : BaseViewModel
 
     public int TotalMinutes => Value;
 
+    /// <summary>The whole duration in hours, to a tenth (45 min are 0.8 h).</summary>
+    public double TotalHours => Math.Round(Value / 60d, 1);
+
     public bool ShouldShowHoursAndMinutes => Value >= 60;
 
     public bool ShouldShowTotalMinutes => Value < 60;
+
+    /// <summary>
+    /// Below an hour, for the hearing history legend, which shows total hours or hours and minutes:
+    /// never true together with ShouldShowHoursAndMinutes.
+    /// </summary>
+    public virtual bool ShouldShowTotalHours => !ShouldShowHoursAndMinutes;
 
     public string Activity => Category == NormeVanCategory.Steps ? Value.ToString("N0") : ActivityAsString;
 
