@@ -66,7 +66,13 @@ public class BluetoothTests
         Assert.Equal(ConnectionStatus.Connected, hs.DeviceState().GetConnectionStatus(Side.Right));
 
         var lost = new TaskCompletionSource<ConnectionStatus>(TaskCreationOptions.RunContinuationsAsynchronously);
-        hs.DeviceState().ConnectionStatusChanged += (_, e) => lost.TrySetResult(e.ConnectionStatus);
+        // 058 raises its status events fire-and-forget, so a late Connected of the selection (or of a reconnect) may
+        // be heard first: the lost link is the Disconnected among them.
+        hs.DeviceState().ConnectionStatusChanged += (_, e) =>
+        {
+            if (e.ConnectionStatus == ConnectionStatus.Disconnected)
+                lost.TrySetResult(e.ConnectionStatus);
+        };
         Foundation.Radio.Adapter.LoseConnection(aid.Radio, 8);
 
         Assert.Equal(ConnectionStatus.Disconnected, await lost.Task.WaitAsync(TimeSpan.FromSeconds(5)));
