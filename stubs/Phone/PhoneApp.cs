@@ -26,7 +26,7 @@ public sealed partial class PhoneApp
         Looper = new MainLooper();
         Looper.Crashed += exception => Crashes.Add(exception);
         DispatcherProvider.SetCurrent(Looper);
-        // The user allows the phone's prompt to switch Bluetooth on.
+        // The phone's prompt to switch Bluetooth on, once its user allows it, switches it on.
         Android.App.Activity.EnableBluetooth = () => ((RENBEVIA.Plugin.BLE.BluetoothLE)RENBEVIA.Plugin.BLE.CrossBluetoothLE.Current).State =
             RENBEVIA.Plugin.BLE.Abstractions.Contracts.BluetoothState.On;
     }

@@ -303,7 +303,7 @@ public sealed class Screen
         Focus(null);
         if (Dialog is { Cancelable: true } dialog)
         {
-            dialog.Dismiss();
+            dialog.Cancel();
             return;
         }
 

@@ -47,6 +47,7 @@ public class PairingScreensTests
         {
             Phone.Run("tap Bluetooth hearing aids");
             Phone.Run("tap Continue");
+            Phone.Run("tap Allow");
             await Screens.WaitFor(() => RunningApp.Top.BindingContext is DiscoveredDevicesPageViewModel { DiscoveredDevices.Count: > 0 });
         }
         finally

@@ -121,8 +121,9 @@ public class StartedAppTests
         await Get<INativeAppRatingPopupService>().RequestReview().WaitAsync(TimeSpan.FromSeconds(30));
         Assert.False(await Get<IUpdateInfoService>().IsUpdateAvailable().WaitAsync(TimeSpan.FromSeconds(30)));
 
+        // No store takes the store link, so the store page opens in the browser.
         OnMainThread(() => Get<IRateTheAppManager>().LaunchStore());
-        Assert.Contains(Context.StartedActivities, intent => intent.Action == Intent.ActionView && intent.DataString == "market://details?id=" + Phone.Application.PackageName);
+        Assert.Equal("http://play.google.com/store/apps/details?id=" + Phone.Application.PackageName, Context.StartedActivities[^1].DataString);
     }
 
     [Fact]

@@ -17,8 +17,8 @@ namespace Android.App
 
         /// <summary>
         /// Opens the activity as StartActivity does; no result comes back here. The phone's own prompt to switch
-        /// Bluetooth on (REQUEST_ENABLE) is answered by its user at once: the phone switches it on and the asking
-        /// activity hears Ok.
+        /// Bluetooth on (REQUEST_ENABLE) shows as a dialog over the activity until its user answers: Allow switches it
+        /// on and the asking activity hears Ok; Deny, or back, leaves it off and the activity hears Canceled.
         /// </summary>
         public void StartActivityForResult(Intent intent, int requestCode)
         {
@@ -28,8 +28,18 @@ namespace Android.App
                 return;
             }
 
-            EnableBluetooth();
-            OnActivityResult(requestCode, Result.Ok, null);
+            var prompt = new AlertDialog.Builder(this)
+                .SetTitle("Bluetooth permission request")
+                .SetMessage("An app wants to turn on Bluetooth.")
+                .SetNegativeButton("Deny", (_, _) => OnActivityResult(requestCode, Result.Canceled, null))
+                .SetPositiveButton("Allow", (_, _) =>
+                {
+                    EnableBluetooth();
+                    OnActivityResult(requestCode, Result.Ok, null);
+                })
+                .Create();
+            prompt.CancelEvent += (_, _) => OnActivityResult(requestCode, Result.Canceled, null);
+            prompt.Show();
         }
 
         /// <summary>Switches the phone's Bluetooth on; the phone sets it.</summary>

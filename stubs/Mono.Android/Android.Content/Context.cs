@@ -116,9 +116,9 @@ namespace Android.Content
         {
             if (this is not Android.App.Activity && !intent.Flags.HasFlag(ActivityFlags.NewTask))
                 throw new Android.Util.AndroidRuntimeException("Calling startActivity() from outside of an Activity context requires the NEW_TASK flag.");
-            lock (Started) Started.Add(intent);
             if (intent.Component == null && intent.Action is Intent.ActionView or Intent.ActionDial)
                 OtherApp = OtherApps.Contains(intent.DataString?.Split(':')[0]) ? intent : throw new ActivityNotFoundException($"No Activity found to handle {intent}");
+            lock (Started) Started.Add(intent);
             Android.App.Activity.Launch(intent);
         }
 
