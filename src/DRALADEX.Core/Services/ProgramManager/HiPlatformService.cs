@@ -21,9 +21,9 @@ namespace DRALADEX.Core.Services.ProgramManager
         }
 
         /// <summary>
-        /// From the platform last read: the crash reports' context asks on the main thread right after it started its own
-        /// reads of the aids, which hold the aids' FAPI exchange until the main thread runs them on, so waiting there for
-        /// another read froze the app.
+        /// From the platform last read, without waiting for a read: the crash reports' context asks on the main thread
+        /// right after it started its own reads of the aids, which hold the aids' FAPI exchange until the main thread runs
+        /// them on.
         /// </summary>
         public bool IsPlatformHigherThanD10()
         {

@@ -51,7 +51,7 @@ namespace DRALADEX.Core.ViewModels.Home
 
         /// <summary>
         /// The remote control refreshes itself when an aid's link is lost and leaves a reconnected aid to its host,
-        /// which refreshes it then (its sliders and the decouple button were left off after a link loss).
+        /// which refreshes it then, so that its sliders and the decouple button are enabled again.
         /// </summary>
         private void OnConnectionStatusChanged(object sender, ConnectionStatusChangedArgs e)
         {

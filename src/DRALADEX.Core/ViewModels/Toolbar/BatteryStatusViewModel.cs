@@ -30,7 +30,7 @@ namespace DRALADEX.Core.ViewModels.Toolbar
                 }
             };
             // The control center makes its own when it first opens, after the aids were paired or connected: they are
-            // read now (it showed no level until Refresh was tapped).
+            // read now, so that the levels show without a tap on Refresh.
             if (hearingSystemProvider.BleHearingSystem != null)
             {
                 RefreshAsync().AsFireAndForget();
