@@ -10,7 +10,7 @@ public static class Startup
 {
     /// <summary>
     /// Registers the simulated hearing systems and their discovery information, device state,
-    /// battery and volume extensions; the database, repositories and creators come from the persistency startup.
+    /// battery, volume, program and mask mode extensions; the database, repositories and creators come from the persistency startup.
     /// </summary>
     public static IContainer AddHearingAidSimulation(this IContainer container)
     {
@@ -19,6 +19,8 @@ public static class Startup
         container.Register<IFakeExtensionFactory<IBatteryExtension>, FakeBatteryExtensionFactory>();
         container.Register<IFakeExtensionFactory<IDiscoveryInformationExtension>, FakeDiscoveryInformationExtensionFactory>();
         container.Register<IFakeExtensionFactory<IVolumeExtension>, FakeVolumeExtensionFactory>();
+        container.Register<IFakeExtensionFactory<IProgramExtension>, FakeProgramExtensionFactory>();
+        container.Register<IFakeExtensionFactory<IMaskModeExtension>, FakeMaskModeExtensionFactory>();
         return container;
     }
 }

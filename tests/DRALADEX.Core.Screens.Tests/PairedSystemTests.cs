@@ -111,7 +111,8 @@ public class PairedSystemTests
             Phone.Run("tap Continue");
 
             Assert.Equal("HomePage", RunningApp.Top.GetType().Name);
-            Assert.Empty(RunningApp.Get<IProgramFacade>().Programs);
+            // The simulated aids' own three programs, none of the real aids' two.
+            Assert.Equal(new[] { "Universal", "Noisy Environment", "Music" }, RunningApp.Get<IProgramFacade>().Programs.Select(program => program.UserDefinedName));
             Assert.DoesNotContain("Universal", Phone.Show());
         }
         finally

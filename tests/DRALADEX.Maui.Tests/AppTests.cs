@@ -231,12 +231,25 @@ public class AppTests
         Settled(phone, "toggle 1");
         phone.Run("tap Try without hearing aids");
         phone.Run("tap Bluetooth hearing aids");
-        // The simulated aids are listed first.
+        // The simulated aids are listed first; their programs are listed at pairing.
         Until(phone, "Not a hearing system", "tap Continue");
         Shows("ConnectionSuccessPage", phone.Run("tap Select"));
+        Assert.Contains("Noisy Environment", phone.Run("tap Continue"));
+        phone.Run("tap Continue");
+        // They start disconnected: the fakes page connects both, and home writes their volume.
+        for (var tap = 0; tap < 6; tap++)
+            phone.Run("tap VolumePage_Title");
+        phone.Run("tap Fake Hearing Aids");
+        phone.Run("pick 1 Connected");
+        phone.Run("pick 2 Connected");
+        phone.Run("back");
+        phone.Run("back");
+        Until(phone, "[slider 1] 8 (0..15)");
+        Settled(phone, "slide 1 5");
 
         Shows("HomePage", phone.Restart());
-        Assert.Contains("[slider 1] 8 (0..15)", Until(phone, "[slider 1] 8 (0..15)"));
+        Assert.Contains("[slider 1] 5 (0..15)", Until(phone, "[slider 1] 5 (0..15)"));
+        Assert.Contains("Noisy Environment", phone.Run("tap program_universal"));
     }
 
     [Fact]

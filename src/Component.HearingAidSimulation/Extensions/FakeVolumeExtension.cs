@@ -22,7 +22,7 @@ public class FakeVolumeExtension : IVolumeExtension
     public event EventHandler<VolumeChangedArgs> Changed;
 
     /// <summary>
-    /// An unknown program (the simulation has no program feature) is refused as 058's extension refuses it.
+    /// An unknown program is refused as 058's extension refuses it.
     /// </summary>
     public async ValueTask<bool> IsSupportedAsync(Side side, ProgramId programId, CancellationToken cancellationToken)
     {
