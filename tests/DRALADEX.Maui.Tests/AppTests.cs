@@ -8,16 +8,18 @@ public class AppTests
 
     /// <summary>
     /// Consent accepted, then the stand-in aids in reach paired and their program chosen in the program setup: the home
-    /// page with the remote control.
+    /// page with the remote control. Returns the program setup's list of the aids' programs.
     /// </summary>
-    private static void PairAids(PhoneProcess phone)
+    private static string PairAids(PhoneProcess phone)
     {
         phone.Run("tap Bluetooth hearing aids");
         phone.Run("tap Continue");
         Shows("ConnectionSuccessPage", phone.Run("tap Select"));
-        Shows("ProgramSelectorPage", phone.Run("tap Continue"));
+        var programs = phone.Run("tap Continue");
+        Shows("ProgramSelectorPage", programs);
         Shows("ProgramConfigurationPage", phone.Run("tap Universal"));
         phone.Run("tap Continue");
+        return programs;
     }
 
     /// <summary>Setup with the audiologist's Telecare code: the Telecare consent is given and the Telecare pairing stored.</summary>
@@ -244,10 +246,8 @@ public class AppTests
     {
         using var phone = new PhoneProcess("--newer-aids");
         phone.Run("tap Continue");
-        PairAids(phone);
-        // Their volume is reported against a maximum of 15, which the slider's scale fits.
-        phone.Run("slide 1 12");
-        Assert.Contains("[slider 1] 12 (0..15)", Settled(phone, "show"));
+        // The program setup lists their programs by the name labels that their program handling service reports.
+        Assert.Contains("\n  Universal\n  Music\n  [button] Continue", PairAids(phone).ReplaceLineEndings("\n"));
 
         phone.Run("tap Tinnitus");
         phone.Run("slide 1 3");
@@ -258,6 +258,17 @@ public class AppTests
         phone.Run("slide 1 3");
         Assert.Contains("right 0505000007", phone.Run("aids"));
         Assert.Contains("[slider 1] 3 (0..20)", Settled(phone, "aid right volume 5"));
+    }
+
+    [Fact]
+    public void TheNewerAidsVolumeSliderHasTheirScaleOf15()
+    {
+        using var phone = new PhoneProcess("--newer-aids");
+        phone.Run("tap Continue");
+        PairAids(phone);
+
+        // Their active program info (version 7) reports the volume against a maximum of 15: the slider's scale.
+        Assert.Contains("[slider 1] 15 (0..15)", Until(phone, "(0..15)"));
     }
 
     [Fact]
