@@ -36,18 +36,4 @@ public class ControlCenterTests
         RunningApp.Phone.Run("tap SettingsPageTitle");
         Assert.Contains("== Settings (SettingsPage) ==\n  [tap] Control center\n", RunningApp.Phone.Show().ReplaceLineEndings("\n"));
     }
-
-    [Fact]
-    public async Task TheControlCenterOpenedAfterThePairingShowsTheBatteryLevelsWithoutARefresh()
-    {
-        await Screens.SetupSelection();
-        Screens.PairBluetooth();
-        var toolbar = RunningApp.Get<RTAppToolbarViewModel>();
-        await Screens.WaitFor(() => toolbar.BatteryStatus.LeftLevel != null && toolbar.BatteryStatus.RightLevel != null);
-
-        // The control center's own battery state, made as it first opens.
-        var battery = RunningApp.Get<BatteryStatusViewModel>();
-
-        await Screens.WaitFor(() => battery.LeftLevel != null && battery.RightLevel != null);
-    }
 }

@@ -272,6 +272,18 @@ public class AppTests
     }
 
     [Fact]
+    public void TheControlCenterOpenedAfterThePairingShowsTheBatteryLevelsWithoutARefresh()
+    {
+        using var phone = new PhoneProcess("--aids");
+        phone.Run("tap Continue");
+        PairAids(phone);
+
+        // Its battery state is made as it first opens; the aids' active program info reports level 0.
+        phone.Run("tap Control center");
+        Assert.Contains("Left battery: 0 %\n  Right battery: 0 %", Until(phone, "Right battery: 0 %").ReplaceLineEndings("\n"));
+    }
+
+    [Fact]
     public void TheAudiologistsEqualizerIsAppliedByTheAidsToTheProgramOfItsSlot()
     {
         using var phone = new PhoneProcess("--aids");
