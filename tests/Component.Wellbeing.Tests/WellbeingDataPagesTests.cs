@@ -136,7 +136,8 @@ public class WellbeingDataPagesTests
     [Fact]
     public async Task LongTermActivityPage_ShowsWhatTheMasterAidLogged_AndWhatNoStoredPacketHolds()
     {
-        // The aid logged 100 hours more active (mobility class 3) and 50,000 steps since its logging was reset.
+        // The aid logged 100 hours more active (mobility class 3) and 50,000 steps since its logging was reset, and was
+        // worn for 40 fit packets of 15 minutes.
         const FapiAccessLayer.FapiParameterType output = FapiAccessLayer.FapiParameterType.ClientOutputStatus;
         var side = PairedAids.Selected.MasterSide;
         PairedAids.LogsFitPacket(side, number: 1).Set(7, 35, output, 0, 0, 0, 360000, 0, 0).Set(7, 86, output, 50000).With(15, 4, 0).Set(15, 0, output, 40);
@@ -151,7 +152,7 @@ public class WellbeingDataPagesTests
         await Eventually(() => page.TotalLongTermActivity != null);
 
         var (total, stored, missing) = (page.TotalLongTermActivity, page.CatchedUpLongTermActivity, page.MissingLongTermActivity.MissedActivity);
-        Assert.Equal((TimeSpan.FromHours(100), 50000u), (total.MoreActive, total.Steps));
+        Assert.Equal((TimeSpan.FromHours(100), 50000u, TimeSpan.FromHours(10)), (total.MoreActive, total.Steps, total.WearingTime));
         Assert.Equal(total.MoreActive - stored.MoreActive, missing.MoreActive);
         Assert.Equal((int)missing.WearingTime.TotalHours, await Get<IConfigurationService>().GetConfiguration(SyncTimeTrigger.MissedOperationTimeHours));
     }

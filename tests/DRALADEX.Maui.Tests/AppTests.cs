@@ -322,16 +322,6 @@ public class AppTests
         Assert.Contains("[tap] 30 Wellbeing_MinutesAbbreviation", menu);
         Assert.Contains("[tap] 1 Wellbeing_HoursAbbreviation 0 Wellbeing_MinutesAbbreviation", menu);
         Assert.Contains("[tap] 30Wellbeing_MinutesAbbreviation", menu);
-
-        // The long-term activity page (the debug menu's, six taps on the volume title) reads the aid's own counters.
-        phone.Run("back");
-        for (var tap = 0; tap < 6; tap++)
-            phone.Run("tap VolumePage_Title");
-        foreach (var command in new[] { "tap Wellbeing Data", "tap Data pages", "tap Long term activity" })
-            phone.Run(command);
-        var total = Until(phone, "TotalLongTermActivity").Split("TotalLongTermActivity")[1];
-        Assert.Contains("Steps: 3000", total);
-        Assert.Contains("WearingTime: 01:00:00", total);
     }
 
     /// <summary>The number of the shade's notification that shows the text.</summary>
