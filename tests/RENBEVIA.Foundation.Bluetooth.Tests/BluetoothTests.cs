@@ -58,24 +58,28 @@ public class BluetoothTests
     }
 
     [Fact]
-    public async Task SelectingBondsAndConnectsAndALostLinkDisconnectsIt()
+    public async Task SelectingBondsAndConnectsAndALostLinkIsConnectedAgain()
     {
         var aid = new HearingAid();
         var hs = await SelectAsync(aid);
         Assert.Equal(Bond.Bonded, ((BluetoothDevice)aid.Radio.NativeDevice).BondState);
         Assert.Equal(ConnectionStatus.Connected, hs.DeviceState().GetConnectionStatus(Side.Right));
 
-        var lost = new TaskCompletionSource<ConnectionStatus>(TaskCreationOptions.RunContinuationsAsynchronously);
-        // 058 raises its status events fire-and-forget, so a late Connected of the selection (or of a reconnect) may
-        // be heard first: the lost link is the Disconnected among them.
+        var lost = new TaskCompletionSource(TaskCreationOptions.RunContinuationsAsynchronously);
+        // 058 raises its status events fire-and-forget, so the selection's Connected may be heard after the lost link's
+        // Disconnected: the new link is read from the aid's status.
         hs.DeviceState().ConnectionStatusChanged += (_, e) =>
         {
             if (e.ConnectionStatus == ConnectionStatus.Disconnected)
-                lost.TrySetResult(e.ConnectionStatus);
+                lost.TrySetResult();
         };
         Foundation.Radio.Adapter.LoseConnection(aid.Radio, 8);
+        await lost.Task.WaitAsync(TimeSpan.FromSeconds(5));
 
-        Assert.Equal(ConnectionStatus.Disconnected, await lost.Task.WaitAsync(TimeSpan.FromSeconds(5)));
+        // The aid is still within reach: 058 connects it again by itself.
+        for (var look = 0; look < 100 && hs.DeviceState().GetConnectionStatus(Side.Right) != ConnectionStatus.Connected; look++)
+            await Task.Delay(50);
+        Assert.Equal(ConnectionStatus.Connected, hs.DeviceState().GetConnectionStatus(Side.Right));
         await hs.DeselectAsync(default);
         Assert.False(hs.IsSelected);
     }
