@@ -17,8 +17,7 @@ public class DeviceDataTests
     public async Task ThePairedAidsModelsAndMakerAreKeptForTheLessonsRatingsAndTheWearingTime()
     {
         await Pairing.ToSetup();
-        // Aids as the start program's (the assistant test that follows opens the assistant on them).
-        var aids = HearingAid.Pair().Select(aid => aid.WithAssistant()).ToArray();
+        var aids = HearingAid.Pair();
 
         Assert.Contains("(ConnectionSuccessPage)", await Pairing.ThroughScreens(aids));
 
