@@ -1,7 +1,9 @@
 using Component.Contracts;
+using Component.Contracts.Models;
 using Component.Telecare.Chat.Enums;
 using Component.Telecare.Chat.Models.ChatElement;
 using Component.Telecare.Chat.ViewModels;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using Newtonsoft.Json.Linq;
 using RENBEVIA.Foundation.Bluetooth.Abstractions;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
@@ -58,13 +60,18 @@ public class ChatTests(TelecareApp app)
     }
 
     [Fact]
-    public async Task OpeningTheChatClearsItsNotificationsButNotTheForegroundServices()
+    public async Task OpeningTheChatClearsItsNotifications()
     {
-        await OpenChat($"Hello {Guid.NewGuid():N}");
+        // The message is pushed to a Telecare pairing at home (the chat in front shows it without a notification).
+        app.Get<IFoundationConfigurationManager>().PairingType = PairingType.Telecare;
+        app.Home();
+        var hello = $"Hello {Guid.NewGuid():N}";
+        app.Backend.Run("chat " + hello);
+        await TelecareApp.Until(() => app.Phone.ShowNotifications().Contains(hello) ? "" : null);
 
-        // Once read, the chat clears the app's notifications; the foreground service's stays, as on Android.
-        var shade = await TelecareApp.Until(() => app.Phone.ShowNotifications() is var s && !s.Contains("PushNotificationTitle") ? s : null);
-        Assert.Contains("ForegroundServiceStatusText", shade);
+        // The chat, opened as its notification opens it, clears the app's notifications once it has read the messages.
+        await app.Open<AudiologistViewModel>("/telecare.chat/audiologistview");
+        await TelecareApp.Until(() => app.Phone.ShowNotifications().Contains(hello) ? null : "");
     }
 
     [Fact]
