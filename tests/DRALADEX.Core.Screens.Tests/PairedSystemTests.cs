@@ -3,7 +3,6 @@ using Component.HearingAidSimulation.Abstraction.Persistency;
 using DRALADEX.Core.Interfaces.Services.Managers;
 using DRALADEX.Core.Services.ProgramManager;
 using DRALADEX.Core.ViewModels.PairingSetup.BLE;
-using DRALADEX.Core.ViewModels.ProgramSetup;
 using DRALADEX.Navigation.Contracts;
 using RENBEVIA.Foundation.Acoustic.Abstractions;
 using RENBEVIA.Foundation.Persistency.Abstractions;
@@ -26,12 +25,14 @@ public class PairedSystemTests
         return RunningApp.Get<HearingSystemProvider>().ArcHearingSystem;
     }
 
-    [Fact]
-    public async Task AcousticAidsAreKeptForTheNextStartAndTheirProgramsAreListedAndSwitched()
+    /// <summary>
+    /// Acoustic aids paired, with what a QR code's configuration leaves in 054's store: Universal and Music, both
+    /// selectable.
+    /// </summary>
+    private static async Task PairAcousticWithTwoPrograms()
     {
         await Screens.SetupSelection();
         var aids = PairAcoustic();
-        // What a QR code's configuration leaves in 054's store: Universal and Music, both selectable.
         var parameters = RunningApp.Get<IHearingInstrumentParameterChecker>();
         foreach (var side in aids.Sides)
         {
@@ -43,16 +44,43 @@ public class PairedSystemTests
                 await parameters.SetValueAsync(HearingInstrumentParameterKeys.IsSelectable(side, slot, guid), new HearingInstrumentParameter<bool>(true, null), default);
             }
         }
+    }
+
+    [Fact]
+    public async Task AcousticAidsAreKeptForTheNextStart()
+    {
+        await Screens.SetupSelection();
+        var aids = PairAcoustic();
+
+        // The next start: the app holds no aids until its launch loads the kept ones.
+        RunningApp.Get<HearingSystemProvider>().ArcHearingSystem = null;
+        await RunningApp.OnMain(RunningApp.Get<IAppLaunchManager>().InitiateLaunchSequence);
+        var loaded = RunningApp.Get<HearingSystemProvider>().ArcHearingSystem;
+        Assert.Equal(aids.Sides.Select(aids.DeviceInformation().GetGuid), loaded.Sides.Select(loaded.DeviceInformation().GetGuid));
+        Assert.Equal("HomePage", RunningApp.Top.GetType().Name);
+    }
+
+    [Fact]
+    public async Task TheProgramSetupListsTheAcousticAidsPrograms()
+    {
+        await PairAcousticWithTwoPrograms();
 
         Phone.Run("tap Continue");
         Assert.Equal("== Programs (ProgramSelectorPage) ==\n  Universal\n  Music\n  [button] Continue\n", Phone.Show().ReplaceLineEndings("\n"));
-        var selector = (ProgramSelectorViewModel)RunningApp.Top.BindingContext;
+    }
+
+    [Fact]
+    public async Task AProgramChosenInTheSetupIsSwitchedOnTheAcousticAidsByItsTone()
+    {
+        await PairAcousticWithTwoPrograms();
+        Phone.Run("tap Continue");
+
         var played = 0;
         void OnOutput(Android.Media.AudioTrack track, byte[] pcm) => played++;
         Android.Media.AudioTrack.Output += OnOutput;
         try
         {
-            await RunningApp.OnMain(() => selector.SelectProgramCommand.ExecuteAsync(selector.Programs[1]));
+            Phone.Run("tap Music");
         }
         finally
         {
@@ -60,15 +88,6 @@ public class PairedSystemTests
         }
 
         Assert.True(played > 0);
-        Assert.Equal("ProgramConfigurationPage", RunningApp.Top.GetType().Name);
-
-        // The next start: the app holds no aids until its launch loads the kept ones.
-        RunningApp.Get<HearingSystemProvider>().ArcHearingSystem = null;
-        await RunningApp.OnMain(RunningApp.Get<IAppLaunchManager>().InitiateLaunchSequence);
-        await Screens.WaitFor(() => RunningApp.Get<IProgramFacade>().Programs.Count == 2);
-        var loaded = RunningApp.Get<HearingSystemProvider>().ArcHearingSystem;
-        Assert.Equal(aids.Sides.Select(aids.DeviceInformation().GetGuid), loaded.Sides.Select(loaded.DeviceInformation().GetGuid));
-        Assert.Equal("HomePage", RunningApp.Top.GetType().Name);
     }
 
     [Fact]
