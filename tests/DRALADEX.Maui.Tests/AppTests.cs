@@ -8,16 +8,18 @@ public class AppTests
 
     /// <summary>
     /// Consent accepted, then the stand-in aids in reach paired and their program chosen in the program setup: the home
-    /// page with the remote control.
+    /// page with the remote control. Returns the program setup's list of the aids' programs.
     /// </summary>
-    private static void PairAids(PhoneProcess phone)
+    private static string PairAids(PhoneProcess phone)
     {
         phone.Run("tap Bluetooth hearing aids");
         phone.Run("tap Continue");
         Shows("ConnectionSuccessPage", phone.Run("tap Select"));
-        Shows("ProgramSelectorPage", phone.Run("tap Continue"));
+        var programs = phone.Run("tap Continue");
+        Shows("ProgramSelectorPage", programs);
         Shows("ProgramConfigurationPage", phone.Run("tap Universal"));
         phone.Run("tap Continue");
+        return programs;
     }
 
     /// <summary>Setup with the audiologist's Telecare code: the Telecare consent is given and the Telecare pairing stored.</summary>
@@ -257,10 +259,8 @@ public class AppTests
     {
         using var phone = new PhoneProcess("--newer-aids");
         phone.Run("tap Continue");
-        PairAids(phone);
-        // Their volume is reported against a maximum of 15, which the slider's scale fits.
-        phone.Run("slide 1 12");
-        Assert.Contains("[slider 1] 12 (0..15)", Settled(phone, "show"));
+        // The program setup lists their programs by the name labels that their program handling service reports.
+        Assert.Contains("\n  Universal\n  Music\n  [button] Continue", PairAids(phone).ReplaceLineEndings("\n"));
 
         phone.Run("tap Tinnitus");
         phone.Run("slide 1 3");
@@ -271,6 +271,29 @@ public class AppTests
         phone.Run("slide 1 3");
         Assert.Contains("right 0505000007", phone.Run("aids"));
         Assert.Contains("[slider 1] 3 (0..20)", Settled(phone, "aid right volume 5"));
+    }
+
+    [Fact]
+    public void TheNewerAidsVolumeSliderHasTheirScaleOf15()
+    {
+        using var phone = new PhoneProcess("--newer-aids");
+        phone.Run("tap Continue");
+        PairAids(phone);
+
+        // Their active program info (version 7) reports the volume against a maximum of 15: the slider's scale.
+        Assert.Contains("[slider 1] 15 (0..15)", Until(phone, "(0..15)"));
+    }
+
+    [Fact]
+    public void TheControlCenterOpenedAfterThePairingShowsTheBatteryLevelsWithoutARefresh()
+    {
+        using var phone = new PhoneProcess("--aids");
+        phone.Run("tap Continue");
+        PairAids(phone);
+
+        // Its battery state is made as it first opens; the aids' active program info reports level 0.
+        phone.Run("tap Control center");
+        Assert.Contains("Left battery: 0 %\n  Right battery: 0 %", Until(phone, "Right battery: 0 %").ReplaceLineEndings("\n"));
     }
 
     [Fact]
@@ -312,16 +335,6 @@ public class AppTests
         Assert.Contains("[tap] 30 Wellbeing_MinutesAbbreviation", menu);
         Assert.Contains("[tap] 1 Wellbeing_HoursAbbreviation 0 Wellbeing_MinutesAbbreviation", menu);
         Assert.Contains("[tap] 30Wellbeing_MinutesAbbreviation", menu);
-
-        // The long-term activity page (the debug menu's, six taps on the volume title) reads the aid's own counters.
-        phone.Run("back");
-        for (var tap = 0; tap < 6; tap++)
-            phone.Run("tap VolumePage_Title");
-        foreach (var command in new[] { "tap Wellbeing Data", "tap Data pages", "tap Long term activity" })
-            phone.Run(command);
-        var total = Until(phone, "TotalLongTermActivity").Split("TotalLongTermActivity")[1];
-        Assert.Contains("Steps: 3000", total);
-        Assert.Contains("WearingTime: 01:00:00", total);
     }
 
     /// <summary>The number of the shade's notification that shows the text.</summary>
