@@ -1,3 +1,5 @@
+using Component.Consent.Abstraction;
+using Component.Consent.Abstraction.Enum;
 using Component.Telecare.Lessons;
 using Component.Telecare.Lessons.Models;
 using Component.Telecare.Lessons.ViewModels;
@@ -64,5 +66,25 @@ public class LessonsTests(TelecareApp app)
 
         Assert.Contains(app.Stored("lesson-answers"), a => ((int)a["LessonId"]!, (int)a["OptionId"]!, (int)a["Rating"]!) == (1, 7, 0));
         await TelecareApp.Until(() => app.Phone.Screen.CurrentPage?.BindingContext as HearingLessonsViewModel);
+    }
+
+    [Fact]
+    public async Task ASavedRatingIsTrackedWithTelecareDataSharingOn()
+    {
+        // Telecare data sharing on, with the general data sharing that it needs.
+        await app.Main(async () =>
+        {
+            foreach (var feature in new[] { "General", "Telecare" })
+                await app.Get<IConsentService>().UpdateDataCollectionConsent(feature, ConsentStatus.Consented);
+        });
+        var lessons = await OpenLessons();
+        await app.Main(() => { lessons.HearingLessonTappedCommand.Execute(lessons.HearingLessonsDataList.Single(l => l.LessonId == 2)); return Task.CompletedTask; });
+
+        // Rated bad, and the answer saved.
+        app.Phone.Run(@"tap \ue100");
+        app.Phone.Run("tap Too loud");
+
+        await TelecareApp.Until(() => app.Stored("telemetry").SelectMany(batch => batch["Payload"]!)
+            .FirstOrDefault(e => (string)e["EventType"]! == "HearingLesson" && (string)e["Value_0"]! == "2"));
     }
 }

@@ -142,6 +142,7 @@ public class RatingAnswersViewModel : BaseViewModel, INavigableTo
             {
                 _httpResponseMessage = _saveLessonRatingSuccess;
                 LogEventToAppCenter(data);
+                await TrackHearingLessonRating(hearingLessonRating);
                 await NavigateToSuccessRatingPage();
 
                 return true;
