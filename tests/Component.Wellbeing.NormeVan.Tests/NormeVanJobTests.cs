@@ -29,7 +29,8 @@ public sealed class NormeVanJobTests
 {
     private static readonly Lazy<Task<MainMenu>> Menu = new(async () =>
     {
-        // The master aid is worn a quarter hour before the first read-out, then a quarter hour walking 100 steps a minute.
+        // The master aid is worn a quarter hour before the first read-out, then a quarter hour walking 100 steps a minute
+        // and talking.
         var side = Selected.MasterSide;
         var aid = App.Aids.Single(aid => aid.Radio == Device(side));
         aid.Wear(15);
@@ -45,7 +46,7 @@ public sealed class NormeVanJobTests
         });
         var key = side == RENBEVIA.Foundation.Shared.Abstractions.Models.Side.Left ? Keys.OperationTimeCounterLeft : Keys.OperationTimeCounterRight;
         await Eventually(() => config.GetConfiguration(key).Result == 1U);
-        aid.Wear(15, steps: 1500);
+        aid.Wear(15, steps: 1500, talking: true);
         await Eventually(() => config.GetConfiguration(key).Result == 2U);
         OnMainThread(() => MopupService.Instance.PopAllAsync());
         return menu;
@@ -117,15 +118,17 @@ public sealed class NormeVanJobTests
     }
 
     [Fact]
-    public async Task The_movement_and_hearing_history_legends_show_the_periods_durations()
+    public async Task The_day_history_legends_show_the_days_totals_and_the_social_level_of_the_day()
     {
         await Menu.Value;
-        // Today's quarter hour walked and worn, averaged over the day's three parts: 5 min of moderate movement and
-        // none fast; the hearing legend shows a time below an hour in hours.
+        // Today's quarter hour walked, talked and worn, whichever of the day's three parts it fell in: 1,500 steps, 15 min
+        // of moderate movement and none fast, a time below an hour in hours, and the social level of 15 minutes, Low.
         foreach (var (path, legend) in new[]
         {
-            (NavigationPaths.PhysicalActivityDashboard, "Wellbeing_HistoryChart_Moderate_Activity|5 Wellbeing_MinutesAbbreviation|\\ue909|Wellbeing_HistoryChart_Fast_Activity|0 Wellbeing_MinutesAbbreviation"),
-            (NavigationPaths.HearingActivityDashboard, "Wellbeing_Hearing_Graph_Legend_Title|0.1 Wellbeing_HoursAbbreviation")
+            (NavigationPaths.StepCounterDashboard, "Wellbeing_StepCounter_Graph_Legend_Title|1,500"),
+            (NavigationPaths.PhysicalActivityDashboard, "Wellbeing_HistoryChart_Moderate_Activity|15 Wellbeing_MinutesAbbreviation|\\ue909|Wellbeing_HistoryChart_Fast_Activity|0 Wellbeing_MinutesAbbreviation"),
+            (NavigationPaths.HearingActivityDashboard, "Wellbeing_Hearing_Graph_Legend_Title|0.2 Wellbeing_HoursAbbreviation"),
+            (NavigationPaths.SocialActivityDashboard, "Wellbeing_Social_Graph_Legend_Title:|Wellbeing_Social_Low_Level")
         })
         {
             Home();

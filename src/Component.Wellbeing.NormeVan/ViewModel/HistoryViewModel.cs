@@ -102,7 +102,9 @@ public class HistoryViewModel : BaseViewModel
         }).ToList();
 
         var max = primary.Concat(secondary).Select(e => e.Value).DefaultIfEmpty(0).Max();
-        HistoryContentViewModel.Update(max, sums.Select(s => s.Sum).ToList(), CurrentHistorySelection);
+        // The legend counts the days of the period up to today.
+        var end = buckets[^1].End < today.AddDays(1) ? buckets[^1].End : today.AddDays(1);
+        HistoryContentViewModel.Update(max, sums.Select(s => s.Sum).ToList(), (end - buckets[0].Start).Days, CurrentHistorySelection);
         primary.Add(new ChartDataEntry { Label = string.Empty, TextColor = textColor });
         secondary.Add(new ChartDataEntry { Label = string.Empty, TextColor = textColor });
         SecondaryChartEntries = new ObservableCollection<ChartDataEntry>(secondary);
@@ -139,7 +141,8 @@ public class HistoryViewModel : BaseViewModel
 }
 
 /// <summary>
-/// The legend above a history chart: the chart's scale and the averages of the period shown.
+/// The legend above a history chart: the chart's scale and the day's totals, or on the other
+/// periods the average day.
 /// </summary>
 public class HistoryContentViewModel : BaseViewModel
 {
@@ -168,12 +171,12 @@ public class HistoryContentViewModel : BaseViewModel
     }
 
     /// <summary>
-    /// The average per day (or per part of the day) of the period, in steps or minutes.
+    /// The day's total, or the period's average day, in steps or minutes.
     /// </summary>
     public ActivityDisplayViewModel StepsActivityDisplayViewModel { get; }
 
     /// <summary>
-    /// The same averages of moderate movement, fast movement and hearing time, in minutes.
+    /// The same of moderate movement, fast movement and hearing time, in minutes.
     /// </summary>
     public ActivityDisplayViewModel ModerateMovementDisplayViewModel { get; }
 
@@ -195,17 +198,17 @@ public class HistoryContentViewModel : BaseViewModel
 
     public ICommand AverageDataInfoIconCommand { get; set; }
 
-    internal void Update(float max, IReadOnlyList<HourlyActivity> sums, HistoricPeriod period)
+    internal void Update(float max, IReadOnlyList<HourlyActivity> sums, int days, HistoricPeriod period)
     {
-        int Average(Func<HourlyActivity, int> value) => sums.Count == 0 ? 0 : (int)Math.Round(sums.Average(value));
+        int PerDay(Func<HourlyActivity, int> value) => (int)Math.Round(sums.Sum(value) / (double)days);
         MaxValue = Math.Max(1, (int)Math.Ceiling(max));
-        var average = Average(sum => WellbeingValues.Of(ChartType, sum));
-        StepsActivityDisplayViewModel.Value = average;
-        ModerateMovementDisplayViewModel.Value = Average(sum => sum.ModerateMinutes);
-        FastMovementDisplayViewModel.Value = Average(sum => sum.FastMinutes);
-        HearingTimeDisplayViewModel.Value = Average(sum => sum.WearingMinutes);
+        var perDay = PerDay(sum => WellbeingValues.Of(ChartType, sum));
+        StepsActivityDisplayViewModel.Value = perDay;
+        ModerateMovementDisplayViewModel.Value = PerDay(sum => sum.ModerateMinutes);
+        FastMovementDisplayViewModel.Value = PerDay(sum => sum.FastMinutes);
+        HearingTimeDisplayViewModel.Value = PerDay(sum => sum.WearingMinutes);
         ShouldShowAverageDataLegend = period != HistoricPeriod.Day;
-        SocialActivityLevel = WellbeingValues.SocialLevel(average);
+        SocialActivityLevel = WellbeingValues.SocialLevel(perDay);
     }
 }
 
