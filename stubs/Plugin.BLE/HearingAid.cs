@@ -170,9 +170,9 @@ public sealed class HearingAid
     /// <summary>
     /// The newer aid model, whose configuration is in its FAPI services instead of a configuration file (the app takes
     /// an aid with such a file for another platform, whose streaming sources it cannot read): two programs, each with
-    /// the boost, relax and mask modes and My Mode's temporary settings; active program info version 7 (every mode off,
-    /// one TV box bonded); the advanced control command, on which it starts or stops streaming from the TV, the
-    /// OBLE streaming volume and the bonding table with its TV box.
+    /// the boost, relax and mask modes and My Mode's temporary settings; its headset mode; active program info version 7
+    /// (every mode off, one TV box bonded); the advanced control command, on which it starts or stops streaming from the
+    /// TV, the OBLE streaming volume and the bonding table with its TV box.
     /// </summary>
     public HearingAid WithModesAndStreaming()
     {
@@ -186,6 +186,10 @@ public sealed class HearingAid
         for (uint mode = 0; mode < 3; mode++)
             Fapi.Values[(BabyBoomer, mode, ClientOutputStatus)] = [1];
         Fapi.Values[(TemporaryHiSettings, 0, ClientOutput)] = [1];
+        // Its headset mode (the FAPI headset mode service, 1.3): available (HsmAvailable yes) and off (HsmEnable).
+        const uint HeadsetMode = 60;
+        Fapi.With(HeadsetMode, 1, 3).Values[(HeadsetMode, 0, ClientOutputStatus)] = [1];
+        Fapi.Values[(HeadsetMode, 0, ClientInput)] = [0];
         var hi = (Service)ActiveProgramInfo.Service;
         hi.Characteristics.Remove(ActiveProgramInfo);
         // Byte 2, bits 2 to 5: IntelliZoom step 5; byte 3: its direction to the front (side look / narrow focus 1,

@@ -1,4 +1,6 @@
+using Component.Branding.Abstractions.Enums;
 using DRALADEX.Core.RemoteControl.HearingSystemProvider;
+using DRALADEX.Core.Services.DBManager;
 using DRALADEX.Core.ViewModels.PairingSetup.BLE;
 using FapiAccessLayer;
 using RENBEVIA.Foundation.Bluetooth.Abstractions;
@@ -75,6 +77,33 @@ public class HearingAidSettingsTests
         Phone.Run("back");
         Assert.Contains("Call control", RunningApp.Buttons());
         Assert.DoesNotContain("Hands-free", RunningApp.Buttons());
+    }
+
+    [Fact]
+    public async Task HandsFreeSwitchesTheHeadsetModeOfBothAids()
+    {
+        // Calrono (display id BrandTest) turns Hands-free on.
+        var configuration = RunningApp.Get<IConfigurationManager>();
+        var brand = configuration.BrandDisplayId;
+        configuration.BrandDisplayId = BrandDisplayId.BrandTest;
+        try
+        {
+            var aids = await Open("Hands-free", HearingAid.Pair().Select(aid => aid.WithModesAndStreaming()).ToArray());
+            Assert.Contains("[switch 1] off", Phone.Show());
+
+            Phone.Run("toggle 1");
+            // Headset mode 60, HsmEnable (client input 0).
+            Assert.All(aids, aid => Assert.Equal([1u], aid.Fapi.Get(60, 0, FapiParameterType.ClientInput)));
+            Reopen("Hands-free");
+            Assert.Contains("[switch 1] on", Phone.Show());
+
+            Phone.Run("toggle 1");
+            Assert.All(aids, aid => Assert.Equal([0u], aid.Fapi.Get(60, 0, FapiParameterType.ClientInput)));
+        }
+        finally
+        {
+            configuration.BrandDisplayId = brand;
+        }
     }
 
     [Fact]
