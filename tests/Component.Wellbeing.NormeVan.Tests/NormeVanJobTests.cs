@@ -139,6 +139,18 @@ public sealed class NormeVanJobTests
     }
 
     [Fact]
+    public async Task The_week_historys_average_data_shows_its_info()
+    {
+        Home();
+        OnMainThread(() => Get<INavigationService>().NavigateAsync(NavigationPaths.StepCounterDashboard));
+        App.Run("tap Wellbeing_HistoryChart_Period_Week");
+        App.Run("tap Wellbeing_HistoryChart_Average_Data");
+        await Eventually(() => App.Show().Contains("Wellbeing_InfoPopup_AverageDataPopupView_Title"));
+        App.Run("back");
+        Home();
+    }
+
+    [Fact]
     public async Task Calorie_settings_store_height_and_weight_for_distance_and_calories()
     {
         await Menu.Value;

@@ -15,7 +15,7 @@ public class HearingActivityDashboardViewModel : DashboardViewModelBase
     {
         HearingActivity = new TileViewModel(TileType.HearingActivity, new ActivityTileViewModel(NormeVanCategory.Hearing, "Wellbeing_MainMenu_HearingActivity",
             localizationService, activityTileInfoIconCommand: InfoPopupViewModel.CreateShowCommand(NormeVanCategory.Hearing, popupNavigationService, localizationService)));
-        HistoryViewModel = new HistoryViewModel(NormeVanCategory.Hearing, dataService, dateTimeProvider, localizationService, themeProvider);
+        HistoryViewModel = new HistoryViewModel(NormeVanCategory.Hearing, dataService, dateTimeProvider, popupNavigationService, localizationService, themeProvider);
     }
 
     public TileViewModel HearingActivity { get; }

@@ -27,14 +27,17 @@ public class HistoryViewModel : BaseViewModel
     private ObservableCollection<ChartDataEntry> _secondaryChartEntries = new();
 
     public HistoryViewModel(NormeVanCategory category, IWellbeingDataService dataService, IDateTimeProvider dateTimeProvider,
-        ILocalizationService localizationService, IThemeProvider themeProvider)
+        IPopupNavigationService popupNavigationService, ILocalizationService localizationService, IThemeProvider themeProvider)
     {
         CurrentNormeVanCategory = category;
         _dataService = dataService;
         _dateTimeProvider = dateTimeProvider;
         _localizationService = localizationService;
         _themeProvider = themeProvider;
-        HistoryContentViewModel = new HistoryContentViewModel(category, localizationService);
+        HistoryContentViewModel = new HistoryContentViewModel(category, localizationService)
+        {
+            AverageDataInfoIconCommand = InfoPopupViewModel.CreateShowCommand(category, popupNavigationService, localizationService, InfoPopupType.AverageDataPopupView)
+        };
         HandlePeriodChange = new Command.AsyncCommand<HistoricPeriod>(async period =>
         {
             CurrentHistorySelection = period;

@@ -25,12 +25,15 @@ public class InfoPopupViewModel : BaseViewModel
     public ICommand CloseActivityInfoPopupCommand { get; }
 
     /// <summary>
-    /// The command of a tile's info icon; its parameter is the InfoPopupType.
+    /// The command of an info icon; its parameter is the InfoPopupType, else the given one (the history
+    /// legend's average data passes none).
     /// </summary>
-    public static ICommand CreateShowCommand(NormeVanCategory category, IPopupNavigationService popupNavigationService, ILocalizationService localizationService) =>
+    public static ICommand CreateShowCommand(NormeVanCategory category, IPopupNavigationService popupNavigationService, ILocalizationService localizationService,
+        InfoPopupType popupType = InfoPopupType.DefaultPopupView) =>
         new Command.AsyncCommand(parameter =>
         {
-            var key = parameter is InfoPopupType type && type != InfoPopupType.DefaultPopupView ? type.ToString() : category.ToString();
+            var type = parameter as InfoPopupType? ?? popupType;
+            var key = type != InfoPopupType.DefaultPopupView ? type.ToString() : category.ToString();
             return popupNavigationService.ShowPopupAsync(NavigationPaths.InfoPopup, new InfoPopupViewModel(popupNavigationService)
             {
                 Title = localizationService?.GetLocalizedString($"Wellbeing_InfoPopup_{key}_Title"),

@@ -26,7 +26,7 @@ public class PhysicalActivityDashboardViewModel : DashboardViewModelBase
         Movement = new TileViewModel(TileType.PhysicalActivity, tile);
         Details = new TileViewModel(TileType.PhysicalActivityDetails,
             new ActivityTileViewModel(NormeVanCategory.PhysicalActivity, "Wellbeing_PhysicalActivity_Details", localizationService, activityTileInfoIconCommand: info));
-        HistoryViewModel = new HistoryViewModel(NormeVanCategory.PhysicalActivity, dataService, dateTimeProvider, localizationService, themeProvider);
+        HistoryViewModel = new HistoryViewModel(NormeVanCategory.PhysicalActivity, dataService, dateTimeProvider, popupNavigationService, localizationService, themeProvider);
         TargetSettingsViewModel = new TargetSettingsViewModel(NormeVanCategory.PhysicalActivity, targetService, popupNavigationService, localizationService, themeProvider);
         CloseInfoBannerCommand = new Command.AsyncCommand(async _ =>
         {

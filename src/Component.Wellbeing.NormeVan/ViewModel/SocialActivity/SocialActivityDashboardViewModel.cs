@@ -21,7 +21,7 @@ public class SocialActivityDashboardViewModel : DashboardViewModelBase
         _configurationService = configurationService;
         SocialActivity = new TileViewModel(TileType.SocialActivity, new ActivityTileViewModel(NormeVanCategory.Social, "Wellbeing_MainMenu_SocialActivity",
             localizationService, activityTileInfoIconCommand: InfoPopupViewModel.CreateShowCommand(NormeVanCategory.Social, popupNavigationService, localizationService)));
-        HistoryViewModel = new HistoryViewModel(NormeVanCategory.Social, dataService, dateTimeProvider, localizationService, themeProvider);
+        HistoryViewModel = new HistoryViewModel(NormeVanCategory.Social, dataService, dateTimeProvider, popupNavigationService, localizationService, themeProvider);
         CloseInfoBannerCommand = new Command.AsyncCommand(async _ =>
         {
             await _configurationService.SetConfiguration(ConfigurationKeys.SocialInfoBannerClosed, true);

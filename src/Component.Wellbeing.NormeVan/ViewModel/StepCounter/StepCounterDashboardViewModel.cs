@@ -22,7 +22,7 @@ public class StepCounterDashboardViewModel : DashboardViewModelBase
         StepCounter = new TileViewModel(TileType.StepCounter, new ActivityTileViewModel(NormeVanCategory.Steps, "Wellbeing_TargetSettings_Steps", localizationService, activityTileInfoIconCommand: info));
         DistanceAndCalories = new TileViewModel(TileType.DistanceAndCalories,
             new ActivityTileViewModel(NormeVanCategory.Steps, "Wellbeing_StepCounter_DistanceAndCalories", localizationService, activityTileInfoIconCommand: info));
-        HistoryViewModel = new HistoryViewModel(NormeVanCategory.Steps, dataService, dateTimeProvider, localizationService, themeProvider);
+        HistoryViewModel = new HistoryViewModel(NormeVanCategory.Steps, dataService, dateTimeProvider, popupNavigationService, localizationService, themeProvider);
         TargetSettingsViewModel = new TargetSettingsViewModel(NormeVanCategory.Steps, targetService, popupNavigationService, localizationService, themeProvider);
     }
 
