@@ -5,6 +5,7 @@ using Component.Wellbeing.NormeVan.Helper;
 using Component.Wellbeing.NormeVan.Interfaces;
 using Component.Wellbeing.NormeVan.MAUI.Charts;
 using Component.Wellbeing.NormeVan.MAUI.Views;
+using Component.Wellbeing.NormeVan.Models;
 using Component.Wellbeing.NormeVan.MAUI.Views.PhysicalActivity;
 using Component.Wellbeing.NormeVan.MAUI.Views.Settings;
 using Component.Wellbeing.NormeVan.ViewModel.Settings;
@@ -147,6 +148,22 @@ public sealed class NormeVanJobTests
         App.Run("tap Wellbeing_HistoryChart_Average_Data");
         await Eventually(() => App.Show().Contains("Wellbeing_InfoPopup_AverageDataPopupView_Title"));
         App.Run("back");
+        Home();
+    }
+
+    [Fact]
+    public async Task Four_days_of_seven_hours_talk_make_the_weeks_average_day_very_high()
+    {
+        await Menu.Value;
+        // Stored as the read-out stores the hours: with today's quarter hour 1,695 minutes of talk in the week, 242 a day.
+        var storage = Get<IDatabaseStorageService>();
+        foreach (var day in Enumerable.Range(1, 4))
+            foreach (var hour in Enumerable.Range(9, 7))
+                await storage.SaveEntry(new HourlyActivity { Hour = DateTime.Today.AddDays(-day).AddHours(hour), ConversationMinutes = 60, WearingMinutes = 60 });
+        Home();
+        OnMainThread(() => Get<INavigationService>().NavigateAsync(NavigationPaths.SocialActivityDashboard));
+        App.Run("tap Wellbeing_HistoryChart_Period_Week");
+        await Eventually(() => string.Join("|", App.Show().Split(Environment.NewLine).Select(line => line.Trim())).Contains("Wellbeing_Social_Graph_Legend_Title:|Wellbeing_Social_VeryHigh_Level"));
         Home();
     }
 

@@ -4,12 +4,13 @@ namespace Component.Wellbeing.NormeVan.Helper;
 
 /// <summary>
 /// The value a category counts (steps, or minutes), the social levels, and distance and calories
-/// from steps. Chosen values: social level 1 from 15 minutes of conversation and streaming a day,
-/// 2 from 60 and 3 from 120; a stride of 0.415 times the height; 0.0005 kcal per step and kg.
+/// from steps. Chosen values: social level 1 (Low) from 15 minutes of conversation and streaming a
+/// day, 2 from 60, 3 from 120 and 4 (VeryHigh) from 240; a stride of 0.415 times the height; 0.0005
+/// kcal per step and kg.
 /// </summary>
 public static class WellbeingValues
 {
-    public static readonly int[] SocialLevelMinutes = { 15, 60, 120 };
+    public static readonly int[] SocialLevelMinutes = { 15, 60, 120, 240 };
 
     public static int Of(NormeVanCategory category, HourlyActivity activity) => category switch
     {
