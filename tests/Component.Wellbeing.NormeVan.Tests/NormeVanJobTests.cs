@@ -168,6 +168,23 @@ public sealed class NormeVanJobTests
     }
 
     [Fact]
+    public void The_main_menu_shows_the_last_read_out_again_after_a_restart()
+    {
+        using var phone = new PhoneProcess("--aids");
+        foreach (var step in new[] { "tap Continue", "tap Bluetooth hearing aids", "tap Continue", "tap Select", "tap Continue", "tap Universal", "tap Continue",
+                     "tap NormeVanCommand", "tap \\ue904", "back", "aid right talk 15", "tap \\ue904", "back" })
+            phone.Run(step);
+        string LastSync() => Enumerable.Range(0, 60).Select(_ => { Thread.Sleep(500); return phone.Run("show"); })
+            .Select(screen => screen.Split('\n').FirstOrDefault(line => line.Contains("Wellbeing_MainMenu_LastSync"))).FirstOrDefault(line => line != null);
+        var lastSync = LastSync();
+        Assert.NotNull(lastSync);
+
+        phone.Restart();
+        phone.Run("tap NormeVanCommand");
+        Assert.Equal(lastSync, LastSync());
+    }
+
+    [Fact]
     public async Task Calorie_settings_store_height_and_weight_for_distance_and_calories()
     {
         await Menu.Value;

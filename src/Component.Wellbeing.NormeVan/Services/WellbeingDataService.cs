@@ -10,7 +10,8 @@ using RENBEVIA.Foundation.Shared.Abstractions.Models;
 namespace Component.Wellbeing.NormeVan.Services;
 
 /// <summary>
-/// Stores the fit packets that 013 reads out as hourly sums in the app database. A fit packet holds
+/// Stores the fit packets that 013 reads out as hourly sums in the app database, and the time of the
+/// last read-out beside them, read back as the hours are first read. A fit packet holds
 /// one package per minute; the packets of a read-out are consecutive and the last minute ends when
 /// the read-out started. Per minute: StepCounter is
 /// the steps, MobilityClass 2 and 3 (less and more active) are moderate movement and 4 and 5
@@ -47,7 +48,7 @@ public class WellbeingDataService : IWellbeingDataService
 
     public async Task<IReadOnlyList<HourlyActivity>> GetActivities(DateTime from, DateTime to)
     {
-        EnsureTable();
+        await EnsureTable();
         var all = await _storage.GetEntries<HourlyActivity>();
         return all.Where(a => a.Hour >= from && a.Hour < to).OrderBy(a => a.Hour).ToList();
     }
@@ -90,7 +91,7 @@ public class WellbeingDataService : IWellbeingDataService
         await _lock.WaitAsync();
         try
         {
-            EnsureTable();
+            await EnsureTable();
             var packages = fitPackets.SelectMany(p => p.FitPackages).ToList();
             var firstMinute = readoutStartUtc.AddMinutes(-packages.Count * MinutesPerPackage);
             var stored = (await _storage.GetEntries<HourlyActivity>()).ToDictionary(a => a.Hour);
@@ -114,6 +115,7 @@ public class WellbeingDataService : IWellbeingDataService
             }
 
             LastSync = readoutStartUtc.ToLocalTime();
+            await _storage.SaveEntry(new WellbeingSync { LastSync = LastSync.Value });
         }
         finally
         {
@@ -146,11 +148,13 @@ public class WellbeingDataService : IWellbeingDataService
         }
     }
 
-    private void EnsureTable()
+    private async Task EnsureTable()
     {
         if (!_tableCreated)
         {
             _storage.CreateTable<HourlyActivity>();
+            _storage.CreateTable<WellbeingSync>();
+            LastSync = (await _storage.GetEntries<WellbeingSync>()).SingleOrDefault()?.LastSync;
             _tableCreated = true;
         }
     }
