@@ -106,8 +106,7 @@ public class HistoryViewModel : BaseViewModel
 
         var max = primary.Concat(secondary).Select(e => e.Value).DefaultIfEmpty(0).Max();
         // The legend counts the days of the period up to today.
-        var end = buckets[^1].End < today.AddDays(1) ? buckets[^1].End : today.AddDays(1);
-        HistoryContentViewModel.Update(max, sums.Select(s => s.Sum).ToList(), (end - buckets[0].Start).Days, CurrentHistorySelection);
+        HistoryContentViewModel.Update(max, sums.Select(s => s.Sum).ToList(), (today.AddDays(1) - buckets[0].Start).Days, CurrentHistorySelection);
         primary.Add(new ChartDataEntry { Label = string.Empty, TextColor = textColor });
         secondary.Add(new ChartDataEntry { Label = string.Empty, TextColor = textColor });
         SecondaryChartEntries = new ObservableCollection<ChartDataEntry>(secondary);
@@ -179,7 +178,7 @@ public class HistoryContentViewModel : BaseViewModel
     public ActivityDisplayViewModel StepsActivityDisplayViewModel { get; }
 
     /// <summary>
-    /// The same of moderate movement, fast movement and hearing time, in minutes.
+    /// The same for moderate movement, fast movement and hearing time, in minutes.
     /// </summary>
     public ActivityDisplayViewModel ModerateMovementDisplayViewModel { get; }
 
