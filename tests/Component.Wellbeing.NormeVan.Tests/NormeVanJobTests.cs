@@ -5,6 +5,7 @@ using Component.Wellbeing.NormeVan.Helper;
 using Component.Wellbeing.NormeVan.Interfaces;
 using Component.Wellbeing.NormeVan.MAUI.Charts;
 using Component.Wellbeing.NormeVan.MAUI.Views;
+using Component.Wellbeing.NormeVan.Models;
 using Component.Wellbeing.NormeVan.MAUI.Views.PhysicalActivity;
 using Component.Wellbeing.NormeVan.MAUI.Views.Settings;
 using Component.Wellbeing.NormeVan.ViewModel.Settings;
@@ -136,6 +137,51 @@ public sealed class NormeVanJobTests
             await Eventually(() => string.Join("|", App.Show().Split(Environment.NewLine).Select(line => line.Trim())).Contains(legend));
         }
         Home();
+    }
+
+    [Fact]
+    public async Task The_week_historys_average_data_shows_its_info()
+    {
+        Home();
+        OnMainThread(() => Get<INavigationService>().NavigateAsync(NavigationPaths.StepCounterDashboard));
+        App.Run("tap Wellbeing_HistoryChart_Period_Week");
+        App.Run("tap Wellbeing_HistoryChart_Average_Data");
+        await Eventually(() => App.Show().Contains("Wellbeing_InfoPopup_AverageDataPopupView_Title"));
+        App.Run("back");
+        Home();
+    }
+
+    [Fact]
+    public async Task Four_days_of_seven_hours_talk_make_the_weeks_average_day_very_high()
+    {
+        await Menu.Value;
+        // Stored as the read-out stores the hours: with today's quarter hour 1,695 minutes of talk in the week, 242 a day.
+        var storage = Get<IDatabaseStorageService>();
+        foreach (var day in Enumerable.Range(1, 4))
+            foreach (var hour in Enumerable.Range(9, 7))
+                await storage.SaveEntry(new HourlyActivity { Hour = DateTime.Today.AddDays(-day).AddHours(hour), ConversationMinutes = 60, WearingMinutes = 60 });
+        Home();
+        OnMainThread(() => Get<INavigationService>().NavigateAsync(NavigationPaths.SocialActivityDashboard));
+        App.Run("tap Wellbeing_HistoryChart_Period_Week");
+        await Eventually(() => string.Join("|", App.Show().Split(Environment.NewLine).Select(line => line.Trim())).Contains("Wellbeing_Social_Graph_Legend_Title:|Wellbeing_Social_VeryHigh_Level"));
+        Home();
+    }
+
+    [Fact]
+    public void The_main_menu_shows_the_last_read_out_again_after_a_restart()
+    {
+        using var phone = new PhoneProcess("--aids");
+        foreach (var step in new[] { "tap Continue", "tap Bluetooth hearing aids", "tap Continue", "tap Select", "tap Continue", "tap Universal", "tap Continue",
+                     "tap NormeVanCommand", "tap \\ue904", "back", "aid right talk 15", "tap \\ue904", "back" })
+            phone.Run(step);
+        string LastSync() => Enumerable.Range(0, 60).Select(_ => { Thread.Sleep(500); return phone.Run("show"); })
+            .Select(screen => screen.Split('\n').FirstOrDefault(line => line.Contains("Wellbeing_MainMenu_LastSync"))).FirstOrDefault(line => line != null);
+        var lastSync = LastSync();
+        Assert.NotNull(lastSync);
+
+        phone.Restart();
+        phone.Run("tap NormeVanCommand");
+        Assert.Equal(lastSync, LastSync());
     }
 
     [Fact]

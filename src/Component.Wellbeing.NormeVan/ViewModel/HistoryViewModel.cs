@@ -27,14 +27,17 @@ public class HistoryViewModel : BaseViewModel
     private ObservableCollection<ChartDataEntry> _secondaryChartEntries = new();
 
     public HistoryViewModel(NormeVanCategory category, IWellbeingDataService dataService, IDateTimeProvider dateTimeProvider,
-        ILocalizationService localizationService, IThemeProvider themeProvider)
+        IPopupNavigationService popupNavigationService, ILocalizationService localizationService, IThemeProvider themeProvider)
     {
         CurrentNormeVanCategory = category;
         _dataService = dataService;
         _dateTimeProvider = dateTimeProvider;
         _localizationService = localizationService;
         _themeProvider = themeProvider;
-        HistoryContentViewModel = new HistoryContentViewModel(category, localizationService);
+        HistoryContentViewModel = new HistoryContentViewModel(category, localizationService)
+        {
+            AverageDataInfoIconCommand = InfoPopupViewModel.CreateShowCommand(category, popupNavigationService, localizationService, InfoPopupType.AverageDataPopupView)
+        };
         HandlePeriodChange = new Command.AsyncCommand<HistoricPeriod>(async period =>
         {
             CurrentHistorySelection = period;
@@ -103,8 +106,7 @@ public class HistoryViewModel : BaseViewModel
 
         var max = primary.Concat(secondary).Select(e => e.Value).DefaultIfEmpty(0).Max();
         // The legend counts the days of the period up to today.
-        var end = buckets[^1].End < today.AddDays(1) ? buckets[^1].End : today.AddDays(1);
-        HistoryContentViewModel.Update(max, sums.Select(s => s.Sum).ToList(), (end - buckets[0].Start).Days, CurrentHistorySelection);
+        HistoryContentViewModel.Update(max, sums.Select(s => s.Sum).ToList(), (today.AddDays(1) - buckets[0].Start).Days, CurrentHistorySelection);
         primary.Add(new ChartDataEntry { Label = string.Empty, TextColor = textColor });
         secondary.Add(new ChartDataEntry { Label = string.Empty, TextColor = textColor });
         SecondaryChartEntries = new ObservableCollection<ChartDataEntry>(secondary);
@@ -176,7 +178,7 @@ public class HistoryContentViewModel : BaseViewModel
     public ActivityDisplayViewModel StepsActivityDisplayViewModel { get; }
 
     /// <summary>
-    /// The same of moderate movement, fast movement and hearing time, in minutes.
+    /// The same for moderate movement, fast movement and hearing time, in minutes.
     /// </summary>
     public ActivityDisplayViewModel ModerateMovementDisplayViewModel { get; }
 
