@@ -57,6 +57,29 @@ public class PairingScreensTests
     }
 
     [Fact]
+    public async Task BluetoothLeftOffAtTheSearchsPromptOpensTheNotPairedPageWhoseTryAgainAsksAgain()
+    {
+        await Screens.SetupSelection();
+        Phone.Run("bluetooth off");
+        try
+        {
+            Phone.Run("tap Bluetooth hearing aids");
+            Phone.Run("tap Continue");
+            Phone.Run("tap Deny");
+            await Screens.WaitFor(() => RunningApp.Top.GetType().Name == "BLENotPairedPage");
+
+            // Its Try again searches again, which asks again.
+            Phone.Run("tap Try again");
+            await Screens.WaitFor(() => Phone.Show().Contains("== dialog: Bluetooth permission request =="));
+            Phone.Run("tap Allow");
+        }
+        finally
+        {
+            Phone.Run("bluetooth on");
+        }
+    }
+
+    [Fact]
     public async Task ABluetoothSearchThatFindsNoAidsInItsTimeOpensTheNotPairedPage()
     {
         await Screens.SetupSelection();

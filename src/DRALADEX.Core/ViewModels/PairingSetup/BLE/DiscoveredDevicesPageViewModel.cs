@@ -18,7 +18,8 @@ namespace DRALADEX.Core.ViewModels.PairingSetup.BLE
     /// <summary>
     /// Lists the hearing systems the search finds while the page is shown, after the debug menu's
     /// simulated ones while they are enabled; selecting one stops the search and pairs it. A search
-    /// that finds nothing in its time leads to the not-paired page.
+    /// that ends having found nothing, having run its time or failed (Bluetooth left off at the
+    /// prompt), leads to the not-paired page, whose Try again searches again.
     /// </summary>
     public class DiscoveredDevicesPageViewModel : PropertyChangedHandlerBase, INavigableTo, INavigableFrom
     {
@@ -98,8 +99,8 @@ namespace DRALADEX.Core.ViewModels.PairingSetup.BLE
                 IsScanning = false;
             }
 
-            // The search ran its time, neither the page left nor a result selected, and found nothing.
-            if (timedScan.IsCancellationRequested && !scan.IsCancellationRequested && DiscoveredDevices.Count == 0)
+            // The search ended (its time ran or it failed), neither the page left nor a result selected, and found nothing.
+            if (!scan.IsCancellationRequested && DiscoveredDevices.Count == 0)
             {
                 await _navigationService.NavigateAsync(DraladexViewPaths.BLENotPairedPage);
             }
