@@ -154,12 +154,13 @@ public sealed partial class PhoneApp
                 break;
             case "aid":
                 // "<left|right> volume <position>": the user changes that aid's volume on the aid (the last pair in reach);
+                // "<left|right> battery <percent>": that aid's battery runs down or is charged to the percent;
                 // "<left|right> tv on|off": the user switches the TV streamer on or off, and the aid streams from it or stops;
                 // "<left|right> walk <steps> <minutes>", "<left|right> talk <minutes>": the wearer walks or talks with the
                 // aid on, which it logs; "<left|right> info": what the aid reports in its active program info.
                 var aid = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries);
-                if (aid.Length < 2 || (aid[1], aid.Length) is not (("volume" or "tv" or "talk", 3) or ("walk", 4) or ("info", 2)))
-                    throw new ArgumentException("aid <left|right> volume <position> | tv on|off | walk <steps> <minutes> | talk <minutes> | info");
+                if (aid.Length < 2 || (aid[1], aid.Length) is not (("volume" or "battery" or "tv" or "talk", 3) or ("walk", 4) or ("info", 2)))
+                    throw new ArgumentException("aid <left|right> volume <position> | battery <percent> | tv on|off | walk <steps> <minutes> | talk <minutes> | info");
                 var side = Aids[Aids.Count - (aid[0] == "left" ? 2 : 1)];
                 if (aid[1] == "tv")
                     side.StreamFromTv(aid[2] == "on");
@@ -169,6 +170,8 @@ public sealed partial class PhoneApp
                     side.Wear(int.Parse(aid[2]), talking: true);
                 else if (aid[1] == "info")
                     Said.Add($"{aid[0]} {Convert.ToHexString(side.ActiveProgramInfo.Value)}");
+                else if (aid[1] == "battery")
+                    side.ChangeBattery(int.Parse(aid[2]));
                 else
                     side.ChangeVolume(int.Parse(aid[2]));
                 break;

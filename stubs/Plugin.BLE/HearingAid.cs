@@ -36,12 +36,14 @@ public sealed class HearingAid
     private static readonly int[] BasicControls = [0, 0, 0, 0, 1, 3, 2, 4, 6];
     // The advanced control command's side look / narrow focus ids, at the index of the state the aid reports (bits 24-27).
     private static readonly byte[] SlnfIds = [2, 5, 7, 6, 8];
+    // The battery levels (%) from which the battery codes 1 to 7 of the active program info stand; below 10 code 0.
+    private static readonly int[] BatteryLevels = [10, 20, 40, 60, 80, 90, 100];
     private static int _count, _pairs;
     private readonly Service _bonding;
     private readonly List<byte[]> _tvBoxes = new();
     private string _stateFile;
-    // The bit of the receiver mute and the byte of the settings (battery interval, power-on delay) in the active
-    // program info: version 2's, else version 7's.
+    // The bit of the receiver mute and the byte of the battery code (bits 0-2) and settings (battery interval, power-on
+    // delay) in the active program info: version 2's, else version 7's.
     private int _muteBit = 23, _settingsByte = 4;
     // What the aid logged, a package a minute worn (steps, mobility class, own voice); each 15 make a fit packet.
     private readonly List<uint[]> _minutes = new();
@@ -61,8 +63,9 @@ public sealed class HearingAid
             new AdvertisementRecord(AdvertisementRecordType.CompleteLocalName, "HA"u8.ToArray()));
         var hi = Radio.AddService(Guid.Parse("c8f777d0-21b2-45b8-87f8-bd49a13eff49"));
         BasicControl = hi.AddCharacteristic(Guid.Parse("c8f747ac-21b2-45b8-87f8-bd49a13eff49"), CharacteristicPropertyType.Write);
-        // Active program info, version 2 (20 bytes); byte 6 is the streaming source.
-        ActiveProgramInfo = hi.AddCharacteristic(Guid.Parse("c8f7fac0-21b2-45b8-87f8-bd49a13eff49"), CharacteristicPropertyType.Read | CharacteristicPropertyType.Notify, new byte[20]);
+        // Active program info, version 2 (20 bytes); byte 4, bits 0-2: the battery code, 7 (full); byte 6 is the
+        // streaming source.
+        ActiveProgramInfo = hi.AddCharacteristic(Guid.Parse("c8f7fac0-21b2-45b8-87f8-bd49a13eff49"), CharacteristicPropertyType.Read | CharacteristicPropertyType.Notify, [0, 0, 0, 0, 7, .. new byte[15]]);
         // What the phone reads when it reconnects a bonded aid without its advertisement: side, own and partner id,
         // identifiers (firmware and hardware system id of a D13, type, brand) and serial.
         hi.AddCharacteristic(Guid.Parse("00000000-0000-4000-8000-000000010001"), CharacteristicPropertyType.Read, [left ? (byte)0 : (byte)1]);
@@ -189,10 +192,12 @@ public sealed class HearingAid
         var hi = (Service)ActiveProgramInfo.Service;
         hi.Characteristics.Remove(ActiveProgramInfo);
         // Byte 2, bits 2 to 5: IntelliZoom step 5; byte 3: its direction to the front (side look / narrow focus 1,
-        // bits 0 to 3) and, bits 5 and 6, no baby boomer or mask mode; byte 17: the bonded TV boxes.
+        // bits 0 to 3) and, bits 5 and 6, no baby boomer or mask mode; byte 5, bits 0 to 2: a full battery (code 7);
+        // byte 17: the bonded TV boxes.
         var info = new byte[20];
         info[2] = 5 << 2;
         info[3] = 0x61;
+        info[5] = 7;
         info[17] = 1;
         ActiveProgramInfo = hi.AddCharacteristic(Guid.Parse("f9252eea-7236-4cc4-a9e0-bd72724dc7d6"), CharacteristicPropertyType.Read | CharacteristicPropertyType.Notify, info);
         AdvancedControl = hi.AddCharacteristic(Guid.Parse("00000000-0000-4000-8000-000000010007"), CharacteristicPropertyType.Write);
@@ -377,6 +382,12 @@ public sealed class HearingAid
 
     /// <summary>The aid's volume is changed on the aid (its button): its active program info reports the new position.</summary>
     public void ChangeVolume(int position) => Report(Controls[1], position);
+
+    /// <summary>
+    /// The aid's battery is at the percent: its active program info reports the code of the highest level at or below it
+    /// (0, 10, 20, 40, 60, 80, 90 or 100 %: 50 reports 40).
+    /// </summary>
+    public void ChangeBattery(int percent) => Report((_settingsByte * 8, 3), BatteryLevels.Count(level => level <= percent));
 
     /// <summary>
     /// The aid mutes or unmutes its receiver and reports it: bit 23, the volume's mute bit of version 2, or, in the newer

@@ -291,9 +291,12 @@ public class AppTests
         phone.Run("tap Continue");
         PairAids(phone);
 
-        // Its battery state is made as it first opens; the aids' active program info reports level 0.
+        // Its battery state is made as it first opens, from the level each aid reports in its active program info (95 %
+        // is reported as 90, the level below it).
+        phone.Run("aid left battery 40");
+        phone.Run("aid right battery 95");
         phone.Run("tap Control center");
-        Assert.Contains("Left battery: 0 %\n  Right battery: 0 %", Until(phone, "Right battery: 0 %").ReplaceLineEndings("\n"));
+        Assert.Contains("Left battery: 40 %\n  Right battery: 90 %", Until(phone, "Right battery: 90 %").ReplaceLineEndings("\n"));
     }
 
     [Fact]
