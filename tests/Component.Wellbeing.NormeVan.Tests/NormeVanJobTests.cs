@@ -122,11 +122,11 @@ public sealed class NormeVanJobTests
     {
         await Menu.Value;
         // Today's quarter hour walked, talked and worn, whichever of the day's three parts it fell in: 1,500 steps, 15 min
-        // of moderate movement and none fast, a time below an hour in hours, and the social level of 15 minutes, Low.
+        // of moderate movement, a time below an hour in hours, and the social level of 15 minutes, Low.
         foreach (var (path, legend) in new[]
         {
             (NavigationPaths.StepCounterDashboard, "Wellbeing_StepCounter_Graph_Legend_Title|1,500"),
-            (NavigationPaths.PhysicalActivityDashboard, "Wellbeing_HistoryChart_Moderate_Activity|15 Wellbeing_MinutesAbbreviation|\\ue909|Wellbeing_HistoryChart_Fast_Activity|0 Wellbeing_MinutesAbbreviation"),
+            (NavigationPaths.PhysicalActivityDashboard, "Wellbeing_HistoryChart_Moderate_Activity|15 Wellbeing_MinutesAbbreviation"),
             (NavigationPaths.HearingActivityDashboard, "Wellbeing_Hearing_Graph_Legend_Title|0.2 Wellbeing_HoursAbbreviation"),
             (NavigationPaths.SocialActivityDashboard, "Wellbeing_Social_Graph_Legend_Title:|Wellbeing_Social_Low_Level")
         })

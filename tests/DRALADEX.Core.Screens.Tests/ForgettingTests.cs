@@ -1,3 +1,5 @@
+using DRALADEX.Core.ViewModels.Home;
+
 namespace DRALADEX.Core.Screens.Tests;
 
 /// <summary>What forgetting the aids clears beside them.</summary>
@@ -18,6 +20,8 @@ public class ForgettingTests
             Phone.Run(line);
 
         Assert.Equal("HomePage", RunningApp.Top.GetType().Name);
+        // Home has decided on its entries, as each time it opens.
+        await RunningApp.OnMain(((HomeViewModel)RunningApp.Top.BindingContext).HomeViewAware.NavigatedTo);
         Assert.DoesNotContain(@"\ue90c", Phone.Show());
     }
 }

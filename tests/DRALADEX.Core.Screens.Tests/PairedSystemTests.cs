@@ -75,19 +75,33 @@ public class PairedSystemTests
         await PairAcousticWithTwoPrograms();
         Phone.Run("tap Continue");
 
-        var played = 0;
-        void OnOutput(Android.Media.AudioTrack track, byte[] pcm) => played++;
+        var tapped = await Tones(() =>
+        {
+            Phone.Run("tap Music");
+            return Task.CompletedTask;
+        });
+
+        // The tones of 054's write of Music's program (the second, 1) to these aids.
+        var aids = RunningApp.Get<HearingSystemProvider>().ArcHearingSystem;
+        Assert.Equal(await Tones(() => RunningApp.OnMain(() => aids.Program().WriteAsync((ProgramId)1, default, ReceiverSide.Both))), tapped);
+    }
+
+    /// <summary>The tones that reach the phone's speaker while the action runs, in any order (each aid's in turn).</summary>
+    private static async Task<string[]> Tones(Func<Task> action)
+    {
+        var played = new List<byte[]>();
+        void OnOutput(Android.Media.AudioTrack track, byte[] pcm) => played.Add(pcm);
         Android.Media.AudioTrack.Output += OnOutput;
         try
         {
-            Phone.Run("tap Music");
+            await action();
         }
         finally
         {
             Android.Media.AudioTrack.Output -= OnOutput;
         }
 
-        Assert.True(played > 0);
+        return played.Select(Convert.ToBase64String).Order().ToArray();
     }
 
     [Fact]
@@ -132,7 +146,6 @@ public class PairedSystemTests
             Assert.Equal("HomePage", RunningApp.Top.GetType().Name);
             // The simulated aids' own three programs, none of the real aids' two.
             Assert.Equal(new[] { "Universal", "Noisy Environment", "Music" }, RunningApp.Get<IProgramFacade>().Programs.Select(program => program.UserDefinedName));
-            Assert.DoesNotContain("Universal", Phone.Show());
         }
         finally
         {

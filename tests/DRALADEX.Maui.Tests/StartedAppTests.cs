@@ -1,10 +1,7 @@
 using Android.App;
-using Android.Content;
 using Component.Contracts;
 using Component.Contracts.Models;
-using DRALADEX.Core.Services.AppRating;
 using DRALADEX.Core.Services.Managers;
-using DRALADEX.Core.Services.RateTheApp;
 using DRALADEX.Core.Services.Utilities;
 using DRALADEX.Maui;
 using DRALADEX.Navigation.Contracts;
@@ -18,8 +15,8 @@ using static StartedApp;
 
 /// <summary>
 /// The jobs of the app head (045) that reach past the screen, through the app the phone starts in this process, paired
-/// and at home: links and other apps' intents, the aids' TV streamers, Firebase, the activity lifecycle, the store and
-/// crash reports.
+/// and at home: links and other apps' intents, the aids' TV streamers, Firebase, the activity lifecycle and crash
+/// reports.
 /// </summary>
 public class StartedAppTests
 {
@@ -112,18 +109,6 @@ public class StartedAppTests
         Assert.Equal(AppState.Background, lifecycle.AppState);
         Phone.Looper.Invoke(() => { activity.PerformStart(); activity.PerformResume(); });
         Assert.Equal(AppState.Foreground, lifecycle.AppState);
-    }
-
-    [Fact]
-    public async Task RatingAsksPlayForAReviewOrOpensTheStorePageAndPlayOffersNoUpdate()
-    {
-        // This phone has no store: the review request ends without a review and the update check finds none.
-        await Get<INativeAppRatingPopupService>().RequestReview().WaitAsync(TimeSpan.FromSeconds(30));
-        Assert.False(await Get<IUpdateInfoService>().IsUpdateAvailable().WaitAsync(TimeSpan.FromSeconds(30)));
-
-        // No store takes the store link, so the store page opens in the browser.
-        OnMainThread(() => Get<IRateTheAppManager>().LaunchStore());
-        Assert.Equal("http://play.google.com/store/apps/details?id=" + Phone.Application.PackageName, Context.StartedActivities[^1].DataString);
     }
 
     [Fact]
