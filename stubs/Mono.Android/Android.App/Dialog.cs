@@ -1,6 +1,6 @@
 // Stand-in for Android.App.Dialog and AlertDialog (Android host API): a window over the activity. Nothing is drawn;
 // the dialogs on screen are listed, a button of an alert can be pressed by its text, and a dialog cancelled (back), as a
-// user would.
+// user would. Cancelling and the negative button serve the phone's back and the stand-in's own prompt, not the app.
 using Android.Content;
 
 namespace Android.App
@@ -50,10 +50,10 @@ namespace Android.App
         }
 
         /// <summary>Raised when the user cancels the dialog (back), once it is closed.</summary>
-        public event EventHandler CancelEvent;
+        internal event EventHandler CancelEvent;
 
         /// <summary>The user cancels the dialog (back): it closes and its cancel listeners hear of it.</summary>
-        public void Cancel()
+        internal void Cancel()
         {
             Dismiss();
             CancelEvent?.Invoke(this, EventArgs.Empty);
@@ -91,7 +91,7 @@ namespace Android.App
             public Builder SetTitle(string title) { _dialog.Title = title; return this; }
             public Builder SetMessage(string message) { _dialog.Message = message; return this; }
             public Builder SetPositiveButton(string text, EventHandler<DialogClickEventArgs> handler) { _dialog._buttons.Add((text, -1, handler)); return this; }
-            public Builder SetNegativeButton(string text, EventHandler<DialogClickEventArgs> handler) { _dialog._buttons.Add((text, -2, handler)); return this; }
+            internal Builder SetNegativeButton(string text, EventHandler<DialogClickEventArgs> handler) { _dialog._buttons.Add((text, -2, handler)); return this; }
             public Builder SetNeutralButton(string text, EventHandler<DialogClickEventArgs> handler) { _dialog._buttons.Add((text, -3, handler)); return this; }
             public AlertDialog Create() => _dialog;
         }
