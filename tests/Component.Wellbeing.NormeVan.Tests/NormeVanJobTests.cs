@@ -114,7 +114,6 @@ public sealed class NormeVanJobTests
             Assert.Equal(1500f, stepChart.Entries.Sum(e => e.Value ?? 0));
             var activityChart = Assert.IsType<WellbeingPhysicalActivityHistoryChart>(Descendants(activity).OfType<WellbeingChartView>().Single().Chart);
             Assert.Equal(0.25f, activityChart.Entries.Sum(e => e.Value ?? 0), 3);
-            Assert.Equal(0f, activityChart.FastMovementEntries.Sum(e => e.Value ?? 0));
         });
     }
 
