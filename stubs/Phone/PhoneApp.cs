@@ -141,9 +141,16 @@ public sealed partial class PhoneApp
                     rest.Trim().ToLowerInvariant() == "on" ? RENBEVIA.Plugin.BLE.Abstractions.Contracts.BluetoothState.On : RENBEVIA.Plugin.BLE.Abstractions.Contracts.BluetoothState.Off;
                 break;
             case "aids":
-                // What the app wrote to the aids' control commands since the last look: "left 04 0C", ...
+                // What the app wrote to the aids' control commands since the last look: "left 04 0C", ...; and the FAPI
+                // parameters it wrote (operation 2): "left fapi 60.0.0 1" (service, parameter, type, then the values).
                 foreach (var (each, index) in Aids.Select((each, index) => (each, index)))
                 {
+                    List<RENBEVIA.Plugin.BLE.FapiEntry> entries;
+                    lock (each.Fapi)
+                        entries = each.Fapi.Entries.ToList();
+                    Said.AddRange(entries.Skip(_seen.GetValueOrDefault(each.FapiRequest)).Where(entry => entry.Operation == 2)
+                        .Select(entry => $"{(index % 2 == 0 ? "left" : "right")} fapi {entry.Service}.{entry.Parameter}.{entry.Type} {string.Join(",", entry.Values)}"));
+                    _seen[each.FapiRequest] = entries.Count;
                     foreach (var control in new[] { each.BasicControl, each.AdvancedControl }.Where(c => c != null))
                     {
                         var seen = _seen.GetValueOrDefault(control);
