@@ -4,11 +4,14 @@ using RENBEVIA.Foundation.Shared.Abstractions.Models;
 namespace RENBEVIA.Foundation.Bluetooth.Abstractions;
 
 /// <summary>
-/// Battery state of each aid, and the battery settings the user can change: how often a low battery
-/// beeps and how long an aid waits after it is switched on.
+/// Battery state of each aid, as read and as the aids report it, and the battery settings the user
+/// can change: how often a low battery beeps and how long an aid waits after it is switched on.
 /// </summary>
 public interface IBatteryExtension : IExtension
 {
+    /// <summary>An aid reported its battery level.</summary>
+    event EventHandler<BatteryLevelChangedArgs> BatteryLevelChanged;
+
     ValueTask<BatteryLevel> GetBatteryLevelAsync(Side side, CancellationToken cancellationToken = default);
 
     ValueTask<BeepInterval> GetLowBatteryBeepIntervalAsync(Side side, CancellationToken cancellationToken);

@@ -7,6 +7,7 @@ using Component.AudioVideoCall.Core.Models;
 using Component.AudioVideoCall.Droid;
 using Component.AudioVideoCall.Droid.Views;
 using Component.AudioVideoCall.Models.LiveSwitch;
+using Component.AudioVideoCall.Services.Ble;
 using Component.AudioVideoCall.Services.LiveSwitch;
 using Component.AudioVideoCall.Services.Platform;
 using Component.AudioVideoCall.Services.Utilities;
@@ -16,6 +17,7 @@ using Component.Consent.Abstraction.Enum;
 using Component.Contracts.Models;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using FM.LiveSwitch;
+using RENBEVIA.Foundation.Shared.Abstractions.Models;
 using VideoCall.Core.Models;
 using VideoCall.Droid.Services;
 using Xunit;
@@ -196,6 +198,18 @@ public class CallTests
         var ended = new MessageReceivedEventArgs(session, SignallingKey.CallState, "Ended").ToString();
         WaitFor(() => Closed(screen) && Get<ILiveSwitchContext>().Channel == null);
         lock (heard) Assert.Contains(ended, heard);
+    }
+
+    [Fact]
+    public void AnAidsBatteryReportReachesTheCallScreensHandler()
+    {
+        var reports = new List<(int Level, Side Side)>();
+        // As the call screen subscribes.
+        Get<IVideoCallBleService>().HiBatteryLevelChanged += (level, side) => { lock (reports) reports.Add((level, side)); };
+
+        StartedApp.App.Run("aid left battery 40");
+
+        WaitFor(() => { lock (reports) return reports.Contains((40, Side.Left)); });
     }
 
     [Fact]

@@ -290,6 +290,36 @@ public sealed class NormeVanJobTests
         OnMainThread(() => MopupService.Instance.PopAllAsync());
     }
 
+    /// <summary>
+    /// A read-out's two stores run at once on the app's async connection, the fit packets (FitPacketRecorder's
+    /// repository) and the hours, while the log writes through the other connection: none fails.
+    /// </summary>
+    [Fact]
+    public async Task A_read_outs_fit_packet_and_hour_stores_at_once_while_the_app_logs_all_succeed()
+    {
+        var (packets, hours) = (Get<Component.Wellbeing.Data.DeviceReadout.FitPacketRepository>(), (Services.WellbeingDataService)Get<IWellbeingDataService>());
+        using var logging = new CancellationTokenSource();
+        var log = Task.Run(async () => { while (!logging.IsCancellationRequested) { RENBEVIA.Foundation.Logger.Log.Message("logging"); await Task.Delay(1); } });
+        var failures = 0;
+        for (var i = 0; i < 200; i++)
+        {
+            var packet = new RENBEVIA.Foundation.Bluetooth.Wellbeing.Abstractions.Models.FitPacketDto { FitPacketID = (uint)i, PacketNumber = 1 };
+            var end = new DateTime(1998, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddMinutes(15 * i);
+            await Task.WhenAll(Count(() => packets.AddAsync([Component.Wellbeing.Data.DeviceReadout.StoredFitPacket.From(packet, Selected.MasterSide, end)])),
+                Count(() => hours.StoreAsync([packet], end)));
+        }
+
+        logging.Cancel();
+        await log;
+        Assert.Equal(0, failures);
+
+        Task Count(Func<Task> store) => Task.Run(async () =>
+        {
+            try { await store(); }
+            catch (SQLite.SQLiteException) { Interlocked.Increment(ref failures); }
+        });
+    }
+
     private static IEnumerable<Element> Descendants(Element element) =>
         ((IVisualTreeElement)element).GetVisualChildren().OfType<Element>().SelectMany(child => Descendants(child).Prepend(child));
 }

@@ -80,6 +80,20 @@ public class PairingScreensTests
     }
 
     [Fact]
+    public async Task ASearchStartedAgainAtOnceFindsTheAids()
+    {
+        await Screens.SetupSelection();
+        Phone.Run("tap Bluetooth hearing aids");
+        Phone.Run("tap Continue");
+
+        // The search that the back cancels has not ended yet.
+        Phone.Run("back");
+        Phone.Run("tap Continue");
+
+        await Screens.WaitFor(() => RunningApp.Top.BindingContext is DiscoveredDevicesPageViewModel { DiscoveredDevices.Count: > 0 });
+    }
+
+    [Fact]
     public async Task ABluetoothSearchThatFindsNoAidsInItsTimeOpensTheNotPairedPage()
     {
         await Screens.SetupSelection();

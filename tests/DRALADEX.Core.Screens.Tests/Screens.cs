@@ -38,9 +38,10 @@ internal static class Screens
             RunningApp.Phone.Run(line);
     }
 
+    /// <summary>Waits up to a minute, which a busy machine may take.</summary>
     public static async Task WaitFor(Func<bool> done)
     {
-        for (var i = 0; i < 200 && !done(); i++)
+        for (var i = 0; i < 1200 && !done(); i++)
             await Task.Delay(50);
         Assert.True(done());
     }

@@ -17,6 +17,8 @@ public class FakeBatteryExtension : IBatteryExtension
         _repository = repository;
     }
 
+    public event EventHandler<BatteryLevelChangedArgs> BatteryLevelChanged;
+
     public async ValueTask<BatteryLevel> GetBatteryLevelAsync(Side side, CancellationToken cancellationToken = default)
         => await _repository.GetBatteryLevelAsync(side);
 

@@ -81,6 +81,11 @@ namespace DRALADEX.Core.Components
 
         public static void Configure(IServiceProvider serviceProvider)
         {
+            // 045 opens the app's async connection with FullMutex, for which sqlite-net skips its own lock: the statements of
+            // its callers (a read-out's fit packet store and wellbeing hours) then interleave on the one handle, one's write
+            // joins the other's read, and a log line written through the other connection in between fails it at once
+            // ("database is locked"). Its callers take turns on it.
+            serviceProvider.GetRequiredService<SQLite.SQLiteAsyncConnection>().GetConnection().SkipLock = false;
             Component.Consent.Maui.Startup.Configure(serviceProvider);
             // The features that their consent switch page activates (006 FeatureActivationAdapter).
             var featureActivation = serviceProvider.GetRequiredService<Component.Consent.Abstraction.Services.IFeatureActivationAdapter>();

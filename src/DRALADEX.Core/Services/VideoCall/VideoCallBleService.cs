@@ -13,7 +13,8 @@ namespace DRALADEX.Core.Services.VideoCall
 {
     /// <summary>
     /// The paired aids as the call screen shows them: pairing type, sides, each side's link and
-    /// battery, read through 058; a link change of the current hearing system is passed on.
+    /// battery, read through 058; a link change and a battery report of the current hearing system
+    /// are passed on.
     /// </summary>
     public class VideoCallBleService : IVideoCallBleService
     {
@@ -30,7 +31,6 @@ namespace DRALADEX.Core.Services.VideoCall
 
         public event Action<BleConnectionState, Side> BleConnectionStateChanged;
 
-        // The aids report no battery change; the call screen reads the level when a link changes.
         public event Action<int, Side> HiBatteryLevelChanged;
 
         /// <summary>A Telecare pairing with paired aids is Telecare over Bluetooth, whose aids the call screen shows.</summary>
@@ -74,17 +74,24 @@ namespace DRALADEX.Core.Services.VideoCall
             if (oldHearingSystem != null)
             {
                 oldHearingSystem.DeviceState().ConnectionStatusChanged -= OnConnectionStatusChanged;
+                oldHearingSystem.Battery().BatteryLevelChanged -= OnBatteryLevelChanged;
             }
 
             if (newHearingSystem != null)
             {
                 newHearingSystem.DeviceState().ConnectionStatusChanged += OnConnectionStatusChanged;
+                newHearingSystem.Battery().BatteryLevelChanged += OnBatteryLevelChanged;
             }
         }
 
         private void OnConnectionStatusChanged(object sender, ConnectionStatusChangedArgs e)
         {
             BleConnectionStateChanged?.Invoke(e.ConnectionStatus == ConnectionStatus.Connected ? BleConnectionState.Connected : BleConnectionState.Disconnected, e.Side);
+        }
+
+        private void OnBatteryLevelChanged(object sender, BatteryLevelChangedArgs e)
+        {
+            HiBatteryLevelChanged?.Invoke(e.LevelInPercent, e.Side);
         }
     }
 }
