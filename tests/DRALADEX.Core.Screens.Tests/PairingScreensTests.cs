@@ -110,6 +110,11 @@ public class PairingScreensTests
 
             Phone.Run("tap Try again");
             Assert.Equal("DiscoveredDevicesPage", RunningApp.Top.GetType().Name);
+
+            // A back ends that search: its time runs out without the not-paired page over the page in front.
+            Phone.Run("back");
+            await Task.Delay(DiscoveredDevicesPageViewModel.ScanTime + TimeSpan.FromSeconds(2));
+            Assert.Equal("BLEInstructionsPage", RunningApp.Top.GetType().Name);
         }
         finally
         {

@@ -20,6 +20,16 @@ public class ConnectionTests
         return ((BluetoothLE)CrossBluetoothLE.Current).Adapter.Devices.Single(d => d.Id == hs.DiscoveryInformation().GetGuid(hs.MasterSide));
     }
 
+    /// <summary>The first slider that home shows (the phone's slider 1) takes touches.</summary>
+    private static bool VolumeSliderEnabled()
+    {
+        static bool IsShown(Microsoft.Maui.Controls.Element element) =>
+            element == null || element is not Microsoft.Maui.Controls.VisualElement { IsVisible: false } && IsShown(element.Parent);
+        var enabled = false;
+        App.Looper.Invoke(() => enabled = App.Screen.CurrentPage.GetVisualTreeDescendants().OfType<Microsoft.Maui.Controls.Slider>().First(IsShown).IsEnabled);
+        return enabled;
+    }
+
     private static async Task Until(Func<bool> condition, string what)
     {
         for (var i = 0; i < 600 && !condition(); i++)
@@ -72,6 +82,8 @@ public class ConnectionTests
         await Until(() => Shown.ConnectionState == ConnectionState.Disconnected, "disconnected");
         App.Run("bluetooth on");
         await Until(() => Shown.ConnectionState == ConnectionState.Connected, "reconnected");
+        // Home reads the reconnected aids again before its volume slider takes touches.
+        await Until(VolumeSliderEnabled, "volume slider enabled");
 
         // The volume's receiver mute goes over FAPI, whose session the link loss closed and the write opens again.
         var written = App.Aids.Select(aid => aid.BasicControl.Written.Count).ToArray();

@@ -20,8 +20,7 @@ namespace DRALADEX.Core.ViewModels.PairingSetup.BLE
     /// simulated ones while they are enabled; selecting one stops the search and pairs it. A search
     /// that ends having found nothing, having run its time or failed (Bluetooth left off at the
     /// prompt), leads to the not-paired page, whose Try again searches again. 058 runs one search at a
-    /// time: a page's search cancels the one that a page before it started (a back leaves that one
-    /// running) and starts once that one has ended.
+    /// time, so a page's search starts once the one that a page before it started has ended.
     /// </summary>
     public class DiscoveredDevicesPageViewModel : PropertyChangedHandlerBase, INavigableTo, INavigableFrom
     {
@@ -29,13 +28,13 @@ namespace DRALADEX.Core.ViewModels.PairingSetup.BLE
 
         public static readonly TimeSpan ScanTime = TimeSpan.FromSeconds(30);
 
-        private static CancellationTokenSource _scanCancellationTokenSource;
         private static Task _search = Task.CompletedTask;
 
         private readonly IPairingFacade _pairingFacade;
         private readonly INavigationService _navigationService;
         private readonly IUiThreadService _uiThreadService;
         private readonly IBluetoothAdapterService _bluetoothAdapterService;
+        private CancellationTokenSource _scanCancellationTokenSource;
         private bool _isScanning;
 
         public DiscoveredDevicesPageViewModel(IPairingFacade pairingFacade, INavigationService navigationService, IUiThreadService uiThreadService,

@@ -11,5 +11,12 @@ namespace DRALADEX.Core.Views.PairingSetup.BLE
             BindingContext = viewModel;
             InitializeComponent();
         }
+
+        // A back pops the page past the navigation service, which tells a view model only of its own navigations.
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+            ((DiscoveredDevicesPageViewModel)BindingContext).OnNavigatedFrom(null);
+        }
     }
 }
