@@ -22,7 +22,7 @@ namespace DRALADEX.Core.Components.RemoteControl
     /// <summary>
     /// The app's side of the remote control: tone errors as alerts, the program bar when there is a
     /// program to switch to, the aids' platform, the debug, assistant and wellbeing pages, and the
-    /// assistant's button whenever another hearing system is paired.
+    /// assistant's button whenever another hearing system is paired or the aids' support of it changes.
     /// </summary>
     public class RemoteControlHelper : IRemoteControlHelper
     {
@@ -56,6 +56,9 @@ namespace DRALADEX.Core.Components.RemoteControl
                 ReadPlatformAsync().AsFireAndForget();
             };
             ReadPlatformAsync().AsFireAndForget();
+            // 009 evaluates the connected aids after they are paired and tells when that changes their support.
+            _digitalAssistantComponentStateHandler.NotifyDigitalAssistantSupport += (_, e) =>
+                NotifyDigitalAssistantVisibility?.Invoke(this, new DigitalAssistantEventArgs(e.IsDigitalAssistantSupported));
         }
 
         public event EventHandler<DigitalAssistantEventArgs> NotifyDigitalAssistantVisibility;
