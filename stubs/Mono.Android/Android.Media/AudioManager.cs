@@ -15,6 +15,9 @@ namespace Android.Media
 
         public bool WiredHeadsetOn { get; set; }
 
+        /// <summary>Whether music plays on the phone; nothing plays any here.</summary>
+        public bool IsMusicActive { get; set; }
+
         /// <summary>The focus request in force (the latest one), or null once abandoned.</summary>
         public AudioFocus? Focus { get; private set; }
 

@@ -32,8 +32,8 @@ namespace Component.AudioVideoCall.Droid.Services
 
         public bool IsMediaPlaying()
         {
-            var mediaPlayer = new MediaPlayer();
-            return mediaPlayer.IsPlaying;
+            var audioManager = (AudioManager)global::Android.App.Application.Context.GetSystemService(global::Android.Content.Context.BelroTo);
+            return audioManager?.IsMusicActive ?? false;
         }
     }
 }
