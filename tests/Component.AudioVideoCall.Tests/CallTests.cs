@@ -225,6 +225,26 @@ public class CallTests
     }
 
     [Fact]
+    public void AClosedCallScreenDoesNotEndTheNextCall()
+    {
+        var first = Guid.NewGuid().ToString("N");
+        var (_, firstAudiologist) = Audiologist(first);
+        var screen = CallScreen(first);
+        firstAudiologist.SendMessage(new MessageReceivedEventArgs(first, SignallingKey.CallState, "ended").ToString());
+        WaitFor(() => Closed(screen) && !VideoCallActivity.IsRunning && Get<ILiveSwitchContext>().Channel == null);
+        var next = Guid.NewGuid().ToString("N");
+        var (_, audiologist) = Audiologist(next);
+        var states = Joined(next);
+
+        audiologist.SendMessage(new MessageReceivedEventArgs(next, SignallingKey.CallState, "ended").ToString());
+
+        Thread.Sleep(200);
+        Assert.False(Has(states, CallConnectionState.PeerLeft));
+        Get<ILiveSwitchAdapter>().LeaveCall();
+        WaitFor(() => Get<ILiveSwitchContext>().Channel == null);
+    }
+
+    [Fact]
     public void AnIncomingCallRingsVibratesAndHoldsTheAudioFocusUntilTheAudiologistLeaves()
     {
         var session = Guid.NewGuid().ToString("N");

@@ -180,6 +180,7 @@ namespace Component.AudioVideoCall.Droid.Views
             try
             {
                 ClearWindowFlags();
+                _videoCallStrategy.MessageReceived -= OnMessageReceived;
                 UnRegisterCallActions();
                 UnRegisterVideoCallConnectionStateChange();
                 UnRegisterRemoteFittingActions();
@@ -541,7 +542,10 @@ namespace Component.AudioVideoCall.Droid.Views
             RunOnUiThread(() =>
             {
                 _topLayout.Visibility = ViewStates.Invisible;
-                _fittingLayout.Visibility = ViewStates.Invisible;
+                if (!Startup.DemoApp)
+                {
+                    _fittingLayout.Visibility = ViewStates.Invisible;
+                }
             });
         }
 
@@ -788,7 +792,10 @@ namespace Component.AudioVideoCall.Droid.Views
                 {
                     text = $"{elapsedTime.Hours:00}:{elapsedTime.Minutes:00}:{elapsedTime.Seconds:00}";
                 }
-                _txtTime.Text = $"{text}";
+                if (!Startup.DemoApp)
+                {
+                    _txtTime.Text = $"{text}";
+                }
             });
         }
         #endregion
