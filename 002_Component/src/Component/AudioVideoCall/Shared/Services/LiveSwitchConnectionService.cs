@@ -136,10 +136,10 @@ public sealed class LiveSwitchConnectionService : ILiveSwitchConnectionService, 
 
         OpenSfuUpstreamConnection();
 
-        // Exactly one remote client means the other party joined first, so its first upstream is
-        // subscribed to now. With zero clients the OnRemoteUpstreamConnectionOpen handler covers
-        // it later.
-        if (_context.Channel.RemoteClientInfos.Length == 1)
+        // Exactly one remote client means the other party joined first, so its first upstream, if
+        // already open, is subscribed to now. With zero clients or no open upstream yet the
+        // OnRemoteUpstreamConnectionOpen handler covers it later.
+        if (_context.Channel.RemoteClientInfos.Length == 1 && _context.Channel.RemoteUpstreamConnectionInfos.Length > 0)
         {
             OpenSfuDownstreamConnection(_context.Channel.RemoteUpstreamConnectionInfos[0].Id);
         }
@@ -201,11 +201,13 @@ public sealed class LiveSwitchConnectionService : ILiveSwitchConnectionService, 
 
     private Future<object> LeaveChannelAsync()
     {
+        bool acquired = false;
         try
         {
-            // Blocks the calling thread up to 5 seconds. The semaphore is released in finally even
-            // on timeout, so a timed-out wait still raises the count.
-            if (_semaphoreSlim.WaitAsync(TimeSpan.FromSeconds(5)).Result)
+            // Blocks the calling thread up to 5 seconds. The semaphore is released in finally only
+            // when the wait succeeded.
+            acquired = _semaphoreSlim.WaitAsync(TimeSpan.FromSeconds(5)).Result;
+            if (acquired)
             {
                 // UnRegisterClient returns a pending future, so the semaphore is released before
                 // unregistering finishes.
@@ -221,7 +223,8 @@ public sealed class LiveSwitchConnectionService : ILiveSwitchConnectionService, 
         }
         finally
         {
-            _semaphoreSlim.Release();
+            if (acquired)
+                _semaphoreSlim.Release();
         }
 
         return PromiseBase<object>.ResolveNow(null);
