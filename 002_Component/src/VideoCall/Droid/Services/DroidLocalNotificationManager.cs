@@ -101,7 +101,7 @@ namespace VideoCall.Droid.Services
             intent.SetAction(NotificationIntentAction);
             // Request code 0 with UpdateCurrent means every notification shares one pending intent
             // whose extras are replaced by the newest one.
-            var pendingIntent = PendingIntent.GetActivity(context, 0, intent, PendingIntentFlags.UpdateCurrent);
+            var pendingIntent = PendingIntent.GetActivity(context, 0, intent, PendingIntentFlags.UpdateCurrent | PendingIntentFlags.Immutable);
             var builder = new NotificationCompat.Builder(Platform.CurrentActivity, ChannelId)
                 .SetContentTitle(args.Title)
                 .SetContentText(args.BodyText)
