@@ -182,8 +182,12 @@ namespace Component.CloudProMobile.BleHearingAidAccess
         return;
       }
 
-      // Wakes a pending WaitForHearingAidToConnect before the service restart begins.
-      _connectionTaskCompletionSource?.TrySetResult(true);
+      // Wakes a pending WaitForHearingAidToConnect, whose Connect then runs Init itself; otherwise
+      // the service is restarted here.
+      if (_connectionTaskCompletionSource?.TrySetResult(true) == true)
+      {
+        return;
+      }
       InitOnConnectionStatusChanged();
     }
 
@@ -280,6 +284,11 @@ namespace Component.CloudProMobile.BleHearingAidAccess
           }
         }
         return startResult != null && startResult.OpenResult == OpenResult.Success;
+      }
+      catch (OperationCanceledException)
+      {
+        Log(LogLevel.Information, "- Init cancelled.");
+        return false;
       }
       finally
       {
