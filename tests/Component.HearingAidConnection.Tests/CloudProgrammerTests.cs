@@ -119,6 +119,21 @@ public sealed class CloudProgrammerTests : IDisposable
     }
 
     [Fact]
+    public async Task A_signal_the_app_does_not_act_on_leaves_the_session_to_end_as_before()
+    {
+        AnswerProgramming(1);
+        var session = await ConfirmedSession();
+        var ended = false;
+        _programmer.EndRemoteFitting += (_, end) => ended = end;
+
+        _hub.Raise("SignalReceived", "cxx", new CloudProSignalDto { SessionId = session, MessageId = Guid.NewGuid(), SignalToExecute = CloudProSignal.AcceptRemoteFittingRequest });
+        await Task.Delay(200);
+        _hub.Raise("SignalReceived", "cxx", new CloudProSignalDto { SessionId = session, MessageId = Guid.NewGuid(), SignalToExecute = CloudProSignal.EndFittingSession });
+
+        await Eventually(() => ended);
+    }
+
+    [Fact]
     public async Task Both_aids_are_prepared_for_programming_while_the_phones_bluetooth_is_on()
     {
         var access = Get<IBleHearingAidAccess>();

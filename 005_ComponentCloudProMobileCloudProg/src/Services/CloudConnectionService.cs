@@ -288,7 +288,8 @@ namespace Component.CloudProMobile.CloudProgrammer.Services
                         EndRemoteFittingSession();
                         break;
                     default:
-                        throw new Exception("Signal not defined");
+                        LogAndPopulate(LogLevel.Error, "Signal not defined", "", new Dictionary<string, string>() { { "Signal", $"{signalToExecute}" } });
+                        break;
                 }
             }, signal);
             LogAndPopulate(LogLevel.Information, "END");
@@ -499,7 +500,7 @@ namespace Component.CloudProMobile.CloudProgrammer.Services
             catch (BleHearingAidException e)
             {
                 HandleBleHearingAidException(e);
-                throw;
+                throw new CloudProException(CloudProErrorCode.HIConnectionFailed);
             }
         }
 
