@@ -176,8 +176,19 @@ public class DelayedCallback : IDelayedCallback, IDisposable
         {
             return;
         }
+        try
+        {
+            _cancellationTokenSource?.Cancel();
+        }
+        catch (ObjectDisposedException)
+        {
+            // The token source was already released by an earlier cancel.
+        }
         _cancellationTokenSource?.Dispose();
-        _countDownTask?.Dispose();
+        if (_countDownTask?.IsCompleted == true)
+        {
+            _countDownTask.Dispose();
+        }
         
         _disposed = true;
     }
