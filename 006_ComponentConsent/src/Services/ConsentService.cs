@@ -477,9 +477,15 @@ namespace Component.Consent.Services
             }
 
             IsoCountry fittingCountry = await _fittingCountryService.GetFittingCountry();
-            // A null fitting country is not handled on this line. The earlier status reads return
+            // An unknown fitting country disables data collection. The earlier status reads return
             // NotRequested for a null country, which fails the general consent check first, unless
             // the feature key is the general one.
+            if (fittingCountry is null)
+            {
+                _logger.LogInformation("Fitting country not available, hence disabling data collection");
+                return false;
+            }
+
             if (string.IsNullOrEmpty(await _upidService.GetUniquePatientId(fittingCountry.Alpha2Code)))
             {
                 _logger.LogInformation("UPID not available, hence disabling data collection");
