@@ -36,6 +36,7 @@ public class ConsentStatusService : IConsentStatusService
     private readonly IConsentTextService _consentTextService;
     private readonly IUpidService _upidService;
     private readonly ITimer _timer;
+    private readonly System.Threading.SemaphoreSlim _trackerLock = new(1, 1);
 
     public ConsentStatusService(ILogger<ConsentStatusService> logger, IInternetConnectivityWatchdog internetConnectivityWatchdog,
         IRestClientService restClientService, IConfigurationService configurationService, IDateTimeProvider dateTimeProvider,
@@ -119,19 +120,27 @@ public class ConsentStatusService : IConsentStatusService
     {
         // A missing stored list is started as empty. Entries are appended, never replaced, so one
         // feature can hold several queued changes that the sync later collapses by ChangedAt.
-        var list = await _configurationService.GetConfiguration<List<ConsentStatusTrackerRequest>>(ConfigurationKeys.ConsentStatusTracker);
-        if (list == null)
-            list = new List<ConsentStatusTrackerRequest>();
-
-        list.Add(new ConsentStatusTrackerRequest
+        await _trackerLock.WaitAsync();
+        try
         {
-            FeatureKey = featureKey,
-            ConsentStatus = consentStatus,
-            IsOperationalConsent = isOperationalConsent,
-            ChangedAt = _dateTimeProvider.Now
-        });
+            var list = await _configurationService.GetConfiguration<List<ConsentStatusTrackerRequest>>(ConfigurationKeys.ConsentStatusTracker);
+            if (list == null)
+                list = new List<ConsentStatusTrackerRequest>();
 
-        await _configurationService.SetConfiguration(ConfigurationKeys.ConsentStatusTracker, list);
+            list.Add(new ConsentStatusTrackerRequest
+            {
+                FeatureKey = featureKey,
+                ConsentStatus = consentStatus,
+                IsOperationalConsent = isOperationalConsent,
+                ChangedAt = _dateTimeProvider.Now
+            });
+
+            await _configurationService.SetConfiguration(ConfigurationKeys.ConsentStatusTracker, list);
+        }
+        finally
+        {
+            _trackerLock.Release();
+        }
     }
 
     private async Task TrySendConsentStatus(string featureKey, bool consentStatus, bool isOperationalConsent, IsoCountry fittingCountry,
@@ -254,21 +263,31 @@ public class ConsentStatusService : IConsentStatusService
 
         // Entries are matched by Id, so the count is only raised when the sent entry is still in
         // the list. After three failures the event is reported on every further failure, not just
-        // once.
-        var consentTracker = allConsentStatusTrackers.Find(x => x.Id == consentLatestStatus.Id);
-        if (consentTracker != null)
+        // once. The stored list is read again, so changes queued while this sync was sending are
+        // kept.
+        await _trackerLock.WaitAsync();
+        try
         {
-            consentTracker.RetryCount++;
-
-            if (consentTracker.RetryCount >= RetryThreshold)
+            var storedTrackers = await GetConsentStatusTracker() ?? new List<ConsentStatusTrackerRequest>();
+            var consentTracker = storedTrackers.Find(x => x.Id == consentLatestStatus.Id);
+            if (consentTracker != null)
             {
-                TrackFailuredRequestToAppCenterOnMaxRetryThreshold(consentTracker);
-            }
-        }
+                consentTracker.RetryCount++;
 
-        // The whole list is persisted, so the raised retry count survives until the next timer or
-        // reconnect run.
-        await _configurationService.SetConfiguration(ConfigurationKeys.ConsentStatusTracker, allConsentStatusTrackers);
+                if (consentTracker.RetryCount >= RetryThreshold)
+                {
+                    TrackFailuredRequestToAppCenterOnMaxRetryThreshold(consentTracker);
+                }
+            }
+
+            // The whole list is persisted, so the raised retry count survives until the next timer or
+            // reconnect run.
+            await _configurationService.SetConfiguration(ConfigurationKeys.ConsentStatusTracker, storedTrackers);
+        }
+        finally
+        {
+            _trackerLock.Release();
+        }
     }
 
     private void TrackFailuredRequestToAppCenterOnMaxRetryThreshold(ConsentStatusTrackerRequest failedTrackingRequest)
@@ -291,10 +310,21 @@ public class ConsentStatusService : IConsentStatusService
             e.FeatureKey == consentLatestStatus.FeatureKey &&
             e.IsOperationalConsent == consentLatestStatus.IsOperationalConsent).ToList();
         SendConsentStatusToAppCenter(filteredRequest, consentLatestStatus.IsOperationalConsent);
-        // Except compares by reference here, which works because filteredRequest holds the same
-        // instances taken from this list.
-        allConsentStatusTrackers = allConsentStatusTrackers.Except(filteredRequest).ToList();
-        await _configurationService.SetConfiguration(ConfigurationKeys.ConsentStatusTracker, allConsentStatusTrackers);
+        // The stored list is read again and entries are matched on their fields, so changes
+        // queued while this sync was sending are kept.
+        await _trackerLock.WaitAsync();
+        try
+        {
+            var storedTrackers = await GetConsentStatusTracker() ?? new List<ConsentStatusTrackerRequest>();
+            allConsentStatusTrackers = storedTrackers.Where(e => !filteredRequest.Any(f =>
+                f.FeatureKey == e.FeatureKey && f.IsOperationalConsent == e.IsOperationalConsent &&
+                f.ConsentStatus == e.ConsentStatus && f.ChangedAt == e.ChangedAt)).ToList();
+            await _configurationService.SetConfiguration(ConfigurationKeys.ConsentStatusTracker, allConsentStatusTrackers);
+        }
+        finally
+        {
+            _trackerLock.Release();
+        }
 
         return allConsentStatusTrackers;
     }
