@@ -55,10 +55,9 @@ namespace Component.Consent.Services
         {
             var title = _localizationService.GetLocalizedString(string.Format(CultureInfo.InvariantCulture, "{0}_OperationConsent_Title", featurekey));
             var text = _localizationService.GetLocalizedString(string.Format(CultureInfo.InvariantCulture, "{0}_OperationConsent_Text", featurekey));
-            // The invariant culture is passed here, so the title inserted for DigitalAssistant
-            // comes from invariant resources rather than the current culture used for the rest of
-            // the text.
-            text = UpdateConsentTextForDigitalAssistant(featurekey, CultureInfo.InvariantCulture, text);
+            // The current culture is passed here, so the title inserted for DigitalAssistant
+            // matches the language used for the rest of the text.
+            text = UpdateConsentTextForDigitalAssistant(featurekey, CultureInfo.CurrentCulture, text);
             // The version is fixed because operational texts come from app resources, not from the
             // API.
             var operationalText = new LegalTextElement() { Version = "2.0", Title = title, Text = text, Language = CultureInfo.CurrentCulture.TwoLetterISOLanguageName };
@@ -119,8 +118,7 @@ namespace Component.Consent.Services
         /// <summary>
         /// The lookup order is cached text in the requested language, then a fresh API response in
         /// that language, then the API's "en" entry. The result is null when offline with no cached
-        /// match, or when the API returns nothing. The English fallback skips the DigitalAssistant
-        /// placeholder substitution.
+        /// match, or when the API returns nothing.
         /// </summary>
         public async Task<LegalTextElement> GetDataCollectionConsentText(string featurekey, CultureInfo cultureInfo)
         {
@@ -152,6 +150,11 @@ namespace Component.Consent.Services
                 }
 
                 var textForEnglish = response.LegalTextElements().FirstOrDefault(x => x.Language == "en");
+                if (textForEnglish != null)
+                {
+                    textForEnglish.Text = UpdateConsentTextForDigitalAssistant(featurekey, new CultureInfo("en"), textForEnglish.Text);
+                }
+
                 return textForEnglish;
             }
 
