@@ -81,11 +81,19 @@ public class DialogService : IDialogService
         ConfirmCommand = new AsyncRelayCommand(async () =>
         {
             // The popup is removed before the consent is declined, so the dialog closes even if
-            // the update is slow. If DisableConsent throws, SetResult never runs and the caller's
-            // await never completes.
+            // the update is slow. If DisableConsent throws, the exception is passed to the caller's
+            // task.
             _logger.LogInformation("{FeatureKey} - confirm command execution started", featureKey);
             await _popupNavigationService.RemovePopupAsync();
-            await DisableConsent(featureKey, isOperationalConsent);
+            try
+            {
+                await DisableConsent(featureKey, isOperationalConsent);
+            }
+            catch (Exception ex)
+            {
+                taskCompletionSource.SetException(ex);
+                return;
+            }
             taskCompletionSource.SetResult(true);
         });
 
