@@ -190,5 +190,9 @@ public class SyncTests
         Assert.True(await countries.IsAnonymousDataCollectionAllowed(austria));
         Assert.False(await countries.IsAnonymousDataCollectionAllowed(new IsoCountry()));
         Assert.Single(Backend.Requests, r => r.Request.StartsWith("GET /api/DataCollection/IsAllowed/AT"));
+
+        // Another fitting country is asked for at once.
+        await FittedInGermany(dataCollectionAllowed: false);
+        Assert.False(await countries.IsAnonymousDataCollectionAllowed((await countries.GetFittingCountry())!));
     }
 }

@@ -58,6 +58,11 @@ namespace Component.Consent.Services
 
         public async Task SaveFittingCountry(IsoCountry? fittingCountry)
         {
+            var previousCountry = await _configurationService.GetConfiguration(FittingCountryConfigKey);
+            if (previousCountry?.Alpha2Code != fittingCountry?.Alpha2Code)
+            {
+                await _configurationService.SetConfiguration(AnonymousDCAllowedCheckedAt, DateTime.MinValue);
+            }
             await _configurationService.SetConfiguration(FittingCountryConfigKey, fittingCountry);
         }
 
@@ -80,8 +85,8 @@ namespace Component.Consent.Services
             // call.
             if (fittingCountry?.Alpha2Code == null || await IsCountryBlacklisted(fittingCountry)) return false;
                       
-            // The cached status is global, not per country: after changing the fitting country
-            // within 24 hours, the previous country's answer is returned.
+            // The cached status is global, not per country: saving a different fitting country
+            // resets the check time, so the next call queries the API.
             var lastCheckedDateTime = await _configurationService.GetConfiguration(AnonymousDCAllowedCheckedAt);
             var timeDifference = _dateTimeProvider.UtcNow - lastCheckedDateTime;
             // Example: checked at 08:00 UTC, a call at 07:59 the next day (23.98 h) uses the
