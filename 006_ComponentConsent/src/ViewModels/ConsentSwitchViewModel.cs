@@ -97,10 +97,16 @@ public partial class ConsentSwitchViewModel : BaseViewModel, INavigableTo
             return;
         }
         
-        // If InitializeAsync throws, HideLoader is not reached.
+        // HideLoader is reached even if InitializeAsync throws.
         await _displayService.ShowLoader();
-        await InitializeAsync(parameters);
-        await _displayService.HideLoader();
+        try
+        {
+            await InitializeAsync(parameters);
+        }
+        finally
+        {
+            await _displayService.HideLoader();
+        }
     }
 
     private async Task InitializeAsync(INavigationParameters parameters)
