@@ -37,7 +37,7 @@ namespace Component.Core.MAUI
           o => o.MapFrom(r => r.NotificationId))
         .ForMember(
           r => r.FeatureIconName,
-          o => o.MapFrom(r => r.Android.IconLargeName.ToString() ?? r.Image.ResourceName))
+          o => o.MapFrom(r => r.Android.IconLargeName.ResourceName ?? r.Image.ResourceName))
         .ForMember(
           r => r.Schedule,
           o => o.MapFrom(r => r.Schedule));
