@@ -13,6 +13,7 @@ public class ShellNavigationService : INavigationService
 {
     private readonly IViewRepository _viewRepository;
     private readonly ILogger<ShellNavigationService> _logger;
+    private INavigationParameters? _pendingParameters;
 
     public ShellNavigationService(IViewRepository viewRepository, ILogger<ShellNavigationService> logger)
     {
@@ -27,6 +28,7 @@ public class ShellNavigationService : INavigationService
     /// <inheritdoc />
     public async Task NavigateAsync(string viewPath, INavigationParameters? parameters = null)
     {
+        _pendingParameters = parameters;
         await Shell.Current.GoToAsync(viewPath);
     }
 
@@ -39,6 +41,7 @@ public class ShellNavigationService : INavigationService
     /// <inheritdoc />
     public async Task SetRootView(string viewPath, INavigationParameters? parameters = null)
     {
+        _pendingParameters = parameters;
         // A leading "//" makes the route absolute, which replaces the Shell stack.
         await Shell.Current.GoToAsync($"//{viewPath}");
     }
@@ -50,21 +53,33 @@ public class ShellNavigationService : INavigationService
     }
 
     /// <summary>
-    /// async void means exceptions here, such as an unregistered route, are not returned to any
-    /// caller.
+    /// async void means exceptions here are not returned to any caller, so a route without a
+    /// registered page is logged and skipped.
     /// </summary>
     private async void OnNavigated(object? sender, ShellNavigatedEventArgs e)
     {
+        var parameters = _pendingParameters;
+        _pendingParameters = null;
+
         // This resolves the page again from the service provider, so the view model told may be a
         // different instance from the one on screen unless the page is a singleton.
-        var page = await ResolvePageFromViewPath(e.Current!.Location.AbsolutePath);
+        Page page;
+        try
+        {
+            page = await ResolvePageFromViewPath(e.Current!.Location.AbsolutePath);
+        }
+        catch (InvalidOperationException ex)
+        {
+            _logger.LogWarning(ex, "Could not resolve the page navigated to.");
+            return;
+        }
 
         if (page.BindingContext is not INavigableTo viewModel)
         {
             return;
         }
 
-        await viewModel.OnNavigatedTo(null);
+        await viewModel.OnNavigatedTo(parameters);
     }
 
     /// <summary>
@@ -72,7 +87,16 @@ public class ShellNavigationService : INavigationService
     /// </summary>
     private async void OnNavigating(object? sender, ShellNavigatingEventArgs e)
     {
-        var page = await ResolvePageFromViewPath(e.Current!.Location.AbsolutePath);
+        Page page;
+        try
+        {
+            page = await ResolvePageFromViewPath(e.Current!.Location.AbsolutePath);
+        }
+        catch (InvalidOperationException ex)
+        {
+            _logger.LogWarning(ex, "Could not resolve the page navigated from.");
+            return;
+        }
 
         if (page.BindingContext is not INavigableFrom viewModel)
         {
