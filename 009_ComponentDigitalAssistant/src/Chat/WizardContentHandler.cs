@@ -176,12 +176,13 @@ public class WizardContentHandler : ChatContentHandler
         // restored for the next other element.
         if (element is AnimationChatElement || element is TextWithIconChatElement)
         {
-            InitialStatusOfShowStreamingSourceText = ShowStreamingSourceText;
+            InitialStatusOfShowStreamingSourceText |= ShowStreamingSourceText;
             ShowStreamingSourceText = false;
         }
         else if (InitialStatusOfShowStreamingSourceText)
         {
             ShowStreamingSourceText = InitialStatusOfShowStreamingSourceText;
+            InitialStatusOfShowStreamingSourceText = false;
         }
     }
 }
