@@ -151,7 +151,9 @@ public class ChatTests(DaApp app)
         var manager = app.Get<IDigitalAssistantManager>();
         Assert.True(await manager.ResetUserConfigurableFeaturesToDefaultAsync());
         await app.Config.SetConfiguration(ConfigurationKeys.HaveThereBeenAnyDaChanges, false);
-        // The stand-in's backend holds no backup of this assistant yet.
+        // Neither the phone nor the stand-in's backend holds a backup of this assistant yet.
+        await app.Config.SetConfiguration(ConfigurationKeys.originalFittingSettings, new Dictionary<string, OriginalFittingSetting>());
+        app.Operate("hcp-settings", new JObject());
         await OpenChat(app, Graph($"What bothers you? {Guid.NewGuid():N}", Node("Speech", "Speech")), standIn: true);
 
         // Reading the aids for the menu backs their fitting up in the cloud and on the phone.
@@ -169,6 +171,24 @@ public class ChatTests(DaApp app)
         Assert.False(await app.Config.GetConfiguration(ConfigurationKeys.HaveThereBeenAnyDaChanges));
         // The revert reaches the backend.
         await DaApp.Eventually(() => app.Stored("assistant-reverts").Any(r => (string?)r["Id"] == app.DaId.ToString()));
+    }
+
+    [Fact]
+    public async Task AfterAReinstallTheFittingBackedUpInTheCloudIsKeptAtTheFirstReadout()
+    {
+        // The phone holds no backup and no record of the assistant's changes; the cloud holds the fitting from before
+        // the change that the aids carry.
+        await app.Config.SetConfiguration(ConfigurationKeys.originalFittingSettings, new Dictionary<string, OriginalFittingSetting>());
+        await app.Config.SetConfiguration(ConfigurationKeys.HaveThereBeenAnyDaChanges, false);
+        app.Operate("hcp-settings", new JObject { [app.DaId.ToString()] = JObject.FromObject(OriginalFittingSetting.CreateFromActorSettings(new ActorSettings { OwnVoiceStrength = "1" }, app.DaId.ToString())) });
+        Assert.True(await app.Get<IDigitalAssistantManager>().SetDigitalAssistantActorSettingsAsync(new ActorSettings { OwnVoiceStrength = "5" }));
+        await OpenChat(app, Graph($"What bothers you? {Guid.NewGuid():N}", Node("Speech", "Speech")), standIn: true);
+
+        // Reading the aids for the menu keeps the cloud's backup, and the phone takes it.
+        await app.Ui(() => ((DigitalAssistantViewModel)app.Front.BindingContext).OpenSettingsCommand.ExecuteAsync(null));
+        app.Phone.Run("back");
+        await DaApp.Eventually(() => app.Config.GetConfiguration(ConfigurationKeys.originalFittingSettings).Result?.GetValueOrDefault(app.DaId.ToString())?.OwnVoiceStrength == "1");
+        Assert.Equal("1", (string?)(app.Stored("hcp-settings") as JObject)?[app.DaId.ToString()]?["OwnVoiceStrength"]);
     }
 
     [Fact]

@@ -239,6 +239,8 @@ public class DigitalAssistantFacade : IDigitalAssistantFacade
             await _configurationService.SetConfiguration(ConfigurationKeys.HasConversationStarted, true);
             LockUiInteraction?.Invoke(false);
         });
+        _digitalAssistantClientAdapter.SetIsLoading(false);
+        LockUiInteraction?.Invoke(false);
         UpdateInitializationCompletionStatus(false);
     }
 
@@ -672,7 +674,8 @@ public class DigitalAssistantFacade : IDigitalAssistantFacade
                 legacyOriginalFittingSetting.FittingId + " ] DAID - [ " + digitalAssistantGuid + " ]");
             originalFittingSettings[digitalAssistantGuid] = legacyOriginalFittingSetting;
         }
-        else if (await IsDigitalAssistantUsedForTheFirstTime(contextInformation))
+        else if (!originalFittingSettings.ContainsKey(digitalAssistantGuid) &&
+                 await IsDigitalAssistantUsedForTheFirstTime(contextInformation))
         {
             _logger.LogDebug("DA-RevertSettings: Store Configuration. Flag is false");
             var originalFittingSetting =
