@@ -461,8 +461,7 @@ namespace Component.DigitalAssistant.NodeProcessor
 
         /// <summary>
         /// Depth-first search that records visited nodes so that cycles end. The recursive call
-        /// runs on this processor's own node, not on c, so only direct children of the node are
-        /// ever matched.
+        /// runs on each child c in turn, so descendants at any depth can be matched.
         /// </summary>
         private DigitalAssistantNode? FirstChildSearch(string nodeName, List<DigitalAssistantNode> processedNodes)
         {
@@ -476,7 +475,9 @@ namespace Component.DigitalAssistant.NodeProcessor
             {
                 child =
                     _digitalAssistantNode.Children
-                        .Select(c => FirstChildSearch(nodeName, processedNodes))
+                        .Select(c => new DigitalAssistantNodeProcessor(_chatFacade, _logger, c, _digitalAssistantNodeProcessorFactory,
+                                _nodeFactory, _mlBackendService, _featureTrackingService, _taskService, _loggerProvider)
+                            .FirstChildSearch(nodeName, processedNodes))
                         .FirstOrDefault(e => e != null);
             }
             return child;
