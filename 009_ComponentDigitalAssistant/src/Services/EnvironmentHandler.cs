@@ -59,13 +59,14 @@ namespace Component.DigitalAssistant.Services
         {
             var currentEnvironment =
                 await _configurationService.GetConfiguration<Environment>(ConfigurationKeys.ChatBotCurrentEnvironment);
-            // On first use the global environment is copied in. The returned value is still the
-            // Unknown read before that, and only later calls return the copied environment.
+            // On first use the global environment is copied in. The copied environment is
+            // returned.
             if (currentEnvironment == Environment.Unknown)
             {
                 var globalEnvironment = await _configurationService.GetConfiguration<Environment>(GlobalConfigurationKeys.Environment);
 
                 await SetCurrentEnvironment(globalEnvironment);
+                currentEnvironment = globalEnvironment;
             }
 
             return currentEnvironment;
