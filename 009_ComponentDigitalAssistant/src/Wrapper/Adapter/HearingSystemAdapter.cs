@@ -228,7 +228,10 @@ public class HearingSystemAdapter : IHearingSystemAdapter
         }
         
         var firmwareInHas = await GetFirmwareVersionFromHas();
-        await _configurationService.SetConfiguration(ConfigurationKeys.HaFirmwareVersion, firmwareInHas);
+        if (firmwareInHas != new System.Version(0, 0, 0, 0).ToString())
+        {
+            await _configurationService.SetConfiguration(ConfigurationKeys.HaFirmwareVersion, firmwareInHas);
+        }
             
         return firmwareInHas;
     }
@@ -258,9 +261,13 @@ public class HearingSystemAdapter : IHearingSystemAdapter
         
         var storedFirmwareVersion = await _configurationService.GetConfiguration<string>(ConfigurationKeys.HaFirmwareVersion);
             
-        // The version is always read from the device on connect. It is stored whenever nothing is
-        // stored yet or when it differs from the stored value.
+        // The version is always read from the device on connect. If the read succeeded, it is
+        // stored whenever nothing is stored yet or when it differs from the stored value.
         var firmwareInHas = await GetFirmwareVersionFromHas();
+        if (firmwareInHas == new System.Version(0, 0, 0, 0).ToString())
+        {
+            return;
+        }
         if (string.IsNullOrEmpty(storedFirmwareVersion))
         {
             await _configurationService.SetConfiguration(ConfigurationKeys.HaFirmwareVersion, firmwareInHas);
