@@ -19,7 +19,7 @@ namespace Component.DigitalAssistant.MAUI.DebugPages
 
         static void OnAutomationIdChanged(BindableObject bindable, object oldValue, object newValue)
         {
-            ((Element)(bindable as Label)).AutomationId = newValue as string;
+            bindable.SetValue(Element.AutomationIdProperty, newValue as string);
         }
     }
 }

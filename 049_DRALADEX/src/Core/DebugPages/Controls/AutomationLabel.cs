@@ -23,10 +23,10 @@ public class AutomationLabel : Label
     }
 
     /// <summary>
-    /// Casts to Label so the setter reaches the base property, not this hiding one.
+    /// Sets the base property's bindable value, not this hiding one, so that a later value replaces an earlier one.
     /// </summary>
     private static void OnAutomationIdChanged(BindableObject bindable, object? oldValue, object? newValue)
     {
-        ((bindable as Label)!).AutomationId = newValue as string;
+        bindable.SetValue(Element.AutomationIdProperty, newValue as string);
     }
 }
