@@ -102,7 +102,7 @@ public partial class MainPageResourceDictionary : ResourceDictionary
         Add("DigitalAssistant.SuggestionWizardLabelStyle", suggestionWizardLabelStyle);
 
         var headerWithImageTemplateStyle = new Style(typeof(Frame));
-        headerWithImageTemplateStyle.Setters.Add(new Setter { Property = VisualElement.BackgroundColorProperty, Value = GetResource("PrimaryTextColor") });
+        headerWithImageTemplateStyle.Setters.Add(new Setter { Property = VisualElement.BackgroundColorProperty, Value = Colors.Transparent });
         headerWithImageTemplateStyle.Setters.Add(new Setter { Property = View.MarginProperty, Value = new Thickness(0, 0, 0, 10) });
         headerWithImageTemplateStyle.Setters.Add(new Setter { Property = Frame.IsClippedToBoundsProperty, Value = true });
         headerWithImageTemplateStyle.Setters.Add(new Setter { Property = VisualElement.HeightRequestProperty, Value = GetResource("EvvidorExtendedHeaderSize") });
