@@ -73,7 +73,7 @@ public partial class OptionPageResourceDictionary : ResourceDictionary
             Margin = new Thickness(0, 10, 0, 0)
         };
         optionImage.SetBinding(CachedImage.SourceProperty, new Binding("ImageUri"));
-        grid.Children.Add(optionImage);
+        grid.Children.Insert(0, optionImage);
 
         frame.Content = grid;
         layout.Children.Add(frame);
