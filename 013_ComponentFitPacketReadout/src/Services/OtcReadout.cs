@@ -80,7 +80,7 @@ namespace Component.FitPacketReadout.Services
 
                 // The first time a side is seen, only its current counter is stored, so history
                 // from before then is never read.
-                if (state.IsInitialReadout)
+                if (state.IsInitialReadout && !state.OtcReadoutFailed)
                 {
                     await _configurationService.SetConfiguration(state.OtcKeyForSide, state.OtcInHearingAid);
                     _logger.LogInformation("Skipping initial readout for side {Side}, saving Otc: {Otc}", readoutsSide, state.OtcInHearingAid);
