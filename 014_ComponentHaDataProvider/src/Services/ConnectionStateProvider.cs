@@ -50,6 +50,10 @@ public class ConnectionStateProvider : IConnectionStateProvider
             var connectionState = ConvertConnectionStatus(deviceState.GetConnectionStatus(e.NewHearingSystem.MasterSide));
             NotifyConnectionChangedToObservers(connectionState);
         }
+        else
+        {
+            NotifyConnectionChangedToObservers(ConnectionState.Disconnected);
+        }
     }
 
     private void ConnectionStatusChanged(object sender, ConnectionStatusChangedArgs e)
