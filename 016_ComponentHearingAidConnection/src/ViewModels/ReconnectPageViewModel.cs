@@ -149,7 +149,10 @@ public sealed class ReconnectPageViewModel : BaseViewModel, IDisposable
             var reconnectingHearingSystem = await _discovery.GetBondedHearingSystemsAsync(ids, _reconnectCancellationTokenSource.Token);
 
             if (reconnectingHearingSystem == null)
+            {
+                IsScanning = false;
                 return;
+            }
 
             // Only a successful SelectAsync publishes the system and navigates. A failed select
             // falls through to IsScanning = false.
