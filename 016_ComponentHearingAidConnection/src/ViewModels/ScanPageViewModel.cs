@@ -267,8 +267,10 @@ public class ScanPageViewModel : BaseViewModel, IDisposable
             {
                 _logger.LogDebug("Cancelled hearing aid discovery.");
             }
-
-            IsScanning = false;
+            finally
+            {
+                IsScanning = false;
+            }
         }
         catch (Exception ex)
         {
