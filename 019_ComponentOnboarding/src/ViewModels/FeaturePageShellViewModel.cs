@@ -29,7 +29,7 @@ public class FeaturePageShellViewModel : BaseViewModel
         _viewRepository = viewRepository;
         _localizationService = localizationService;
 
-        // Colours load after construction, and their properties raise no change notification.
+        // Colours load after construction and are announced as each one arrives.
         SetColorsFromBranding(colorRepository).SafeFireAndForget();
         _navigatePreviousCommand = new Command(NavigateToPreviousPage);
         PositionChangedCommand = new Command<int>(OnPositionChanged);
@@ -105,8 +105,7 @@ public class FeaturePageShellViewModel : BaseViewModel
         set
         {
             SetValue(value, ref _stackOfPagesToShow);
-            // Views load asynchronously. The list is announced while empty and then filled one
-            // view at a time.
+            // Views load asynchronously. The list is announced once all views have been loaded.
             UpdateOnboardingContentViews().SafeFireAndForget();
         }
     }
@@ -115,11 +114,14 @@ public class FeaturePageShellViewModel : BaseViewModel
     {
         if (StackOfPagesToShow != null)
         {
-            OnboardingContentViews = new List<View>();
+            var views = new List<View>();
             foreach (var item in StackOfPagesToShow)
             {
-                OnboardingContentViews.Add(await _viewRepository.Retrieve<ContentView>(item));
+                views.Add(await _viewRepository.Retrieve<ContentView>(item));
             }
+            OnboardingContentViews = views;
+            if (_currentContentViewPosition < views.Count)
+                CurrentView = views[_currentContentViewPosition];
         }
     }
 
@@ -132,7 +134,7 @@ public class FeaturePageShellViewModel : BaseViewModel
             // Dependent properties are re-announced only when the position actually changes.
             if (SetValue(value, ref _currentContentViewPosition))
             {
-                if(OnboardingContentViews != null)
+                if(OnboardingContentViews != null && _currentContentViewPosition < OnboardingContentViews.Count)
                     CurrentView = OnboardingContentViews[_currentContentViewPosition];
                 
                 // These properties are computed from the position and have no setters, so they
@@ -156,9 +158,13 @@ public class FeaturePageShellViewModel : BaseViewModel
     private async Task SetColorsFromBranding(IColorRepository colorRepository)
     {
         RightButtonBackgroundColor = await colorRepository.Retrieve(ColorKeys.AccentColor);
+        NotifyPropertyChanged(nameof(RightButtonBackgroundColor));
         LeftButtonBackgroundColor = await colorRepository.Retrieve(ColorKeys.ButtonColor);
+        NotifyPropertyChanged(nameof(LeftButtonBackgroundColor));
         BackgroundColor = await colorRepository.Retrieve(ColorKeys.BackgroundColor);
+        NotifyPropertyChanged(nameof(BackgroundColor));
         TextColor = await colorRepository.Retrieve(ColorKeys.TextColor);
+        NotifyPropertyChanged(nameof(TextColor));
     }
 
     /// <summary>
