@@ -59,6 +59,8 @@ public class WelcomePageShellViewModel : BaseViewModel
     {
         MainAccentColor = await colorRepository.Retrieve(ColorKeys.AccentColor);
         BackgroundColor = await colorRepository.Retrieve(ColorKeys.BackgroundColor);
+        NotifyPropertyChanged(nameof(MainAccentColor));
+        NotifyPropertyChanged(nameof(BackgroundColor));
     }
 
     private async Task ShowPopup()
