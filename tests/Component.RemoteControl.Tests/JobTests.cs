@@ -5,10 +5,12 @@ using Component.Contracts;
 using Component.Contracts.Models;
 using Component.RemoteControl.Constants;
 using Component.RemoteControl.Contracts;
+using Component.RemoteControl.Contracts.Internals;
 using Component.RemoteControl.MAUI.Views;
 using Component.RemoteControl.Models;
 using Component.RemoteControl.ViewModels;
 using Newtonsoft.Json.Linq;
+using RENBEVIA.Foundation.Bluetooth.Abstractions;
 using RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
 using RENBEVIA.Foundation.Shared.Abstractions.Models;
 using RENBEVIA.Plugin.BLE;
@@ -278,6 +280,28 @@ public class JobTests
         Eventually(() => Top is not MyModeListView);
         Assert.All(aids, aid => Assert.Contains(Commands(aid), c => c == (57, 3)));
         Home();
+    }
+
+    [Fact]
+    public void BabyBoomerTurnedOffForTheTvIsBackWhenItEndsAlsoWhenTheAidsReportTheStreamOneAfterTheOther()
+    {
+        Get<IConfigurationService>().SetConfiguration(RcConfigurationKeys.IsBabyBoomerFeatureAvailable, true).GetAwaiter().GetResult();
+        var aids = NotStreaming();
+        Run(() => Get<IBabyBoomerService>().WriteAsync(BabyBoomer.Relax), aids);
+        var hearingSystem = Get<IHearingSystemProvider>().BleHearingSystem;
+
+        // The left aid reports the TV first, and the app turns the mode off on both; then the right aid reports it.
+        aids[0].StreamFromTv(true);
+        Eventually(() => hearingSystem.Sides.All(side => hearingSystem.BabyBoomer().GetAsync(side, default).AsTask().GetAwaiter().GetResult() == BabyBoomer.Off));
+        aids[1].StreamFromTv(true);
+        Heard(StreamingSource.TvStreamer);
+        Thread.Sleep(1000);
+        var relax = aids.Select(aid => Commands(aid).Count(c => c == (50, 2))).ToArray();
+        foreach (var aid in aids)
+            aid.StreamFromTv(false);
+
+        // Relax, as before the stream, is written to both aids again.
+        Eventually(() => aids.Select(aid => Commands(aid).Count(c => c == (50, 2))).Zip(relax).All(n => n.First > n.Second));
     }
 
     [Fact]

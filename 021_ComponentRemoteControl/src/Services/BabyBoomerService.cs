@@ -359,13 +359,12 @@ internal class BabyBoomerService : BaseService, IBabyBoomerService
 
         await _exceptionHandler.SafeHandleHaExceptions(async () =>
         {
-            // Any source other than Stopped or IDLE counts as streaming: the current state is
-            // saved and the mode is turned off.
-            if (e.Source != StreamingSource.Stopped && e.Source != StreamingSource.IDLE)
+            // Any source other than Stopped, IDLE or the hearing device's own sound counts as
+            // streaming: the current state is saved and the mode is turned off.
+            if (e.Source != StreamingSource.Stopped && e.Source != StreamingSource.IDLE && e.Source != StreamingSource.HearingDevice)
             {
-                // A second streaming event before a stop overwrites the saved state with the Off
-                // written by the first.
-                _bbStateBeforeStreaming = _currentState;
+                // A second streaming event before a stop keeps the state saved by the first.
+                _bbStateBeforeStreaming = _bbStateBeforeStreaming == BabyBoomer.Unknown ? _currentState : _bbStateBeforeStreaming;
                 await WriteAsync(BabyBoomer.Off, CancellationToken.None);
                 return;
             }
