@@ -159,6 +159,11 @@ namespace Component.RemoteControl.Services
                 return;
             }
 
+            if (args.OldHearingSystem != null)
+            {
+                UnRegisterBluetoothEvents(args.OldHearingSystem);
+            }
+
             // Subscribes on the current BleHearingSystem each time a non-null system arrives.
             RegisterBluetoothEvents();
         }

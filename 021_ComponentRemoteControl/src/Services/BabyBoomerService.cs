@@ -271,6 +271,11 @@ internal class BabyBoomerService : BaseService, IBabyBoomerService
             return;
         }
 
+        if (args.OldHearingSystem != null)
+        {
+            UnRegisterBluetoothEvents(args.OldHearingSystem);
+        }
+
         RegisterBluetoothEvents();
     }
 

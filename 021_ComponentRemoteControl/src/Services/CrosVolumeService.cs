@@ -374,6 +374,11 @@ internal class CrosVolumeService : BaseService, ICrosVolumeService
         }
         else
         {
+            if (args.OldHearingSystem != null)
+            {
+                UnRegisterBluetoothEvents(args.OldHearingSystem);
+            }
+
             RegisterBluetoothEvents();
         }
     }

@@ -301,6 +301,11 @@ internal class MaskService : BaseService, IMaskService
             UnRegisterBluetoothEvents(args.OldHearingSystem!);
             return;
         }
+        if (args.OldHearingSystem != null)
+        {
+            UnRegisterBluetoothEvents(args.OldHearingSystem);
+        }
+
         // Handlers are re-attached to the new system before enable state and mode are refreshed,
         // so later changes from it are not missed.
         RegisterBluetoothEvents();

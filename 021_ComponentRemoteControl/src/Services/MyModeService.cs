@@ -300,6 +300,11 @@ internal class MyModeService : BaseService, IMyModeService
         }
         else
         {
+            if (args.OldHearingSystem != null)
+            {
+                UnRegisterBluetoothEvents(args.OldHearingSystem);
+            }
+
             RegisterBluetoothEvents();
         }
     }

@@ -206,6 +206,11 @@ namespace Component.RemoteControl.Services
             }
             else
             {
+                if (args.OldHearingSystem != null)
+                {
+                    UnRegisterBluetoothEvents(args.OldHearingSystem);
+                }
+
                 RegisterBluetoothEvents();
                 // Re-reads the program after a switch so the cache matches the newly connected
                 // system.

@@ -266,6 +266,11 @@ namespace Component.RemoteControl.Services
                 return;
             }
 
+            if (args.OldHearingSystem != null)
+            {
+                UnRegisterBluetoothEvents(args.OldHearingSystem);
+            }
+
             RegisterBluetoothEvents();
         }
 

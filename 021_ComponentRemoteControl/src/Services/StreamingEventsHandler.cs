@@ -115,6 +115,11 @@ namespace Component.RemoteControl.Services
                 return;
             }
 
+            if (args.OldHearingSystem != null)
+            {
+                UnRegisterBluetoothEvents(args.OldHearingSystem);
+            }
+
             RegisterBluetoothEvents();
             // The returned task is discarded, so a fault in Refresh is not observed here.
             _ = Refresh();

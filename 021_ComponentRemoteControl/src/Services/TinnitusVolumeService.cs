@@ -294,7 +294,12 @@ internal class TinnitusVolumeService : BaseService, ITinnitusVolumeService
             return;
         }
 
-        // A change to a non-null system registers on the new one without detaching from the old.
+        // A change to a non-null system detaches the old one and registers on the new one.
+        if (args.OldHearingSystem != null)
+        {
+            UnRegisterBluetoothEvents(args.OldHearingSystem);
+        }
+
         RegisterBluetoothEvents();
     }
 

@@ -383,6 +383,11 @@ internal class VolumeService : BaseService, IVolumeService
         }
         else
         {
+            if (args.OldHearingSystem != null)
+            {
+                UnRegisterBluetoothEvents(args.OldHearingSystem);
+            }
+
             RegisterBluetoothEvents();
         }
     }

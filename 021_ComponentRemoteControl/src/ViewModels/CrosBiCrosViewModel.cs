@@ -416,6 +416,11 @@ namespace Component.RemoteControl.ViewModels
                 return;
             }
 
+            if (args.OldHearingSystem != null)
+            {
+                UnRegisterBluetoothEvents(args.OldHearingSystem);
+            }
+
             // A new system needs its handlers attached before Setup reads it, so changes that
             // arrive during setup are not missed.
             RegisterBluetoothEvents();

@@ -361,6 +361,11 @@ internal class DirectionalHearingViewModel : TabViewModel
         // because the newly connected aid may differ.
         await UpdateSlnfSupportedAsync();
 
+        if (args.OldHearingSystem != null)
+        {
+            UnRegisterBluetoothEvents(args.OldHearingSystem);
+        }
+
         // Connected
         RegisterBluetoothEvents();
         await UpdateDirectionalHearingAsync();

@@ -480,6 +480,11 @@ namespace Component.RemoteControl.ViewModels
                 return;
             }
 
+            if (args.OldHearingSystem != null)
+            {
+                UnRegisterBluetoothEvents(args.OldHearingSystem);
+            }
+
             RegisterBluetoothEvents();
             await UpdateModeAvailability();
             await UpdateModes();

@@ -245,6 +245,11 @@ internal class SoundBalanceViewModel : TabViewModel
             return;
         }
 
+        if (args.OldHearingSystem != null)
+        {
+            UnRegisterBluetoothEvents(args.OldHearingSystem);
+        }
+
         // Handlers are hooked on the new system before it is read, so changes that arrive during
         // the read are not missed.
         RegisterBluetoothEvents();

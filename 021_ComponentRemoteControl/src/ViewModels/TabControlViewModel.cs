@@ -228,6 +228,11 @@ namespace Component.RemoteControl.ViewModels
             }
             else
             {
+                if (args.OldHearingSystem != null)
+                {
+                    UnRegisterBluetoothEvents(args.OldHearingSystem);
+                }
+
                 RegisterBluetoothEvents();
             }
 

@@ -381,6 +381,11 @@ namespace Component.RemoteControl.ViewModels
                 return;
             }
 
+            if (args.OldHearingSystem != null)
+            {
+                UnRegisterBluetoothEvents(args.OldHearingSystem);
+            }
+
             RegisterBluetoothEvents();
             await Setup();
         }

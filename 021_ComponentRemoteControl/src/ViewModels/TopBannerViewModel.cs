@@ -225,6 +225,11 @@ internal sealed class TopBannerViewModel : HomeViewChildViewModel, IDisposable
                return;
           }
 
+          if (args.OldHearingSystem != null)
+          {
+               UnRegisterBluetoothEvents(args.OldHearingSystem);
+          }
+
           RegisterBluetoothEvents();
           await Refresh();
      }

@@ -109,6 +109,11 @@ namespace Component.RemoteControl.Handlers.Volume
                 return;
             }
 
+            if (args.OldHearingSystem != null)
+            {
+                UnRegisterBluetoothEvents(args.OldHearingSystem);
+            }
+
             RegisterBluetoothEvents();
             await Refresh();
         }
