@@ -424,6 +424,7 @@ namespace Component.RemoteControl.ViewModels
             // A new system needs its handlers attached before Setup reads it, so changes that
             // arrive during setup are not missed.
             RegisterBluetoothEvents();
+            await SetupHiType();
             await Setup();
         }
 
