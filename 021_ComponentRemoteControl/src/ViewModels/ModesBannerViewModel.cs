@@ -130,8 +130,12 @@ namespace Component.RemoteControl.ViewModels
         protected virtual void Dispose(bool disposing)
         {
             UnRegisterFromEvents();
-            _semaphoreSlim.Dispose();
+            if (HearingSystemProvider.BluetoothAvailable)
+            {
+                UnRegisterBluetoothEvents(BleHearingSystem);
+            }
             _disposed = true;
+            _semaphoreSlim.Dispose();
         }
 
         #region BabyBoomer
@@ -486,8 +490,15 @@ namespace Component.RemoteControl.ViewModels
             }
 
             RegisterBluetoothEvents();
-            await UpdateModeAvailability();
-            await UpdateModes();
+            try
+            {
+                await UpdateModeAvailability();
+                await UpdateModes();
+            }
+            catch (Exception ex)
+            {
+                Logger.LogError(ex, "OnBleHearingSystemChanged() : Updating modes failed");
+            }
         }
 
         /// <summary>
@@ -531,7 +542,8 @@ namespace Component.RemoteControl.ViewModels
             }
             finally
             {
-                _semaphoreSlim.Release();
+                if (!_disposed)
+                    _semaphoreSlim.Release();
             }
         }
         
