@@ -95,13 +95,19 @@ internal class ProgramListingViewModel : BaseViewModel, INavigable, INavigableTo
         // The page is disabled while the program write runs, so a second tap cannot start a
         // parallel write.
         IsPageEnabled = false;
-        if (await WriteProgram(programId))
+        try
         {
-            // A switch is reported only when the write succeeded.
-            TrackingEventData(AnalyticsConstants.EventTypeRCChange, AnalyticsConstants.EventTypeProgramSwitch, programId.ToString());
+            if (await WriteProgram(programId))
+            {
+                // A switch is reported only when the write succeeded.
+                TrackingEventData(AnalyticsConstants.EventTypeRCChange, AnalyticsConstants.EventTypeProgramSwitch, programId.ToString());
+            }
         }
-        IsPageEnabled = true;
-        await _navigationService.GoBackAsync();
+        finally
+        {
+            IsPageEnabled = true;
+            await _navigationService.GoBackAsync();
+        }
     }
 
     private Task<bool> WriteProgram(ProgramId programId)
@@ -228,7 +234,10 @@ internal class ProgramListingViewModel : BaseViewModel, INavigable, INavigableTo
     private void SetSelectedProgramForEditing()
     {
         ResetFocus();
-        _selectedProgram.ShouldFocusProgram = true;
+        if (_selectedProgram != null)
+        {
+            _selectedProgram.ShouldFocusProgram = true;
+        }
     }
 
     private void ResetFocus()
