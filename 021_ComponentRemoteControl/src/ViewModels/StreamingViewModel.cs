@@ -205,14 +205,21 @@ namespace Component.RemoteControl.ViewModels
         }
 
         /// <summary>
-        /// async void is used because this is an event handler; an exception after the await is not
-        /// returned to the caller that raised the event.
+        /// async void is used because this is an event handler; a failed source read is logged here,
+        /// as the caller that raised the event cannot see it.
         /// </summary>
         private async void OnConnected(object sender, System.EventArgs e)
         {
             IsBluetoothConnected = true;
 
-            await UpdateStreamingSourceAsync();
+            try
+            {
+                await UpdateStreamingSourceAsync();
+            }
+            catch (Exception ex)
+            {
+                Logger.LogError(ex, "OnConnected: reading the streaming source failed");
+            }
         }
 
         private void OnDisconnected(object sender, EventArgs e)
