@@ -130,6 +130,13 @@ namespace Component.RemoteControl.ViewModels
                 return;
             }
 
+            HearingSystemProvider.BleHearingSystemChanged -= OnBleHearingSystemChanged;
+            ProgramService.ProgramChangedByUser -= OnProgramChangedByUser;
+            if (HearingSystemProvider.BluetoothAvailable)
+            {
+                UnRegisterBluetoothEvents(BleHearingSystem);
+            }
+
             HomeModel = null;
             _semaphoreSlim.Release();
             _disposed = true;
@@ -193,7 +200,7 @@ namespace Component.RemoteControl.ViewModels
             _uiThreadService.ExecuteOnUiThread(() => UpdateView().SafeFireAndForget());
         }
 
-        private async void OnConnectionStateChanged(object sender,
+        private void OnConnectionStateChanged(object sender,
             ConnectionStatusChangedArgs e)
         {
             Logger.LogInformation(
@@ -208,7 +215,20 @@ namespace Component.RemoteControl.ViewModels
             // Only the streaming tab is refreshed on connect, and not the whole view.
             if (e.ConnectionStatus == ConnectionStatus.Connected)
             {
+                _uiThreadService.ExecuteOnUiThread(() => UpdateStreamingTabExclusive().SafeFireAndForget());
+            }
+        }
+
+        private async Task UpdateStreamingTabExclusive()
+        {
+            await _semaphoreSlim.WaitAsync();
+            try
+            {
                 await UpdateStreamingTab();
+            }
+            finally
+            {
+                _semaphoreSlim.Release();
             }
         }
 
