@@ -433,9 +433,19 @@ internal sealed class TopBannerViewModel : HomeViewChildViewModel, IDisposable
                // the next caller from reading a stale flag.
                await _uiThreadService.ExecuteOnUiThread(() => { IsMaskModeAvailable = isMaskModeAvailable; });
           }
+          catch (ObjectDisposedException) when (_disposed)
+          {
+               // Disposed while waiting; nothing left to update.
+          }
           finally
           {
-               _semaphoreSlim.Release();
+               try
+               {
+                    _semaphoreSlim.Release();
+               }
+               catch (ObjectDisposedException) when (_disposed)
+               {
+               }
           }
      }
 
@@ -480,7 +490,7 @@ internal sealed class TopBannerViewModel : HomeViewChildViewModel, IDisposable
      /// <summary>
      /// Availability is computed first because the mask enable state and mode are fetched only when
      /// mask mode is available. This avoids querying a device that lacks the feature. The other
-     /// flags are set directly, not through the UI thread, so Refresh is expected to run on it.
+     /// flags are set through the UI thread service, so Refresh may run on any thread.
      /// </summary>
      public override async Task Refresh()
      {
@@ -492,9 +502,16 @@ internal sealed class TopBannerViewModel : HomeViewChildViewModel, IDisposable
                await FetchAndUpdateMaskModeState();
           }
 
-          IsNormeVanAvailable = await _wellbeingComponentStateHandler.IsActive();
-          IsDigitalAssistantAvailable = await _remoteControlClientFeatureHelper.IsDigitalAssistantSupported();
-          HasDaNeverUsed = await _digitalAssistantProActivityUsage.HasDaNeverBeenUsed();
+          var isNormeVanAvailable = await _wellbeingComponentStateHandler.IsActive();
+          var isDigitalAssistantAvailable = await _remoteControlClientFeatureHelper.IsDigitalAssistantSupported();
+          var hasDaNeverUsed = await _digitalAssistantProActivityUsage.HasDaNeverBeenUsed();
+
+          await _uiThreadService.ExecuteOnUiThread(() =>
+          {
+               IsNormeVanAvailable = isNormeVanAvailable;
+               IsDigitalAssistantAvailable = isDigitalAssistantAvailable;
+               HasDaNeverUsed = hasDaNeverUsed;
+          });
      }
 
      public override async Task NavigatedTo()
@@ -504,12 +521,27 @@ internal sealed class TopBannerViewModel : HomeViewChildViewModel, IDisposable
      }
 
      /// <summary>
-     /// Sets the disposed flag after disposing the semaphore. Event handlers stay attached, and
-     /// availability updates that start afterwards return early.
+     /// Sets the disposed flag, detaches the event handlers and then disposes the semaphore.
+     /// Availability updates that start afterwards return early.
      /// </summary>
      public void Dispose()
      {
-          _semaphoreSlim.Dispose();
           _disposed = true;
+
+          if (HearingSystemProvider.BluetoothAvailable)
+          {
+               UnRegisterBluetoothEvents(BleHearingSystem);
+          }
+
+          HearingSystemProvider.BleHearingSystemChanged -= OnBleHearingSystemChanged;
+          _wellbeingComponentStateHandler.IsActiveChanged -= OnWellbeingIsActiveChanged;
+          _maskService.MaskEnableStateChanged -= OnMaskEnableStateChanged;
+          _maskService.MaskModeStateChanged -= OnMaskModeStateChanged;
+          _maskService.MaskModeStateChangedByUser -= OnMaskModeStateChangedByUser;
+          _remoteControlClientFeatureHelper.NotifyDigitalAssistantVisibility -= OnDigitalAssistantVisibilityChanged;
+          _digitalAssistantProActivityUsage.ShouldShowNeverUsedIndicatorChangedEvent -= OnShouldShowNeverUsedIndicatorChanged;
+          ProgramService.ProgramChangedByUser -= OnProgramChangedByUser;
+
+          _semaphoreSlim.Dispose();
      }
 }
