@@ -34,6 +34,13 @@ namespace Component.RemoteControl.MAUI.TriggerActions
             var currentOpacity = IsVisible ? 0 : 1;
             var newOpacity = IsVisible ? 1 : 0;
 
+            // A hidden view fading in is shown at its start opacity first, so the fade can be seen.
+            if (IsVisible && !sender.IsVisible)
+            {
+                sender.Opacity = currentOpacity;
+                sender.IsVisible = true;
+            }
+
             if (ShouldHaveDelay)
             {
                 // With the delay, the view is first held at its start opacity for 200 ms, so the
