@@ -135,9 +135,9 @@ public partial class ChatInput
         base.OnPropertyChanged(propertyName);
 
         // two-way binding for the text property.
-        if (propertyName == TextProperty.PropertyName && Text != null)
+        if (propertyName == TextProperty.PropertyName)
         {
-            ChatMessageEditor.Text = Text;
+            ChatMessageEditor.Text = Text ?? string.Empty;
             return;
         }
 
