@@ -277,6 +277,11 @@ namespace Component.Telecare.DailySatisfaction.ViewModels
                 // The local record is updated with the displayed rating even when the assistant
                 // path's post failed.
                 var dailySatisfaction = await _dailySatisfactionLocalDataManager.Get();
+                if (dailySatisfaction == null)
+                {
+                    return;
+                }
+
                 dailySatisfaction.Rating = _ratingToBeDisplayed;
                 await _dailySatisfactionLocalDataManager.Set(dailySatisfaction);
             });
