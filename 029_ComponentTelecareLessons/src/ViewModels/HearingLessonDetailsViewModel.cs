@@ -117,6 +117,11 @@ namespace Component.Telecare.Lessons.ViewModels
         {
             if (ratingType.Equals("GOOD"))
             {
+                if (HearingLessonDetail == null)
+                {
+                    return;
+                }
+
                 var saveHearingLessonRating = await SaveHearingLessonRating();
 
                 // On failure an error dialog has already been shown, so the user stays on this
