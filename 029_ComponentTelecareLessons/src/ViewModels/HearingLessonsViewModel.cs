@@ -640,9 +640,9 @@ public class HearingLessonsViewModel : BaseViewModel, INavigable
     {
         var size = HearingLessonsDataList?.Where(x => x.IsRated).ToList().Count;
         // This is the share of rated lessons as a whole percent, truncated. For example, 3 rated
-        // of 12 gives 25, and 2 of 3 gives 66. size has no value only when the list itself is
-        // null, and then the previous progress is kept.
-        if (size.HasValue) LessonProgress = (int)((double)size / HearingLessonsDataList.Count * 100);
+        // of 12 gives 25, and 2 of 3 gives 66. When the list is null or empty, the previous
+        // progress is kept.
+        if (size.HasValue && HearingLessonsDataList.Count > 0) LessonProgress = (int)((double)size / HearingLessonsDataList.Count * 100);
     }
 
 
