@@ -52,7 +52,7 @@ namespace Component.Telecare.Lessons.MAUI.Charts
             {
                 using (var path = new SKPath())
                 {
-                    float arcLength = StartAngle < 0 ? StartAngle : 360f;
+                    float arcLength = 360f;
                     float startArc = StartAngle;
                     path.AddArc(SKRect.Create(cx - radius, cy - radius, 2 * radius, 2 * radius), startArc, arcLength);
                     canvas.DrawPath(path, paint);

@@ -38,7 +38,7 @@ public class CircularProgressBar : Chart
         })
         using (var path = new SKPath())
         {
-            float sweepAngle = this.StartAngle < 0 ? this.StartAngle : 330;
+            float sweepAngle = 330;
             float startAngle = this.StartAngle < 0 ? this.StartAngle : this.StartAngle + 15;
             path.AddArc(SKRect.Create(cx - radius, cy - radius, 2 * radius, 2 * radius), startAngle, sweepAngle);
             canvas.DrawPath(path, paint);
