@@ -207,7 +207,8 @@ public class WellbeingBaseChart : PointChart
             var dummyEntry = new ChartEntry(0)
             {
                 TextColor = defaultGraphEntry.TextColor,
-                Label = _labelForToday[interval]
+                Label = _labelForToday[interval],
+                ValueLabel = _labelForToday[interval]
             };
 
             Entries = Entries.InsertGraphEntry(interval, dummyEntry);
@@ -438,7 +439,7 @@ public class WellbeingBaseChart : PointChart
 
         for (int i = 0; i < points.Length; i++)
         {
-            var entry = entries.ElementAt(i);
+            var entry = Entries.ElementAt(i);
             var point = points[i];
 
             // Only entries with a ValueLabel are drawn, but the text comes from the Label array
