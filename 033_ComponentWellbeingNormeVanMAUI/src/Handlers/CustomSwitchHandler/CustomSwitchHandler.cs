@@ -52,6 +52,7 @@ public class CustomSwitchHandler : SwitchHandler
     static void MapIsToggled(CustomSwitchHandler customSwitchHandler, CustomSwitch customSwitch)
     {
         var computedSwitch = customSwitchHandler.PlatformView;
+        computedSwitch.Checked = customSwitch.IsToggled;
         var color = customSwitch.IsToggled
             ? customSwitch.SwitchOnColor
             : customSwitch.SwitchOffColor;
