@@ -14,6 +14,6 @@ public static class Startup
 	/// </summary>
 	public static void RegisterPlatformHandlers(IMauiHandlersCollection handlers)
 	{
-		handlers.AddHandler(typeof(TargetSettingPickerHandler), typeof(ViewHandler<TargetSettingPicker, LinearLayout>));
+		handlers.AddHandler(typeof(TargetSettingPicker), typeof(TargetSettingPickerHandler));
 	}
 }
