@@ -33,7 +33,7 @@ public partial class LevelLabelView : ContentView
         HorizontalBar.Margin = new Thickness(0d, 0d, 0d, 1d);
     }
 
-    private static readonly BindableProperty LabelProperty =
+    public static readonly BindableProperty LabelProperty =
         BindableProperty.Create(nameof(Label), typeof(string), typeof(LevelLabelView), defaultValue: null,
                                                                 propertyChanged: LabelChanged);
 
