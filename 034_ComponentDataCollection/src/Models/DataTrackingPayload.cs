@@ -20,7 +20,6 @@ public sealed class DataTrackingPayload : ISerializable
         Fields = fields;
     }
 
-    [JsonConstructor]
     public DataTrackingPayload(Contracts.Models.DataTrackingEvent dataTrackingEvent)
     {
         // Captures the time in UTC when the payload is created.
@@ -35,7 +34,6 @@ public sealed class DataTrackingPayload : ISerializable
         }
     }
 
-    [JsonConstructor]
     // ReSharper disable once MemberCanBePrivate.Global
     // NOTE: Required for serialization.
     internal DataTrackingPayload()
