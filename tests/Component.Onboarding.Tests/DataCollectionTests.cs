@@ -77,6 +77,24 @@ public sealed class DataCollectionTests
     }
 
     [Fact]
+    public async Task EventsStoredBeforeTheBackendAddressChangedGoToTheAddressTheyWereStoredFor()
+    {
+        Set(Keys.IntervalThreshold, 60d);
+        Set(Keys.LastSyncDate, DateTime.UtcNow);
+        var earlier = "Earlier-" + Guid.NewGuid().ToString("N");
+        await Tracking.TrackEvent(new DataTrackingEvent(earlier));
+        Set(Keys.BackendUrl, StartedApp.App.Backend.Url + "/telemetry");
+        var later = "Later-" + Guid.NewGuid().ToString("N");
+        await Tracking.TrackEvent(new DataTrackingEvent(later));
+
+        await Tracking.TrySendingDataToRemote(true);
+
+        var standIn = Stored("telemetry").SelectMany(batch => (JArray)batch["Payload"]!).Select(p => (string)p["EventType"]!).ToArray();
+        Assert.Equal((true, false), (SentEvents().Contains(earlier), SentEvents().Contains(later)));
+        Assert.Equal((false, true), (standIn.Contains(earlier), standIn.Contains(later)));
+    }
+
+    [Fact]
     public async Task TheSenderAnswersBadRequestWithoutAnEndpointOrPayloadAndServerErrorOtherwise()
     {
         var sender = Get<IDataSender>();

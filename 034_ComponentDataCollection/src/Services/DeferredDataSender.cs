@@ -54,13 +54,18 @@ public sealed class DeferredDataSender : IDeferredDataSender, ILogEvents, IDispo
                 if (telemetryData != null)
                 {
                     telemetryData.TimeStamp = DateTime.UtcNow;
-                    // All stored events go as one batch in a single request.
-                    telemetryData.Payload = data.Select(x => x.Payload).ToList();
-                    var addresses = data.Select(x => x.Address).Distinct();
+                    // Stored events go as one batch per distinct address.
+                    var addresses = data.GroupBy(x => x.Address);
                     LogDebug($"Start sending deferred data...");
-                    // Only the first distinct address is used; events stored under other addresses
-                    // are still sent there in the same batch.
-                    response = _dataSender.Send(addresses.First(), telemetryData);
+                    foreach (var group in addresses)
+                    {
+                        telemetryData.Payload = group.Select(x => x.Payload).ToList();
+                        response = _dataSender.Send(group.Key, telemetryData);
+                        if (response.StatusCode != HttpStatusCode.Created)
+                        {
+                            break;
+                        }
+                    }
                     LogDebug($"Sending deferred data finished...");
                 }
 
