@@ -34,7 +34,7 @@ public static class EvvidorPalette
             PrimaryIntense = new ThemeColor("#BFF8E600"),
             PrimaryMedium = new ThemeColor("#80F8E600"),
             PrimarySoft = new ThemeColor("#40F8E600"),
-            PrimaryWeak = new ThemeColor("1AF8E600"),
+            PrimaryWeak = new ThemeColor("#1AF8E600"),
 
             SecondaryDark = new ThemeColor("#FF000000"),
             SecondaryBase = new ThemeColor("#FF454A55"),
