@@ -95,6 +95,9 @@ public class CoreInfrastructureTests
             Assert.Same(new Evvidor().ColorPalette, await brandingService.GetColorPalette());
             Assert.Equal((int)BrandDisplayId.Evvidor, (await brandingService.GetBrandInfo()).DisplayId);
             Assert.Equal(FeatureStatus.Unavailable, await brandingService.GetFeatureStatus("NoSuchFeature"));
+
+            configurationManager.BrandDisplayId = BrandDisplayId.Vibe;
+            Assert.Same(new Vibe().ColorPalette, await brandingService.GetColorPalette());
         }
         finally
         {

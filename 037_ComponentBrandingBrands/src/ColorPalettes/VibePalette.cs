@@ -34,7 +34,7 @@ namespace Component.Branding.Brands.ColorPalettes
                 PrimaryWeak = new ThemeColor("#1A09A5AD"),
                 SecondaryDark = new ThemeColor("#FF741D70"),
                 SecondaryBase = new ThemeColor("#FFAB49A6"),
-                SecondaryLight = new ThemeColor("#FFEF8FFE9"),
+                SecondaryLight = new ThemeColor("#FFEF8FE9"),
                 SecondaryIntense = new ThemeColor("#BFAB49A6"),
                 SecondaryMedium = new ThemeColor("#80AB49A6"),
                 SecondarySoft = new ThemeColor("#40AB49A6"),
