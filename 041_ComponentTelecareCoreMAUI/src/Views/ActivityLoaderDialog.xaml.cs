@@ -22,7 +22,7 @@ namespace Component.Telecare.Core.MAUI.Views
         /// </summary>
         protected override bool OnBackButtonPressed()
         {
-            return false;
+            return true;
         }
     }
 }
