@@ -50,6 +50,7 @@ internal class StreamingRepository : Repository<StreamingEntity>, IStreamingRepo
     /// </summary>
     public override async Task UpdateAsync(object value)
     {
+        var raiseVolumeChanged = false;
         if (value is StreamingEntity spatialSoundEntity)
         {
             // The extra read is skipped when nobody listens.
@@ -61,13 +62,17 @@ internal class StreamingRepository : Repository<StreamingEntity>, IStreamingRepo
                 if (entity.SliderValue != spatialSoundEntity.SliderValue ||
                     entity.Percentage != spatialSoundEntity.Percentage)
                 {
-                    // Raised before the write, so a handler that reads the volume back still sees
-                    // the old value.
-                    VolumeChanged(this, new SideEventArgs(spatialSoundEntity.Side));
+                    // Raised after the write, so a handler that reads the volume back sees
+                    // the new value.
+                    raiseVolumeChanged = true;
                 }
             }
         }
         await base.UpdateAsync(value);
+        if (raiseVolumeChanged && value is StreamingEntity changedEntity)
+        {
+            VolumeChanged?.Invoke(this, new SideEventArgs(changedEntity.Side));
+        }
     }
 
     public async Task<int> GetMaximalPositionAsync(Side side)
