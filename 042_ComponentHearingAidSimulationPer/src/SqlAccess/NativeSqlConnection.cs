@@ -56,7 +56,7 @@ namespace Component.HearingAidSimulation.Persistency.SqlAccess
         /// <summary>
         /// Steps once. Row means the first row is now current. Done means the statement finished
         /// without rows, which also covers a SELECT matching nothing, so that reports a change
-        /// count. Any other step result gives the empty result.
+        /// count. Any other step result throws a SQLiteException with the connection's error message.
         /// </summary>
         public ISqlQueryResult Execute(Func<ISqlQueryResult> collectQueryResult, Func<ISqlQueryResult> collectNonQueryResult)
         {
@@ -71,7 +71,7 @@ namespace Component.HearingAidSimulation.Persistency.SqlAccess
             }
             else
             {
-                return EmptyQueryResult.EmptyResult;
+                throw SQLiteException.New(result, SQLite3.GetErrmsg(_db.Handle));
             }
         }
 
