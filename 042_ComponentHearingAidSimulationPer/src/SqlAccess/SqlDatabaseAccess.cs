@@ -23,7 +23,11 @@ namespace Component.HearingAidSimulation.Persistency.SqlAccess
         {
             try
             {
-                return await CreateExecutor(statement).Execute(cancellationToken);
+                var executor = CreateExecutor(statement);
+                using (executor as IDisposable)
+                {
+                    return await executor.Execute(cancellationToken);
+                }
             }
             catch (Exception exception)
             {
