@@ -71,8 +71,7 @@ namespace Component.HearingAidSimulation.Persistency.SqlAccess
         {
             string columnType = GetColumnType(i);
 
-            // Types such as "bigint" or "boolean" match no case and come back as the marker text
-            // instead of the value.
+            // Types such as "bigint" or "boolean" match no case and come back as the value's text.
             switch (columnType)
             {
                 case "text":
@@ -103,7 +102,7 @@ namespace Component.HearingAidSimulation.Persistency.SqlAccess
                 }
                 default:
                 {
-                    return $"unknown column type {columnType}";
+                    return _connection.GetColumnString(i);
                 }
             }
         }
@@ -114,7 +113,7 @@ namespace Component.HearingAidSimulation.Persistency.SqlAccess
         /// </summary>
         private string GetColumnType(int i)
         {
-            string result = _connection.GetNativeColumnType(i).ToLower();
+            string result = (_connection.GetNativeColumnType(i) ?? string.Empty).ToLower();
             if (result.Contains("("))
             {
                 result = result.Substring(0, result.IndexOf('('));
