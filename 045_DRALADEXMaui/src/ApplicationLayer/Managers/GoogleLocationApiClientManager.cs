@@ -148,7 +148,9 @@ namespace DRALADEX.Maui.ApplicationLayer.Managers
         /// </summary>
         public new void Dispose()
         {
+            _handler?.RemoveCallbacksAndMessages(null);
             _handler?.Dispose();
+            _handler = null;
         }
 
         #region IConnectionCallback
