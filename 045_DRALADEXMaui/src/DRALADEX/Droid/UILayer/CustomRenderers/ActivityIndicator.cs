@@ -92,6 +92,8 @@ namespace DRALADEX.Droid.UILayer.CustomRenderers
             var mauiContext = contentPage.Parent.Handler?.MauiContext;
             var nativeView = contentPage.GetOrCreateHandler(mauiContext);
             _nativeView = (Android.Views.View)nativeView.PlatformView;
+            _dialog?.Dismiss();
+            _isDialogDisplayed = false;
             // The dialog is non-cancelable, has no title, and fills the window with a transparent,
             // undimmed background, so only the page content is visible.
             _dialog = new Dialog(Platform.CurrentActivity);
@@ -126,7 +128,7 @@ namespace DRALADEX.Droid.UILayer.CustomRenderers
             {
                 message = string.Empty;
             }
-            if (pageInitializationRequired || !_isInitialized || !message.Equals(_activityIndicatorMessage))
+            if (pageInitializationRequired || !_isInitialized || _dialog == null || !message.Equals(_activityIndicatorMessage))
             {
                 InitializePage(new ActivityIndicatorPage(), message);
             }
