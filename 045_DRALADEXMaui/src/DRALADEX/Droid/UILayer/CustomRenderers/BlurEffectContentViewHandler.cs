@@ -116,14 +116,13 @@ namespace DRALADEX.Droid.UILayer.CustomRenderers
         /// <param name="canvas">Canvas.</param>
         protected override void OnDraw(Canvas canvas)
         {
-            base.OnDraw(canvas);
             if (myBlurView.RelatedView != null)
             {
                 DrawBlurredBackground(canvas);
             }
             else
             {
-                base.Draw(canvas);
+                base.OnDraw(canvas);
             }
         }
 
