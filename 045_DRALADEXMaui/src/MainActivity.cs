@@ -272,6 +272,7 @@ namespace DRALADEX.Maui
             if (Intent?.Action == "PushNotification")
             {
                 HandleIntent(this.Intent);
+                Intent.SetAction(null);
             }
         }
 
@@ -282,8 +283,11 @@ namespace DRALADEX.Maui
 
             // Initialize sets the static flag and the provider's copy together, so they are
             // cleared together.
-            IsAppStarted = false;
-            _applicationStartupConditionProvider.IsAppStarted = false;
+            if (_applicationStartupConditionProvider != null)
+            {
+                IsAppStarted = false;
+                _applicationStartupConditionProvider.IsAppStarted = false;
+            }
         }
 
         protected override void OnResume()
