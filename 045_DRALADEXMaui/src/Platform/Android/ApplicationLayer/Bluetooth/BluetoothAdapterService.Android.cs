@@ -70,8 +70,8 @@ namespace DRALADEX.Maui.Platform.Android.ApplicationLayer.Bluetooth
             _getUserResultTaskCompletionSource = new TaskCompletionSource<bool>();
 
             // On cancel or timeout the result falls back to the adapter's current state, checked
-            // synchronously, instead of plain false.
-            CancellationTokenRegistration registration = cancellationToken.Register(() => _getUserResultTaskCompletionSource.TrySetResult(IsBluetoothEnabledSync()));
+            // off the cancelling thread, instead of plain false.
+            CancellationTokenRegistration registration = cancellationToken.Register(() => Task.Run(async () => _getUserResultTaskCompletionSource.TrySetResult(await IsBluetoothEnabled())));
 
             // The request code must match what MainActivity checks when it raises
             // UserRespondedToBluetoothRequest.
