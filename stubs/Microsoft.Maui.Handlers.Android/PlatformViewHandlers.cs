@@ -21,7 +21,11 @@ namespace Microsoft.Maui.Handlers
     {
         public static IPropertyMapper<IImage, ImageHandler> Mapper = new PropertyMapper<IImage, ImageHandler>(ViewMapper);
 
-        public ImageHandler() : base(Mapper)
+        public ImageHandler() : this(Mapper)
+        {
+        }
+
+        public ImageHandler(IPropertyMapper mapper) : base(mapper)
         {
         }
 

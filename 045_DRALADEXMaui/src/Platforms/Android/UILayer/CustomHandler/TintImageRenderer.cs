@@ -21,6 +21,10 @@ public class TintImageRenderer : ImageHandler
             ["TintColor"] = MapTintColor
         };
 
+    public TintImageRenderer() : base(Mapper)
+    {
+    }
+
     protected override void ConnectHandler(ImageView platformView)
     {
         base.ConnectHandler(platformView);
@@ -39,7 +43,7 @@ public class TintImageRenderer : ImageHandler
             }
             // Transparent means no tint: any existing filter is removed instead of applying a
             // transparent SrcIn filter that would hide the image.
-            if (_tintImage.TintColor.Equals(global::Android.Graphics.Color.Transparent))
+            if (_tintImage.TintColor.Equals(Microsoft.Maui.Graphics.Colors.Transparent))
             {
                 if (_platformView.ColorFilter != null)
                 {
