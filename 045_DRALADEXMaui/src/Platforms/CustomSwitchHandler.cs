@@ -47,10 +47,10 @@ namespace DRALADEX.Maui.Platforms
         {
             ArgumentNullException.ThrowIfNull(platformView);
             platformView.CheckedChange -= SwitchToggled;
-            // The native view is disposed before the base disconnect, so base code receives an
-            // already disposed view.
-            platformView.Dispose();
+            // The native view is disposed after the base disconnect, so base code receives a
+            // live view.
             base.DisconnectHandler(platformView);
+            platformView.Dispose();
         }
 
         private void UpdateSwitchUi()
@@ -95,9 +95,8 @@ namespace DRALADEX.Maui.Platforms
             // SrcOver with an opaque tint covers the drawable's own colour fully.
             _platformView?.TrackDrawable?.SetTintMode(PorterDuff.Mode.SrcOver);
             _platformView?.ThumbDrawable?.SetTint(ThumbColor.ToPlatform());
-            // Multiply blends the tint with the thumb colour already set, so the result darkens
-            // unless one of them is white.
-            _platformView?.ThumbDrawable?.SetTintMode(PorterDuff.Mode.Multiply);
+            // SrcOver with an opaque tint covers the thumb colour already set.
+            _platformView?.ThumbDrawable?.SetTintMode(PorterDuff.Mode.SrcOver);
         }
 
         private static void MapSwitchOffColor(CustomSwitchHandler handler, CustomSwitch customSwitch)
@@ -116,10 +115,9 @@ namespace DRALADEX.Maui.Platforms
 
         private static void MapSwitchThumbColor(CustomSwitchHandler handler, CustomSwitch customSwitch)
         {
-            // Uses ThumbColor, not SwitchThumbColor, so it can differ from the colour applied in
-            // UpdateSwitchColor.
-            handler.PlatformView?.ThumbDrawable?.SetTint(customSwitch.ThumbColor.ToPlatform());
-            handler.PlatformView?.ThumbDrawable?.SetTintMode(PorterDuff.Mode.Multiply);
+            // Uses SwitchThumbColor, the same colour applied in UpdateSwitchColor.
+            handler.PlatformView?.ThumbDrawable?.SetTint(customSwitch.SwitchThumbColor.ToPlatform());
+            handler.PlatformView?.ThumbDrawable?.SetTintMode(PorterDuff.Mode.SrcOver);
         }
     }
 }
