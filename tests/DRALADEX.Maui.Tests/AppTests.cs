@@ -172,6 +172,21 @@ public class AppTests
         Shows("VideoCallActivity", phone.Run("open " + Number(phone.Run("notifications"), "PushVideoTitle") + " TitleAccept"));
     }
 
+    [Fact]
+    public void AChatMessageDuringAnIncomingCallLeavesTheCallInTheShade()
+    {
+        using var phone = new PhoneProcess();
+        phone.Run("tap Continue");
+        SetUpTelecare(phone);
+
+        phone.Run("push Voip {\"sessionID\":\"call-8\",\"callType\":\"VIDEO\",\"callerName\":\"Audiologist\"}");
+        phone.Run("push Chat {\"Message\":\"Are you there?\"}");
+
+        var shade = phone.Run("notifications");
+        Assert.Contains("PushVideoTitle", shade);
+        Assert.Contains("Are you there?", shade);
+    }
+
     /// <summary>Looks at the screen until it holds the text (the aids answer in their own time), up to 20 times.</summary>
     private static string Until(PhoneProcess phone, string text, string command = "show")
     {

@@ -19,9 +19,9 @@ namespace DRALADEX.Maui.Services.PushNotification
     internal class TextNotifier : INotifier 
     {
         /// <summary>
-        /// Chat and lessons share id 1, so a new message replaces the one shown, whatever its type.
+        /// Chat and lessons share id 2, so a new message replaces the one shown, whatever its type.
         /// </summary>
-        public const int ChatNotificationID = 1;
+        public const int ChatNotificationID = 2;
         private const string ChannelName = "Chat";
         private readonly string ChannelID = "DRALADEX";
         private string _title;
@@ -106,7 +106,7 @@ namespace DRALADEX.Maui.Services.PushNotification
             intent.PutExtra("type", _pushNotificationType.ToString());
             intent.PutExtra("payload", _payload);
             intent.SetAction("PushNotification");
-            // Request code 1 differs from the fitting notification's 0, so their pending intents
+            // Request code 2 differs from the fitting notification's 0, so their pending intents
             // stay separate. UpdateCurrent refreshes the extras when a new message arrives.
             return PendingIntent.GetActivity(Android.App.Application.Context, ChatNotificationID, intent, PendingIntentFlags.UpdateCurrent | PendingIntentFlags.Immutable);
         }
