@@ -46,6 +46,7 @@ namespace DRALADEX.Maui.Services.PushNotification
         private readonly IAVCallService _avCallService;
         private readonly IPlatformBelroTo _platformBelroTo;
         private readonly Context _appContext = Android.App.Application.Context;
+        private volatile bool _isNotificationCancelled;
 
         public VoipNotifier()
         {
@@ -67,6 +68,7 @@ namespace DRALADEX.Maui.Services.PushNotification
         public async void ShowNotification(string payload)
         {
             Log.Message("Detected incoming VideoCall");
+            _isNotificationCancelled = false;
             // Subscribes before the call is prepared so a Left or Timedout message arriving during
             // preparation still cancels the alert.
             RegisterForVideoCallMessage();
@@ -74,6 +76,10 @@ namespace DRALADEX.Maui.Services.PushNotification
             // The notification is posted only after preparation finishes, so ringing never starts
             // for a call that is not prepared.
             await _avCallService.StartPrepareCall(payload);
+            if (_isNotificationCancelled)
+            {
+                return;
+            }
 
             Log.Message($"Is app started: {MainActivity.IsAppStarted}");
             PendingIntent fullScreenIntent = CreatePendingIntent(VoIPPushIntent.Tap);
@@ -109,6 +115,7 @@ namespace DRALADEX.Maui.Services.PushNotification
         /// </summary>
         public void CancelNotification()
         {
+            _isNotificationCancelled = true;
             StopRingtoneAndVibration();
             StopVoipNotificationTimerService();
             UnRegisterForVideoCallMessage();
