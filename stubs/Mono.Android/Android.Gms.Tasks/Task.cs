@@ -1,5 +1,5 @@
 // Stand-in for Android.Gms.Tasks (Google Play services): a task that completes once with a result or an exception;
-// its listeners are called when it completes, or at once if it already has.
+// its listeners are called when it completes, or at once if it already has (a failure listener only on a failure).
 namespace Android.Gms.Tasks
 {
     public interface IOnCompleteListener
@@ -10,6 +10,11 @@ namespace Android.Gms.Tasks
     public interface IOnSuccessListener
     {
         void OnSuccess(Java.Lang.Object result);
+    }
+
+    public interface IOnFailureListener
+    {
+        void OnFailure(Java.Lang.Exception e);
     }
 
     public abstract class Task : Java.Lang.Object
@@ -27,6 +32,8 @@ namespace Android.Gms.Tasks
         public abstract Task AddOnCompleteListener(IOnCompleteListener listener);
 
         public abstract Task AddOnSuccessListener(IOnSuccessListener listener);
+
+        public abstract Task AddOnFailureListener(IOnFailureListener listener);
     }
 
     public class TaskCompletionSource : Java.Lang.Object
@@ -62,6 +69,8 @@ namespace Android.Gms.Tasks
 
             public override Task AddOnSuccessListener(IOnSuccessListener listener) => Add(listener);
 
+            public override Task AddOnFailureListener(IOnFailureListener listener) => Add(listener);
+
             internal void Complete(Java.Lang.Object result, Exception exception)
             {
                 List<object> listeners;
@@ -95,6 +104,8 @@ namespace Android.Gms.Tasks
             {
                 if (listener is IOnCompleteListener complete) complete.OnComplete(this);
                 else if (listener is IOnSuccessListener success && IsSuccessful) success.OnSuccess(_result);
+                else if (listener is IOnFailureListener failure && Failure != null)
+                    failure.OnFailure(Failure as Java.Lang.Exception ?? new Java.Lang.Exception(Failure.Message));
             }
         }
     }

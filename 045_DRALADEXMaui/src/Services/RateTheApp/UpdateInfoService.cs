@@ -8,8 +8,8 @@ using DRALADEX.Core.Services.RateTheApp;
 namespace DRALADEX.Maui.Services.RateTheApp;
 
 /// <summary>
-/// Reports whether Play says an update is available. Only a success listener is attached, so a
-/// failed lookup never completes the returned task.
+/// Reports whether Play says an update is available. A failed lookup completes the returned task
+/// with false.
 /// </summary>
 public class UpdateInfoService : Java.Lang.Object, IUpdateInfoService, IOnSuccessListener
 {
@@ -29,7 +29,8 @@ public class UpdateInfoService : Java.Lang.Object, IUpdateInfoService, IOnSucces
         // caller's task may never complete.
         _tcs = new TaskCompletionSource<bool>();
         var appUpdateManager = AppUpdateManagerFactory.Create(RTApplication.AppContext);
-        var appUpdateInfoTask = appUpdateManager.GetAppUpdateInfo().AddOnSuccessListener(this);
+        var appUpdateInfoTask = appUpdateManager.GetAppUpdateInfo().AddOnSuccessListener(this)
+            .AddOnFailureListener(new FailureListener(_tcs, _logger, _logTag));
 
         return _tcs.Task;
     }
@@ -57,5 +58,25 @@ public class UpdateInfoService : Java.Lang.Object, IUpdateInfoService, IOnSucces
         // SetResult throws if the task is already complete, for example when a second success
         // callback reaches the same task.
         _tcs.SetResult(isUpdateAvailable);
+    }
+
+    private sealed class FailureListener : Java.Lang.Object, IOnFailureListener
+    {
+        private readonly TaskCompletionSource<bool> _tcs;
+        private readonly ILogger _logger;
+        private readonly string _logTag;
+
+        public FailureListener(TaskCompletionSource<bool> tcs, ILogger logger, string logTag)
+        {
+            _tcs = tcs;
+            _logger = logger;
+            _logTag = logTag;
+        }
+
+        public void OnFailure(Java.Lang.Exception e)
+        {
+            _logger.LogInformation($"{_logTag}: OnFailure, failed to check app update availability- {e?.Message}");
+            _tcs.TrySetResult(false);
+        }
     }
 }
