@@ -34,7 +34,7 @@ namespace DRALADEX.Maui.Views.NormeVan
             base.OnDisappearing();
             // Pairs with the Setup call made in OnAppearing; each appearance is expected to be
             // followed by one cleanup.
-            _mainMenu.Cleanup();
+            _mainMenu?.Cleanup();
         }
     }
 }
