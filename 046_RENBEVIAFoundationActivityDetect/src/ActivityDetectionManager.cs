@@ -112,6 +112,7 @@ namespace RENBEVIA.Foundation.ActivityDetection
                 if (_hearingSystem is not null)
                 {
                     _hearingSystem.Program().Changed -= OnProgramChanged;
+                    _hearingSystem = null;
                 }
                 return couldBeStopped;
             }
