@@ -126,7 +126,7 @@ public class FormsNavigationWrapper : IPlatformNavigation<Page, PropertyChangedH
     }
 
     /// <summary>
-    /// Returns the first entry of the navigation stack, or a non-valid Maybe when the stack is
+    /// Returns the last entry of the navigation stack, or a non-valid Maybe when the stack is
     /// empty.
     /// </summary>
     public Maybe<Page> CurrentPageOnNavigationStack()
@@ -137,7 +137,7 @@ public class FormsNavigationWrapper : IPlatformNavigation<Page, PropertyChangedH
 
         return 
             new MaybeBuilder<Page>()
-                .WithWrappedObject(navigationStack.First())
+                .WithWrappedObject(navigationStack.Last())
                 .WithIsValid(true)
                 .Build();
     }
