@@ -21,14 +21,13 @@ public class FormsPageCache : IFormsPageCache
 
     public async Task<Page> GetPageForViewModel(PropertyChangedHandlerBase viewModel)
     {
-        // A cached page keeps the BindingContext of the view model it was created for; the one
-        // passed in is not bound.
+        // A cached page is rebound to the view model passed in.
         if (!_reusablePages.TryGetValue(viewModel.GetType(), out var page))
         {
             page = await _resolveViewForViewModelService.CreateForViewModel<Page, PropertyChangedHandlerBase>(viewModel);
-            page.BindingContext = viewModel;
             _reusablePages.Add(viewModel.GetType(), page);
         }
+        page.BindingContext = viewModel;
 
         return page;
     }
