@@ -38,6 +38,9 @@ namespace RENBEVIA.Foundation.Acoustic.Extensions
                 case ReceiverSide.Right:
                     return await WriteAsync(babyBoomer, Side.Right, cancellationToken);
 
+                case ReceiverSide.Master:
+                    return await WriteAsync(babyBoomer, _hearingSystem.MasterSide, cancellationToken);
+
                 case ReceiverSide.Both:
                     // When both sides share the same addresses, one write to the master side is
                     // enough; writing each side would send the command twice.

@@ -42,6 +42,8 @@ namespace RENBEVIA.Foundation.Acoustic.Extensions
                     return await WriteToneAsync(Side.Left, cancellationToken);
                 case ReceiverSide.Right:
                     return await WriteToneAsync(Side.Right, cancellationToken);
+                case ReceiverSide.Master:
+                    return await WriteToneAsync(_hearingSystem.MasterSide, cancellationToken);
                 case ReceiverSide.Both:
                     // Unlike the other writers, Both always writes every side with no
                     // shared-address check, so each ear plays its own tone.

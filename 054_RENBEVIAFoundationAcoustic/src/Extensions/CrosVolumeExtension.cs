@@ -90,6 +90,9 @@ namespace RENBEVIA.Foundation.Acoustic.Extensions
                 case ReceiverSide.Right:
                     return await WriteCrosVolumeAsync(crosVolume, Side.Right, cancellationToken);
 
+                case ReceiverSide.Master:
+                    return await WriteCrosVolumeAsync(crosVolume, _hearingSystem.MasterSide, cancellationToken);
+
                 case ReceiverSide.Both:
                     // With shared addresses a single write to the master side covers both ears.
                     if(await Utilities.HasSameAddresses(_hearingSystem, cancellationToken))
