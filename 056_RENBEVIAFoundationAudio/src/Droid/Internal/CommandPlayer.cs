@@ -40,7 +40,16 @@ namespace RENBEVIA.Foundation.Audio.Droid.Internal
             // the semaphore is not released because it was never taken.
             await _acousticSemaphore.WaitAsync(cancellationToken);
 
-            var audioTrack = _audioTrackGenerator.GenerateAudioTrack(tone);
+            AudioTrack audioTrack;
+            try
+            {
+                audioTrack = _audioTrackGenerator.GenerateAudioTrack(tone);
+            }
+            catch
+            {
+                _acousticSemaphore.Release();
+                throw;
+            }
             
             try
             {
@@ -147,6 +156,11 @@ namespace RENBEVIA.Foundation.Audio.Droid.Internal
         /// </summary>
         private void SetSpeakerAsPreferredDevice(AudioTrack audioTrack)
         {
+            if (global::Android.OS.Build.VERSION.SdkInt < global::Android.OS.BuildVersionCodes.M)
+            {
+                return;
+            }
+
             var devices = _audioManager.GetDevices(GetDevicesTargets.Outputs);
             if (devices == null)
             {
