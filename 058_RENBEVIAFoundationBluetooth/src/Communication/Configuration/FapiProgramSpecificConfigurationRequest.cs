@@ -212,9 +212,9 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Configuration
             }
 
             var contractVersion = GetContractVersion(ProductFapiServiceAuxMode.Service.Id);
-            // This first read always uses the 3.0 viewer, whatever the contract version, and every
-            // branch below overwrites the result.
-            var wlsCrosRemoteMicEnable = ((BoolStep)settingsViewer.SelectService<ProductFapiServiceAuxMode.SettingViewer_3_0>()
+            // This first read uses the 3.0 viewer only for major version 3, and every branch below
+            // overwrites the result.
+            var wlsCrosRemoteMicEnable = contractVersion.Major == 3 && ((BoolStep)settingsViewer.SelectService<ProductFapiServiceAuxMode.SettingViewer_3_0>()
                 .WlsCrosRemoteMicEnable
                 .EnsureSuccessGetValueInProgram((int)programId)).ToBool();
             var auxModeValue = AuxModeValue.Off;
