@@ -444,12 +444,12 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.ProgrammingService
 
                     Array.Copy(data, i * packageSize, payload, 0, payload.Length);
 
-                    // A failed write stops the rest of the packets and is logged only, so the
-                    // caller gets no exception and may wait for a reply that never comes.
+                    // A failed write stops the rest of the packets, is logged and throws, so the
+                    // caller does not wait for a reply that never comes.
                     if (!await hearingSystem.GetDevice(side).WriteAsync(DataRequest.Characteristic, payload, cancellationToken, nameof(SendRequest)))
                     {
                         Log.Error("[ProgrammingConnection] Failed to send programming request", hearingSystem.ToString(side));
-                        return;
+                        throw new OperationFailedException("Failed to send programming request.");
                     }
                 }
             }
