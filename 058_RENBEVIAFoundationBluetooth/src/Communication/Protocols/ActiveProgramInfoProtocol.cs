@@ -146,7 +146,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols
 
       return (int) version.Major switch
       {
-        1 => ToBatteryLevel((byte) (data[4] & 0x3F)),
+        1 => ToBatteryLevel((byte) (data[4] & 0x07)),
         >= 2 and <= 6 => ToBatteryLevel((byte) (data[4] & 0x07)),
         >= 7 and <= 8 => ToBatteryLevel((byte) (data[5] & 0x07)),
         9 => ToBatteryLevel((byte) (data[5] & 0x07)),
