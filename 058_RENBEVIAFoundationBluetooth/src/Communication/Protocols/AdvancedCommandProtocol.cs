@@ -83,7 +83,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols
         {
             return await hearingSystem.GetDevice(side).WriteAsync(
                 AdvanceControlCommand.Characteristic,
-                new byte[] { 0x1D, 0x05, 0x00, 0x00, (byte)(indicatorSoundId & 0xF) },
+                new byte[] { 0x1D, 0x05, 0x00, 0x00, indicatorSoundId },
                 cancellationToken,
                 nameof(PlayIndicatorAsync));
         }
