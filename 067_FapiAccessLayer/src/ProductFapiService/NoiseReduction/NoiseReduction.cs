@@ -49,6 +49,12 @@ namespace FapiAccessLayer.ProductFapiService
             {
             }
 
+            public virtual NoiseReduction.Communication_5_1 GetSpeechNoiseManagementBroadbandStrength(int program)
+            {
+                RequestBuilder.ReadScalar(21, 0, 2, FapiParameterType.ClientInput, program);
+                return this;
+            }
+
             public virtual NoiseReduction.Communication_5_1 SetSpeechNoiseManagementBroadbandStrength(SpeechNoiseManagementBroadbandStrengthStep_5_1 speechNoiseManagementBroadbandStrength, int program)
             {
                 RequestBuilder.WriteScalar(21, 0, 2, FapiParameterType.ClientInput, program, speechNoiseManagementBroadbandStrength);

@@ -166,8 +166,8 @@ internal class NoiseReduction : INoiseReduction
     }
 
     /// <summary>
-    /// Version 5.1 builds its read request with the 5_0 layout while its reply is decoded with the
-    /// 5_1 viewer in GetResult.
+    /// Version 5.1 builds its read request with the 5_1 layout, matching the 5_1 viewer used in
+    /// GetResult.
     /// </summary>
     private static FapiRequest GetFapiRequest(System.Version version, IFapiRequestGenerator fapiCommunication, int programIdValue)
     {
@@ -176,7 +176,7 @@ internal class NoiseReduction : INoiseReduction
             5 when version.Minor == 0 => fapiCommunication.SelectService<Communication_5_0>()
                 .GetSpeechNoiseManagementBroadbandStrength(programIdValue)
                 .SerializeFapiCommunicationRequest(),
-            5 when version.Minor == 1 => fapiCommunication.SelectService<Communication_5_0>()
+            5 when version.Minor == 1 => fapiCommunication.SelectService<Communication_5_1>()
                 .GetSpeechNoiseManagementBroadbandStrength(programIdValue)
                 .SerializeFapiCommunicationRequest(),
             6 when version.Minor == 0 => fapiCommunication.SelectService<Communication_6_0>()
