@@ -215,8 +215,8 @@ internal class ProgramHandling : IProgramHandling
     /// </summary>
     public async Task<bool> WriteCustomProgramNameAsync(string programName, ProgramId programId, Side side, IHearingSystemInternal hearingSystem, CancellationToken cancellationToken)
     {
-        // The length is checked in UTF-16 characters before any device traffic, so an over-long
-        // name never reaches the device.
+        // The length is checked in UTF-16 characters and UTF-8 bytes before any device traffic, so
+        // an over-long name never reaches the device.
         VerifyProgramNameLength(programName);
 
         var contracts = await hearingSystem.Fapi().GetContractsAsync(side, cancellationToken);
@@ -426,13 +426,13 @@ internal class ProgramHandling : IProgramHandling
     }
 
     /// <summary>
-    /// The limit counts characters, matching the 30-byte field only while each character encodes to
-    /// one byte.
+    /// The limit counts characters and also the UTF-8 encoded bytes, so the name always fits the
+    /// 30-byte field.
     /// </summary>
     private static void VerifyProgramNameLength(string programName)
     {
-        if (programName.Length > 30)
-            throw new ArgumentOutOfRangeException(programName, "Program name cannot exceed 30 characters");
+        if (programName.Length > 30 || Encoding.UTF8.GetByteCount(programName) > 30)
+            throw new ArgumentOutOfRangeException(programName, "Program name cannot exceed 30 characters or 30 bytes");
     }
 
     /// <summary>
