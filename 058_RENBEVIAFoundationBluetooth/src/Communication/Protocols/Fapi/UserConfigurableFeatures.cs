@@ -184,6 +184,18 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                     return timeoutTaskCompletion.Task.Result;
                 }
 
+                // A failed write counts only while the side is still connected; once it has
+                // dropped, the missing reply is taken as standby having worked, as in the
+                // registration callback above.
+                if (hearingSystem.DeviceState().GetConnectionStatus(side) == ConnectionStatus.Connected)
+                {
+                    bool result = await writeTask;
+                    if (!result)
+                    {
+                        throw new OperationFailedException("Request failed unexpectedly.");
+                    }
+                }
+
                 // Reaching this line means the write finished before any shutdown or timeout, so
                 // the reply is available to be parsed.
                 IFapiSettingViewer fapiSetting = _fapiSettingViewerFactory.Create(fapiRequest);
