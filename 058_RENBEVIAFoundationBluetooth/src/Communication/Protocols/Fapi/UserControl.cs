@@ -555,8 +555,8 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
             Version v,
             IFapiRequestGenerator fapiCommunication)
         {
-            // Version 5.3 has no case here, so it falls to the 7.0 default and is sent as a 7.0
-            // request. EnablePowerOnDelay lists 5.3 explicitly.
+            // Versions not listed fall to the 7.0 default and are sent as a 7.0 request, as in
+            // EnablePowerOnDelay.
             FapiRequestGenerator fapiRequest = v.Major switch
             {
                 3 when v.Minor == 1 => fapiCommunication.SelectService<Communication_3_1>()
@@ -565,6 +565,8 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                     .SetPowerOnDelayEnable(PowerOnDelayEnableStep_4_0.NoStartupMelody),
                 5 when v.Minor == 0 => fapiCommunication.SelectService<Communication_5_0>()
                     .SetPowerOnDelayEnable(PowerOnDelayEnableStep_5_0.NoStartupMelody),
+                5 when v.Minor == 3 => fapiCommunication.SelectService<Communication_5_3>()
+                    .SetPowerOnDelayEnable(PowerOnDelayEnableStep_5_3.NoStartupMelody),
                 6 when v.Minor == 0 => fapiCommunication.SelectService<Communication_6_0>()
                     .SetPowerOnDelayEnable(PowerOnDelayEnableStep_6_0.NoStartupMelody),
                 6 when v.Minor == 1 => fapiCommunication.SelectService<Communication_6_1>()
@@ -588,6 +590,8 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                     settingViewer.SelectService<SettingViewer_4_0>().PowerOnDelayEnable.ErrorCode.GetValueOrDefault(),
                 5 when v.Minor == 0 =>
                     settingViewer.SelectService<SettingViewer_5_0>().PowerOnDelayEnable.ErrorCode.GetValueOrDefault(),
+                5 when v.Minor == 3 =>
+                    settingViewer.SelectService<SettingViewer_5_3>().PowerOnDelayEnable.ErrorCode.GetValueOrDefault(),
                 6 when v.Minor == 0 =>
                     settingViewer.SelectService<SettingViewer_6_0>().PowerOnDelayEnable.ErrorCode.GetValueOrDefault(),
                 6 when v.Minor == 1 =>
