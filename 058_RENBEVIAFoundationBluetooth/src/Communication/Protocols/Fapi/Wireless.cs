@@ -4,6 +4,7 @@ using static FapiAccessLayer.ProductFapiService.Wireless;
 using FapiProtocol.Core.Contracts;
 using RENBEVIA.Foundation.Bluetooth.Abstractions;
 using RENBEVIA.Foundation.Bluetooth.Abstractions.Exceptions;
+using RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
 using RENBEVIA.Foundation.Bluetooth.Communication.Protocols.FapiInterfaces;
 using RENBEVIA.Foundation.Bluetooth.Device;
 using RENBEVIA.Foundation.Logger;
@@ -116,6 +117,12 @@ internal class Wireless : IWireless
             {
                 Log.Message("We have lost the connection before receiving a flight mode response - return true as standby is obviously active.", hearingSystem.ToString(side));
                 return true;
+            }
+
+            // A failed write counts only while this side is still connected, as in WirelessBt.
+            if (hearingSystem.DeviceState().GetConnectionStatus(side) == ConnectionStatus.Connected)
+            {
+                (await writeTask).ThrowOnWriteFailure();
             }
 
             var settingViewer = _fapiSettingViewerFactory.Create(request);

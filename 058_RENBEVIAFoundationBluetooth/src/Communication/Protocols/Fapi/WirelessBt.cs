@@ -84,6 +84,13 @@ internal class WirelessBt : IWirelessBt
                 return true; // connection loss - standby is active
             }
 
+            // A failed write counts only while this side is still connected; a side that has
+            // already dropped is taken as switched off, like the connection loss above.
+            if (hearingSystem.DeviceState().GetConnectionStatus(side) == ConnectionStatus.Connected)
+            {
+                (await writeTask).ThrowOnWriteFailure();
+            }
+
             // The viewer is built from the same request object that was written, so the response
             // is read from that request rather than from a new query.
             IFapiSettingViewer settingViewer = _fapiSettingViewerFactory.Create(request);
