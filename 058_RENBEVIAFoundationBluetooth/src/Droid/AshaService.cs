@@ -55,9 +55,8 @@ namespace RENBEVIA.Foundation.Bluetooth.Droid
 
         public bool IsSupportedByPhone()
         {
-            // Both checks are needed. _profileSupported only becomes true once the proxy reports
-            // connected through ServiceConnectedChanged, so this stays false until a proxy
-            // listener has been set up.
+            // Both checks are needed. _profileSupported only becomes true once a proxy has
+            // connected, so this stays false until a proxy listener has been set up.
             return IsSupportedByAndroidVersion() && _profileSupported;
         }
 
@@ -289,6 +288,8 @@ namespace RENBEVIA.Foundation.Bluetooth.Droid
                 // catch blocks return null and _listener keeps its previous value.
                 await _trackHelper.TrackLeAudioSupportAsync(_applicationInfo.GetDeviceName());
                 _listener = listener;
+                _profileSupported = true;
+                ListenToConnectionStateChanges(_listener).AsFireAndForget();
 
                 return listener;
             }
