@@ -55,8 +55,8 @@ namespace RENBEVIA.Foundation.Bluetooth.Droid
 
         public bool IsSupportedByPhone()
         {
-            // _profileSupported is only set from ServiceConnectedChanged after a successful proxy
-            // setup, so this stays false until one has happened.
+            // _profileSupported is set after a successful proxy setup and on later proxy
+            // reconnections, so this stays false until one has happened.
             return IsSupportedByAndroidVersion() && _profileSupported;
         }
 
@@ -264,6 +264,8 @@ namespace RENBEVIA.Foundation.Bluetooth.Droid
                     return null;
                 }
 
+                _profileSupported = true;
+
                 // Subscribed only after the first connection succeeds. Later reconnections set
                 // _profileSupported and restart listening on the cached _listener.
                 listener.ServiceConnectedChanged += (_, connected) =>
@@ -285,6 +287,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Droid
                 // Assigned last, so a failure in tracking leaves any earlier cached listener in
                 // place.
                 _listener = listener;
+                ListenToConnectionStateChanges(_listener).AsFireAndForget();
 
                 return listener;
             }
