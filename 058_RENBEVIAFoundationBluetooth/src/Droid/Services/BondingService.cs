@@ -208,6 +208,7 @@ internal class BondingService : IBondingService
 
     private async Task<bool> BondNative(IDevice device, CancellationToken cancellationToken)
     {
+        BluetoothBondBroadcastReceiver bondStateChangedBroadcastReceiver = null;
         try
         {
             var nativeDevice = (BluetoothDevice)device.PluginDevice.NativeDevice;
@@ -219,14 +220,18 @@ internal class BondingService : IBondingService
 
             var tsBondingCompletionSource = new TaskCompletionSource<bool>();
 
-            // Held in a field so finally can unregister it. Concurrent calls would overwrite it,
-            // which the GAP semaphore in BondAsync prevents.
-            _bondStateChangedBroadcastReceiver = new BluetoothBondBroadcastReceiver(tsBondingCompletionSource);
-            Application.Context.RegisterReceiver(_bondStateChangedBroadcastReceiver, new IntentFilter(BluetoothDevice.ActionBondStateChanged));
+            // Held in a field and a local; finally unregisters the local, so a later attempt's
+            // receiver is never touched. Concurrent calls would overwrite the field, which the GAP
+            // semaphore in BondAsync prevents.
+            bondStateChangedBroadcastReceiver = _bondStateChangedBroadcastReceiver = new BluetoothBondBroadcastReceiver(tsBondingCompletionSource);
+            Application.Context.RegisterReceiver(bondStateChangedBroadcastReceiver, new IntentFilter(BluetoothDevice.ActionBondStateChanged));
+
+            using var attemptTimeoutSource = CancellationTokenSource.CreateLinkedTokenSource(cancellationToken);
+            attemptTimeoutSource.CancelAfter(BondingTimeout);
 
             // The bond state is checked again after the broadcast, so a stale Bonded event alone
             // does not count as success.
-            return await CreateBondNative(nativeDevice, cancellationToken, tsBondingCompletionSource) && nativeDevice.BondState.Equals(Bond.Bonded);
+            return await CreateBondNative(nativeDevice, attemptTimeoutSource.Token, tsBondingCompletionSource) && nativeDevice.BondState.Equals(Bond.Bonded);
         }
         catch (Exception ex)
         {
@@ -239,7 +244,7 @@ internal class BondingService : IBondingService
             {
                 // Unregistering throws if registration never happened, for example when the device
                 // was already bonded, so the error is ignored.
-                Application.Context.UnregisterReceiver(_bondStateChangedBroadcastReceiver);
+                Application.Context.UnregisterReceiver(bondStateChangedBroadcastReceiver);
             }
             catch
             {
