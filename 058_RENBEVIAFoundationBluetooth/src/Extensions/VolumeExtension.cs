@@ -180,7 +180,8 @@ internal class VolumeExtension : IVolumeExtension
         if (oldValue is not null
             && value is not null
             && oldValue.Percentage == value.Percentage
-            && oldValue.SliderValue == value.SliderValue)
+            && oldValue.SliderValue == value.SliderValue
+            && oldValue.ReceiverState == value.ReceiverState)
         {
             return;
         }
