@@ -134,14 +134,23 @@ namespace RENBEVIA.Foundation.Bluetooth.GattAccess
         }
         
         /// <summary>
-        /// Runs without DictionarySemaphore; the ToList snapshots limit the effect of changes made
-        /// while dispatching.
+        /// Takes a snapshot under DictionarySemaphore and dispatches outside it, so changes made
+        /// while dispatching do not affect the loop.
         /// </summary>
         public void InvokeListeners(CharacteristicEventArgs args)
         {
             //The updates were already received! InvokeAsyncSafe each subscriber
             // something like a Linq.ToImmutableList() could help to make this code easier (and thread safe)
-            var keys = Listeners.ToList();
+            List<(IBleCharacteristic Key, List<EventHandler<CharacteristicEventArgs>> Handlers)> keys;
+            DictionarySemaphore.Wait();
+            try
+            {
+                keys = Listeners.Select(kv => (kv.Key, kv.Value.ToList())).ToList();
+            }
+            finally
+            {
+                DictionarySemaphore.Release();
+            }
             foreach (var (key, listeners) in keys)
             {
                 // Matches when any id of the characteristic equals the id of the update.
@@ -390,12 +399,20 @@ namespace RENBEVIA.Foundation.Bluetooth.GattAccess
                 return true;
             }
 
-            Listeners.Remove(characteristic);
+            DictionarySemaphore.Wait();
+            try
+            {
+                Listeners.Remove(characteristic);
+            }
+            finally
+            {
+                DictionarySemaphore.Release();
+            }
             return !IsCharacteristicSubscribed(characteristic);
         }
         
         /// <summary>
-        /// Runs without DictionarySemaphore and relies on the caller holding
+        /// Takes DictionarySemaphore only for the removal and relies on the caller holding
         /// SubscriptionsSemaphore.
         /// </summary>
         internal bool RemoveListener(IBleCharacteristic characteristic, EventHandler<CharacteristicEventArgs> handler)
@@ -412,7 +429,15 @@ namespace RENBEVIA.Foundation.Bluetooth.GattAccess
                 return false;
             }
             
-            Listeners[characteristic].Remove(handler);
+            DictionarySemaphore.Wait();
+            try
+            {
+                Listeners[characteristic].Remove(handler);
+            }
+            finally
+            {
+                DictionarySemaphore.Release();
+            }
             Log.Message(
                 $"{handler.Target} was removed from [{characteristic.Description}] Handler = {handler.GetHashCode()}.",
                 Device.ToString());
