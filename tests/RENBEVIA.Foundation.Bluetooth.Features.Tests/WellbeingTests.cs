@@ -60,6 +60,16 @@ public class WellbeingTests
     }
 
     [Fact]
+    public async Task AVersion96SnapshotReadsTheStepCounterWithTheMobilityClasses()
+    {
+        Aid.With(7, 9, 6).Set(7, 35, Output, 10, 20, 30, 40, 50, 60).Set(7, 86, Output, 77);
+
+        var snapshot = await (await ConnectAsync()).Wellbeing().GetSnapshotMobilityClassesAsync(Side.Left, default);
+
+        Assert.Equal((10u, 77u), (snapshot.MobilityClassMotionless, snapshot.StepCounter.Value));
+    }
+
+    [Fact]
     public async Task TheContractVersionDecidesWhatIsSupported()
     {
         async Task<IWellbeingExtension> Wellbeing(HearingAid aid, int minor)

@@ -189,14 +189,13 @@ namespace RENBEVIA.Foundation.Bluetooth.Wellbeing.HiCommands
                     .SerializeFapiCommunicationRequest();
             }
 
-            // For 9.6 only the mobility classes are requested, yet Deserialize also reads the step
-            // counter from the response.
+            // For 9.6 the mobility classes and the step counter are chained into a single request.
             if (_contractVersion.Equals(new Version(9, 6)))
             {
                 return CreateFapiCommunication()
                     .AsReadOnlySetting()
                     .SelectService<Communication_9_6>()
-                    .GetDataLoggingMobilityClass()
+                    .GetDataLoggingMobilityClass().GetSnapshotStepCounter()
                     .SerializeFapiCommunicationRequest();
             }
             
