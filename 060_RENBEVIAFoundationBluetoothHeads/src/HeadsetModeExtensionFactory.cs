@@ -29,21 +29,23 @@ namespace RENBEVIA.Foundation.Bluetooth.HeadsetMode
 
         public IHeadsetModeExtension GetExtension(IHearingSystem hearingSystem, params object[] arguments)
         {
-            // The dictionary is not locked, so concurrent calls for a new hearing system could
-            // both reach Add and throw on the duplicate key.
-            if (Extensions.ContainsKey(hearingSystem))
+            // The lock keeps a deselection on another thread from changing the dictionary meanwhile.
+            lock (Extensions)
             {
-                return Extensions[hearingSystem];
+                if (Extensions.ContainsKey(hearingSystem))
+                {
+                    return Extensions[hearingSystem];
+                }
+
+                var extension = new HeadsetModeExtension(hearingSystem, _fapiRequestGeneratorFactory, _fapiSettingsViewerFactory, _loggerFactory,
+                    _hearingInstrumentParameterChecker);
+                // Subscribed only when an extension is first created, so the handler is attached once
+                // per cached hearing system.
+                hearingSystem.SelectionStatusChanged += HearingSystemSelectionStateChanged;
+                Extensions.Add(hearingSystem, extension);
+
+                return extension;
             }
-
-            var extension = new HeadsetModeExtension(hearingSystem, _fapiRequestGeneratorFactory, _fapiSettingsViewerFactory, _loggerFactory,
-                _hearingInstrumentParameterChecker);
-            // Subscribed only when an extension is first created, so the handler is attached once
-            // per cached hearing system.
-            hearingSystem.SelectionStatusChanged += HearingSystemSelectionStateChanged;
-            Extensions.Add(hearingSystem, extension);
-
-            return extension;
         }
 
         private void HearingSystemSelectionStateChanged(object? sender, SelectionStatus e)
@@ -51,8 +53,11 @@ namespace RENBEVIA.Foundation.Bluetooth.HeadsetMode
             // Removing the entry means the next GetExtension builds a fresh extension.
             if (e == SelectionStatus.Unselected && sender is IHearingSystem hearingSystem)
             {
-                Extensions.Remove(hearingSystem);
-                hearingSystem.SelectionStatusChanged -= HearingSystemSelectionStateChanged;
+                lock (Extensions)
+                {
+                    Extensions.Remove(hearingSystem);
+                    hearingSystem.SelectionStatusChanged -= HearingSystemSelectionStateChanged;
+                }
             }
         }
     }

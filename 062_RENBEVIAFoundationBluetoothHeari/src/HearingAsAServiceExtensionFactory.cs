@@ -41,21 +41,24 @@ namespace RENBEVIA.Foundation.Bluetooth.HearingAsAService
         /// </summary>
         public IHearingAsAServiceExtension GetExtension(IHearingSystem hearingSystem, params object[] arguments)
         {
-            if (Extensions.ContainsKey(hearingSystem))
+            lock (Extensions)
             {
-                return Extensions[hearingSystem];
+                if (Extensions.ContainsKey(hearingSystem))
+                {
+                    return Extensions[hearingSystem];
+                }
+
+                var extension = new HearingAsAServiceExtension(hearingSystem, _fapiRequestGeneratorFactory, _fapiSettingsViewerFactory,
+                    _loggerFactory, _hearingInstrumentParameterChecker);
+
+                // Subscribed only once per system, since a system already in the cache returns early
+                // above; removal below detaches it again so the cache does not keep a deselected
+                // system alive.
+                hearingSystem.SelectionStatusChanged += HearingSystemSelectionStateChanged;
+                Extensions.Add(hearingSystem, extension);
+
+                return extension;
             }
-
-            var extension = new HearingAsAServiceExtension(hearingSystem, _fapiRequestGeneratorFactory, _fapiSettingsViewerFactory,
-                _loggerFactory, _hearingInstrumentParameterChecker);
-
-            // Subscribed only once per system, since a system already in the cache returns early
-            // above; removal below detaches it again so the cache does not keep a deselected
-            // system alive.
-            hearingSystem.SelectionStatusChanged += HearingSystemSelectionStateChanged;
-            Extensions.Add(hearingSystem, extension);
-
-            return extension;
         }
 
         private void HearingSystemSelectionStateChanged(object sender, SelectionStatus e)
@@ -68,8 +71,11 @@ namespace RENBEVIA.Foundation.Bluetooth.HearingAsAService
             {
                 // Removing before unsubscribing means a later GetExtension call for the same
                 // system builds a fresh extension and subscribes anew.
-                Extensions.Remove(hearingSystem);
-                hearingSystem.SelectionStatusChanged -= HearingSystemSelectionStateChanged;
+                lock (Extensions)
+                {
+                    Extensions.Remove(hearingSystem);
+                    hearingSystem.SelectionStatusChanged -= HearingSystemSelectionStateChanged;
+                }
             }
         }
     }

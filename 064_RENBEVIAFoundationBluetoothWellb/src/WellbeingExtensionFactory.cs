@@ -77,7 +77,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Wellbeing
         }
 
         /// <summary>
-        /// Runs on the hearing system's event and does not take the semaphore, so removal can
+        /// Runs on the hearing system's event and takes the semaphore, so removal cannot
         /// overlap a GetExtension call on another thread.
         /// </summary>
         private void HearingSystemSelectionStateChanged(object sender, SelectionStatus e)
@@ -90,10 +90,18 @@ namespace RENBEVIA.Foundation.Bluetooth.Wellbeing
 
             if (sender is IHearingSystem hs)
             {
-                Extensions.Remove(hs);
-                // Unsubscribing releases the hearing system's reference to this factory; a later
-                // GetExtension builds a fresh extension and subscribes again.
-                hs.SelectionStatusChanged -= HearingSystemSelectionStateChanged;
+                _semaphore.Wait();
+                try
+                {
+                    Extensions.Remove(hs);
+                    // Unsubscribing releases the hearing system's reference to this factory; a later
+                    // GetExtension builds a fresh extension and subscribes again.
+                    hs.SelectionStatusChanged -= HearingSystemSelectionStateChanged;
+                }
+                finally
+                {
+                    _semaphore.Release();
+                }
             }
         }
     }

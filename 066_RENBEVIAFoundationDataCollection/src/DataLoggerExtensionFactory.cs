@@ -17,8 +17,8 @@ public class DataLoggerExtensionFactory: IExtensionFactory<IDataLoggerExtension>
     private readonly IDataLoggerRequest _dataLoggingRequest;
 
     /// <summary>
-    /// Keyed by hearing system instance. Not synchronized, so concurrent calls to GetExtension can
-    /// race.
+    /// Keyed by hearing system instance. Locked on itself, so a deselection on another thread
+    /// does not change it during a lookup or insert.
     /// </summary>
     public readonly Dictionary<IHearingSystem, IDataLoggerExtension> Extensions =
         new Dictionary<IHearingSystem, IDataLoggerExtension>();
@@ -40,19 +40,22 @@ public class DataLoggerExtensionFactory: IExtensionFactory<IDataLoggerExtension>
     /// </summary>
     public IDataLoggerExtension GetExtension(IHearingSystem hearingSystem, params Object[] arguments)
     {
-        if (Extensions.ContainsKey(hearingSystem)) return Extensions[hearingSystem];
+        lock (Extensions)
+        {
+            if (Extensions.ContainsKey(hearingSystem)) return Extensions[hearingSystem];
 
 
-        var newExtension = new DataLoggerExtension(
-            hearingSystem,
-            _fapiRequestGeneratorFactory,
-            _fapiSettingsViewerFactory,
-            _dataLoggingRequest);
-        hearingSystem.SelectionStatusChanged += HearingSystemSelectionStatusChanged;
+            var newExtension = new DataLoggerExtension(
+                hearingSystem,
+                _fapiRequestGeneratorFactory,
+                _fapiSettingsViewerFactory,
+                _dataLoggingRequest);
+            hearingSystem.SelectionStatusChanged += HearingSystemSelectionStatusChanged;
 
-        Extensions.Add(hearingSystem, newExtension);
+            Extensions.Add(hearingSystem, newExtension);
 
-        return newExtension;
+            return newExtension;
+        }
     }
 
 
@@ -67,8 +70,11 @@ public class DataLoggerExtensionFactory: IExtensionFactory<IDataLoggerExtension>
             IHearingSystem? hearingSystem = sender as IHearingSystem;
             if (hearingSystem != null)
             {
-                this.Extensions.Remove(hearingSystem);
-                hearingSystem.SelectionStatusChanged -= HearingSystemSelectionStatusChanged;
+                lock (Extensions)
+                {
+                    this.Extensions.Remove(hearingSystem);
+                    hearingSystem.SelectionStatusChanged -= HearingSystemSelectionStatusChanged;
+                }
             }
            
         }

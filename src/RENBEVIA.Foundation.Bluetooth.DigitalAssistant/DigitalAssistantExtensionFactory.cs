@@ -23,23 +23,29 @@ public class DigitalAssistantExtensionFactory : IExtensionFactory<IDigitalAssist
     /// <summary>One extension per hearing system, until the system is no longer selected.</summary>
     public IDigitalAssistantExtension GetExtension(IHearingSystem hearingSystem, params object[] arguments)
     {
-        if (Extensions.TryGetValue(hearingSystem, out var existing))
+        lock (Extensions)
         {
-            return existing;
-        }
+            if (Extensions.TryGetValue(hearingSystem, out var existing))
+            {
+                return existing;
+            }
 
-        var extension = new DigitalAssistantExtension(hearingSystem, _fapiRequestGeneratorFactory, _fapiSettingsViewerFactory, _loggerFactory);
-        hearingSystem.SelectionStatusChanged += HearingSystemSelectionStateChanged;
-        Extensions.Add(hearingSystem, extension);
-        return extension;
+            var extension = new DigitalAssistantExtension(hearingSystem, _fapiRequestGeneratorFactory, _fapiSettingsViewerFactory, _loggerFactory);
+            hearingSystem.SelectionStatusChanged += HearingSystemSelectionStateChanged;
+            Extensions.Add(hearingSystem, extension);
+            return extension;
+        }
     }
 
     private void HearingSystemSelectionStateChanged(object? sender, SelectionStatus e)
     {
         if (e == SelectionStatus.NotSelected && sender is IHearingSystem hearingSystem)
         {
-            Extensions.Remove(hearingSystem);
-            hearingSystem.SelectionStatusChanged -= HearingSystemSelectionStateChanged;
+            lock (Extensions)
+            {
+                Extensions.Remove(hearingSystem);
+                hearingSystem.SelectionStatusChanged -= HearingSystemSelectionStateChanged;
+            }
         }
     }
 }
