@@ -47,18 +47,30 @@ namespace RENBEVIA.Foundation.General.Droid
                 return new Version(0, 0);
             }
 
-            // A name with no dot, such as "7", gives 0.0 rather than a major of 7. Non-numeric
-            // parts such as "1.0-beta" make Convert.ToInt32 throw a FormatException.
+            // A name with no dot, such as "7", gives a major of 7. Each part is read up to its
+            // first non-digit, so "1.0-beta" gives 1.0.0.0.
             if (value.Contains("."))
             {
                 var split = value.Split('.');
                 var major = split[0];
                 var minor = split[1];
                 var build = split.Length > 2 ? split[2] : "0";
-                return new Version(Convert.ToInt32(major), Convert.ToInt32(minor), Convert.ToInt32(build), 0);
+                return new Version(LeadingNumber(major), LeadingNumber(minor), LeadingNumber(build), 0);
             }
 
-            return new Version();
+            return new Version(LeadingNumber(value), 0, 0, 0);
+        }
+
+        private static int LeadingNumber(string part)
+        {
+            var length = 0;
+            while (length < part.Length && part[length] >= '0' && part[length] <= '9')
+            {
+                length++;
+            }
+
+            int number;
+            return int.TryParse(part.Substring(0, length), out number) ? number : 0;
         }
     }
 }
