@@ -19,8 +19,7 @@ namespace RENBEVIA.Foundation.General.Droid
 		private ISharedPreferences _preferences;
 
         /// <summary>
-        /// Overwrites the entry with an empty string instead of removing it, so Contains stays true
-        /// afterwards. Typed getters then see a string value for that key.
+        /// Removes the entry, so every getter returns its default for that key afterwards.
         /// </summary>
         public void ClearValue(string key)
         {
@@ -28,7 +27,7 @@ namespace RENBEVIA.Foundation.General.Droid
             if (!_preferences.Contains(key)) return;
 
             var editor = _preferences.Edit();
-            editor.PutString(key, string.Empty);
+            editor.Remove(key);
             editor.Apply();
         }
 
