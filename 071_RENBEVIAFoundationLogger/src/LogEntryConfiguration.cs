@@ -24,8 +24,8 @@ namespace RENBEVIA.Foundation.Logger
         public override bool Equals(object obj)
         {
             var configuration = obj as LogEntryConfiguration;
-            // Throws when this object's Type is null while the other one is not null.
-            return configuration != null && configuration.Type.Equals(Type);
+            // Two null types count as equal.
+            return configuration != null && string.Equals(configuration.Type, Type);
         }
 
         public override int GetHashCode()

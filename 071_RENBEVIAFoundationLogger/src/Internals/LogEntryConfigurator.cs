@@ -39,19 +39,19 @@ namespace RENBEVIA.Foundation.Logger.Internals
         public LogEntryConfiguration ResolveConfiguration(string type)
         {
             // Unknown types are added on first use with the default color and shown in the log.
-            if (!_configurations.Any(x => x.Type.Equals(type)))
+            if (!_configurations.Any(x => string.Equals(x.Type, type)))
             {
                 CreateNewEntryWithDefaultColor(type);
             }
 
             // Single throws if two entries share a type, so the list must keep types unique.
-            return _configurations.Single(x => x.Type.Equals(type));
+            return _configurations.Single(x => string.Equals(x.Type, type));
         }
 
         public void UpdateEntry(LogEntryConfiguration newConfiguration)
         {
             // Throws when no entry has this type; UpdateEntry does not create missing entries.
-            var entry = _configurations.Single(x => x.Type.Equals(newConfiguration.Type));
+            var entry = _configurations.Single(x => string.Equals(x.Type, newConfiguration.Type));
             _configurations.Remove(entry);
             _configurations.Add(newConfiguration);
 
