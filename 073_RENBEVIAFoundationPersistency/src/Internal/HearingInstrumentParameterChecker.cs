@@ -207,18 +207,25 @@ namespace RENBEVIA.Foundation.Persistency.Internal
         }
 
         /// <summary>
-        /// This runs without the semaphore and without checking the token, so it can overlap with a
-        /// read or store that is touching the cache. A null key is not rejected here; the exception
-        /// it causes is logged and swallowed.
+        /// The cache removal takes the semaphore, awaited without the token, so the token is not
+        /// checked. A null key is not rejected here; the exception it causes is logged and swallowed.
         /// </summary>
         public async Task DeleteValueAsync<T>(HearingInstrumentParameterKey<T> key, CancellationToken cancellationToken)
         {
             try
             {
-                if (_internalCache.ContainsKey(key))
+                await EnterKeyValueSemaphore(CancellationToken.None);
+                try
                 {
-                    Log.Message($"{Header} Delete Cache: {key.Key} - {key.Guid} - {key.ProgramSlot}.");
-                    _internalCache.Remove(key);
+                    if (_internalCache.ContainsKey(key))
+                    {
+                        Log.Message($"{Header} Delete Cache: {key.Key} - {key.Guid} - {key.ProgramSlot}.");
+                        _internalCache.Remove(key);
+                    }
+                }
+                finally
+                {
+                    LeaveKeyValueSemaphore();
                 }
 
                 if (_configurationService == null)
