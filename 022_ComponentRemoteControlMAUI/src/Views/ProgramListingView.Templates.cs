@@ -28,7 +28,7 @@ public partial class ProgramListingView
     {
     }
 
-    // Row that shows a program: icon, name and check mark (ProgramListingView.3.xaml.cs).
+    // Row that shows a program: icon, name and check mark (ProgramListingView.ProgramRow.xaml.cs).
     private sealed class LabelViewTemplate : TemplateLoader
     {
         internal object LoadDataTemplate() => root.LoadProgramItemTemplate();
