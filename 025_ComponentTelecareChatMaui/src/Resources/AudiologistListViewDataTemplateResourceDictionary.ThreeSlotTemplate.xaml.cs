@@ -69,7 +69,7 @@ namespace Component.Telecare.Chat.Maui.Resources {
 			return slotLayout;
 		}
 
-		// CreateTimeLabel and CreateTodayLabel stand in the five-slot piece (.3), which builds its labels
+		// CreateTimeLabel and CreateTodayLabel stand in the five-slot piece (.FiveSlotTemplate), which builds its labels
 		// the same way.
 
 		/// <summary>
