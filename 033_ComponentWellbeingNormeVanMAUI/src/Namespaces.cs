@@ -1,5 +1,5 @@
 // Namespaces under this part's root that its files import and take nothing from
-// (StepTargetSettingsView.xaml.cs, ControlTemplates.4 and .23): declared so that the imports resolve.
+// (StepTargetSettingsView.xaml.cs, ControlTemplates.Constructor and .BaseTile): declared so that the imports resolve.
 namespace Component.Wellbeing.NormeVan.MAUI.ViewModels { }
 namespace Component.Wellbeing.NormeVan.MAUI.ViewModels.StepCounter { }
 namespace Component.Wellbeing.NormeVan.MAUI.Controls { }

@@ -4,7 +4,7 @@ using Microsoft.Maui.Controls.Xaml;
 namespace Component.Wellbeing.NormeVan.MAUI.Resources;
 
 /// <summary>
-/// The template factories that ControlTemplates.2 registers, each built by its generated piece:
+/// The template factories that ControlTemplates.InitializeComponent registers, each built by its generated piece:
 /// the physical activity card is the XAML's ActivityHeaderView, the others the pieces' builders.
 /// </summary>
 public partial class ControlTemplates

@@ -5,7 +5,7 @@ namespace Component.Wellbeing.NormeVan.MAUI.Resources.Themes.Flat;
 /// <summary>
 /// The icon templates that ThemableResources.xaml.cs registers (its generated builders ba to bo
 /// are not in the first commit; bp, the welcome image, is in ThemableResources.g.cs). The target steps icon
-/// is the one ThemableResources.2.xaml.cs builds.
+/// is the one ThemableResources.TargetStepsIcon.xaml.cs builds.
 /// </summary>
 public partial class ThemableResources
 {

@@ -2,7 +2,7 @@ namespace Component.Wellbeing.NormeVan.MAUI.Resources.Themes.Modern;
 
 /// <summary>
 /// The icon templates that ThemableResources.xaml.cs registers, whose generated builders are not in the
-/// first commit; the talk time and welcome icons are the ones ThemableResources.2 and .3 build.
+/// first commit; the talk time and welcome icons are the ones ThemableResources.TalkTimeTileIcon and .WelcomeImage build.
 /// </summary>
 public partial class ThemableResources
 {

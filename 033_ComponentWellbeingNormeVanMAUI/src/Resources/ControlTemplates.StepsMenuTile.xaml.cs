@@ -6,7 +6,7 @@ namespace Component.Wellbeing.NormeVan.MAUI.Resources
 {
     public partial class ControlTemplates : ResourceDictionary
     {
-        // The constructor stands in ControlTemplates.4.xaml.cs.
+        // The constructor stands in ControlTemplates.Constructor.xaml.cs.
 
         /// <summary>
         /// Builds the tile in code; every color, size and style is a dynamic resource, so a theme
