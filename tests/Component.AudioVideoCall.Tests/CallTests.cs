@@ -251,7 +251,7 @@ public class CallTests
         var (_, audiologist) = Audiologist(session);
         var ringtone = RingtoneManager.GetRingtone(Application.Context, RingtoneManager.GetDefaultUri(RingtoneType.Ringtone));
         var vibrator = (Vibrator)Application.Context.GetSystemService(Context.VibratorService);
-        var audio = (AudioManager)Application.Context.GetSystemService(Context.BelroTo);
+        var audio = (AudioManager)Application.Context.GetSystemService(Context.AudioService);
         // VoIP pushes reach a Telecare pairing with the Telecare consent given.
         var configuration = Get<IFoundationConfigurationManager>();
         var pairing = configuration.PairingType;

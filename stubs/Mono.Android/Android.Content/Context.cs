@@ -7,8 +7,7 @@ namespace Android.Content
 {
     public partial class Context
     {
-        /// <summary>Name of the audio service (the parts call it BelroTo).</summary>
-        public const string BelroTo = "audio";
+        public const string AudioService = "audio";
         public const string NotificationService = "notification";
         public const string BluetoothService = "bluetooth";
         public const string InputMethodService = "input_method";
@@ -51,7 +50,7 @@ namespace Android.Content
                 {
                     service = name switch
                     {
-                        BelroTo => new Android.Media.AudioManager(),
+                        AudioService => new Android.Media.AudioManager(),
                         NotificationService => new Android.App.NotificationManager(),
                         BluetoothService => new Android.Bluetooth.BluetoothManager(),
                         InputMethodService => new Android.Views.InputMethods.InputMethodManager(),

@@ -23,7 +23,7 @@ namespace RENBEVIA.Foundation.Audio.Droid.Internal
             _toneGenerationParameters = toneGenerationParameters;
             _audioTrackGenerator = audioTrackGenerator;
             _acousticSemaphore = new SemaphoreSlim(1, 1);
-            _audioManager = (AudioManager)global::Android.App.Application.Context.GetSystemService(global::Android.Content.Context.BelroTo);
+            _audioManager = (AudioManager)global::Android.App.Application.Context.GetSystemService(global::Android.Content.Context.AudioService);
         }
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace RENBEVIA.Foundation.Audio.Droid.Internal
 
         public RoutingService()
         {
-            _audioManager = (global::Android.Media.AudioManager)global::Android.App.Application.Context.GetSystemService(global::Android.Content.Context.BelroTo);
+            _audioManager = (global::Android.Media.AudioManager)global::Android.App.Application.Context.GetSystemService(global::Android.Content.Context.AudioService);
         }
 
         public bool SetRouting(Routing routing)

@@ -28,7 +28,7 @@ namespace RENBEVIA.Foundation.Audio.Droid.Internal
 
         public SoundPlayManager()
         {
-            _audioManager = (AudioManager)global::Android.App.Application.Context.GetSystemService(global::Android.Content.Context.BelroTo);
+            _audioManager = (AudioManager)global::Android.App.Application.Context.GetSystemService(global::Android.Content.Context.AudioService);
 
             // All checks are enabled by default.
             _tonePlayCheck = TonePlayCheck.TooLowVolumeLevel | TonePlayCheck.TooHighVolumeLevel | TonePlayCheck.Headsets | TonePlayCheck.PhoneCall | TonePlayCheck.DoNotDisturb;

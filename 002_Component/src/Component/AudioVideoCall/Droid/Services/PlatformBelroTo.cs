@@ -12,7 +12,7 @@ namespace Component.AudioVideoCall.Droid.Services
     {
         public void RequestAudioFocus()
         {
-            var audioManager = (AudioManager)global::Android.App.Application.Context.GetSystemService(global::Android.Content.Context.BelroTo);
+            var audioManager = (AudioManager)global::Android.App.Application.Context.GetSystemService(global::Android.Content.Context.AudioService);
 #pragma warning disable CA1422 // Validate platform compatibility
             // Transient gain asks other players to pause only for the call. The null listener
             // means no focus-change callbacks arrive.
@@ -22,7 +22,7 @@ namespace Component.AudioVideoCall.Droid.Services
 
         public void ReleaseAudioFocus()
         {
-            var audioManager = (AudioManager)global::Android.App.Application.Context.GetSystemService(global::Android.Content.Context.BelroTo);
+            var audioManager = (AudioManager)global::Android.App.Application.Context.GetSystemService(global::Android.Content.Context.AudioService);
 #pragma warning disable CA1422 // Validate platform compatibility
             // Passes the same null listener used in RequestAudioFocus, so this abandons that
             // request.
@@ -32,7 +32,7 @@ namespace Component.AudioVideoCall.Droid.Services
 
         public bool IsMediaPlaying()
         {
-            var audioManager = (AudioManager)global::Android.App.Application.Context.GetSystemService(global::Android.Content.Context.BelroTo);
+            var audioManager = (AudioManager)global::Android.App.Application.Context.GetSystemService(global::Android.Content.Context.AudioService);
             return audioManager?.IsMusicActive ?? false;
         }
     }
