@@ -1,8 +1,6 @@
-using Android.Widget;
 using Component.Wellbeing.NormeVan.MAUI.Handlers;
 using Component.Wellbeing.NormeVan.MAUI.Handlers.CustomSwitchHandler;
 using Component.Wellbeing.NormeVan.MAUI.Views.CustomView;
-using Microsoft.Maui.Handlers;
 
 namespace Component.Wellbeing.NormeVan.MAUI.Platforms;
 

@@ -23,8 +23,7 @@ namespace Component.HearingAidSimulation.Persistency.SqlAccess
         {
             try
             {
-                var executor = CreateExecutor(statement);
-                using (executor as IDisposable)
+                using (var executor = CreateExecutor(statement))
                 {
                     return await executor.Execute(cancellationToken);
                 }

@@ -17,8 +17,6 @@ namespace Plugin.LocalNotification.AndroidOption
     public class AndroidIcon
     {
         public string ResourceName { get; set; }
-
-        public override string ToString() => ResourceName;
     }
 
     public class AndroidColor

@@ -29,7 +29,7 @@ public class UpdateInfoService : Java.Lang.Object, IUpdateInfoService, IOnSucces
         // caller's task may never complete.
         _tcs = new TaskCompletionSource<bool>();
         var appUpdateManager = AppUpdateManagerFactory.Create(RTApplication.AppContext);
-        var appUpdateInfoTask = appUpdateManager.GetAppUpdateInfo().AddOnSuccessListener(this)
+        appUpdateManager.GetAppUpdateInfo().AddOnSuccessListener(this)
             .AddOnFailureListener(new FailureListener(_tcs, _logger, _logTag));
 
         return _tcs.Task;
