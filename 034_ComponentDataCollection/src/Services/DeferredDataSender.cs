@@ -55,9 +55,9 @@ public sealed class DeferredDataSender : IDeferredDataSender, ILogEvents, IDispo
                 {
                     telemetryData.TimeStamp = DateTime.UtcNow;
                     // Stored events go as one batch per distinct address.
-                    var addresses = data.GroupBy(x => x.Address);
+                    var addressGroups = data.GroupBy(x => x.Address);
                     LogDebug($"Start sending deferred data...");
-                    foreach (var group in addresses)
+                    foreach (var group in addressGroups)
                     {
                         telemetryData.Payload = group.Select(x => x.Payload).ToList();
                         response = _dataSender.Send(group.Key, telemetryData);
