@@ -83,8 +83,8 @@ namespace DORVINIX.ZENLANIA.FitHIDBContracts
 
         public static string ToValueNameSuffix(int capPk, int value)
         {
-            // Drops the leading type name, for example "TFoo_Bar" becomes "_Bar". This assumes
-            // every member name starts with its type name.
+            // Drops as many leading characters as the type name has: the members of type "TFoo" are
+            // named "Foo_Bar", so "Foo_Bar" becomes "Bar".
             return ToValueName(capPk, value, (type, name) => name.Substring(type.Name.Length));
         }
 
