@@ -30,7 +30,7 @@ namespace FapiAccessLayer.ProductFapiService
 
     public partial class MaximumPowerOutput
     {
-        /// <summary>Assigned in the static constructor in MaximumPowerOutput.5.cs.</summary>
+        /// <summary>Assigned in the static constructor in MaximumPowerOutput.Parameters_Communication_4_0.cs.</summary>
         public static partial class Parameters_4_0
         {
             public static readonly FapiParameter
