@@ -67,7 +67,7 @@ namespace FapiAccessLayer.ProductFapiService
 
     public partial class MicMode
     {
-        /// <summary>Assigned in the constructor in MicMode.2.cs.</summary>
+        /// <summary>Assigned in the constructor in MicMode.SettingViewer_10_0.cs.</summary>
         public partial class SettingViewer_10_0
         {
             public virtual ReadOnlyProgramDependentStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.MicMode.ServiceMicModeStep_10_0> ServiceMicMode { get; }
