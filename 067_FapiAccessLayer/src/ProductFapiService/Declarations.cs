@@ -95,7 +95,7 @@ namespace FapiAccessLayer.ProductFapiService
 
     public partial class SignalRouting
     {
-        /// <summary>Assigned in the constructor in SignalRouting.4.cs.</summary>
+        /// <summary>Assigned in the constructor in SignalRouting.SettingViewer_9_2.cs.</summary>
         public partial class SettingViewer_9_2
         {
             public virtual ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.SignalRouting.TCoilFelixGainPreAmpInStep_9_2> TCoilFelixGainPreAmpIn { get; }
@@ -108,7 +108,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ReadOnlyNumberCommandParameterAccessor UnmuteReceiver { get; }
         }
 
-        /// <summary>Assigned in the constructor in SignalRouting.5.cs.</summary>
+        /// <summary>Assigned in the constructor in SignalRouting.SettingViewer_11_0.cs.</summary>
         public partial class SettingViewer_11_0
         {
             public virtual ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.SignalRouting.TcoilFelixCurrBoosterStep_11_0> TcoilFelixCurrBooster { get; }
