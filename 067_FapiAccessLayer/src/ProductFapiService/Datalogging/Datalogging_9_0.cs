@@ -1,6 +1,6 @@
 // Generated-style FAPI access for Datalogging 9.0 (service 7), written from the reads of 064 (wellbeing) and 066 (UPID):
 // only the members they call. Parameter numbers, widths and formats are those of the 2.1 and 13.x tables in this folder's
-// siblings (Datalogging.cs, Datalogging.2.cs, Datalogging_Communication_13_0.cs), which agree for every parameter here.
+// siblings (Datalogging.cs, Datalogging.SettingViewer_13_0.cs, Datalogging_Communication_13_0.cs), which agree for every parameter here.
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiService

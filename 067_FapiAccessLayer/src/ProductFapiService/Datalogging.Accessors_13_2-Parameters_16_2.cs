@@ -19,7 +19,7 @@ namespace FapiAccessLayer.ProductFapiService
       public virtual ReadOnlyNumberParameterAccessor DataLoggingBatteryOk { get; }
       /// <summary>
       /// Every accessor in this group has a getter and no setter, so callers cannot write through
-      /// this viewer. Each read returns the accessor that the constructor in Datalogging.5.cs stored.
+      /// this viewer. Each read returns the accessor that the constructor in Datalogging.SettingViewer_13_2.cs stored.
       /// </summary>
       public virtual ReadOnlyNumberParameterAccessor DataLoggingE2eFreqErr { get; }
       public virtual ReadOnlyNumberParameterAccessor DataLoggingFbcActive { get; }
