@@ -1,6 +1,6 @@
 // Generated-style FAPI access for ChannelGain 3.1, 3.3, 3.4, 4.0 and 5.1 (service 3), written from 058's calls: only the
 // members it uses. The numbers are those of the 6.0 and 7.0 tables kept beside this folder (ChannelGain.cs,
-// ChannelGain.2.cs, ChannelGain_6_0.cs): NumberOfLogicalGainChannels ProductInput 0 (4 bits), ChannelGain ClientInput 1
+// ChannelGain.Communication_SettingViewer_7_0.cs, ChannelGain_6_0.cs): NumberOfLogicalGainChannels ProductInput 0 (4 bits), ChannelGain ClientInput 1
 // (ufix<6,0>, per program). The vector length, 20 channels, is the one 058's ChannelGainInformation requires. ChannelGain
 // is written without a program, so a temporary write goes to the active program.
 using System;
