@@ -1,5 +1,5 @@
 // Generated-style FAPI access for EasyFit 1.0, 1.2 and 1.4 to 1.9 (service 30), written from 058's calls: only the members
-// it uses and the first commit's 1.7 to 1.9 pieces (EasyFit.cs, EasyFit.2.cs, EasyFit_1_8Service.cs, Communication_1_9.cs)
+// it uses and the first commit's 1.7 to 1.9 pieces (EasyFit.cs, EasyFit.SettingViewer_1_9.cs, EasyFit_1_8Service.cs, Communication_1_9.cs)
 // do not hold: versions 1.0 to 1.6, the constructors, the commands and the viewers' accessors. The parameter numbers are
 // those of the first commit's 1.8 and 1.9 request builders: EasyFitCluster ClientInput 0 (3 bits), EasyFitCoupling ClientInput 1
 // (2 bits), CurrentEasyFitMasterGainPosition ClientOutputStatus 0 (4 bits). Chosen, as the first commit holds no command
