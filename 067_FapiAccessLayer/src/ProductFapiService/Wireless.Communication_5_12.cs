@@ -13,8 +13,9 @@ namespace FapiAccessLayer.ProductFapiService
 
             public virtual Communication_5_12 SetRawRafBank2TxPower(uint vectorID, uint rafBank2TxPower) 
             {
-                // Raw write of one element of parameter 25's 40-element vector of 4-bit values. The value is
-                // passed through as already-encoded bits, so the caller must keep it within 0..15.
+                // Raw write of one element of parameter 25's 40-element vector of 4-bit values. The
+                // value is passed through as already-encoded bits, so the caller must keep it within
+                // 0..15.
                 // The vector index comes before the element count in the argument list, unlike the
                 // read calls, which put the count first.
                 RequestBuilder.WriteRawVectorElement(38, 25, 4, vectorID, 40, FapiParameterType.ProductInput, rafBank2TxPower);
