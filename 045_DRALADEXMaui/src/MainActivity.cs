@@ -170,7 +170,7 @@ namespace DRALADEX.Maui
         {
             Log.Message($"Current Intent Action is : {Intent?.Action}");
             Log.Message($"MainActivity - Navigating to DirectRemoteFittingViewModel");
-            var ctx = RENBEVIA.Foundation.Locator.Basic.BasicLocator.CurrentBasic.Resolve<IRemoteFittingService>();
+            RENBEVIA.Foundation.Locator.Basic.BasicLocator.CurrentBasic.Resolve<IRemoteFittingService>();
             var vm = RENBEVIA.Foundation.Locator.Basic.BasicLocator.CurrentBasic.CreateInstance<DirectRemoteFittingViewModel>();
 
             // OnCreate handles this intent before OnStart has resolved the navigation service.
@@ -230,7 +230,7 @@ namespace DRALADEX.Maui
             else if (_platformUtility.GoToSettingsIntentRequestCode == requestCode)
             {
                 var permissionIntentViewModelHolder = RENBEVIA.Foundation.Locator.Basic.BasicLocator.CurrentBasic.CreateInstance<IPermissionIntentViewModelHolder>();
-                var draladexDroidUtility = RENBEVIA.Foundation.Locator.Basic.BasicLocator.CurrentBasic.CreateInstance<IBluetoothDiscoveryService>() as DraladexDroidUtility;
+                RENBEVIA.Foundation.Locator.Basic.BasicLocator.CurrentBasic.CreateInstance<IBluetoothDiscoveryService>();
                 permissionIntentViewModelHolder.CurrentCallbackHandler?.PermissionCallback();
             }
             else if (1 == requestCode)

@@ -213,9 +213,9 @@ public partial class ConsentSwitchViewModel : BaseViewModel, INavigableTo
         {
             // The grant is written first, then read back, so _currentStatus holds what the service
             // stored rather than the requested value.
-            await ((IOperationalConsentService)ConsentService).UpdateConsent(featureKey, ConsentStatus.Granted);
+            await ConsentService.UpdateConsent(featureKey, ConsentStatus.Granted);
             _logger.LogInformation("Operational consent is enabled for the feature {FeatureKey}", featureKey);
-            consentStatus = await ((IOperationalConsentService)ConsentService).GetConsentStatus(featureKey);
+            consentStatus = await ConsentService.GetConsentStatus(featureKey);
             _currentStatus = consentStatus;
             IsOperationalConsented = true;
         }
@@ -310,7 +310,7 @@ public partial class ConsentSwitchViewModel : BaseViewModel, INavigableTo
         if (isOperationalConsent)
         {
             IsGeneralDataCollectionConsented = true;
-            _currentStatus = await ((IOperationalConsentService)ConsentService).GetConsentStatus(featureKey);
+            _currentStatus = await ConsentService.GetConsentStatus(featureKey);
             // For operational consent, the legal text stays visible only while consent is granted.
             IsLegalTextAvailable = IsOperationalConsented = _currentStatus == ConsentStatus.Granted;
             IsGeneralDataCollectionConsented = IsOperationalConsented;
@@ -318,9 +318,8 @@ public partial class ConsentSwitchViewModel : BaseViewModel, INavigableTo
         else
         {
             IsOperationalConsented = IsGeneralDataCollectionConsented = true;
-            // The data-sharing path also casts ConsentService to IOperationalConsentService, so
-            // both consent kinds must come from the same instance.
-            var operationConsentStatus = await ((IOperationalConsentService)ConsentService).GetConsentStatus(featureKey);
+            // The data-sharing path reads both consent kinds from the same ConsentService.
+            var operationConsentStatus = await ConsentService.GetConsentStatus(featureKey);
             var generalDataConsentStatus = await ConsentService.GetDataCollectionConsentStatus(StringConstants.GeneralFeatureKey);
             // A denied operational consent, or a denied general data consent on any feature except
             // the general one, forces Denied without asking for the feature's own status. The

@@ -398,7 +398,7 @@ public class DigitalAssistantFacade : IDigitalAssistantFacade
         var rightHiTypeUri =
             await _configurationService.GetConfiguration<string>(ConfigurationKeys.RightHiTypeUri);
         var leftHiTypeUri = await _configurationService.GetConfiguration<string>(ConfigurationKeys.LeftHiTypeUri);
-        var oldETagTask =
+        var oldETag =
             await _configurationService.GetConfiguration<string>(ConfigurationKeys.DialogEngineETag);
         var firmwareVersion = await _hearingSystemAdapter.GetFirmwareVersion();
         var model = new DigitalAssistantNodeRequestModel
@@ -407,7 +407,7 @@ public class DigitalAssistantFacade : IDigitalAssistantFacade
             AppVersion = _applicationVersionService.CurrentVersion.ToString(),
             LeftHiTypeUri = leftHiTypeUri,
             RightHiTypeUri = rightHiTypeUri,
-            Etag = oldETagTask,
+            Etag = oldETag,
             HAFirmwareVersion = firmwareVersion,
             StreamingSource = source,
             BeginingNode = startingNode

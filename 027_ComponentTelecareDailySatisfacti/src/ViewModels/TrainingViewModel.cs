@@ -179,7 +179,7 @@ namespace Component.Telecare.DailySatisfaction.ViewModels
         /// </summary>
         private async Task HandleHttpOperationResultState(HttpOperationResultState resultState)
         {
-            if ((int)HttpOperationResultState.Success == (int)resultState)
+            if (HttpOperationResultState.Success == resultState)
             {
                 return;
             }

@@ -72,7 +72,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
             // The write must succeed before the viewer is created from the request, because the
             // viewer reads the response data for that request. ThrowOnWriteFailure stops the
             // method here if the write fails.
-            var request = ((FapiRequestGenerator)fapiRequest).SerializeFapiCommunicationRequest();
+            var request = fapiRequest.SerializeFapiCommunicationRequest();
             (await hearingSystem.Fapi().WriteDataAsync(side, request, cancellationToken)).ThrowOnWriteFailure();
 
             var settingViewer = _fapiSettingViewerFactory.Create(request);
@@ -238,7 +238,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                 _ => fapiCommunication.SelectService<Communication_7_0>().GetConfigurableUserControlEnable(),
             };
 
-            var request = ((FapiRequestGenerator)fapiRequest).SerializeFapiCommunicationRequest();
+            var request = fapiRequest.SerializeFapiCommunicationRequest();
             (await hearingSystem.Fapi().WriteDataAsync(side, request, cancellationToken)).ThrowOnWriteFailure();
 
             var settingViewer = _fapiSettingViewerFactory.Create(request);
@@ -292,7 +292,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                 _ => fapiCommunication.SelectService<Communication_7_0>().GetTappingEnable(),
             };
 
-            var request = ((FapiRequestGenerator)fapiRequest).SerializeFapiCommunicationRequest();
+            var request = fapiRequest.SerializeFapiCommunicationRequest();
             (await hearingSystem.Fapi().WriteDataAsync(side, request, cancellationToken)).ThrowOnWriteFailure();
 
             var settingViewer = _fapiSettingViewerFactory.Create(request);
@@ -356,7 +356,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                 _ => fapiCommunication.SelectService<Communication_7_0>().SetConfigurableUserControlEnable(valueToSet),
             };
 
-            var request = ((FapiRequestGenerator)fapiRequest).SerializeFapiCommunicationRequest();
+            var request = fapiRequest.SerializeFapiCommunicationRequest();
             (await hearingSystem.Fapi().WriteDataAsync(side, request, cancellationToken)).ThrowOnWriteFailure();
 
             var settingViewer = _fapiSettingViewerFactory.Create(request);
@@ -417,7 +417,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                 _ => fapiCommunication.SelectService<Communication_7_0>().SetTappingEnable(valueToSet),
             };
 
-            var request = ((FapiRequestGenerator)fapiRequest).SerializeFapiCommunicationRequest();
+            var request = fapiRequest.SerializeFapiCommunicationRequest();
             (await hearingSystem.Fapi().WriteDataAsync(side, request, cancellationToken)).ThrowOnWriteFailure();
 
             var settingViewer = _fapiSettingViewerFactory.Create(request);
@@ -514,7 +514,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                 _ => fapiCommunication.SelectService<Communication_7_0>().GetPowerOnDelay().GetPowerOnDelayEnable(),
             };
 
-            var request = ((FapiRequestGenerator)fapiRequest).SerializeFapiCommunicationRequest();
+            var request = fapiRequest.SerializeFapiCommunicationRequest();
             (await hearingSystem.Fapi().WriteDataAsync(side, request, cancellationToken)).ThrowOnWriteFailure();
 
             var settingViewer = _fapiSettingViewerFactory.Create(request);
@@ -575,7 +575,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                     .SetPowerOnDelayEnable(PowerOnDelayEnableStep_7_0.NoStartupMelody),
             };
 
-            var request = ((FapiRequestGenerator)fapiRequest).SerializeFapiCommunicationRequest();
+            var request = fapiRequest.SerializeFapiCommunicationRequest();
             (await hearingSystem.Fapi().WriteDataAsync(side, request, cancellationToken)).ThrowOnWriteFailure();
 
             var settingViewer = _fapiSettingViewerFactory.Create(request);
@@ -637,7 +637,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                     .SetPowerOnDelay((PowerOnDelayStep_7_0)valueToSet),
             };
 
-            var request = ((FapiRequestGenerator)fapiRequest).SerializeFapiCommunicationRequest();
+            var request = fapiRequest.SerializeFapiCommunicationRequest();
             (await hearingSystem.Fapi().WriteDataAsync(side, request, cancellationToken)).ThrowOnWriteFailure();
 
             var settingViewer = _fapiSettingViewerFactory.Create(request);
