@@ -73,6 +73,18 @@ public class FapiServicesATests
     }
 
     [Fact]
+    public async Task ABabyBoomerServiceOfALaterFirstVersionIsSwitchedByItsEnableSetting()
+    {
+        var aid = new HearingAid();
+        aid.Fapi.With(50, 1, 1);
+        var hs = await Foundation.ConnectAsync(aid);
+
+        Assert.True(await Foundation.Resolve<IBabyBoomer>().WriteBabyBoomerStateAsync(BabyBoomer.Boost, hs, Side.Right, default));
+        var write = aid.Fapi.Entries.Single();
+        Assert.Equal((FapiOperation.Write, Id(50, 1, FapiParameterType.ClientInput), 1u), ((FapiOperation)write.Operation, Id(write), write.Values.Single()));
+    }
+
+    [Fact]
     public async Task NearEndListeningEnhancementOffIsWrittenAsUserDisabledAndReadBackAsOff()
     {
         var aid = new HearingAid();

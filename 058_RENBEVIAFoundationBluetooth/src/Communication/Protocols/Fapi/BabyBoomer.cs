@@ -53,8 +53,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
                 return false;
             }
 
-            // Any major 1 uses the 1.0 viewer here, unlike the async methods, which test for
-            // exactly 1.0.
+            // Any major 1 uses the 1.0 viewer, as in the async methods.
             if (version.Major == 1)
             {
                 // EnsureSuccessValue reads from the setting viewer that the caller passes in, so
@@ -100,9 +99,8 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
 
             FapiRequest fapiRequest;
 
-            // Only exactly 1.0 takes the old request path. Any other version, including 1.x with a
-            // nonzero minor or 2.x, uses the 3.0 calls.
-            if (version is { Major: 1, Minor: 0 })
+            // Any major 1 takes the 1.0 request path. Any other version uses the 3.0 calls.
+            if (version.Major == 1)
             {
                 fapiRequest = fapiRequestGenerator.SelectService<Communication_1_0>().GetBabyBoomerAvailable((int)programId).SerializeFapiCommunicationRequest();
             }
@@ -130,7 +128,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
 
             bool isResultAvailable;
 
-            if (version is { Major: 1, Minor: 0 })
+            if (version.Major == 1)
             {
                 isResultAvailable = result.SelectService<SettingViewer_1_0>().BabyBoomerAvailable.EnsureSuccessGetValueInProgram((int)programId).ToBool();
             }
@@ -280,7 +278,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
 
             FapiRequest fapiRequest;
 
-            if (version is { Major: 1, Minor: 0 })
+            if (version.Major == 1)
             {
                 fapiRequest = fapiRequestGenerator.SelectService<Communication_1_0>().SetBabyBoomerEnable((BabyBoomerEnableStep_1_0)value).SerializeFapiCommunicationRequest();
             }
@@ -298,7 +296,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
 
             int errorCode;
 
-            if (version is { Major: 1, Minor: 0 })
+            if (version.Major == 1)
             {
                 // A missing error code counts as 0, so a response without one is reported as
                 // success.
@@ -338,7 +336,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
             var fapiRequestGenerator = _fapiRequestGeneratorFactory.Create().AsTemporarySetting();
             FapiRequest fapiRequest;
 
-            if (version is { Major: 1, Minor: 0 })
+            if (version.Major == 1)
             {
                 fapiRequest = fapiRequestGenerator.SelectService<Communication_1_0>()
                                                   .SetBabyBoomerEnable((BabyBoomerEnableStep_1_0)value)
@@ -362,7 +360,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Communication.Protocols.Fapi
 
             int errorCode;
 
-            if (version is { Major: 1, Minor: 0 })
+            if (version.Major == 1)
             {
                 errorCode = result.SelectService<SettingViewer_1_0>().BabyBoomerEnable.ErrorCode ?? 0;
             }
