@@ -148,7 +148,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Discovery
                             {
                                 if (device.CrosSenderType == CrosSenderType.CrosSender)
                                 {
-                                    discoveredResult = new DiscoveryResult(-1, device);
+                                    discoveredResult = new DiscoveryResult(-1, device, _hearingSystemFactory);
                                 }
                                 else
                                 {

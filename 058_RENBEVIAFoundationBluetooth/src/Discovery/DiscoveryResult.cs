@@ -42,8 +42,10 @@ internal class DiscoveryResult : IDiscoveryResultInternal
     /// This constructor builds no hearing system, so the result starts empty until Replace is
     /// called.
     /// </summary>
-    public DiscoveryResult(int id, IDevice device)
+    public DiscoveryResult(int id, IDevice device, IHearingSystemFactory hearingSystemFactory)
     {
+        _hearingSystemFactory = hearingSystemFactory;
+
         Device = device;
         Id = id;
         // The CROS flag comes from the device here, instead of being passed in by the caller.
@@ -190,9 +192,9 @@ internal class DiscoveryResult : IDiscoveryResultInternal
                 HearingSystem = _hearingSystemFactory.Create(device);
             }
 
-            // Platform is set only when creation succeeds. After the two-argument constructor,
-            // Platform stays unset. Name and ShortName then read it whenever HearingSystem is not
-            // null.
+            // Platform is set only when creation succeeds. After the constructor that takes no
+            // discovered devices, Platform stays unset. Name and ShortName then read it whenever
+            // HearingSystem is not null.
             Platform = device.Platform;
         }
         catch (Exception ex)
