@@ -30,7 +30,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Discovery
         #region Private Fields
 
         /// <summary>
-        /// Allows one advertisement at a time through OnDeviceDiscovered, so the blacklist,
+        /// Allows one advertisement, bonded-device read or lost link at a time, so the blacklist,
         /// watchlist and AvailableDevices checks and updates for one device finish before the next
         /// event reads them.
         /// </summary>
@@ -672,7 +672,7 @@ namespace RENBEVIA.Foundation.Bluetooth.Discovery
         /// Drops the lost device from AvailableDevices, so it can be found again in the same run.
         /// The callback gets null when the id was not a reported device.
         /// </summary>
-        private void OnDeviceConnectionLost(object sender, DeviceErrorEventArgs e)
+        private async void OnDeviceConnectionLost(object sender, DeviceErrorEventArgs e)
         {
             try
             {
@@ -681,16 +681,24 @@ namespace RENBEVIA.Foundation.Bluetooth.Discovery
 
                 Guid id = e.Device.Id;
 
-                if (AvailableDevices == null || AvailableDevices.Count == 0) return;
-
-                var lostDevice = AvailableDevices.FirstOrDefault(h => h.Id.Equals(id));
-
-                if (lostDevice != null)
+                await _deviceDiscoverySemaphoreSlim.WaitAsync();
+                try
                 {
-                    AvailableDevices.Remove(lostDevice);
-                }
+                    if (AvailableDevices == null || AvailableDevices.Count == 0) return;
 
-                _onAvailableDeviceDisconnected?.InvokeAsFireAndForget(lostDevice);
+                    var lostDevice = AvailableDevices.FirstOrDefault(h => h.Id.Equals(id));
+
+                    if (lostDevice != null)
+                    {
+                        AvailableDevices.Remove(lostDevice);
+                    }
+
+                    _onAvailableDeviceDisconnected?.InvokeAsFireAndForget(lostDevice);
+                }
+                finally
+                {
+                    _deviceDiscoverySemaphoreSlim.Release();
+                }
             }
             catch (Exception exception)
             {
@@ -737,18 +745,26 @@ namespace RENBEVIA.Foundation.Bluetooth.Discovery
             {
                 foreach (IDevice device in devices)
                 {
-                    if (AvailableDevices.Any(d => d.Id.Equals(device.Id)))
+                    await _deviceDiscoverySemaphoreSlim.WaitAsync(cancellationToken);
+                    try
                     {
-                        Log.Message($"Has already been read out.", device.ToString());
-                        continue;
+                        if (AvailableDevices.Any(d => d.Id.Equals(device.Id)))
+                        {
+                            Log.Message($"Has already been read out.", device.ToString());
+                            continue;
+                        }
+
+                        // Reading information should be "sync" to not overload the discovery device
+                        IDevice bleDevice = GetPairedBleDevice(device.Id);
+
+                        // doNotReturnAsResult is true here, so paired D13 devices are read but not
+                        // reported.
+                        await ReadDeviceInformation(bleDevice, doNotReturnAsResult: true, cancellationToken);
                     }
-
-                    // Reading information should be "sync" to not overload the discovery device
-                    IDevice bleDevice = GetPairedBleDevice(device.Id);
-
-                    // doNotReturnAsResult is true here, so paired D13 devices are read but not
-                    // reported.
-                    await ReadDeviceInformation(bleDevice, doNotReturnAsResult: true, cancellationToken);
+                    finally
+                    {
+                        _deviceDiscoverySemaphoreSlim.Release();
+                    }
                 }
                 // This throws OperationCanceledException on cancellation, which
                 // FindBondedDevicesAsync swallows.
