@@ -245,7 +245,7 @@ public partial class MaximumPowerOutput : FapiAccessLayer.ProductFapiConfigurati
         /// ClientInput rather than ClientOutput.
         /// </summary>
         public static readonly FapiParameter MpoThresholdsForSafetyLimiter = new (4, 0, "ufix<9,0>", "MpoThresholdsForSafetyLimiterStep_2_1", FapiParameterType.ClientOutput) { Name = "MpoThresholdsForSafetyLimiter" };
-        public static readonly FapiParameter MpoType = new (4, 2, "ufix<3,0>", "MpoTypeStep_2_1", FapiParameterType.ClientInput) { Name = "MpoType" };
+        public static readonly FapiParameter MpoType = new (4, 2, "ufix<2,0>", "MpoTypeStep_2_1", FapiParameterType.ClientInput) { Name = "MpoType" };
         public static readonly FapiParameter PeakClippingEnabled = new (4, 10, "ufix<1,0>", "OnOffLowercaseStep", FapiParameterType.ClientOutput) { Name = "PeakClippingEnabled" };
         public static readonly FapiParameter UsedNumberOfLogicalMpoChannels = new (4, 1, "ufix<5,0>", FapiParameterType.ClientOutput) { Name = "UsedNumberOfLogicalMpoChannels" };
     }
