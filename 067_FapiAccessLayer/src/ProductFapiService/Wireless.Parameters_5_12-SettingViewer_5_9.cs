@@ -70,7 +70,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// RfLeMellaViolowed, WirelessMiHalcLinkState or WirelessMiModalityRx. These can only be
             /// reached through this table.
             /// </summary>
-            public static readonly FapiParameter PhoneClipBonded = new FapiParameter { ID = 6, FapiParameterType = FapiParameterType.ClientOutputStatus, Format = "" };
+            public static readonly FapiParameter PhoneClipBonded = new FapiParameter { ID = 18, FapiParameterType = FapiParameterType.ClientOutputStatus, Format = "" };
 
             public static readonly FapiParameter RafBank0TxPower = new FapiParameter { ID = 23, FapiParameterType = FapiParameterType.ProductInput, Format = "ufix<4,0>" };
 
