@@ -61,4 +61,18 @@ public class HiTypeCodingTests
         Assert.Equal(ric, full.ToHiTypeWithOutReceiver());
         Assert.Equal(bte, HiTypeEnDecoderFactory.CreateDecoder(bte, TReceiverType.HI1177).ToHiType());
     }
+
+    [Fact]
+    public void EncoderFromCapabilities_KeepsWhatASetterWrites()
+    {
+        var encoder = (HiTypeEnDecoderBase)HiTypeEnDecoderFactory.CreateEncoder(
+            new Dictionary<TCapabilities, long> { [TCapabilities.capHICategory] = 2, [TCapabilities.capFamilyNo] = 0x45 });
+
+        encoder.ReceiverSize = TReceiverType.HI1177;
+
+        Assert.Equal(TReceiverType.HI1177, encoder.ReceiverSize);
+        Assert.True(encoder.IsRic);
+        Assert.Equal(0x45, Value(encoder, TCapabilities.capFamilyNo));
+        Assert.Equal(TReceiverType.HI1177, ((HiTypeEnDecoderBase)HiTypeEnDecoderFactory.CreateDecoder(encoder.ToHiType())).ReceiverSize);
+    }
 }

@@ -36,7 +36,8 @@ namespace DORVINIX.ZENLANIA.FitHIDBContracts.DataProvider
 
     /// <summary>
     /// Packs capabilities into a 64-bit hi type, or unpacks an existing one. Which constructor was
-    /// used decides the source: the capabilities dictionary or the stored HIType.
+    /// used decides the source: the capabilities dictionary or the stored HIType. A part written
+    /// through a setter makes HIType the source from then on.
     /// </summary>
     public abstract class HiTypeEnDecoderBase : IHiTypeDecoder, IHiTypeEncoder, IHiTypeCapabilities
     {
@@ -64,8 +65,14 @@ namespace DORVINIX.ZENLANIA.FitHIDBContracts.DataProvider
 
         protected bool IgnoreErrors;
 
-        private readonly IDictionary<TCapabilities, long> _capabilities;
-        protected ulong HIType;
+        private IDictionary<TCapabilities, long> _capabilities;
+        private ulong _hiType;
+
+        protected ulong HIType
+        {
+            get { return _hiType; }
+            set { _hiType = value; _capabilities = null; }
+        }
         public abstract TIteShell Shell { get; set; }
         public abstract TReceiverType ReceiverSize { get; set; }
         public abstract bool IsRic { get; set; }
@@ -106,7 +113,7 @@ namespace DORVINIX.ZENLANIA.FitHIDBContracts.DataProvider
         public ulong ToHiType()
         {
             // The encoding path rebuilds the value from every mapped part, starting from 0, and
-            // ignores HIType.
+            // ignores HIType until a setter writes it.
             if (_capabilities != null)
             {
                 return HITypePartMapping.Aggregate(0UL,

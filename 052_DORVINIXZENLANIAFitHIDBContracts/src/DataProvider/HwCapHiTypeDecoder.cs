@@ -85,7 +85,7 @@ namespace DORVINIX.ZENLANIA.FitHIDBContracts.DataProvider
 
         private void SetValue(HwCapHiTypePartName part, ulong value)
         {
-            HIType = SetValueMask(HIType, value, part.ToString());
+            HIType = SetValueMask(ToHiType(), value, part.ToString());
         }
 
         private enum HwCapHiTypePartName

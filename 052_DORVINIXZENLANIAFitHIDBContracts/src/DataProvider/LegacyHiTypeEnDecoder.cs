@@ -141,12 +141,12 @@ namespace DORVINIX.ZENLANIA.FitHIDBContracts.DataProvider
         }
 
         /// <summary>
-        /// Every setter goes through here and writes back into HIType, so a value wider than the
-        /// part's bit length is passed straight to SetValueMask.
+        /// Every setter goes through here and writes back into HIType, starting from the current
+        /// code, so a value wider than the part's bit length is passed straight to SetValueMask.
         /// </summary>
         private void SetValue(string partName, ulong value)
         {
-            HIType = SetValueMask(HIType, value, partName);
+            HIType = SetValueMask(ToHiType(), value, partName);
         }
 
         /// <summary>
