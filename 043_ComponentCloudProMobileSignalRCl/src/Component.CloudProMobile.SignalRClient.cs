@@ -408,13 +408,12 @@ namespace Component.CloudProMobile.SignalRClient.Services
 		}
 
         /// <summary>
-        /// This assumes _hubWrapper is not null. The unsubscribe calls come before the
-        /// null-conditional Stop, so calling this after a teardown throws.
+        /// A null _hubWrapper, left by a Start whose wrapper creation threw, is skipped.
         /// </summary>
         private void PrepareNewHubConnection()
         {
-            _hubWrapper.UnsubscribeFromStateChanged(OnHubStateChanged);
-            _hubWrapper.UnsubscribeFromError(OnHubError);
+            _hubWrapper?.UnsubscribeFromStateChanged(OnHubStateChanged);
+            _hubWrapper?.UnsubscribeFromError(OnHubError);
             _hubProxy = null;
             // Handlers are removed before Stop, so the Disconnected event raised by Stop does not
             // trigger another reconnect.

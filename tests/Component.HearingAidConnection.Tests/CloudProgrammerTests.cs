@@ -213,6 +213,16 @@ public sealed class CloudProgrammerTests : IDisposable
     }
 
     [Fact]
+    public async Task A_relay_address_the_client_cannot_take_leaves_the_next_session_free_to_connect()
+    {
+        var request = Request;
+        request.RelayUrl = _hub.Url + "?query";
+        Assert.False(await _programmer.SetupCloudConnectionAsync(request, Confirm));
+
+        Assert.True(await _programmer.SetupCloudConnectionAsync(Request, Confirm));
+    }
+
+    [Fact]
     public async Task The_trigger_hub_hands_on_the_audiologists_request()
     {
         var trigger = Get<IRFRequestTriggerService>();
