@@ -290,6 +290,8 @@ namespace Component.CloudProMobile.SignalRClient.Services
 		public Task Stop()
 		{
 			LogAndPopulate(LogLevel.Information, "START");
+			// A reconnect waiting out its delay in OnHubStateChanged ends instead of starting again.
+			_autoReconnectEnabled = false;
             try
 			{
 				// Stop throws if Start never ran. That case is caught and logged, and the
@@ -384,7 +386,7 @@ namespace Component.CloudProMobile.SignalRClient.Services
 				{
 					LogAndPopulate(LogLevel.Error, "delayed callback countdown could not be aborted!");
 				}
-				// This flag can be cleared by an Unauthorized error in Start or in OnHubError.
+				// This flag can be cleared by an Unauthorized error in Start or in OnHubError, or by Stop.
 				if (!_autoReconnectEnabled)
 				{
 					LogAndPopulate(LogLevel.Error, "Auto reconnect is disabled! Aborting reconnection...");
@@ -393,8 +395,8 @@ namespace Component.CloudProMobile.SignalRClient.Services
 
 				// Waits SignalRReconnectTimeout milliseconds before building a brand new
 				// connection. The reconnect starts from Disconnected, not from the transport's own
-				// retry. A token refused meanwhile (Start finds it after this event) or a newer
-				// connection ends the retry.
+				// retry. A token refused meanwhile (Start finds it after this event), a Stop or a
+				// newer connection ends the retry.
 				var connection = _hubWrapper;
 				await Task.Delay(_settings.SignalRReconnectTimeout);
 				if (!_autoReconnectEnabled || connection != _hubWrapper)

@@ -223,6 +223,19 @@ public sealed class CloudProgrammerTests : IDisposable
     }
 
     [Fact]
+    public async Task Stopping_while_a_lost_connection_waits_to_connect_again_keeps_it_stopped()
+    {
+        App.Network(false);
+        Assert.False(await _programmer.SetupCloudConnectionAsync(Request, Confirm));
+        // The client waits SignalRReconnectTimeout (2 s) before it connects again.
+        await _programmer.StopProgrammerService();
+        App.Network(true);
+        await Task.Delay(3000);
+
+        Assert.Empty(_hub.Calls);
+    }
+
+    [Fact]
     public async Task The_trigger_hub_hands_on_the_audiologists_request()
     {
         var trigger = Get<IRFRequestTriggerService>();
