@@ -95,6 +95,46 @@ public sealed class DataCollectionTests
     }
 
     [Fact]
+    public async Task AnEventTrackedWhileTheDebugPageSendsStaysForTheNextBatch()
+    {
+        Set(Keys.IntervalThreshold, 60d);
+        Set(Keys.LastSyncDate, DateTime.UtcNow);
+        // A telemetry backend that holds its answer to the first batch until told to.
+        var probe = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+        probe.Start();
+        var url = $"http://127.0.0.1:{((IPEndPoint)probe.LocalEndpoint).Port}/";
+        probe.Stop();
+        using var slow = new HttpListener();
+        slow.Prefixes.Add(url);
+        slow.Start();
+        var (received, answer) = (new TaskCompletionSource(), new TaskCompletionSource());
+        _ = Task.Run(async () =>
+        {
+            while (slow.IsListening)
+            {
+                var context = await slow.GetContextAsync();
+                received.TrySetResult();
+                await answer.Task;
+                context.Response.StatusCode = (int)HttpStatusCode.Created;
+                context.Response.Close();
+            }
+        });
+        Set(Keys.BackendUrl, url + "telemetry");
+        await Tracking.TrackEvent(new DataTrackingEvent("Sent-" + Guid.NewGuid().ToString("N")));
+
+        var send = Get<DRALADEX.Core.ViewModels.DataSender.DataSenderDebugPageViewModel>().SendCommand.ExecuteAsync(null);
+        await received.Task;
+        var later = "Later-" + Guid.NewGuid().ToString("N");
+        var tracked = Tracking.TrackEvent(new DataTrackingEvent(later));
+        await Task.WhenAny(tracked, Task.Delay(1000));
+        answer.SetResult();
+        await Task.WhenAll(send, tracked);
+
+        Assert.Contains((await Get<IStorageService>().GetAllAsync()).ToList(), data => data.Payload.EventType == later);
+        await Tracking.TrySendingDataToRemote(true);
+    }
+
+    [Fact]
     public async Task TheSenderAnswersBadRequestWithoutAnEndpointOrPayloadAndServerErrorOtherwise()
     {
         var sender = Get<IDataSender>();

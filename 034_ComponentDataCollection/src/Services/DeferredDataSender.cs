@@ -81,7 +81,8 @@ public sealed class DeferredDataSender : IDeferredDataSender, ILogEvents, IDispo
                 }
 
                 // Deletion is not awaited: the storage's lock runs it before any later write or
-                // read, and the tracking service stores no event between a batch's read and this delete.
+                // read, and the tracking service, through which every batch is sent, stores no event
+                // between a batch's read and this delete.
                 _ = _storage.DeleteAllAsync();
                 return true;
             }

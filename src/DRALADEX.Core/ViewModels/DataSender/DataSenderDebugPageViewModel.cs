@@ -10,19 +10,20 @@ using DRALADEX.Navigation.MVVM;
 namespace DRALADEX.Core.ViewModels.DataSender
 {
     /// <summary>
-    /// The collected data still waiting in the store, and a send of it now.
+    /// The collected data still waiting in the store, and a send of it now through the tracking service, which stores
+    /// no event while a batch is sent and then deleted.
     /// </summary>
     public class DataSenderDebugPageViewModel : PropertyChangedHandlerBase, INavigableTo
     {
         private readonly IStorageService _storageService;
         private int _storedDataCount;
 
-        public DataSenderDebugPageViewModel(IStorageService storageService, IDeferredDataSender deferredDataSender)
+        public DataSenderDebugPageViewModel(IStorageService storageService, IDataTrackingService dataTrackingService)
         {
             _storageService = storageService;
             SendCommand = new AsyncCommand(async _ =>
             {
-                await deferredDataSender.SendDeferredDataAsync();
+                await dataTrackingService.TrySendingDataToRemote(true);
                 await CountStoredDataAsync();
             });
         }
