@@ -1,6 +1,9 @@
 using Android.App;
+using Component.Consent.Abstraction;
+using Component.Consent.Abstraction.Enum;
 using Component.Contracts;
 using Component.Contracts.Models;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.Managers;
 using DRALADEX.Core.Services.Utilities;
 using DRALADEX.Maui;
@@ -97,6 +100,35 @@ public class StartedAppTests
         Phone.Looper.Invoke(Activity.RunningActivities.OfType<MainActivity>().Single().Finish);
         Phone.Run("intent DirectRemoteFitting");
         await WaitFor(() => Front.Contains("(DirectRemoteFittingPage)"));
+    }
+
+    [Fact]
+    public async Task AnIncomingCallAfterAChatMessageRingsOnTheCallChannel()
+    {
+        // Pushes reach a Telecare pairing with the Telecare consent given.
+        var configuration = Get<IFoundationConfigurationManager>();
+        var pairing = configuration.PairingType;
+        await Get<IConsentService>().UpdateConsent("Telecare", ConsentStatus.Consented);
+        configuration.PairingType = PairingType.Telecare;
+        try
+        {
+            Phone.Audiologist("join call-9");
+            Phone.Push("Chat", "{\"Message\":\"Before the call\"}");
+            Phone.Push("Voip", "{\"sessionID\":\"call-9\",\"callType\":\"VIDEO\",\"callerName\":\"Audiologist\"}");
+            await WaitFor(() => Phone.Notifications.Values.Any(n => n.Title == "PushVideoTitle"));
+
+            var manager = (NotificationManager)Android.App.Application.Context.GetSystemService(Android.Content.Context.NotificationService);
+            var chat = manager.GetNotificationChannel(Phone.Notifications.Values.Single(n => n.Text == "Before the call").ChannelId);
+            var call = manager.GetNotificationChannel(Phone.Notifications.Values.Single(n => n.Title == "PushVideoTitle").ChannelId);
+            Assert.Equal((NotificationImportance.High, false), (chat.Importance, chat.BypassDnd));
+            Assert.Equal((NotificationImportance.Max, true), (call.Importance, call.BypassDnd));
+        }
+        finally
+        {
+            Phone.Audiologist("say CallState Left");
+            Phone.Audiologist("leave");
+            configuration.PairingType = pairing;
+        }
     }
 
     [Fact]

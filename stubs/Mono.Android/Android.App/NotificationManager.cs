@@ -15,6 +15,8 @@ namespace Android.App
         // Creating a channel that exists again changes nothing.
         public void CreateNotificationChannel(NotificationChannel channel) => _channels.TryAdd(channel.Id, channel);
 
+        public NotificationChannel GetNotificationChannel(string channelId) => _channels.GetValueOrDefault(channelId);
+
         public void Notify(int id, Notification notification)
         {
             if (_channels.ContainsKey(notification.ChannelId ?? ""))

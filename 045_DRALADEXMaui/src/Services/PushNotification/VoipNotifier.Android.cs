@@ -29,7 +29,7 @@ namespace DRALADEX.Maui.Services.PushNotification
     internal class VoipNotifier : INotifier
     {
         private const string ChannelName = "Video Call";
-        private const string ChannelID = "DRALADEX";
+        private const string ChannelID = "DRALADEX_Call";
         /// <summary>
         /// Every call alert shares this id, so a new alert replaces the old one and cancel always
         /// targets the latest.
