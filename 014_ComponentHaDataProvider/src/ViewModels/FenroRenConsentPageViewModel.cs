@@ -359,12 +359,12 @@ public class FenroRenConsentPageViewModel : FenroRenConsentBaseViewModel, INavig
     {
         _errorService.Reset();
         await CheckAndHandlePrerequisite();
-        SetConsentInfoMessage();
 
         var consent = await GetAssumedRemoteConsent();
         // Bypasses the IsConsentGranted setter, which would otherwise mark the consent synced or
         // unsynced and open the confirmation popup during load.
         SetProperty(ref _isConsentGranted, consent);
+        SetConsentInfoMessage();
 
         // Raised by hand because SetProperty above may leave the value unchanged and raise
         // nothing, yet the view still has to show the stored state.
