@@ -1,3 +1,5 @@
+using Component.Contracts;
+using Component.Contracts.Models;
 using DRALADEX.Core.DebugPages.ViewModels;
 using DRALADEX.Core.DebugPages.Views;
 using DRALADEX.Navigation.Contracts;
@@ -24,6 +26,42 @@ public class NavigationTests
         Assert.False(drawer.IsPresented);
         Assert.Equal("SettingsPageTitle", ((MainDrawerPageViewModel)drawer.BindingContext).Title);
         Home();
+    }
+
+    [Fact]
+    public void A_drawer_item_flagged_as_selected_is_the_first_page_shown()
+    {
+        var (drawer, items) = Drawer();
+        items[1].IsSelected = true;
+
+        OnMainThread(() => { drawer.InitMasterPageItems(items); return Task.CompletedTask; });
+
+        Assert.Same(items[1], drawer.MasterPageViewModel.SelectedItem);
+        Assert.Equal("Help", drawer.Title);
+        Assert.False(items[0].IsSelected);
+    }
+
+    /// <summary>A drawer of two pages (Home, Help) whose view models count the leave notices they get.</summary>
+    private static (MainDrawerPageViewModel, MasterPageItem[]) Drawer() =>
+        (new MainDrawerPageViewModel(null!, new DetailPages(), new DetailPages()),
+         new[] { "Home", "Help" }.Select(title => new MasterPageItemBuilder().WithViewModel(new Detail()).WithTitle(title).Build()).ToArray());
+
+    private sealed class Detail : PropertyChangedHandlerBase, INavigable
+    {
+        public int Left;
+        public Task OnNavigatedTo(INavigationParameters parameters) => Task.CompletedTask;
+        public Task OnNavigatedFrom(INavigationParameters parameters) => Task.FromResult(Left++);
+    }
+
+    /// <summary>A page for each view model, kept away from the app's own navigation.</summary>
+    private sealed class DetailPages : IFormsPageCache, IPlatformNavigationProvider
+    {
+        public Task<Page> GetPageForViewModel(PropertyChangedHandlerBase viewModel) => Task.FromResult<Page>(new ContentPage());
+        public Task<Page> GetNavigationPageForViewModel(PropertyChangedHandlerBase viewModel) => Task.FromResult<Page>(new NavigationPage(new ContentPage()));
+        public void SetCurrentNavigation(object navigationPage) { }
+        public void SetCurrentNavigation(NavigationPage navigationPage) { }
+        public NavigationPage GetCurrentNavigationPage() => null!;
+        public event EventHandler<Page>? NavigationPageChanged;
     }
 
     [Fact]

@@ -83,12 +83,13 @@ public class MainDrawerPageViewModel : PropertyChangedHandlerBase
     }
 
     /// <summary>
-    /// Needs at least one item, since the first becomes the starting selection; an empty sequence
-    /// throws in BuildMasterPageViewModel.
+    /// Needs at least one item, since the first (unless one is flagged IsSelected) becomes the
+    /// starting selection; an empty sequence throws in BuildMasterPageViewModel.
     /// </summary>
     public void InitMasterPageItems(IEnumerable<MasterPageItem> masterPageItems)
     {
         BuildMasterPageViewModel(masterPageItems);
+        InitSelectedItem();
 
         var selectedPage = MasterPageViewModel.SelectedItem;
 
@@ -96,7 +97,6 @@ public class MainDrawerPageViewModel : PropertyChangedHandlerBase
         // pending when this method returns.
         SetDetailPage(selectedPage);
         SelectMasterPageItem(selectedPage);
-        InitSelectedItem();
     }
 
     public void BuildMasterPageViewModel(IEnumerable<MasterPageItem> masterPageItems)
@@ -110,7 +110,8 @@ public class MainDrawerPageViewModel : PropertyChangedHandlerBase
 
     /// <summary>
     /// An item already flagged IsSelected wins over the first item. The match is by title, so two
-    /// items with the same title resolve to the first of them.
+    /// items with the same title resolve to the first of them. The flag is cleared first, so that
+    /// SelectMasterPageItem sets the title and sends the notices for it.
     /// </summary>
     private void InitSelectedItem()
     {
@@ -124,6 +125,7 @@ public class MainDrawerPageViewModel : PropertyChangedHandlerBase
             return;
         }
 
+        selectedItem.IsSelected = false;
         MasterPageViewModel.SelectedItem = MasterPageViewModel.MasterPageItems.FirstOrDefault(
             item => Equals(item.Title, selectedItem.Title)
         );
