@@ -41,6 +41,18 @@ public class NavigationTests
         Assert.False(items[0].IsSelected);
     }
 
+    [Fact]
+    public void The_drawer_page_left_for_another_hears_it_once()
+    {
+        var (drawer, items) = Drawer();
+        OnMainThread(() => { drawer.InitMasterPageItems(items); return Task.CompletedTask; });
+
+        OnMainThread(() => { drawer.MasterPageViewModel.SelectedItem = items[1]; return Task.CompletedTask; });
+
+        Assert.Equal("Help", drawer.Title);
+        Assert.Equal(1, ((Detail)items[0].ViewModel).Left);
+    }
+
     /// <summary>A drawer of two pages (Home, Help) whose view models count the leave notices they get.</summary>
     private static (MainDrawerPageViewModel, MasterPageItem[]) Drawer() =>
         (new MainDrawerPageViewModel(null!, new DetailPages(), new DetailPages()),

@@ -237,13 +237,7 @@ public class MainDrawerPageViewModel : PropertyChangedHandlerBase
                             .Where(item => item.IsSelected)
         )
         {
-            // This call's task is not awaited, and a page can also get a second leave notice from
-            // SelectMasterPageItem for the same change.
-            if (item.ViewModel is INavigable from)
-            {
-                from.OnNavigatedFrom(default(INavigationParameters));
-            }
-
+            // Only the flag: the page being left hears it from SelectMasterPageItem.
             item.IsSelected = false;
         }
     }
