@@ -41,6 +41,32 @@ public class SettingsTests
     }
 
     [Fact]
+    public async Task AFeaturesPrivacySettingsFollowConsentChangesUntilThePageIsLeft()
+    {
+        await FittedInGermany();
+        await Consents.UpdateDataCollectionConsent("General", ConsentStatus.Consented);
+        await Consents.UpdateConsent("Telecare", ConsentStatus.Declined);
+        await OnMain(() => Get<INavigationService>().NavigateAsync(ViewPaths.FeaturePrivacySettings,
+            new Core.Navigation.NavigationParameters { { StringConstants.FeatureKey, "Telecare" } }));
+        var feature = await Shown<FeaturePrivacySettingsViewModel>();
+        Assert.False(feature.FeaturePrivacySettingsItems![1].IsEnabled);
+
+        // Consented on the switch page above it, the sharing row opens on the way back.
+        await OnMain(() => feature.ItemTappedCommand.ExecuteAsync(feature.FeaturePrivacySettingsItems![0]));
+        await Shown<ConsentSwitchViewModel>();
+        await Consents.UpdateConsent("Telecare", ConsentStatus.Consented);
+        RunningApp.Phone.Run("back");
+        await Eventually(() => Task.FromResult(feature.FeaturePrivacySettingsItems![1].IsEnabled));
+
+        // Left, the page no longer follows the consent.
+        RunningApp.Phone.Run("back");
+        var items = feature.FeaturePrivacySettingsItems;
+        await Consents.UpdateConsent("Telecare", ConsentStatus.Declined);
+        await OnMain(() => Task.Delay(500));
+        Assert.Same(items, feature.FeaturePrivacySettingsItems);
+    }
+
+    [Fact]
     public async Task SwitchingAConsentOffAsksFirstAndStoresOnlyAConfirmedDecline()
     {
         await FittedInGermany();

@@ -63,7 +63,6 @@ namespace Component.Consent.ViewModels.PrivacyManagement.FeaturePrivacySettings
             _semaphoreSlimService = semaphoreSlimService;
             _appCenterTracker = appCenterTracker;
             ItemTappedCommand = new AsyncCommand<SettingsItemData>(OnItemTapped);
-            _consentService.ConsentStatusChanged += OnConsentStatusChanged;
         }
 
         #region Methods
@@ -164,7 +163,25 @@ namespace Component.Consent.ViewModels.PrivacyManagement.FeaturePrivacySettings
             InitializeFeaturePrivacySettingsPage().FireAndForgetSafeAsync();
         }
 
-        ~FeaturePrivacySettingsViewModel()
+        /// <summary>
+        /// The page calls this as it shows: the view model follows consent changes while its page is
+        /// shown, and reloads what changed while another page was over it (before the page was
+        /// navigated to, there is no feature key yet).
+        /// </summary>
+        public void OnAppearing()
+        {
+            _consentService.ConsentStatusChanged += OnConsentStatusChanged;
+            if (FeatureKey != null)
+            {
+                InitializeFeaturePrivacySettingsPage().FireAndForgetSafeAsync();
+            }
+        }
+
+        /// <summary>
+        /// The page calls this as it hides or is left, so the longer-lived consent service no longer
+        /// holds this view model.
+        /// </summary>
+        public void OnDisappearing()
         {
             _consentService.ConsentStatusChanged -= OnConsentStatusChanged;
         }
