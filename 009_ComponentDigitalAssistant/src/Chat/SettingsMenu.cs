@@ -116,8 +116,8 @@ public class SettingsMenu
 
         await _digitalAssistantPopupHelper.ShowActionAlertWithMenuIcons(settingsMenuRowItems, async selection =>
         {
-            // A selection that does not parse as unsigned leaves the menu locked, because the
-            // unlock sits inside this block.
+            // Only a selection that parses as unsigned is used as an index, so a negative value
+            // such as a cancel result skips the action but still unlocks.
             if (uint.TryParse(selection.ToString(), out _))
             {
                 var currentEntry = _menuEntries[selection];
@@ -147,9 +147,9 @@ public class SettingsMenu
                 {
                     await RestartChatIfNecessary(currentEntry);
                 }
-
-                UnlockSettingsMenu();
             }
+
+            UnlockSettingsMenu();
         }, _localizationService.GetLocalizedString(LocalizationKeys.Settings));
     }
 
