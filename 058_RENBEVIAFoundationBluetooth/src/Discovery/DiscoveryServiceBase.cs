@@ -30,9 +30,10 @@ namespace RENBEVIA.Foundation.Bluetooth.Discovery
         #region Private Fields
 
         /// <summary>
-        /// Allows one advertisement, bonded-device read or lost link at a time, so the blacklist,
-        /// watchlist and AvailableDevices checks and updates for one device finish before the next
-        /// event reads them.
+        /// Allows one advertisement or lost link at a time, so the blacklist, watchlist and
+        /// AvailableDevices checks and updates for one device finish before the next event reads
+        /// them. The bonded poll does not take it: it would hold advertisements back for each
+        /// bonded aid out of reach until its connect times out.
         /// </summary>
         private readonly SemaphoreSlim _deviceDiscoverySemaphoreSlim = new SemaphoreSlim(1, 1);
 
@@ -745,26 +746,18 @@ namespace RENBEVIA.Foundation.Bluetooth.Discovery
             {
                 foreach (IDevice device in devices)
                 {
-                    await _deviceDiscoverySemaphoreSlim.WaitAsync(cancellationToken);
-                    try
+                    if (AvailableDevices.Any(d => d.Id.Equals(device.Id)))
                     {
-                        if (AvailableDevices.Any(d => d.Id.Equals(device.Id)))
-                        {
-                            Log.Message($"Has already been read out.", device.ToString());
-                            continue;
-                        }
-
-                        // Reading information should be "sync" to not overload the discovery device
-                        IDevice bleDevice = GetPairedBleDevice(device.Id);
-
-                        // doNotReturnAsResult is true here, so paired D13 devices are read but not
-                        // reported.
-                        await ReadDeviceInformation(bleDevice, doNotReturnAsResult: true, cancellationToken);
+                        Log.Message($"Has already been read out.", device.ToString());
+                        continue;
                     }
-                    finally
-                    {
-                        _deviceDiscoverySemaphoreSlim.Release();
-                    }
+
+                    // Reading information should be "sync" to not overload the discovery device
+                    IDevice bleDevice = GetPairedBleDevice(device.Id);
+
+                    // doNotReturnAsResult is true here, so paired D13 devices are read but not
+                    // reported.
+                    await ReadDeviceInformation(bleDevice, doNotReturnAsResult: true, cancellationToken);
                 }
                 // This throws OperationCanceledException on cancellation, which
                 // FindBondedDevicesAsync swallows.
