@@ -145,6 +145,8 @@ public class JobTests
     public void ProgramBarOpensTheProgramListWhichSelectsAProgramOnTheAidsAndRenamesIt()
     {
         var (_, tabs) = HomeView();
+        // A TV stream that a test before this one ended may still be rereading the aids' programs.
+        Eventually(() => tabs.HomeModel.ProgramSwitchAvailable);
         Run(() => tabs.ProgramBarTapped.ExecuteAsync());
         var list = (ProgramListingViewModel)Top.BindingContext;
         Sent();
