@@ -144,8 +144,9 @@ public class JobTests
     [Fact]
     public void ProgramBarOpensTheProgramListWhichSelectsAProgramOnTheAidsAndRenamesIt()
     {
+        // Paired before home is shown: the pairing here reads the aids' programs only after home has refreshed on them, with none.
+        _ = Aids;
         var (_, tabs) = HomeView();
-        // A TV stream that a test before this one ended may still be rereading the aids' programs.
         Eventually(() => tabs.HomeModel.ProgramSwitchAvailable);
         Run(() => tabs.ProgramBarTapped.ExecuteAsync());
         var list = (ProgramListingViewModel)Top.BindingContext;
@@ -175,6 +176,7 @@ public class JobTests
     [Fact]
     public void TheProgramListsGlyphToolbarItemsEditAndSaveAProgramsName()
     {
+        _ = Aids;
         var (_, tabs) = HomeView();
         Run(() => tabs.ProgramBarTapped.ExecuteAsync());
         var list = (ProgramListingViewModel)Top.BindingContext;

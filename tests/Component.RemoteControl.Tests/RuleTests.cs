@@ -41,6 +41,7 @@ public class RuleTests
     [Fact]
     public void InEditModeTappingAnotherProgramOnlyMovesTheFocus()
     {
+        _ = Aids;
         var (_, tabs) = HomeView();
         Run(() => tabs.ProgramBarTapped.ExecuteAsync());
         var list = (ProgramListingViewModel)Top.BindingContext;
