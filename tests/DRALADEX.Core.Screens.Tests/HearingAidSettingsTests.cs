@@ -57,6 +57,8 @@ public class HearingAidSettingsTests
     [Fact]
     public async Task StreamingFromTheTvBoxIsSwitchedOnAndOffInTheAids()
     {
+        // The app starts, with its own aids, before these are made: aids made first come first in every later search.
+        _ = RunningApp.Phone;
         var aids = await Open("Audio streaming", HearingAid.Pair().Select(aid => aid.WithModesAndStreaming()).ToArray());
         Assert.Contains("[switch 1] off", Phone.Show());
 

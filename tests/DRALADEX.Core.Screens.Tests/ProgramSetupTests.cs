@@ -11,6 +11,8 @@ public class ProgramSetupTests
     [Fact]
     public async Task SelectingAProgramOnTheProgramSelectorSwitchesTheAidsAndOpensItsConfiguration()
     {
+        // The app starts, with its own aids, before these are made: aids made first come first in every later search.
+        _ = RunningApp.Phone;
         // Configuration checksum 258; slots 1 and 2 selectable (Universal, Music), slot 3 not (Tv).
         var configuration = new byte[75];
         configuration[0] = 2;
