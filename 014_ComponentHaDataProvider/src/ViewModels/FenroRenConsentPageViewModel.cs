@@ -461,7 +461,7 @@ public class FenroRenConsentPageViewModel : FenroRenConsentBaseViewModel, INavig
 
             isBluetoothTurnOn = await _bleAdapter.IsBluetoothTurnedOnAsync(cancellationTokenSource.Token);
         }
-        catch (InvalidAdapterStateException ex)
+        catch (Exception ex) when (ex is InvalidAdapterStateException or OperationCanceledException)
         {
             _logger.LogError(ex, "Exception at: CheckPrerequisiteAndSetErrorAsync");
         }
