@@ -110,6 +110,7 @@ namespace Component.CloudProMobile.SignalRClient.Services
 
 		private IHubConnectionWrapper _hubConnection;
 		private IHubProxy _hubProxy;
+		private IDisposable _requestSubscription;
 		private string _cxxIdentifier;
 
 		public RFRequestTriggerService(IHubConnectionWrapperFactory hubConnectionWrapperFactory, ILogger<RFRequestTriggerService> log)
@@ -165,11 +166,12 @@ namespace Component.CloudProMobile.SignalRClient.Services
 		{
 			_log.LogInformation(LogStateChange + stateChange);
 
-			// The proxy subscription is added again on every transition to Connected, including
-			// reconnects, so the callback may be registered more than once.
+			// The proxy subscription is made again on every transition to Connected, including
+			// reconnects; the one before is removed first, so the callback is registered once.
 			if (stateChange.NewState == ConnectionState.Connected && _onRequestRemoteFitting != null)
 			{
-				_hubProxy.On("RequestRemoteFitting", _onRequestRemoteFitting);
+				_requestSubscription?.Dispose();
+				_requestSubscription = _hubProxy.On("RequestRemoteFitting", _onRequestRemoteFitting);
 				
 				
 				// A non-empty identifier makes the callback fire once with null on each connect.

@@ -11,8 +11,8 @@ namespace Backends;
 
 /// <summary>
 /// A SignalR 2 hub served on 127.0.0.1, as the fitting software's relay serves one: negotiate, the
-/// server-sent-events transport the client picks, start, send (hub invocations, answered by id) and
-/// abort. It records the calls the app makes and calls the app's hub methods. A set Token refuses
+/// server-sent-events transport the client picks (connect, and reconnect after a dropped stream), start, send (hub
+/// invocations, answered by id) and abort. It records the calls the app makes and calls the app's hub methods. A set Token refuses
 /// other bearer tokens.
 /// </summary>
 public sealed class FittingHub : IDisposable
@@ -49,6 +49,9 @@ public sealed class FittingHub : IDisposable
         {
             ["H"] = _hub, ["M"] = method, ["A"] = new JArray(args.Select(JToken.FromObject)),
         }) });
+
+    /// <summary>Drops the app's stream, as a network failure does; the client connects again.</summary>
+    public void Drop() => _aborted.TrySetResult();
 
     private void Push(JToken message)
     {
@@ -95,7 +98,7 @@ public sealed class FittingHub : IDisposable
                     ["ProtocolVersion"] = request.QueryString["clientProtocol"], ["TransportConnectTimeout"] = 5.0, ["LongPollDelay"] = 0.0,
                 });
                 break;
-            case "connect" when request.QueryString["transport"] == "serverSentEvents":
+            case "connect" or "reconnect" when request.QueryString["transport"] == "serverSentEvents":
                 response.ContentType = "text/event-stream";
                 response.SendChunked = true;
                 var aborted = new TaskCompletionSource();

@@ -251,6 +251,24 @@ public sealed class CloudProgrammerTests : IDisposable
         Assert.Equal((_hub.Url, "cxx-patient"), (requests[1]!.RelayUrl, requests[1]!.ConnexxPatientId));
     }
 
+    [Fact]
+    public async Task The_trigger_hub_hands_on_a_request_once_after_the_connection_came_back()
+    {
+        var trigger = Get<IRFRequestTriggerService>();
+        var requests = new List<RemoteFittingRequest?>();
+
+        Assert.True(await trigger.Connect("cxx", _hub.Url, "token", "trigger", request => { lock (requests) requests.Add(request); }));
+        // The client connects again after its reconnect delay (2 s), which calls back with no request once more.
+        _hub.Drop();
+        await Eventually(() => requests.Count == 2);
+        _hub.Raise("RequestRemoteFitting", Request);
+        await Eventually(() => requests.Count > 2);
+        await Task.Delay(500);
+        trigger.Disconnect();
+
+        Assert.Single(requests, request => request != null);
+    }
+
     private sealed class Observer : IRemoteFittingObserver
     {
         public readonly List<string> Events = new();
