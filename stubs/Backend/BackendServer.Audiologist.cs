@@ -12,12 +12,14 @@ public sealed partial class BackendServer
     private readonly ConcurrentDictionary<Guid, TaskCompletionSource<JObject>> _frames = new();
     private Guid _session;
     private string _fitting = "no remote fitting session";
+    private bool _down;
 
     /// <summary>
     /// An audiologist's command; returns what it did: "chat TEXT", "lesson ID" (assigns a lesson of the catalogue),
     /// "equalizer SLOT BAND1 BAND2 BAND3 BAND4" (a program slot's four-band equalizer, counted from 0), "fitting start",
     /// "fitting frame left|right HEX [ANSWER LENGTH]", "fitting end", "fitting" (the session's state), "show NAME" (a
-    /// file of the backend's folder, such as chat or consents).
+    /// file of the backend's folder, such as chat or consents); the operator's "down on|off" (while on, the backend
+    /// answers the app's calls with 500, as a server that fails).
     /// </summary>
     public string Run(string command)
     {
@@ -33,7 +35,8 @@ public sealed partial class BackendServer
                 "lesson" => Lesson(int.Parse(rest)),
                 "equalizer" => Equalizer(rest.Split(' ').Select(int.Parse).ToArray()),
                 "show" => Load(rest + ".json", new JArray()).ToString(),
-                _ => throw new ArgumentException($"Unknown backend command \"{command}\" (chat, lesson, equalizer, fitting, show)."),
+                "down" => (_down = rest != "off") ? "the backend answers 500" : "the backend answers",
+                _ => throw new ArgumentException($"Unknown backend command \"{command}\" (chat, lesson, equalizer, fitting, show, down)."),
             };
         }
     }

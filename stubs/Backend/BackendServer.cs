@@ -87,7 +87,7 @@ public sealed partial class BackendServer : IDisposable
         (int Status, JToken? Body) answer;
         try
         {
-            lock (_lock) answer = Answer(request.HttpMethod, path, request.QueryString, body);
+            lock (_lock) answer = _down ? (500, null) : Answer(request.HttpMethod, path, request.QueryString, body);
         }
         catch (JsonException)
         {

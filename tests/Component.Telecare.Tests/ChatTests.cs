@@ -97,6 +97,30 @@ public class ChatTests(TelecareApp app)
     }
 
     [Fact]
+    public async Task AMessageTheServerFailsIsKeptShowsTheErrorAndIsNotShownAsSent()
+    {
+        var chat = await OpenChat($"Hello {Guid.NewGuid():N}");
+        var failed = $"Failed {Guid.NewGuid():N}";
+        app.Backend.Run("down on");
+        try
+        {
+            chat.InputMessage = failed;
+            var sent = app.Main(() => chat.SendMessageCommand.ExecuteAsync(ChatElementType.Text));
+            await TelecareApp.Until(() => app.Phone.Show().Contains("HttpErrorMessages_InternalServerError_Title") ? "" : null);
+            await app.Answer("Ok");
+            await sent;
+        }
+        finally
+        {
+            app.Backend.Run("down off");
+        }
+
+        Assert.Equal(failed, chat.InputMessage);
+        Assert.DoesNotContain(failed, Texts(chat));
+        Assert.DoesNotContain(Chat, m => (string)m["Message"]! == failed);
+    }
+
+    [Fact]
     public async Task TheHcpDetailsShowTheOpeningHoursFromTheCulturesFirstDayAndOpenTheDialerAndTheWebsite()
     {
         // The operator's details of the HCP (lessons stay activated).

@@ -818,8 +818,8 @@ namespace Component.Telecare.Chat.ViewModels
             if (isConnected)
             {
                 string message = InputMessage;
-                // The input is cleared before posting, so a failed post loses the text box
-                // content. The message is still echoed locally so the user sees it.
+                // The input is cleared before posting; a failed post puts the text back and shows
+                // the error. Only a sent message is echoed locally.
                 InputMessage = string.Empty;
                 ChatResponse chatResponse = new ChatResponse()
                 {
@@ -840,14 +840,15 @@ namespace Component.Telecare.Chat.ViewModels
                         MessageOrigin = MessageOrigin.APP.ToString()
                     };
                     await _chatLocalDataManager.Set(response);
+                    await AppendUserInputToLocalChatHistory(message, chatElementType);
                 }
                 else
                 {
-                    _httpResponseMessage = _serverErrorMessage;
+                    InputMessage = message;
+                    await HandleHttpOperationResultState(chatResponseWrapper.PostModelResult.ResultState);
                 }
 
                 LogSendMessageEventToAppCenter(chatResponseWrapper);
-                await AppendUserInputToLocalChatHistory(message, chatElementType);
             }
             else
             {
