@@ -1,7 +1,7 @@
 // Stand-in for the BLE plugin's adapter (the phone's Bluetooth LE hardware): scans see the added devices'
 // advertisements, connects and disconnects change the device's state, and a lost link is raised on request. The paired
 // devices are the phone's bonded ones, in reach or not; a connect to a device out of reach fails once the radio gives
-// up, after a few seconds.
+// up, after a few seconds. Stopping a scan while the phone's Bluetooth is off fails, as Android's LE scanner refuses it.
 using RENBEVIA.Plugin.BLE.Abstractions;
 using RENBEVIA.Plugin.BLE.Abstractions.Contracts;
 using RENBEVIA.Plugin.BLE.Abstractions.EventArgs;
@@ -68,6 +68,8 @@ public class Adapter : IAdapter
 
     public Task StopScanningForDevicesAsync()
     {
+        if (!CrossBluetoothLE.Current.IsOn)
+            throw new InvalidOperationException("BT Adapter is not turned ON");
         _scan?.Cancel();
         return Task.CompletedTask;
     }

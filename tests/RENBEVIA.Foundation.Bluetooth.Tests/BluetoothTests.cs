@@ -191,4 +191,31 @@ public class BluetoothTests
             Foundation.Radio.State = BluetoothState.On;
         }
     }
+
+    [Fact]
+    public async Task ADiscoveryEndsWhenBluetoothWentOffDuringIt()
+    {
+        var aid = new HearingAid();
+        aid.ComeIntoReach();
+        var found = new TaskCompletionSource(TaskCreationOptions.RunContinuationsAsynchronously);
+        using var scan = new CancellationTokenSource();
+        var running = Foundation.Resolve<IDiscovery>().DiscoverHearingSystemsAsync(r =>
+        {
+            if (r.HearingSystem?.DiscoveryInformation().GetSerialNumber(Side.Right) == aid.Serial)
+                found.TrySetResult();
+        }, scan.Token);
+        await found.Task.WaitAsync(TimeSpan.FromSeconds(10));
+
+        // The phone's scanner cannot stop the scan while Bluetooth is off: the search ends all the same.
+        Foundation.Radio.State = BluetoothState.Off;
+        try
+        {
+            await scan.CancelAsync();
+            await running.WaitAsync(TimeSpan.FromSeconds(5));
+        }
+        finally
+        {
+            Foundation.Radio.State = BluetoothState.On;
+        }
+    }
 }

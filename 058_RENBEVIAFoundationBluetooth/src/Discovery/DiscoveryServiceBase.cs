@@ -178,8 +178,8 @@ namespace RENBEVIA.Foundation.Bluetooth.Discovery
         }
 
         /// <summary>
-        /// Completes only after the token is cancelled and the adapter has stopped scanning. Until
-        /// then, each advertisement is handled by OnDeviceDiscovered.
+        /// Completes only after the token is cancelled and the adapter has stopped scanning, or
+        /// failed to. Until then, each advertisement is handled by OnDeviceDiscovered.
         /// </summary>
         private async Task ScanAsync(Action<RENBEVIA.Foundation.Bluetooth.Device.IDevice> onHearingAidDiscovered, Action<RENBEVIA.Foundation.Bluetooth.Device.IDevice> onHearingAidDisappeared, CancellationToken cancellationToken)
         {
@@ -201,12 +201,19 @@ namespace RENBEVIA.Foundation.Bluetooth.Discovery
 
                 // The stop runs on the thread pool, so an async adapter call does not run inline
                 // inside whatever thread calls Cancel. The scan task is only released after
-                // scanning has actually stopped.
+                // scanning has actually stopped, or with the adapter's failure to stop it.
                 scanCompletedRegistration = cancellationToken.Register(() => Task.Run(async () =>
                 {
                     Log.Message("Stop Scanning for BLE Devices.", Header);
-                    await _adapter.StopScanningForDevicesAsync();
-                    scanCompleted.TrySetResult(true);
+                    try
+                    {
+                        await _adapter.StopScanningForDevicesAsync();
+                        scanCompleted.TrySetResult(true);
+                    }
+                    catch (Exception exception)
+                    {
+                        scanCompleted.TrySetException(exception);
+                    }
                 }));
 
                 _adapter.DeviceAdvertised += OnDeviceDiscovered;
